@@ -1,0 +1,72 @@
+using SharpRecognize;
+using SharpRecognize.Implementation;
+using s;
+
+namespace App.Syntax.Invocations
+{
+	/// <summary>
+	/// Node for a method call "expression(arguments)"; the parentheses are separate tokens so
+	/// source layout can be rebuilt exactly.
+	/// </summary>
+	internal class InvocationExpression : CodeModelNodeBase, IAdditiveExpression, IAndExpression, IAnonymousFunctionBody, IArgument, ICodeModelNode, ICodeModelNodeOwner, IConditionalAndExpression, IConditionalExpression, IConditionalOrExpression, IElementInitializer, IEqualityExpression, IExclusiveOrExpression, IExpression, IInclusiveOrExpression, IInitializerValue, IInvocationExpression, ILocalVariableInitializer, IMultiplicativeExpression, INonAssignmentExpression, INullCoalescingExpression, IPrimaryExpression, IPrimaryNoArrayCreationExpression, IRelationalExpression, IResourceAcquisition, IShiftExpression, IStatementExpression, ITokenOwner, IUnaryExpression, IVariableInitializer
+	{
+		private IPrimaryExpression expression;
+
+		public IPrimaryExpression Expression {
+			get {
+				return this.expression;
+			}
+		}
+
+		private ISeparatedCodeModelNodes<IArgument> argumentList;
+
+		public ISeparatedCodeModelNodes<IArgument> ArgumentList {
+			get {
+				return this.argumentList;
+			}
+		}
+
+		public override void Accept (ICodeModelVisitor visitor) {
+			// The cast selects the IInvocationExpression overload of Visit among the many
+			// interfaces this class implements.
+			visitor.Visit ((IInvocationExpression) this);
+		}
+
+		/// <summary>
+		/// Order here must match source order: callee, "(", arguments, ")". Reordering would break
+		/// visitors that rebuild text from tokens.
+		/// </summary>
+		public override void VisitChildNodes (ICodeModelVisitor visitor) {
+			if (this.Expression != null)
+				( (ICodeModelNode) this.Expression).Accept (visitor);
+			if (this.LeftParenthesisToken != null)
+				( (IToken) this.LeftParenthesisToken).Accept (visitor);
+			if (this.ArgumentList != null)
+				( (SeparatedCodeModelNodes<IArgument>) this.ArgumentList).Accept (visitor);
+			if (this.RightParenthesisToken != null)
+				( (IToken) this.RightParenthesisToken).Accept (visitor);
+		}
+
+		private IToken leftParenthesisToken;
+
+		public IToken LeftParenthesisToken {
+			get {
+				return this.leftParenthesisToken;
+			}
+			internal set {
+				this.leftParenthesisToken = value;
+			}
+		}
+
+		private IToken rightParenthesisToken;
+
+		public IToken RightParenthesisToken {
+			get {
+				return this.rightParenthesisToken;
+			}
+			internal set {
+				this.rightParenthesisToken = value;
+			}
+		}
+	}
+}

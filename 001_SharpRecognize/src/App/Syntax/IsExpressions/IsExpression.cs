@@ -1,0 +1,58 @@
+using System;
+using SharpRecognize;
+using s;
+
+namespace App.Syntax.IsExpressions
+{
+	/// <summary>
+	/// Node for a type test of the form "expression is Type"; children are visited left to right in
+	/// source order, skipping any part that is null.
+	/// </summary>
+	internal class IsExpression : CodeModelNodeBase, IAndExpression, IAnonymousFunctionBody, IArgument, ICodeModelNode, ICodeModelNodeOwner, IConditionalAndExpression, IConditionalExpression, IConditionalOrExpression, IElementInitializer, IEqualityExpression, IExclusiveOrExpression, IExpression, IInclusiveOrExpression, IInitializerValue, IIsExpression, ILocalVariableInitializer, INonAssignmentExpression, INullCoalescingExpression, IRelationalExpression, IResourceAcquisition, ITokenOwner, IVariableInitializer
+	{
+		private IRelationalExpression expression;
+
+		public IRelationalExpression Expression {
+			get {
+				return this.expression;
+			}
+			set {
+				this.expression = value;
+			}
+		}
+
+		private IToken isToken;
+
+		public IToken IsToken {
+			get {
+				return this.isToken;
+			}
+			internal set {
+				this.isToken = value;
+			}
+		}
+
+		private IType type;
+
+		public IType Type {
+			get {
+				return this.type;
+			}
+		}
+
+		public override void Accept (ICodeModelVisitor visitor) {
+			// The cast picks the IIsExpression overload of Visit, since this class implements many
+			// interfaces and the overload choice would otherwise be ambiguous.
+			visitor.Visit ((IIsExpression) this);
+		}
+
+		public override void VisitChildNodes (ICodeModelVisitor visitor) {
+			if (this.Expression != null)
+				( (ICodeModelNode) this.Expression).Accept (visitor);
+			if (this.IsToken != null)
+				( (IToken) this.IsToken).Accept (visitor);
+			if (this.Type != null)
+				( (ICodeModelNode) this.Type).Accept (visitor);
+		}
+	}
+}

@@ -1,0 +1,122 @@
+using System;
+using SharpRecognize;
+using s;
+
+namespace App.Syntax.Operators
+{
+	/// <summary>
+	/// Node for "implicit operator Type(OperandType operand)"; every part may be null, and visiting
+	/// simply skips the missing ones.
+	/// </summary>
+	internal class ImplicitConversionOperator : CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IConversionOperatorDeclarator, IImplicitConversionOperatorDeclarator, IOperatorDeclarator, ITokenOwner
+	{
+		private IToken implicitToken;
+
+		public IToken ImplicitToken {
+			get {
+				return this.implicitToken;
+			}
+			internal set {
+				this.implicitToken = value;
+			}
+		}
+
+		private IToken operatorToken;
+
+		public IToken OperatorToken {
+			get {
+				return this.operatorToken;
+			}
+			internal set {
+				this.operatorToken = value;
+			}
+		}
+
+		private IType type;
+
+		public IType Type {
+			get {
+				return this.type;
+			}
+		}
+
+		private IToken leftParenthesisToken;
+
+		public IToken LeftParenthesisToken {
+			get {
+				return this.leftParenthesisToken;
+			}
+			internal set {
+				this.leftParenthesisToken = value;
+			}
+		}
+
+		private IType operandType;
+
+		public IType OperandType {
+			get {
+				return this.operandType;
+			}
+		}
+
+		private IToken operandToken;
+
+		public IToken OperandToken {
+			get {
+				return this.operandToken;
+			}
+			internal set {
+				this.operandToken = value;
+			}
+		}
+
+		/// <summary>
+		/// Text of the parameter name, or null when no operand token was set.
+		/// </summary>
+		public string Operand {
+			get {
+				if (this.OperandToken == null)
+					return null;
+				return this.OperandToken.GetValue().ToString();
+			}
+		}
+
+		private IToken rightParenthesisToken;
+
+		public IToken RightParenthesisToken {
+			get {
+				return this.rightParenthesisToken;
+			}
+			internal set {
+				this.rightParenthesisToken = value;
+			}
+		}
+
+		public override void Accept (ICodeModelVisitor visitor) {
+			// The cast selects the implicit-conversion overload of Visit among the interfaces this
+			// class implements.
+			visitor.Visit ((IImplicitConversionOperatorDeclarator) this);
+		}
+
+		/// <summary>
+		/// Visited in source order: implicit, operator, target type, "(", operand type, operand
+		/// name, ")".
+		/// </summary>
+		public override void VisitChildNodes (ICodeModelVisitor visitor) {
+			if (this.ImplicitToken != null)
+				( (IToken) this.ImplicitToken).Accept (visitor);
+			if (this.OperatorToken != null)
+				( (IToken) this.OperatorToken).Accept (visitor);
+			if (this.Type != null)
+				( (ICodeModelNode) this.Type).Accept (visitor);
+			if (this.LeftParenthesisToken != null)
+				( (IToken) this.LeftParenthesisToken).Accept (visitor);
+			if (this.OperandType != null)
+				( (ICodeModelNode) this.OperandType).Accept (visitor);
+			if (this.OperandToken != null)
+				( (IToken) this.OperandToken).Accept (visitor);
+			if (this.RightParenthesisToken != null)
+				( (IToken) this.RightParenthesisToken).Accept (visitor);
+		}
+	}
+}

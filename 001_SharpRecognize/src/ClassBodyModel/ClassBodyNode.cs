@@ -1,0 +1,69 @@
+namespace ClassBodyModel
+{
+    using SharpRecognize;
+    using SharpRecognize.Implementation;
+
+    internal class ClassBodyNode : s.CodeModelNodeBase, IClassBody, ICodeModelNode, ICodeModelNodeOwner, ITokenOwner
+    {
+        private IToken leftBraceToken;
+        private ICodeModelNodes<IClassMemberDeclaration> declarations;
+        private IToken rightBraceToken;
+
+        public IToken LeftBraceToken
+        {
+            get
+            {
+                return this.leftBraceToken;
+            }
+
+            internal set
+            {
+                this.leftBraceToken = value;
+            }
+        }
+
+        public ICodeModelNodes<IClassMemberDeclaration> Declarations
+        {
+            get
+            {
+                return this.declarations;
+            }
+        }
+
+        public IToken RightBraceToken
+        {
+            get
+            {
+                return this.rightBraceToken;
+            }
+
+            internal set
+            {
+                this.rightBraceToken = value;
+            }
+        }
+
+        public override void Accept(ICodeModelVisitor visitor)
+        {
+            visitor.Visit((IClassBody)this);
+        }
+
+        public override void VisitChildNodes(ICodeModelVisitor visitor)
+        {
+            if (this.leftBraceToken != null)
+            {
+                this.leftBraceToken.Accept(visitor);
+            }
+
+            if (this.declarations != null)
+            {
+                ((CodeModelNodes<IClassMemberDeclaration>)this.declarations).Accept(visitor);
+            }
+
+            if (this.rightBraceToken != null)
+            {
+                this.rightBraceToken.Accept(visitor);
+            }
+        }
+    }
+}

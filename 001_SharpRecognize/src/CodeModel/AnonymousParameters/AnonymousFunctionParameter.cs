@@ -1,0 +1,143 @@
+using System;
+
+namespace CodeModel.AnonymousParameters
+{
+    /// <summary>
+    /// Abstract base shared by explicit parameters (with a type and an optional ref/out modifier)
+    /// and implicit ones (identifier only). It also counts as a one-parameter implicit signature.
+    /// It has no Accept override here, so subclasses decide how they dispatch.
+    /// </summary>
+    internal abstract class AnonymousFunctionParameter : s.CodeModelNodeBase, SharpRecognize.IAnonymousFunctionSignature, SharpRecognize.ICodeModelNode, SharpRecognize.ICodeModelNodeOwner, SharpRecognize.IExplicitAnonymousFunctionParameter, SharpRecognize.IImplicitAnonymousFunctionParameter, SharpRecognize.IImplicitAnonymousFunctionSignature, SharpRecognize.ITokenOwner
+    {
+        private object modifierToken;
+
+        private object type;
+
+        private object identifierToken;
+
+        public SharpRecognize.IToken ModifierToken
+        {
+            get
+            {
+                SharpRecognize.IToken result = (SharpRecognize.IToken)modifierToken;
+                return result;
+            }
+            internal set
+            {
+                object obj = value;
+                modifierToken = obj;
+            }
+        }
+
+        /// <summary>
+        /// Null for implicitly typed parameters. It has no setter here.
+        /// </summary>
+        public SharpRecognize.IType Type
+        {
+            get
+            {
+                SharpRecognize.IType result = (SharpRecognize.IType)type;
+                return result;
+            }
+        }
+
+        public SharpRecognize.IToken IdentifierToken
+        {
+            get
+            {
+                SharpRecognize.IToken result = (SharpRecognize.IToken)identifierToken;
+                return result;
+            }
+            internal set
+            {
+                object obj = value;
+                identifierToken = obj;
+            }
+        }
+
+        /// <summary>
+        /// Gives None when there is no modifier token, and also for any token other than out or
+        /// ref. Callers therefore cannot tell an absent modifier from some other token.
+        /// </summary>
+        public SharpRecognize.AnonymousFunctionParameterModifier Modifier
+        {
+            get
+            {
+                if (modifierToken == null)
+                {
+                    return SharpRecognize.AnonymousFunctionParameterModifier.None;
+                }
+                SharpRecognize.TokenType tokenType = GetTokenType(modifierToken);
+                if (tokenType == SharpRecognize.TokenType.Out)
+                {
+                    return SharpRecognize.AnonymousFunctionParameterModifier.Out;
+                }
+                if (tokenType == SharpRecognize.TokenType.Ref)
+                {
+                    return SharpRecognize.AnonymousFunctionParameterModifier.Ref;
+                }
+                return SharpRecognize.AnonymousFunctionParameterModifier.None;
+            }
+        }
+
+        /// <summary>
+        /// Null when there is no identifier token. Otherwise it is the token value's ToString(),
+        /// which throws if GetValue() returns null.
+        /// </summary>
+        public string Identifier
+        {
+            get
+            {
+                if (identifierToken == null)
+                {
+                    return null;
+                }
+                return GetTokenValue(identifierToken).ToString();
+            }
+        }
+
+        public override void VisitChildNodes(SharpRecognize.ICodeModelVisitor visitor)
+        {
+            // Follows the source order: modifier, then type, then name, as in "ref int x".
+            if (modifierToken != null)
+            {
+                AcceptToken(modifierToken, visitor);
+            }
+            if (type != null)
+            {
+                AcceptNode(type, visitor);
+            }
+            if (identifierToken != null)
+            {
+                AcceptToken(identifierToken, visitor);
+            }
+        }
+
+        /// <summary>
+        /// Empty on purpose: this node has no cached derived state to reset.
+        /// </summary>
+        internal override void ClearState()
+        {
+        }
+
+        internal static SharpRecognize.TokenType GetTokenType(object arg0)
+        {
+            return ((SharpRecognize.IToken)arg0).Type;
+        }
+
+        internal static object GetTokenValue(object arg0)
+        {
+            return ((SharpRecognize.IToken)arg0).GetValue();
+        }
+
+        internal static void AcceptToken(object arg0, object arg1)
+        {
+            ((SharpRecognize.IToken)arg0).Accept((SharpRecognize.ICodeModelVisitor)arg1);
+        }
+
+        internal static void AcceptNode(object arg0, object arg1)
+        {
+            ((SharpRecognize.ICodeModelNode)arg0).Accept((SharpRecognize.ICodeModelVisitor)arg1);
+        }
+    }
+}

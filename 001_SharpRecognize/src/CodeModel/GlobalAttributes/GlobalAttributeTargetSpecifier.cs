@@ -1,0 +1,105 @@
+using System;
+
+namespace CodeModel.GlobalAttributes
+{
+    /// <summary>
+    /// Node for the "assembly:" or "module:" prefix of a global attribute section. The constructor
+    /// is internal, so only this assembly creates it.
+    /// </summary>
+    internal class GlobalAttributeTargetSpecifier : s.CodeModelNodeBase, SharpRecognize.ICodeModelNode, SharpRecognize.ICodeModelNodeOwner, SharpRecognize.IGlobalAttributeTargetSpecifier, SharpRecognize.ITokenOwner
+    {
+        private object targetToken;
+
+        private object colonToken;
+
+        internal GlobalAttributeTargetSpecifier()
+        {
+        }
+
+        public SharpRecognize.IToken TargetToken
+        {
+            get
+            {
+                SharpRecognize.IToken result = (SharpRecognize.IToken)targetToken;
+                return result;
+            }
+            internal set
+            {
+                object obj = value;
+                targetToken = obj;
+            }
+        }
+
+        /// <summary>
+        /// Has no setter here. It stays null until assigned within the class hierarchy.
+        /// </summary>
+        public SharpRecognize.IToken ColonToken
+        {
+            get
+            {
+                SharpRecognize.IToken result = (SharpRecognize.IToken)colonToken;
+                return result;
+            }
+        }
+
+        /// <summary>
+        /// Assembly is the default. It is returned with no target token and for any token type
+        /// other than the module keyword, so only AttributeTargetModule yields Module.
+        /// </summary>
+        public SharpRecognize.GlobalAttributeTarget Target
+        {
+            get
+            {
+                if (targetToken == null)
+                {
+                    return SharpRecognize.GlobalAttributeTarget.Assembly;
+                }
+                SharpRecognize.TokenType tokenType = GetTokenType(targetToken);
+                switch (tokenType)
+                {
+                    case SharpRecognize.TokenType.AttributeTargetModule:
+                        return SharpRecognize.GlobalAttributeTarget.Module;
+                    default:
+                        return SharpRecognize.GlobalAttributeTarget.Assembly;
+                }
+            }
+        }
+
+        public override void Accept(SharpRecognize.ICodeModelVisitor visitor)
+        {
+            DispatchToVisitor(visitor, this);
+        }
+
+        public override void VisitChildNodes(SharpRecognize.ICodeModelVisitor visitor)
+        {
+            // Visits the target keyword before the colon, matching the order in the source text.
+            if (targetToken != null)
+            {
+                AcceptToken(targetToken, visitor);
+            }
+            if (colonToken != null)
+            {
+                AcceptToken(colonToken, visitor);
+            }
+        }
+
+        internal static SharpRecognize.TokenType GetTokenType(object arg0)
+        {
+            return ((SharpRecognize.IToken)arg0).Type;
+        }
+
+        /// <summary>
+        /// Casts to IGlobalAttributeTargetSpecifier so the visitor's overload for this node type is
+        /// the one called.
+        /// </summary>
+        internal static void DispatchToVisitor(object arg0, object arg1)
+        {
+            ((SharpRecognize.ICodeModelVisitor)arg0).Visit((SharpRecognize.IGlobalAttributeTargetSpecifier)arg1);
+        }
+
+        internal static void AcceptToken(object arg0, object arg1)
+        {
+            ((SharpRecognize.IToken)arg0).Accept((SharpRecognize.ICodeModelVisitor)arg1);
+        }
+    }
+}

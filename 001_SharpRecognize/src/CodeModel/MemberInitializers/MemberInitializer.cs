@@ -1,0 +1,119 @@
+namespace CodeModel.MemberInitializers
+{
+    /// <summary>
+    /// Node for one "Name = value" entry in an object initializer. Each part may be missing, and
+    /// every missing part is skipped when children are visited.
+    /// </summary>
+    internal class MemberInitializer : s.CodeModelNodeBase, SharpRecognize.ICodeModelNode, SharpRecognize.ICodeModelNodeOwner, SharpRecognize.IMemberInitializer, SharpRecognize.ITokenOwner
+    {
+        private object identifierToken;
+        private object assignToken;
+        private object initializerValue;
+        public SharpRecognize.IToken IdentifierToken
+        {
+            get
+            {
+                SharpRecognize.IToken result = (SharpRecognize.IToken)identifierToken;
+                return result;
+            }
+            internal set
+            {
+                object obj = value;
+                identifierToken = obj;
+            }
+        }
+
+        public SharpRecognize.IToken AssignToken
+        {
+            get
+            {
+                SharpRecognize.IToken result = (SharpRecognize.IToken)assignToken;
+                return result;
+            }
+            internal set
+            {
+                object obj = value;
+                assignToken = obj;
+            }
+        }
+
+        /// <summary>
+        /// Read-only here. The value can be an expression or a nested object or collection
+        /// initializer, depending on what implements IInitializerValue.
+        /// </summary>
+        public SharpRecognize.IInitializerValue InitializerValue
+        {
+            get
+            {
+                SharpRecognize.IInitializerValue result = (SharpRecognize.IInitializerValue)initializerValue;
+                return result;
+            }
+        }
+
+        /// <summary>
+        /// Null when there is no identifier token. It relies on the token's GetValue() being
+        /// non-null, since ToString() is called on it directly.
+        /// </summary>
+        public string Identifier
+        {
+            get
+            {
+                if (identifierToken == null)
+                {
+                    return null;
+                }
+                return GetTokenValue(identifierToken).ToString();
+            }
+        }
+
+        public override void Accept(SharpRecognize.ICodeModelVisitor visitor)
+        {
+            DispatchToVisitor(visitor, this);
+        }
+
+        public override void VisitChildNodes(SharpRecognize.ICodeModelVisitor visitor)
+        {
+            // Source order is name, then "=", then the value. Visitors that print or measure the
+            // text depend on this order.
+            if (identifierToken != null)
+            {
+                AcceptToken(identifierToken, visitor);
+            }
+            if (assignToken != null)
+            {
+                AcceptToken(assignToken, visitor);
+            }
+            if (initializerValue != null)
+            {
+                AcceptNode(initializerValue, visitor);
+            }
+        }
+
+        internal static object GetTokenValue(object arg0)
+        {
+            return ((SharpRecognize.IToken)arg0).GetValue();
+        }
+
+        /// <summary>
+        /// Casting to IMemberInitializer picks the Visit overload for member initializers.
+        /// </summary>
+        internal static void DispatchToVisitor(object arg0, object arg1)
+        {
+            ((SharpRecognize.ICodeModelVisitor)arg0).Visit((SharpRecognize.IMemberInitializer)arg1);
+        }
+
+        internal static void AcceptToken(object arg0, object arg1)
+        {
+            ((SharpRecognize.IToken)arg0).Accept((SharpRecognize.ICodeModelVisitor)arg1);
+        }
+
+        /// <summary>
+        /// The value is visited through the generic node interface, so its own Accept chooses the
+        /// specific Visit overload.
+        /// </summary>
+        internal static void AcceptNode(object arg0, object arg1)
+        {
+            ((SharpRecognize.ICodeModelNode)arg0).Accept((SharpRecognize.ICodeModelVisitor)arg1);
+        }
+    }
+}

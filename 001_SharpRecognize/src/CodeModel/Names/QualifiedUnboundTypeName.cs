@@ -1,0 +1,113 @@
+namespace CodeModel.Names
+{
+    using s;
+    
+    internal class QualifiedUnboundTypeName : CodeModelNodeBase, SharpRecognize.ICodeModelNode, SharpRecognize.ICodeModelNodeOwner, SharpRecognize.IQualifiedUnboundTypeName1, SharpRecognize.ITokenOwner, SharpRecognize.IUnboundTypeName
+    {
+        
+        private object qualifier;
+        
+        private object dotToken;
+        
+        private object identifierToken;
+        
+        private object genericDimensionSpecifier;
+        
+        public SharpRecognize.INamespaceOrTypeName Qualifier
+        {
+            get
+            {
+                return ((SharpRecognize.INamespaceOrTypeName)(this.qualifier));
+            }
+        }
+        
+        public SharpRecognize.IToken DotToken
+        {
+            get
+            {
+                return ((SharpRecognize.IToken)(this.dotToken));
+            }
+            internal set
+            {
+                this.dotToken = value;
+            }
+        }
+        
+        public SharpRecognize.IToken IdentifierToken
+        {
+            get
+            {
+                return ((SharpRecognize.IToken)(this.identifierToken));
+            }
+            internal set
+            {
+                this.identifierToken = value;
+            }
+        }
+        
+        public SharpRecognize.IGenericDimensionSpecifier GenericDimensionSpecifier
+        {
+            get
+            {
+                return ((SharpRecognize.IGenericDimensionSpecifier)(this.genericDimensionSpecifier));
+            }
+        }
+        
+        public string Identifier
+        {
+            get
+            {
+                if ((this.identifierToken == null))
+                {
+                    return null;
+                }
+                return GetIdentifierValue(this.identifierToken).ToString();
+            }
+        }
+        
+        public override void Accept(SharpRecognize.ICodeModelVisitor visitor)
+        {
+            VisitName(visitor, this);
+        }
+        
+        public override void VisitChildNodes(SharpRecognize.ICodeModelVisitor visitor)
+        {
+            if ((this.qualifier != null))
+            {
+                AcceptNode(this.qualifier, visitor);
+            }
+            if ((this.dotToken != null))
+            {
+                AcceptToken(this.dotToken, visitor);
+            }
+            if ((this.identifierToken != null))
+            {
+                AcceptToken(this.identifierToken, visitor);
+            }
+            if ((this.genericDimensionSpecifier != null))
+            {
+                AcceptNode(this.genericDimensionSpecifier, visitor);
+            }
+        }
+
+        internal static object GetIdentifierValue(object token)
+        {
+            return ((SharpRecognize.IToken)(token)).GetValue();
+        }
+
+        internal static void VisitName(object visitor, object node)
+        {
+            ((SharpRecognize.ICodeModelVisitor)(visitor)).Visit(((SharpRecognize.IQualifiedUnboundTypeName1)(node)));
+        }
+
+        internal static void AcceptNode(object node, object visitor)
+        {
+            ((SharpRecognize.ICodeModelNode)(node)).Accept(((SharpRecognize.ICodeModelVisitor)(visitor)));
+        }
+
+        internal static void AcceptToken(object token, object visitor)
+        {
+            ((SharpRecognize.IToken)(token)).Accept(((SharpRecognize.ICodeModelVisitor)(visitor)));
+        }
+    }
+}

@@ -1,0 +1,82 @@
+namespace CodeModel.PostIncrements
+{
+    /// <summary>
+    /// Postfix ++ node. It implements every expression-level interface from primary expression up
+    /// to non-assignment expression, so it can sit anywhere the grammar accepts an expression,
+    /// initializer, argument or statement expression.
+    /// </summary>
+    internal class PostIncrementExpression : s.CodeModelNodeBase, SharpRecognize.IAdditiveExpression, SharpRecognize.IAndExpression, SharpRecognize.IAnonymousFunctionBody, SharpRecognize.IArgument, SharpRecognize.ICodeModelNode, SharpRecognize.ICodeModelNodeOwner, SharpRecognize.IConditionalAndExpression, SharpRecognize.IConditionalExpression, SharpRecognize.IConditionalOrExpression, SharpRecognize.IElementInitializer, SharpRecognize.IEqualityExpression, SharpRecognize.IExclusiveOrExpression, SharpRecognize.IExpression, SharpRecognize.IInclusiveOrExpression, SharpRecognize.IInitializerValue, SharpRecognize.ILocalVariableInitializer, SharpRecognize.IMultiplicativeExpression, SharpRecognize.INonAssignmentExpression, SharpRecognize.INullCoalescingExpression, SharpRecognize.IPostIncrementExpression, SharpRecognize.IPrimaryExpression, SharpRecognize.IPrimaryNoArrayCreationExpression, SharpRecognize.IRelationalExpression, SharpRecognize.IResourceAcquisition, SharpRecognize.IShiftExpression, SharpRecognize.IStatementExpression, SharpRecognize.ITokenOwner, SharpRecognize.IUnaryExpression, SharpRecognize.IVariableInitializer
+    {
+        private object expression;
+        private object incToken;
+
+        /// <summary>
+        /// The operand is always a primary expression, because postfix ++ binds tighter than any
+        /// unary or binary operator. It is read-only here and null until assigned.
+        /// </summary>
+        public SharpRecognize.IPrimaryExpression Expression
+        {
+            get
+            {
+                SharpRecognize.IPrimaryExpression result = (SharpRecognize.IPrimaryExpression)expression;
+                return result;
+            }
+        }
+
+        public SharpRecognize.IToken IncToken
+        {
+            get
+            {
+                SharpRecognize.IToken result = (SharpRecognize.IToken)incToken;
+                return result;
+            }
+            internal set
+            {
+                object obj = value;
+                incToken = obj;
+            }
+        }
+
+        public override void Accept(SharpRecognize.ICodeModelVisitor visitor)
+        {
+            DispatchToVisitor(visitor, this);
+        }
+
+        public override void VisitChildNodes(SharpRecognize.ICodeModelVisitor visitor)
+        {
+            // The operand is visited before the ++ token, which matches the postfix order in the
+            // source text.
+            if (expression != null)
+            {
+                AcceptExpression(expression, visitor);
+            }
+            if (incToken != null)
+            {
+                AcceptToken(incToken, visitor);
+            }
+        }
+
+        /// <summary>
+        /// The cast to IPostIncrementExpression picks the matching Visit overload. Without it, the
+        /// visitor would get one of the many broader interfaces this class implements.
+        /// </summary>
+        internal static void DispatchToVisitor(object arg0, object arg1)
+        {
+            ((SharpRecognize.ICodeModelVisitor)arg0).Visit((SharpRecognize.IPostIncrementExpression)arg1);
+        }
+
+        /// <summary>
+        /// Visits the operand as a generic node, so the operand's own Accept picks the right
+        /// overload for it.
+        /// </summary>
+        internal static void AcceptExpression(object arg0, object arg1)
+        {
+            ((SharpRecognize.ICodeModelNode)arg0).Accept((SharpRecognize.ICodeModelVisitor)arg1);
+        }
+
+        internal static void AcceptToken(object arg0, object arg1)
+        {
+            ((SharpRecognize.IToken)arg0).Accept((SharpRecognize.ICodeModelVisitor)arg1);
+        }
+    }
+}

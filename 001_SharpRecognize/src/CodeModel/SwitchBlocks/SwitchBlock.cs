@@ -1,0 +1,103 @@
+namespace CodeModel.SwitchBlocks
+{
+    /// <summary>
+    /// Node for the braces-and-sections body of a switch statement. The fields are typed as object
+    /// and cast on read, so a stored value of the wrong type fails only when the property is read.
+    /// </summary>
+    internal class SwitchBlock : s.CodeModelNodeBase, SharpRecognize.ICodeModelNode, SharpRecognize.ICodeModelNodeOwner, SharpRecognize.ISwitchBlock, SharpRecognize.ITokenOwner
+    {
+        private object leftBraceToken;
+
+        private object sections;
+
+        private object rightBraceToken;
+
+        public SharpRecognize.IToken LeftBraceToken
+        {
+            get
+            {
+                SharpRecognize.IToken result = (SharpRecognize.IToken)leftBraceToken;
+                return result;
+            }
+            internal set
+            {
+                object obj = value;
+                leftBraceToken = obj;
+            }
+        }
+
+        /// <summary>
+        /// Has no setter here, so the section list can only be assigned from inside the class
+        /// hierarchy. It stays null until assigned.
+        /// </summary>
+        public SharpRecognize.ICodeModelNodes<SharpRecognize.ISwitchSection> Sections
+        {
+            get
+            {
+                SharpRecognize.ICodeModelNodes<SharpRecognize.ISwitchSection> result = (SharpRecognize.ICodeModelNodes<SharpRecognize.ISwitchSection>)sections;
+                return result;
+            }
+        }
+
+        public SharpRecognize.IToken RightBraceToken
+        {
+            get
+            {
+                SharpRecognize.IToken result = (SharpRecognize.IToken)rightBraceToken;
+                return result;
+            }
+            internal set
+            {
+                object obj = value;
+                rightBraceToken = obj;
+            }
+        }
+
+        public override void Accept(SharpRecognize.ICodeModelVisitor visitor)
+        {
+            DispatchToVisitor(visitor, this);
+        }
+
+        public override void VisitChildNodes(SharpRecognize.ICodeModelVisitor visitor)
+        {
+            // Children are visited in source order (left brace, sections, right brace), so a
+            // visitor that rebuilds text or positions sees them in the order they were written.
+            // Absent parts are skipped rather than passed on as null.
+            if (leftBraceToken != null)
+            {
+                AcceptToken(leftBraceToken, visitor);
+            }
+            if (sections != null)
+            {
+                AcceptSections(sections, visitor);
+            }
+            if (rightBraceToken != null)
+            {
+                AcceptToken(rightBraceToken, visitor);
+            }
+        }
+
+        /// <summary>
+        /// Casts the node to ISwitchBlock so the visitor's overload for switch blocks is chosen at
+        /// compile time.
+        /// </summary>
+        internal static void DispatchToVisitor(object visitor, object node)
+        {
+            ((SharpRecognize.ICodeModelVisitor)visitor).Visit((SharpRecognize.ISwitchBlock)node);
+        }
+
+        internal static void AcceptToken(object arg0, object arg1)
+        {
+            ((SharpRecognize.IToken)arg0).Accept((SharpRecognize.ICodeModelVisitor)arg1);
+        }
+
+        /// <summary>
+        /// Expects the concrete CodeModelNodes list, not just the interface, so any other
+        /// collection type stored in the field throws InvalidCastException here.
+        /// </summary>
+        internal static void AcceptSections(object arg0, object arg1)
+        {
+            ((SharpRecognize.Implementation.CodeModelNodes<SharpRecognize.ISwitchSection>)arg0).Accept((SharpRecognize.ICodeModelVisitor)arg1);
+        }
+    }
+}

@@ -1,0 +1,97 @@
+namespace CodeModel3
+{
+    using System;
+    using SharpRecognize;
+    using SharpRecognize.Implementation;
+    
+    /// <summary>
+    /// Code-model node for a variable-length array parameter. It holds the attributes, the params
+    /// keyword token, an array type and the parameter name token.
+    /// </summary>
+    internal class ParameterArray : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IParameterArray, ITokenOwner
+    {
+        private CodeModelNodes<IAttributeSection> attributesField;
+        private IToken paramsTokenField;
+        private IArrayType typeField;
+        private IToken identifierTokenField;
+        
+        public ICodeModelNodes<IAttributeSection> Attributes
+        {
+            get
+            {
+                return attributesField;
+            }
+        }
+
+        public IToken ParamsToken
+        {
+            get
+            {
+                return paramsTokenField;
+            }
+            internal set
+            {
+                paramsTokenField = value;
+            }
+        }
+
+        public IArrayType Type
+        {
+            get
+            {
+                return typeField;
+            }
+        }
+
+        public IToken IdentifierToken
+        {
+            get
+            {
+                return identifierTokenField;
+            }
+            internal set
+            {
+                identifierTokenField = value;
+            }
+        }
+
+        public string Identifier
+        {
+            get
+            {
+                // IdentifierToken must be set before this is read. Unlike VisitChildNodes, this
+                // path does not check for null.
+                return identifierTokenField.GetValue().ToString();
+            }
+        }
+        
+        public override void Accept(ICodeModelVisitor visitor)
+        {
+            visitor.Visit(this);
+        }
+        
+        /// <summary>
+        /// Children are visited in source order: attributes, keyword, type, then name. Any part
+        /// left null is skipped, so a partly built node can still be walked.
+        /// </summary>
+        public override void VisitChildNodes(ICodeModelVisitor visitor)
+        {
+            if ((this.attributesField != null))
+            {
+                this.attributesField.Accept(visitor);
+            }
+            if ((this.paramsTokenField != null))
+            {
+                this.paramsTokenField.Accept(visitor);
+            }
+            if ((this.typeField != null))
+            {
+                this.typeField.Accept(visitor);
+            }
+            if ((this.identifierTokenField != null))
+            {
+                this.identifierTokenField.Accept(visitor);
+            }
+        }
+    }
+}

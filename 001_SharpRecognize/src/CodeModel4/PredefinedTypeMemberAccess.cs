@@ -1,0 +1,241 @@
+namespace CodeModel4
+{
+    internal class PredefinedTypeMemberAccess : s.CodeModelNodeBase, SharpRecognize.IAdditiveExpression, SharpRecognize.IAndExpression, SharpRecognize.IAnonymousFunctionBody, SharpRecognize.IArgument, SharpRecognize.ICodeModelNode, SharpRecognize.ICodeModelNodeOwner, SharpRecognize.IConditionalAndExpression, SharpRecognize.IConditionalExpression, SharpRecognize.IConditionalOrExpression, SharpRecognize.IElementInitializer, SharpRecognize.IEqualityExpression, SharpRecognize.IExclusiveOrExpression, SharpRecognize.IExpression, SharpRecognize.IInclusiveOrExpression, SharpRecognize.IInitializerValue, SharpRecognize.ILocalVariableInitializer, SharpRecognize.IMemberAccess, SharpRecognize.IMemberDeclarator, SharpRecognize.IMultiplicativeExpression, SharpRecognize.INonAssignmentExpression, SharpRecognize.INullCoalescingExpression, SharpRecognize.IPredefinedTypeMemberAccess, SharpRecognize.IPrimaryExpression, SharpRecognize.IPrimaryNoArrayCreationExpression, SharpRecognize.IRelationalExpression, SharpRecognize.IResourceAcquisition, SharpRecognize.IShiftExpression, SharpRecognize.ITokenOwner, SharpRecognize.IUnaryExpression, SharpRecognize.IVariableInitializer
+    {
+        private object predefinedTypeNode;
+        private object dotToken;
+        private object identifierToken;
+        private object typeArgumentList;
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public PredefinedTypeMemberAccess()
+        {
+        }
+        static PredefinedTypeMemberAccess()
+        {
+        }
+        public SharpRecognize.IToken PredefinedTypeToken
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            get
+            {
+                if (predefinedTypeNode == null)
+                {
+                    return null;
+                }
+                return (SharpRecognize.IToken)ExtractToken(predefinedTypeNode);
+            }
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal void BindPredefinedTypeToken(PredefinedTypes.IPredefinedTypeNode node, gc.ErrorReporter errors)
+        {
+            predefinedTypeNode = node;
+            if (predefinedTypeNode == null)
+            {
+                return;
+            }
+            if (predefinedTypeNode is ab.NodeBuilder)
+            {
+                object[] arguments = new object[1];
+                arguments[0] = StringDecoder.DecodeBase64Text("");
+                errors.jcl(1525, (SharpRecognize.IToken)ExtractToken(predefinedTypeNode), (string)GetErrorMessage(), arguments);
+            }
+        }
+        public SharpRecognize.IToken DotToken
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            get
+            {
+                return (SharpRecognize.IToken)dotToken;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal set
+            {
+                dotToken = value;
+            }
+        }
+        public SharpRecognize.IToken IdentifierToken
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            get
+            {
+                return (SharpRecognize.IToken)identifierToken;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal set
+            {
+                identifierToken = value;
+            }
+        }
+        public SharpRecognize.ITypeArgumentList TypeArgumentList
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            get
+            {
+                return (SharpRecognize.ITypeArgumentList)typeArgumentList;
+            }
+        }
+        public SharpRecognize.PredefinedType PredefinedType
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            get
+            {
+                if (predefinedTypeNode == null)
+                {
+                    return SharpRecognize.PredefinedType.Bool;
+                }
+                return GetPredefinedTypeKind(predefinedTypeNode);
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set
+            {
+                if (value == PredefinedType)
+                {
+                    return;
+                }
+                s.CodeModelNodeBase node;
+                switch (value)
+                {
+                    case SharpRecognize.PredefinedType.Bool:
+                        node = new fz.BoolNode();
+                        break;
+                    case SharpRecognize.PredefinedType.Byte:
+                        node = new cg.ByteNode();
+                        break;
+                    case SharpRecognize.PredefinedType.Char:
+                        node = new kl.CharNode();
+                        break;
+                    case SharpRecognize.PredefinedType.Decimal:
+                        node = new ac.DecimalNode();
+                        break;
+                    case SharpRecognize.PredefinedType.Double:
+                        node = new ir.DoubleNode();
+                        break;
+                    case SharpRecognize.PredefinedType.Float:
+                        node = new jl.FloatNode();
+                        break;
+                    case SharpRecognize.PredefinedType.Int:
+                        node = new dp.IntNode();
+                        break;
+                    case SharpRecognize.PredefinedType.Long:
+                        node = new ht.LongNode();
+                        break;
+                    case SharpRecognize.PredefinedType.Object:
+                        node = new b.ObjectNode();
+                        break;
+                    case SharpRecognize.PredefinedType.Sbyte:
+                        node = new cl.SbyteNode();
+                        break;
+                    case SharpRecognize.PredefinedType.Short:
+                        node = new eb.ShortNode();
+                        break;
+                    case SharpRecognize.PredefinedType.String:
+                        node = new fp.StringNode();
+                        break;
+                    case SharpRecognize.PredefinedType.Uint:
+                        node = new jc.UintNode();
+                        break;
+                    case SharpRecognize.PredefinedType.Ulong:
+                        node = new jw.UlongNode();
+                        break;
+                    case SharpRecognize.PredefinedType.Ushort:
+                        node = new kv.UshortNode();
+                        break;
+                    case SharpRecognize.PredefinedType.Void:
+                        node = new ab.NodeBuilder();
+                        break;
+                    default:
+                        node = null;
+                        break;
+                }
+                if (node != null)
+                {
+                    DetachNode(node);
+                    SetParentNode(node, this);
+                }
+                predefinedTypeNode = node as PredefinedTypes.IPredefinedTypeNode;
+            }
+        }
+        public string Identifier
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            get
+            {
+                if (identifierToken == null)
+                {
+                    return null;
+                }
+                return GetTokenValue(identifierToken).ToString();
+            }
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public override void Accept(SharpRecognize.ICodeModelVisitor visitor)
+        {
+            VisitPredefinedTypeMemberAccess(visitor, this);
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public override void VisitChildNodes(SharpRecognize.ICodeModelVisitor visitor)
+        {
+            if (predefinedTypeNode != null)
+            {
+                AcceptNode(predefinedTypeNode, visitor);
+            }
+            if (dotToken != null)
+            {
+                AcceptToken(dotToken, visitor);
+            }
+            if (identifierToken != null)
+            {
+                AcceptToken(identifierToken, visitor);
+            }
+            if (typeArgumentList != null)
+            {
+                AcceptNode(typeArgumentList, visitor);
+            }
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static object ExtractToken(object node)
+        {
+            return ((PredefinedTypes.IPredefinedTypeNode)node).Token;
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static object GetErrorMessage()
+        {
+            return SharpRecognize.Properties.Resources.LocalizedString096();
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static SharpRecognize.PredefinedType GetPredefinedTypeKind(object node)
+        {
+            return ((PredefinedTypes.IPredefinedTypeNode)node).PredefinedType;
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void DetachNode(object node)
+        {
+            ((s.CodeModelNodeBase)node).aaw();
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void SetParentNode(object node, object parent)
+        {
+            ((s.CodeModelNodeBase)node).ParentNode = (SharpRecognize.ICodeModelNodeOwner)parent;
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static object GetTokenValue(object token)
+        {
+            return ((SharpRecognize.IToken)token).GetValue();
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void VisitPredefinedTypeMemberAccess(object visitor, object node)
+        {
+            ((SharpRecognize.ICodeModelVisitor)visitor).Visit((SharpRecognize.IPredefinedTypeMemberAccess)node);
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void AcceptNode(object node, object visitor)
+        {
+            ((SharpRecognize.ICodeModelNode)node).Accept((SharpRecognize.ICodeModelVisitor)visitor);
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void AcceptToken(object token, object visitor)
+        {
+            ((SharpRecognize.IToken)token).Accept((SharpRecognize.ICodeModelVisitor)visitor);
+        }
+    }
+}

@@ -1,0 +1,91 @@
+using SharpRecognize;
+using SharpRecognize.Implementation;
+
+namespace Constructors {
+	/// <summary>
+	/// Header of an instance constructor: identifier, "(", parameters, ")" and an optional
+	/// initializer.
+	/// </summary>
+	internal class ConstructorDeclarator : CodeModelNodeBase
+		, IConstructorDeclarator {
+		#region Data Members
+		private IToken identifierToken;
+		private IToken leftParenthesisToken;
+		private IFormalParameterList parameterList;
+		private IToken rightParenthesisToken;
+		private IConstructorInitializer initializer;
+		#endregion
+
+		#region Constructors
+		public ConstructorDeclarator() {
+		}
+        #endregion
+
+		#region Instance Properties Exposing Child Nodes
+		/// <summary>
+		/// May be null. VisitChildNodes tolerates null here.
+		/// </summary>
+		public IFormalParameterList ParameterList { get { return (IFormalParameterList)this.parameterList; } }
+		/// <summary>
+		/// Null when the declaration has no initializer.
+		/// </summary>
+		public IConstructorInitializer Initializer { get { return (IConstructorInitializer)this.initializer; } }
+		#endregion
+
+		#region Instance Properties Exposing Tokens
+		public IToken IdentifierToken { get { return this.identifierToken; } internal set { this.identifierToken = value; } }
+		public IToken LeftParenthesisToken { get { return this.leftParenthesisToken; } internal set { this.leftParenthesisToken = value; } }
+		public IToken RightParenthesisToken { get { return this.rightParenthesisToken; } internal set { this.rightParenthesisToken = value; } }
+		#endregion
+
+		#region Instance Properties Exposing Token Values
+		/// <summary>
+		/// Null when the identifier token is missing.
+		/// </summary>
+		public string Identifier { get { return this.identifierToken == null ? null : this.identifierToken.GetValue().ToString(); } }
+		#endregion
+
+		#region ICodeModelNode implementation
+
+		public override void Accept(ICodeModelVisitor visitor) {
+			visitor.Visit(this);
+		}
+
+		#endregion // ICodeModelNode implementation
+
+		#region ICodeModelNodeOwner implementation
+
+		/// <summary>
+		/// Source order is kept. "Foo(int x) : base(x)" visits Foo, "(", the parameter list, ")"
+		/// and then the initializer. Null parts are skipped.
+		/// </summary>
+		public override void VisitChildNodes(ICodeModelVisitor visitor) {
+			if (this.identifierToken != null) {
+				this.identifierToken.Accept(visitor);
+			}
+			if (this.leftParenthesisToken != null) {
+				this.leftParenthesisToken.Accept(visitor);
+			}
+			if (this.parameterList != null) {
+				((ICodeModelNode)this.parameterList).Accept(visitor);
+			}
+			if (this.rightParenthesisToken != null) {
+				this.rightParenthesisToken.Accept(visitor);
+			}
+			if (this.initializer != null) {
+				((ICodeModelNode)this.initializer).Accept(visitor);
+			}
+		}
+
+		#endregion // ICodeModelNodeOwner implementation
+
+		#region Instance Properties
+		#endregion // Instance Properties
+
+		#region Instance Properties Hiding Base Class Properties
+		#endregion Instance Properties Hiding Base Class Properties
+
+		#region Instance Properties Hiding Base Class Properties
+		#endregion Instance Properties Hiding Base Class Properties
+	}
+}

@@ -1,0 +1,70 @@
+using System;
+using System.Runtime.CompilerServices;
+using SharpRecognize;
+using SharpRecognize.Implementation;
+
+namespace ExpressionModel
+{
+	/// <summary>
+	/// Node for a typeof expression over a type. It implements every expression interface it may
+	/// stand in for.
+	/// </summary>
+	class TypeReferenceNode : fj.CodeModelNodeBase, IAdditiveExpression, IAndExpression, IAnonymousFunctionBody, IArgument, ICodeModelNode, ICodeModelNodeOwner, IConditionalAndExpression, IConditionalExpression, IConditionalOrExpression, IElementInitializer, IEqualityExpression, IExclusiveOrExpression, IExpression, IInclusiveOrExpression, IInitializerValue, ILocalVariableInitializer, IMultiplicativeExpression, INonAssignmentExpression, INullCoalescingExpression, IPrimaryExpression, IPrimaryNoArrayCreationExpression, IRelationalExpression, IResourceAcquisition, IShiftExpression, ITokenOwner, ITypeofExpression, ITypeofTypeExpression, IUnaryExpression, IVariableInitializer
+	{
+		private object type;
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public TypeReferenceNode()
+		{
+		}
+
+		public IType Type
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get => (IType)type;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override void Accept(ICodeModelVisitor visitor)
+		{
+			// Dispatches as ITypeofTypeExpression, not ITypeofExpression or any other expression
+			// interface, so only that Visit overload runs.
+			AcceptTypeofVisitor(visitor, this);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override void VisitChildNodes(ICodeModelVisitor visitor)
+		{
+			// The order is iut, iuu, the type, then iuv. Each is skipped when null.
+			if (iut != null)
+				AcceptToken(iut, visitor);
+
+			if (iuu != null)
+				AcceptToken(iuu, visitor);
+
+			if (type != null)
+				AcceptNode(type, visitor);
+
+			if (iuv != null)
+				AcceptToken(iuv, visitor);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		static internal void AcceptTypeofVisitor(object visitor, object node)
+		{
+			((ICodeModelVisitor)visitor).Visit((ITypeofTypeExpression)node);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		static internal void AcceptToken(object token, object visitor)
+		{
+			((IToken)token).Accept((ICodeModelVisitor)visitor);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		static internal void AcceptNode(object node, object visitor)
+		{
+			((ICodeModelNode)node).Accept((ICodeModelVisitor)visitor);
+		}
+	}
+}

@@ -1,0 +1,106 @@
+using System.Runtime.CompilerServices;
+using SharpRecognize;
+
+namespace Expressions3
+{
+    /// <summary>
+    /// Array creation written as new, a rank specifier and an initializer; implements every
+    /// expression-grammar interface it can stand in for, so it fits any slot that accepts an
+    /// expression.
+    /// </summary>
+    internal class ArrayCreation : CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IAdditiveExpression, IAndExpression, IAnonymousFunctionBody, IArgument, IArrayCreationExpression, IArrayCreationExpression2, IConditionalAndExpression, IConditionalExpression, IConditionalOrExpression, IElementInitializer, IEqualityExpression, IExclusiveOrExpression, IExpression, IInclusiveOrExpression, IInitializerValue, ILocalVariableInitializer, IMultiplicativeExpression, INonAssignmentExpression, INullCoalescingExpression, IPrimaryExpression, IRelationalExpression, IResourceAcquisition, IShiftExpression, ITokenOwner, IUnaryExpression, IVariableInitializer
+    {
+        private object newToken;
+        private object rankSpecifier;
+        private object initializer;
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ArrayCreation()
+        {
+        }
+        
+        static ArrayCreation()
+        {
+        }
+        public IToken NewToken
+        {
+        	[MethodImpl(MethodImplOptions.NoInlining)]
+        	get
+        	{
+        		return ((IToken)newToken);
+        	}
+        	[MethodImpl(MethodImplOptions.NoInlining)]
+        	internal set
+        	{
+        		newToken = value;
+        	}
+        }
+        
+        /// <summary>
+        /// Rank specifier and initializer have no setters here, so they are assigned only from
+        /// within this class.
+        /// </summary>
+        public IRankSpecifier RankSpecifier
+        {
+        	[MethodImpl(MethodImplOptions.NoInlining)]
+        	get
+        	{
+        		return ((IRankSpecifier)rankSpecifier);
+        	}
+        }
+        
+        public IArrayInitializer Initializer
+        {
+        	[MethodImpl(MethodImplOptions.NoInlining)]
+        	get
+        	{
+        		return ((IArrayInitializer)initializer);
+        	}
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override void Accept(ICodeModelVisitor visitor)
+        {
+            // Dispatches to the visitor's IArrayCreationExpression2 overload rather than
+            // IArrayCreationExpression, so visitors must handle that overload to see this node.
+            VisitArrayCreation(visitor, this);
+        }
+        
+        /// <summary>
+        /// Visits new, rank specifier, then initializer, in source order; any absent child is
+        /// skipped.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override void VisitChildNodes(ICodeModelVisitor visitor)
+        {
+            if ((newToken != null))
+            {
+                AcceptToken(newToken, visitor);
+            }
+            if ((rankSpecifier != null))
+            {
+                AcceptNode(rankSpecifier, visitor);
+            }
+            if ((initializer != null))
+            {
+                AcceptNode(initializer, visitor);
+            }
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static void VisitArrayCreation(object visitor, object node)
+        {
+            ((ICodeModelVisitor)visitor).Visit(((IArrayCreationExpression2)node));
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static void AcceptToken(object token, object visitor)
+        {
+            ((IToken)token).Accept(((ICodeModelVisitor)visitor));
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static void AcceptNode(object node, object visitor)
+        {
+            ((ICodeModelNode)node).Accept(((ICodeModelVisitor)visitor));
+        }
+    }
+}

@@ -1,0 +1,73 @@
+using SharpRecognize;
+using SharpRecognize.Implementation;
+
+namespace Expressions4 {
+	/// <summary>
+	/// Node for "left / right". The left side is multiplicative and the right side unary, so "a / b
+	/// / c" nests as "(a / b) / c".
+	/// </summary>
+	internal class DivExpressionNode : CodeModelNodeBase
+		, ICodeElement, IDivExpression {
+		#region Data Members
+		private IMultiplicativeExpression leftExpression;
+		private IToken divToken;
+		private IUnaryExpression rightExpression;
+		#endregion
+
+		#region Constructors
+		public DivExpressionNode() {
+		}
+        #endregion
+
+		#region Instance Properties Exposing Tokens
+		/// <summary>
+		/// Only the operator token can be set from outside the class. The operands have no setter
+		/// here.
+		/// </summary>
+		public IToken DivToken { get { return this.divToken; } internal set { this.divToken = value; } }
+		#endregion
+
+		#region Instance Properties Exposing Token Values
+		#endregion
+
+		#region ICodeModelNode implementation
+
+		public override void Accept(ICodeModelVisitor visitor) {
+			visitor.Visit(this);
+		}
+
+		#endregion // ICodeModelNode implementation
+
+		#region ICodeModelNodeOwner implementation
+
+		/// <summary>
+		/// Visits left operand, operator and right operand in source order, skipping any that are
+		/// null.
+		/// </summary>
+		public override void VisitChildNodes(ICodeModelVisitor visitor) {
+			if (this.leftExpression != null) {
+				((ICodeModelNode)this.leftExpression).Accept(visitor);
+			}
+			if (this.divToken != null) {
+				this.divToken.Accept(visitor);
+			}
+			if (this.rightExpression != null) {
+				((ICodeModelNode)this.rightExpression).Accept(visitor);
+			}
+		}
+
+		#endregion // ICodeModelNodeOwner implementation
+
+		#region Instance Properties
+		public IMultiplicativeExpression LeftExpression { get { return (IMultiplicativeExpression)this.leftExpression; } }
+		public IUnaryExpression RightExpression { get { return (IUnaryExpression)this.rightExpression; } }
+
+		#endregion // Instance Properties
+
+		#region Instance Properties Hiding Base Class Properties
+		#endregion Instance Properties Hiding Base Class Properties
+
+		#region Instance Properties Hiding Base Class Properties
+		#endregion Instance Properties Hiding Base Class Properties
+	}
+}

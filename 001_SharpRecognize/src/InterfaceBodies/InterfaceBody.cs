@@ -1,0 +1,45 @@
+using SharpRecognize;
+
+namespace InterfaceBodies
+{
+    internal class InterfaceBody : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IInterfaceBody, ITokenOwner
+    {
+        private IToken _leftBraceToken;
+        private ICodeModelNodes<IInterfaceMemberDeclaration> _declarations;
+        private IToken _rightBraceToken;
+        
+        public InterfaceBody() 
+        {
+        }
+        
+        public IToken LeftBraceToken {
+            get { return _leftBraceToken; }
+            internal set { _leftBraceToken = value; }
+        }
+        
+        public ICodeModelNodes<IInterfaceMemberDeclaration> Declarations {
+            get { return _declarations; }
+        }
+        
+        public IToken RightBraceToken {
+            get { return _rightBraceToken; }
+            internal set { _rightBraceToken = value; }
+        }
+        
+        public override void Accept(ICodeModelVisitor visitor) {
+            visitor.Visit((IInterfaceBody) this);
+        }
+        
+        public override void VisitChildNodes(ICodeModelVisitor visitor) {
+            if (LeftBraceToken != null) {
+                LeftBraceToken.Accept(visitor);
+            }
+            if (Declarations != null) {
+                ((SharpRecognize.Implementation.CodeModelNodes<IInterfaceMemberDeclaration>) Declarations).Accept(visitor);
+            }
+            if (RightBraceToken != null) {
+                RightBraceToken.Accept(visitor);
+            }
+        }
+    }
+}

@@ -1,0 +1,91 @@
+using System.Runtime.CompilerServices;
+using SharpRecognize;
+
+internal class ParenthesizedExpression:CodeModelNodeBase, IAdditiveExpression, IAndExpression, IAnonymousFunctionBody, SharpRecognize.IArgument, ICodeModelNode, ICodeModelNodeOwner, IConditionalAndExpression, IConditionalExpression, IConditionalOrExpression, IElementInitializer, IEqualityExpression, IExclusiveOrExpression, IExpression, IInclusiveOrExpression, IInitializerValue, ILocalVariableInitializer, IMultiplicativeExpression, INonAssignmentExpression, INullCoalescingExpression, IParenthesizedExpression, IPrimaryExpression, IPrimaryNoArrayCreationExpression, IRelationalExpression, IResourceAcquisition, IShiftExpression, ITokenOwner, IUnaryExpression, IVariableInitializer{
+  private object leftParenthesisToken;
+
+  private object expression;
+
+  private object rightParenthesisToken;
+
+  [MethodImpl(MethodImplOptions.NoInlining)]
+  public ParenthesizedExpression(){
+  }
+
+  static ParenthesizedExpression(){
+  }
+
+  public IToken LeftParenthesisToken{
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    get{
+      return (IToken)leftParenthesisToken;
+    }
+  }
+
+  public IExpression Expression{
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    get{
+      return (IExpression)expression;
+    }
+  }
+
+  [MethodImpl(MethodImplOptions.NoInlining)]
+  internal void AssignFromContext(ArgumentList context){
+    leftParenthesisToken = ((context != null) ? GetContextToken(context) : null);
+    expression = ((context != null) ? GetContextExpression(context) : null);
+  }
+
+  public IToken RightParenthesisToken{
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    get{
+      return (IToken)rightParenthesisToken;
+    }
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal set{
+      rightParenthesisToken = value;
+    }
+  }
+
+  [MethodImpl(MethodImplOptions.NoInlining)]
+  public override void Accept(ICodeModelVisitor visitor){
+    VisitParenthesizedExpression(visitor, this);
+  }
+
+  [MethodImpl(MethodImplOptions.NoInlining)]
+  public override void VisitChildNodes(ICodeModelVisitor visitor){
+    if (leftParenthesisToken != null){
+      AcceptToken(leftParenthesisToken, visitor);
+    }
+    if (expression != null){
+      AcceptNode(expression, visitor);
+    }
+    if (rightParenthesisToken != null){
+      AcceptToken(rightParenthesisToken, visitor);
+    }
+  }
+
+  [MethodImpl(MethodImplOptions.NoInlining)]
+  internal static object GetContextToken(object context){
+    return ((ArgumentList)context).igb();
+  }
+
+  [MethodImpl(MethodImplOptions.NoInlining)]
+  internal static object GetContextExpression(object context){
+    return ((ArgumentList)context).igd();
+  }
+
+  [MethodImpl(MethodImplOptions.NoInlining)]
+  internal static void VisitParenthesizedExpression(object visitor, object node){
+    ((ICodeModelVisitor)visitor).Visit((IParenthesizedExpression)node);
+  }
+
+  [MethodImpl(MethodImplOptions.NoInlining)]
+  internal static void AcceptToken(object token, object visitor){
+    ((IToken)token).Accept((ICodeModelVisitor)visitor);
+  }
+
+  [MethodImpl(MethodImplOptions.NoInlining)]
+  internal static void AcceptNode(object node, object visitor){
+    ((ICodeModelNode)node).Accept((ICodeModelVisitor)visitor);
+  }
+}

@@ -1,0 +1,241 @@
+namespace PropertyModel
+{
+    using System.Collections.Generic;
+
+    using Documentation;
+    using ee;
+    using gc;
+    using kx;
+    using Parsing2;
+    using SharpRecognize;
+    using SharpRecognize.Implementation;
+    using SharpRecognize.Properties;
+
+    internal class PropertyDeclaration : s.CodeModelNodeBase, IDocumentedConstruct, IClassMemberDeclaration, ICodeModelNode, ICodeModelNodeOwner, IHasDocumentationComment, IPropertyDeclaration, IStructMemberDeclaration, ITokenOwner
+    {
+        private ICodeModelNodes<IAttributeSection> attributes;
+        private ITokens modifierTokens;
+        private IType type;
+        private IMemberName name;
+        private IToken leftBraceToken;
+        private IAccessorDeclarations accessors;
+        private IToken rightBraceToken;
+
+        #region IHasDocumentationComment Members
+
+        public IToken DocumentationCommentToken { get; private set; }
+
+        public void AppendToken(IToken token)
+        {
+            this.DocumentationCommentToken = token;
+        }
+
+        #endregion
+
+        #region IPropertyDeclaration Members
+
+        public string Construct
+        {
+            get
+            {
+                return this.Name.Identifier;
+            }
+        }
+
+        public string DocumentationComment
+        {
+            get
+            {
+                if (this.DocumentationCommentToken == null)
+                {
+                    return null;
+                }
+
+                return this.DocumentationCommentToken.GetValue().ToString();
+            }
+        }
+
+        public ICodeModelNodes<IAttributeSection> Attributes
+        {
+            get
+            {
+                return this.attributes;
+            }
+        }
+
+        public ITokens ModifierTokens
+        {
+            get
+            {
+                return this.modifierTokens;
+            }
+        }
+
+        public IType Type
+        {
+            get
+            {
+                return this.type;
+            }
+        }
+
+        public IMemberName Name
+        {
+            get
+            {
+                return this.name;
+            }
+        }
+
+        public IToken LeftBraceToken
+        {
+            get
+            {
+                return this.leftBraceToken;
+            }
+
+            internal set
+            {
+                this.leftBraceToken = value;
+            }
+        }
+
+        public IAccessorDeclarations Accessors
+        {
+            get
+            {
+                return this.accessors;
+            }
+        }
+
+        public IToken RightBraceToken
+        {
+            get
+            {
+                return this.rightBraceToken;
+            }
+
+            internal set
+            {
+                this.rightBraceToken = value;
+            }
+        }
+
+        #endregion
+
+        #region NamespaceOrTypeName
+
+        internal void ValidateTypeName(INamespaceOrTypeName node, ErrorReporter reporter)
+        {
+            this.name = null;
+
+            if (node == null)
+            {
+                return;
+            }
+
+            if (node is IQualifiedAliasMember)
+            {
+                reporter.jck(1003, node, Resources.LocalizedString049(), new object[] { StringDecoder.DecodeBase64Text("") });
+                return;
+            }
+
+            IQualifiedNamespaceOrTypeName qualifiedName = node as IQualifiedNamespaceOrTypeName;
+            if (qualifiedName != null)
+            {
+                ExplicitInterfaceSpecifier value = new ExplicitInterfaceSpecifier();
+                value.InterfaceType = qualifiedName.Qualifier;
+                value.DotToken = qualifiedName.DotToken;
+                value.IdentifierToken = qualifiedName.IdentifierToken;
+
+                this.name = value;
+
+                ITypeArgumentList typeArgumentList = qualifiedName.TypeArgumentList;
+                if (typeArgumentList != null && typeArgumentList.TypeArguments != null)
+                {
+                    if (((ICollection<IType>)typeArgumentList.TypeArguments.Items).Count > 0)
+                    {
+                        reporter.jck(1003, node, Resources.LocalizedString050(), new object[0]);
+                    }
+                }
+
+                return;
+            }
+
+            ISimpleNamespaceOrTypeName simpleName = node as ISimpleNamespaceOrTypeName;
+            if (simpleName != null)
+            {
+                ExplicitInterfaceSpecifier details = new ExplicitInterfaceSpecifier();
+                details.IdentifierToken = simpleName.IdentifierToken;
+
+                this.name = details;
+
+                ITypeArgumentList typeArgumentList = simpleName.TypeArgumentList;
+                if (typeArgumentList != null && typeArgumentList.TypeArguments != null)
+                {
+                    if (((ICollection<IType>)typeArgumentList.TypeArguments.Items).Count > 0)
+                    {
+                        reporter.jck(1003, node, Resources.LocalizedString050(), new object[0]);
+                    }
+                }
+            }
+        }
+
+        #endregion
+
+        #region Modifiers
+
+        public Modifiers Modifiers
+        {
+            get
+            {
+                return ModifierHelper.ParseModifiers(this.modifierTokens);
+            }
+        }
+
+        #endregion
+
+        public override void Accept(ICodeModelVisitor visitor)
+        {
+            visitor.Visit((IPropertyDeclaration)this);
+        }
+
+        public override void VisitChildNodes(ICodeModelVisitor visitor)
+        {
+            if (this.attributes != null)
+            {
+                ((CodeModelNodes<IAttributeSection>)this.attributes).Accept(visitor);
+            }
+
+            if (this.modifierTokens != null)
+            {
+                ((CodeModelNodeList)this.modifierTokens).Accept(visitor);
+            }
+
+            if (this.type != null)
+            {
+                ((ICodeModelNode)this.type).Accept(visitor);
+            }
+
+            if (this.name != null)
+            {
+                ((ICodeModelNode)this.name).Accept(visitor);
+            }
+
+            if (this.leftBraceToken != null)
+            {
+                this.leftBraceToken.Accept(visitor);
+            }
+
+            if (this.accessors != null)
+            {
+                ((ICodeModelNode)this.accessors).Accept(visitor);
+            }
+
+            if (this.rightBraceToken != null)
+            {
+                this.rightBraceToken.Accept(visitor);
+            }
+        }
+    }
+}

@@ -1,0 +1,109 @@
+using System.Runtime.CompilerServices;
+using SharpRecognize;
+using s;
+using cr;
+
+namespace RelationalExpressions
+{
+	/// <summary>
+	/// Node for "left &lt;= right". The left operand is itself relational, so "a &lt;= b &lt;= c"
+	/// nests to the left; the right operand is a shift expression.
+	/// </summary>
+	internal class LessOrEqualExpression : CodeModelNodeBase, ICodeElement, SharpRecognize.IAndExpression, SharpRecognize.IAnonymousFunctionBody, SharpRecognize.IArgument, SharpRecognize.ICodeModelNode, SharpRecognize.ICodeModelNodeOwner, SharpRecognize.IConditionalAndExpression, SharpRecognize.IConditionalExpression, SharpRecognize.IConditionalOrExpression, SharpRecognize.IElementInitializer, SharpRecognize.IEqualityExpression, SharpRecognize.IExclusiveOrExpression, SharpRecognize.IExpression, SharpRecognize.IInclusiveOrExpression, SharpRecognize.IInitializerValue, SharpRecognize.ILessOrEqualExpression, SharpRecognize.ILocalVariableInitializer, SharpRecognize.INonAssignmentExpression, SharpRecognize.INullCoalescingExpression, SharpRecognize.IRelationalExpression, SharpRecognize.IResourceAcquisition, SharpRecognize.ITokenOwner, SharpRecognize.IVariableInitializer
+	{
+		/// <summary>
+		/// Fields are typed as object and cast on read, so a wrongly typed value assigned here
+		/// fails only when a getter or a visit casts it.
+		/// </summary>
+		private object leftExpression;
+
+		private object lessOrEqualToken;
+
+		private object rightExpression;
+
+		public IRelationalExpression LeftExpression
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return (IRelationalExpression)this.leftExpression;
+			}
+		}
+
+		public IToken LessOrEqualToken
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return (IToken)this.lessOrEqualToken;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			internal set
+			{
+				this.lessOrEqualToken = value;
+			}
+		}
+
+		public IShiftExpression RightExpression
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return (IShiftExpression)this.rightExpression;
+			}
+		}
+
+		/// <summary>
+		/// Double dispatch: the visitor gets this node through its ILessOrEqualExpression overload.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override void Accept(ICodeModelVisitor visitor)
+		{
+			ICodeModelVisitor obj = visitor;
+			VisitLessOrEqual(obj, this);
+		}
+
+		/// <summary>
+		/// Walks children in source order: left operand, "&lt;=" token, right operand. Null parts
+		/// are skipped, so a partial node visits only what it holds.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override void VisitChildNodes(ICodeModelVisitor visitor)
+		{
+			if (this.leftExpression != null)
+			{
+				AcceptChildNode(this.leftExpression, visitor);
+			}
+			if (this.lessOrEqualToken != null)
+			{
+				AcceptChildToken(this.lessOrEqualToken, visitor);
+			}
+			if (this.rightExpression != null)
+			{
+				AcceptChildNode(this.rightExpression, visitor);
+			}
+		}
+
+		/// <summary>
+		/// Casts both arguments; passing anything but a visitor and an ILessOrEqualExpression
+		/// throws InvalidCastException.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static void VisitLessOrEqual(object visitor, object node)
+		{
+			((ICodeModelVisitor)visitor).Visit((ILessOrEqualExpression)node);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static void AcceptChildNode(object node, object visitor)
+		{
+			((ICodeModelNode)node).Accept((ICodeModelVisitor)visitor);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static void AcceptChildToken(object token, object visitor)
+		{
+			((IToken)token).Accept((ICodeModelVisitor)visitor);
+		}
+	}
+}

@@ -1,0 +1,1279 @@
+namespace SharpRecognize
+{
+    using System.Runtime.CompilerServices;
+
+    /// <summary>
+    /// Every public method here builds exactly one new node of a fixed concrete type and sends it
+    /// through factory before returning it. A caller therefore never receives a node that skipped
+    /// the three setup calls. Each call makes a fresh instance, and nothing is cached or shared
+    /// between calls.
+    /// </summary>
+    public static class CodeModelNodeFactory
+    {
+        /// <summary>
+        /// NoInlining stops the JIT from folding this method into its callers, so each Create
+        /// method stays a separate call frame. Every public method here carries the same attribute,
+        /// and a new one should keep the pattern.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ISimpleNamespaceOrTypeName CreateSimpleNamespaceOrTypeName()
+        {
+            // The return converts the concrete node to the interface in the signature, so the
+            // compiler rejects any node type that does not implement that interface. Keep that
+            // check in mind when swapping the concrete type.
+            return factory<global::CodeModel.Types.SimpleTypeName>(new global::CodeModel.Types.SimpleTypeName());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IQualifiedNamespaceOrTypeName CreateQualifiedNamespaceOrTypeName()
+        {
+            return factory<global::TypeNameSyntax.TypeName>(new global::TypeNameSyntax.TypeName());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IQualifiedAliasMember CreateQualifiedAliasMember()
+        {
+            return factory<global::ad.GenericAliasQualifiedName>(new global::ad.GenericAliasQualifiedName());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ITypeParameter CreateTypeParameter()
+        {
+            return factory<global::dt.TypeParameterNode>(new global::dt.TypeParameterNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static INullableType CreateNullableType()
+        {
+            return factory<global::NullableTypes.NullableType>(new global::NullableTypes.NullableType());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IBool CreateBool()
+        {
+            return factory<global::fz.BoolNode>(new global::fz.BoolNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IDecimal CreateDecimal()
+        {
+            return factory<global::ac.DecimalNode>(new global::ac.DecimalNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ISbyte CreateSbyte()
+        {
+            return factory<global::cl.SbyteNode>(new global::cl.SbyteNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IByte CreateByte()
+        {
+            return factory<global::cg.ByteNode>(new global::cg.ByteNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IShort CreateShort()
+        {
+            return factory<global::eb.ShortNode>(new global::eb.ShortNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IUshort CreateUshort()
+        {
+            return factory<global::kv.UshortNode>(new global::kv.UshortNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IInt CreateInt()
+        {
+            return factory<global::dp.IntNode>(new global::dp.IntNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IUint CreateUint()
+        {
+            return factory<global::jc.UintNode>(new global::jc.UintNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ILong CreateLong()
+        {
+            return factory<global::ht.LongNode>(new global::ht.LongNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IUlong CreateUlong()
+        {
+            return factory<global::jw.UlongNode>(new global::jw.UlongNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IChar CreateChar()
+        {
+            return factory<global::kl.CharNode>(new global::kl.CharNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IFloat CreateFloat()
+        {
+            return factory<global::jl.FloatNode>(new global::jl.FloatNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IDouble CreateDouble()
+        {
+            return factory<global::ir.DoubleNode>(new global::ir.DoubleNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IArrayType CreateArrayType()
+        {
+            return factory<global::CodeModel2.ArrayTypeNode>(new global::CodeModel2.ArrayTypeNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IObject CreateObject()
+        {
+            return factory<global::b.ObjectNode>(new global::b.ObjectNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IString CreateString()
+        {
+            return factory<global::fp.StringNode>(new global::fp.StringNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IRankSpecifier CreateRankSpecifier()
+        {
+            return factory<global::kb.ArrayRankSpecifierNode>(new global::kb.ArrayRankSpecifierNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ITypeArgumentList CreateTypeArgumentList()
+        {
+            return factory<global::io.TypeArgumentListNode>(new global::io.TypeArgumentListNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IRefArgument CreateRefArgument()
+        {
+            return factory<global::App.Syntax.References.RefArgumentNode>(new global::App.Syntax.References.RefArgumentNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IOutArgument CreateOutArgument()
+        {
+            return factory<global::jt.OutArgument>(new global::jt.OutArgument());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ILiteral CreateLiteral()
+        {
+            return factory<global::gn.LiteralExpression>(new global::gn.LiteralExpression());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ISimpleName CreateSimpleName()
+        {
+            return factory<global::ld.IdentifierDeclaratorNode>(new global::ld.IdentifierDeclaratorNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IParenthesizedExpression CreateParenthesizedExpression()
+        {
+            return factory<global::be.ParenthesizedExpression>(new global::be.ParenthesizedExpression());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IInvocationExpression CreateInvocationExpression()
+        {
+            return factory<global::App.Syntax.Invocations.InvocationExpression>(new global::App.Syntax.Invocations.InvocationExpression());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IElementAccess CreateElementAccess()
+        {
+            return factory<global::cc.ElementAccessExpression>(new global::cc.ElementAccessExpression());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IThisAccess CreateThisAccess()
+        {
+            return factory<global::cw.ThisAccessNode>(new global::cw.ThisAccessNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IPostIncrementExpression CreatePostIncrementExpression()
+        {
+            return factory<global::CodeModel.PostIncrements.PostIncrementExpression>(new global::CodeModel.PostIncrements.PostIncrementExpression());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IPostDecrementExpression CreatePostDecrementExpression()
+        {
+            return factory<global::PostDecrementExpressions.PostDecrementExpression>(new global::PostDecrementExpressions.PostDecrementExpression());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IObjectCreationExpression CreateObjectCreationExpression()
+        {
+            return factory<global::Expressions.ObjectCreationExpression>(new global::Expressions.ObjectCreationExpression());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IAnonymousObjectCreationExpression CreateAnonymousObjectCreationExpression()
+        {
+            return factory<global::gy.AnonymousObjectCreationExpressionNode>(new global::gy.AnonymousObjectCreationExpressionNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ICheckedExpression CreateCheckedExpression()
+        {
+            // The concrete type built here is the one named on this line, and the compiler accepts
+            // it only because it implements ICheckedExpression. Changing the class on this line
+            // changes what every checked-expression caller receives.
+            return factory<global::Expressions.Parenthesized.ParenthesizedExpression>(new global::Expressions.Parenthesized.ParenthesizedExpression());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IUncheckedExpression CreateUncheckedExpression()
+        {
+            return factory<global::gj.UncheckedExpressionNode>(new global::gj.UncheckedExpressionNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IDefaultValueExpression CreateDefaultValueExpression()
+        {
+            return factory<global::DefaultValueExpressions.DefaultValueExpression>(new global::DefaultValueExpressions.DefaultValueExpression());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IAnonymousMethodExpression CreateAnonymousMethodExpression()
+        {
+            return factory<global::AnonymousMethods.AnonymousMethodExpression>(new global::AnonymousMethods.AnonymousMethodExpression());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IPrimaryExpressionMemberAccess CreatePrimaryExpressionMemberAccess()
+        {
+            return factory<global::fh.ElementAccessNode>(new global::fh.ElementAccessNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IPredefinedTypeMemberAccess CreatePredefinedTypeMemberAccess()
+        {
+            return factory<global::CodeModel4.PredefinedTypeMemberAccess>(new global::CodeModel4.PredefinedTypeMemberAccess());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IQualifiedAliasMemberAccess CreateQualifiedAliasMemberAccess()
+        {
+            return factory<global::eq.AliasQualifiedName>(new global::eq.AliasQualifiedName());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IBaseMemberAccess CreateBaseMemberAccess()
+        {
+            return factory<global::hb.BaseAccessExpression>(new global::hb.BaseAccessExpression());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IBaseElementAccess CreateBaseElementAccess()
+        {
+            return factory<global::he.BaseElementAccessExpression>(new global::he.BaseElementAccessExpression());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IObjectInitializer CreateObjectInitializer()
+        {
+            return factory<global::fv.ObjectInitializer>(new global::fv.ObjectInitializer());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ICollectionInitializer CreateCollectionInitializer()
+        {
+            return factory<global::la.ArrayInitializer>(new global::la.ArrayInitializer());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IEmptyInitializer CreateEmptyInitializer()
+        {
+            // IEmptyInitializer is served by the type named here. The compile-time interface check
+            // is the only link between the two names.
+            return factory<global::iw.CollectionInitializer>(new global::iw.CollectionInitializer());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IMemberInitializer CreateMemberInitializer()
+        {
+            return factory<global::CodeModel.MemberInitializers.MemberInitializer>(new global::CodeModel.MemberInitializers.MemberInitializer());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static INestedElementInitializer CreateNestedElementInitializer()
+        {
+            // INestedElementInitializer is served by the collection initializer type from the
+            // Initializers namespace. That is a different type from the one built for
+            // IEmptyInitializer, even though the class names match.
+            return factory<global::Initializers.CollectionInitializer>(new global::Initializers.CollectionInitializer());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IArrayCreationExpression0 CreateArrayCreationExpression0()
+        {
+            return factory<global::ArrayCreationExpressions.ArrayCreationExpression>(new global::ArrayCreationExpressions.ArrayCreationExpression());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IArrayCreationExpression1 CreateArrayCreationExpression1()
+        {
+            return factory<global::Syntax.Allocation.ArrayCreationExpression>(new global::Syntax.Allocation.ArrayCreationExpression());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IArrayCreationExpression2 CreateArrayCreationExpression2()
+        {
+            return factory<global::Expressions3.ArrayCreation>(new global::Expressions3.ArrayCreation());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IAnonymousObjectInitializer CreateAnonymousObjectInitializer()
+        {
+            return factory<global::ho.AnonymousObjectInitializerNode>(new global::ho.AnonymousObjectInitializerNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IAssignmentMemberDeclarator CreateAssignmentMemberDeclarator()
+        {
+            return factory<global::App.Declarations.AssignmentMemberDeclarator>(new global::App.Declarations.AssignmentMemberDeclarator());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ITypeofTypeExpression CreateTypeofTypeExpression()
+        {
+            return factory<global::kr.TypeReferenceNode>(new global::kr.TypeReferenceNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ITypeofUnboundTypeNameExpression CreateTypeofUnboundTypeNameExpression()
+        {
+            return factory<global::fw.UnboundTypeofExpression>(new global::fw.UnboundTypeofExpression());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ITypeofVoidExpression CreateTypeofVoidExpression()
+        {
+            return factory<global::u.TypeofVoidExpressionNode>(new global::u.TypeofVoidExpressionNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ISimpleUnboundTypeName CreateSimpleUnboundTypeName()
+        {
+            return factory<global::bu.SimpleNameNode>(new global::bu.SimpleNameNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IScopeUnboundTypeName CreateScopeUnboundTypeName()
+        {
+            return factory<global::gg.AliasQualifiedNameNode>(new global::gg.AliasQualifiedNameNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IQualifiedUnboundTypeName0 CreateQualifiedUnboundTypeName0()
+        {
+            return factory<global::App.Syntax.TypeNames.QualifiedTypeName>(new global::App.Syntax.TypeNames.QualifiedTypeName());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IQualifiedUnboundTypeName1 CreateQualifiedUnboundTypeName1()
+        {
+            return factory<global::CodeModel.Names.QualifiedUnboundTypeName>(new global::CodeModel.Names.QualifiedUnboundTypeName());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IGenericDimensionSpecifier CreateGenericDimensionSpecifier()
+        {
+            return factory<global::bg.GenericDimensionSpecifier>(new global::bg.GenericDimensionSpecifier());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IUnaryPlusExpression CreateUnaryPlusExpression()
+        {
+            return factory<global::Syntax.UnaryPlus.UnaryPlusExpression>(new global::Syntax.UnaryPlus.UnaryPlusExpression());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IUnaryMinusExpression CreateUnaryMinusExpression()
+        {
+            return factory<global::lw.UnaryMinusExpressionNode>(new global::lw.UnaryMinusExpressionNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IConditionalNotExpression CreateConditionalNotExpression()
+        {
+            return factory<global::hs.ConditionalNotExpressionNode>(new global::hs.ConditionalNotExpressionNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static INotExpression CreateNotExpression()
+        {
+            return factory<global::hv.BitwiseNotNode>(new global::hv.BitwiseNotNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IPreIncrementExpression CreatePreIncrementExpression()
+        {
+            return factory<global::iu.PreIncrementExpressionNode>(new global::iu.PreIncrementExpressionNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IPreDecrementExpression CreatePreDecrementExpression()
+        {
+            return factory<global::Expressions2.PreDecrementExpression>(new global::Expressions2.PreDecrementExpression());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ICastExpression CreateCastExpression()
+        {
+            return factory<global::gk.CastExpressionNode>(new global::gk.CastExpressionNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IInvocationOrCastExpression CreateInvocationOrCastExpression()
+        {
+            return factory<global::CodeModel.Expressions.GeneralExpression>(new global::CodeModel.Expressions.GeneralExpression());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IMulExpression CreateMulExpression()
+        {
+            return factory<global::f.MulExpressionNode>(new global::f.MulExpressionNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IDivExpression CreateDivExpression()
+        {
+            return factory<global::ls.DivExpressionNode>(new global::ls.DivExpressionNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IModExpression CreateModExpression()
+        {
+            return factory<global::lh.ModExpressionNode>(new global::lh.ModExpressionNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IPlusExpression CreatePlusExpression()
+        {
+            return factory<global::Syntax.Operators.PlusExpression>(new global::Syntax.Operators.PlusExpression());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IMinusExpression CreateMinusExpression()
+        {
+            return factory<global::ik.MinusExpressionNode>(new global::ik.MinusExpressionNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IShiftLeftExpression CreateShiftLeftExpression()
+        {
+            return factory<global::ch.LeftShiftNode>(new global::ch.LeftShiftNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IShiftRightExpression CreateShiftRightExpression()
+        {
+            return factory<global::hm.RightShiftNode>(new global::hm.RightShiftNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ILessThanExpression CreateLessThanExpression()
+        {
+            return factory<global::LessThanExpressions.LessThanExpression>(new global::LessThanExpressions.LessThanExpression());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IGreaterThanExpression CreateGreaterThanExpression()
+        {
+            return factory<global::cx.GreaterThanExpressionNode>(new global::cx.GreaterThanExpressionNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IGreaterOrEqualExpression CreateGreaterOrEqualExpression()
+        {
+            return factory<global::bi.GreaterOrEqualExpressionNode>(new global::bi.GreaterOrEqualExpressionNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ILessOrEqualExpression CreateLessOrEqualExpression()
+        {
+            return factory<global::RelationalExpressions.LessOrEqualExpression>(new global::RelationalExpressions.LessOrEqualExpression());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IIsExpression CreateIsExpression()
+        {
+            return factory<global::App.Syntax.IsExpressions.IsExpression>(new global::App.Syntax.IsExpressions.IsExpression());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IAsExpression CreateAsExpression()
+        {
+            return factory<global::AsExpressions.AsExpression>(new global::AsExpressions.AsExpression());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IEqualExpression CreateEqualExpression()
+        {
+            return factory<global::Expressions.Equality.EqualExpression>(new global::Expressions.Equality.EqualExpression());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static INotEqualExpression CreateNotEqualExpression()
+        {
+            return factory<global::NotEqualExpressions.NotEqualExpression>(new global::NotEqualExpressions.NotEqualExpression());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IBinaryAndExpression CreateBinaryAndExpression()
+        {
+            return factory<global::BinaryOperators.BinaryAndExpression>(new global::BinaryOperators.BinaryAndExpression());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IXorExpression CreateXorExpression()
+        {
+            return factory<global::kq.XorExpression>(new global::kq.XorExpression());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IOrExpression CreateOrExpression()
+        {
+            return factory<global::App.Syntax.Operators2.OrExpressionNode>(new global::App.Syntax.Operators2.OrExpressionNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IBinaryConditionalAndExpression CreateBinaryConditionalAndExpression()
+        {
+            return factory<global::bb.BinaryConditionalAndExpressionNode>(new global::bb.BinaryConditionalAndExpressionNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IBinaryConditionalOrExpression CreateBinaryConditionalOrExpression()
+        {
+            return factory<global::ly.BinaryConditionalOrExpressionNode>(new global::ly.BinaryConditionalOrExpressionNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IBinaryNullCoalescingExpression CreateBinaryNullCoalescingExpression()
+        {
+            return factory<global::ef.BinaryNullCoalescingExpressionNode>(new global::ef.BinaryNullCoalescingExpressionNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ITernaryConditionalExpression CreateTernaryConditionalExpression()
+        {
+            return factory<global::Syntax.TernaryConditional.TernaryConditionalExpression>(new global::Syntax.TernaryConditional.TernaryConditionalExpression());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ILambdaExpression CreateLambdaExpression()
+        {
+            return factory<global::App.Syntax.Lambdas.LambdaExpressionNode>(new global::App.Syntax.Lambdas.LambdaExpressionNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IExplicitAnonymousFunctionSignature CreateExplicitAnonymousFunctionSignature()
+        {
+            return factory<global::fr.ExplicitAnonymousFunctionSignature>(new global::fr.ExplicitAnonymousFunctionSignature());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IExplicitAnonymousFunctionParameter CreateExplicitAnonymousFunctionParameter()
+        {
+            return factory<global::bk.ExplicitAnonymousFunctionParameter>(new global::bk.ExplicitAnonymousFunctionParameter());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IParenthesizedImplicitAnonymousFunctionSignature CreateParenthesizedImplicitAnonymousFunctionSignature()
+        {
+            return factory<global::bj.ParenthesizedImplicitAnonymousFunctionSignatureNode>(new global::bj.ParenthesizedImplicitAnonymousFunctionSignatureNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IImplicitAnonymousFunctionParameter CreateImplicitAnonymousFunctionParameter()
+        {
+            return factory<global::cd.ImplicitAnonymousFunctionParameterNode>(new global::cd.ImplicitAnonymousFunctionParameterNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IBlock CreateBlock()
+        {
+            return factory<global::gw.BlockNode>(new global::gw.BlockNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IQueryExpression CreateQueryExpression()
+        {
+            return factory<global::ew.QueryExpression>(new global::ew.QueryExpression());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IFromClause CreateFromClause()
+        {
+            return factory<global::kg.FromClause>(new global::kg.FromClause());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IQueryBody CreateQueryBody()
+        {
+            return factory<global::Syntax.QueryBody.QueryBody2>(new global::Syntax.QueryBody.QueryBody2());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ILetClause CreateLetClause()
+        {
+            return factory<global::Queries.LetClause>(new global::Queries.LetClause());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IWhereClause CreateWhereClause()
+        {
+            return factory<global::q.WhereClause>(new global::q.WhereClause());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IJoinClause CreateJoinClause()
+        {
+            return factory<global::Clauses.JoinClause>(new global::Clauses.JoinClause());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IJoinIntoClause CreateJoinIntoClause()
+        {
+            return factory<global::QueryJoins.JoinIntoClause>(new global::QueryJoins.JoinIntoClause());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IOrderbyClause CreateOrderbyClause()
+        {
+            return factory<global::km.OrderByClause>(new global::km.OrderByClause());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IOrdering CreateOrdering()
+        {
+            return factory<global::bf.Ordering>(new global::bf.Ordering());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ISelectClause CreateSelectClause()
+        {
+            return factory<global::ed.SelectClause>(new global::ed.SelectClause());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IGroupClause CreateGroupClause()
+        {
+            return factory<global::ke.GroupClause>(new global::ke.GroupClause());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IQueryContinuation CreateQueryContinuation()
+        {
+            return factory<global::ks.QueryContinuation>(new global::ks.QueryContinuation());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IAssign CreateAssign()
+        {
+            return factory<global::Syntax.Assignments.AssignmentExpression>(new global::Syntax.Assignments.AssignmentExpression());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IPlusAssign CreatePlusAssign()
+        {
+            return factory<global::PlusAssignments.PlusAssignment>(new global::PlusAssignments.PlusAssignment());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IMinusAssign CreateMinusAssign()
+        {
+            return factory<global::AssignmentExpressions.MinusAssignExpression>(new global::AssignmentExpressions.MinusAssignExpression());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IMulAssign CreateMulAssign()
+        {
+            return factory<global::MulAssignModel.MulAssignNode>(new global::MulAssignModel.MulAssignNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IDivAssign CreateDivAssign()
+        {
+            return factory<global::Expressions.Compound.Division.DivideAssignExpression>(new global::Expressions.Compound.Division.DivideAssignExpression());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IModAssign CreateModAssign()
+        {
+            return factory<global::Syntax.ModAssign.ModAssignExpression>(new global::Syntax.ModAssign.ModAssignExpression());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IAndAssign CreateAndAssign()
+        {
+            return factory<global::al.AndAssignNode>(new global::al.AndAssignNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IOrAssign CreateOrAssign()
+        {
+            return factory<global::fd.OrAssignNode>(new global::fd.OrAssignNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IXorAssign CreateXorAssign()
+        {
+            return factory<global::Expressions.Compound.Xor.XorAssignExpression>(new global::Expressions.Compound.Xor.XorAssignExpression());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IShiftLeftAssign CreateShiftLeftAssign()
+        {
+            return factory<global::cu.ShiftLeftAssignNode>(new global::cu.ShiftLeftAssignNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IShiftRightAssign CreateShiftRightAssign()
+        {
+            return factory<global::ShiftExpressions.ShiftRightAssignExpression>(new global::ShiftExpressions.ShiftRightAssignExpression());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ILabeledStatement CreateLabeledStatement()
+        {
+            return factory<global::kp.LabeledStatement>(new global::kp.LabeledStatement());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IEmptyStatement CreateEmptyStatement()
+        {
+            return factory<global::ap.EmptyStatement>(new global::ap.EmptyStatement());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IExpressionStatement CreateExpressionStatement()
+        {
+            return factory<global::ae.ExpressionStatement>(new global::ae.ExpressionStatement());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ITryStatement CreateTryStatement()
+        {
+            return factory<global::hz.TryStatement>(new global::hz.TryStatement());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ICheckedStatement CreateCheckedStatement()
+        {
+            return factory<global::iy.CheckedStatement>(new global::iy.CheckedStatement());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IUncheckedStatement CreateUncheckedStatement()
+        {
+            return factory<global::e.UncheckedStatement>(new global::e.UncheckedStatement());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ILockStatement CreateLockStatement()
+        {
+            return factory<global::LockStatements.LockStatement>(new global::LockStatements.LockStatement());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IUsingStatement CreateUsingStatement()
+        {
+            return factory<global::at.UsingStatement>(new global::at.UsingStatement());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ILocalVariableDeclarationStatement CreateLocalVariableDeclarationStatement()
+        {
+            return factory<global::gl.LocalVariableDeclarationStatement>(new global::gl.LocalVariableDeclarationStatement());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ILocalConstantDeclarationStatement CreateLocalConstantDeclarationStatement()
+        {
+            return factory<global::ln.LocalConstantDeclarationStatement>(new global::ln.LocalConstantDeclarationStatement());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ILocalVariableDeclaration CreateLocalVariableDeclaration()
+        {
+            return factory<global::cm.LocalVariableDeclarationNode>(new global::cm.LocalVariableDeclarationNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IVar CreateVar()
+        {
+            return factory<global::ci.VarKeywordNode>(new global::ci.VarKeywordNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ILocalVariableDeclarator CreateLocalVariableDeclarator()
+        {
+            return factory<global::ev.LocalVariableDeclarator>(new global::ev.LocalVariableDeclarator());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IArrayInitializer CreateArrayInitializer()
+        {
+            return factory<global::bz.ArrayInitializerNode>(new global::bz.ArrayInitializerNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ILocalConstantDeclaration CreateLocalConstantDeclaration()
+        {
+            return factory<global::App.ConstantDeclarations.LocalConstantDeclaration>(new global::App.ConstantDeclarations.LocalConstantDeclaration());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IConstantDeclarator CreateConstantDeclarator()
+        {
+            return factory<global::ConstantSyntax.ConstantDeclarator>(new global::ConstantSyntax.ConstantDeclarator());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IIfStatement CreateIfStatement()
+        {
+            return factory<global::Syntax.Statements.IfStatement>(new global::Syntax.Statements.IfStatement());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ISwitchStatement CreateSwitchStatement()
+        {
+            return factory<global::jp.SwitchStatement>(new global::jp.SwitchStatement());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ISwitchBlock CreateSwitchBlock()
+        {
+            return factory<global::CodeModel.SwitchBlocks.SwitchBlock>(new global::CodeModel.SwitchBlocks.SwitchBlock());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ISwitchSection CreateSwitchSection()
+        {
+            return factory<global::er.SwitchSectionNode>(new global::er.SwitchSectionNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ICaseSwitchLabel CreateCaseSwitchLabel()
+        {
+            return factory<global::br.CaseLabel>(new global::br.CaseLabel());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IDefaultSwitchLabel CreateDefaultSwitchLabel()
+        {
+            return factory<global::fx.DefaultLabel>(new global::fx.DefaultLabel());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IWhileStatement CreateWhileStatement()
+        {
+            return factory<global::lt.WhileStatement>(new global::lt.WhileStatement());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IDoStatement CreateDoStatement()
+        {
+            return factory<global::DoStatements.DoStatement>(new global::DoStatements.DoStatement());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IForStatement CreateForStatement()
+        {
+            return factory<global::App.Syntax.Loops.ForStatementNode>(new global::App.Syntax.Loops.ForStatementNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IForeachStatement CreateForeachStatement()
+        {
+            return factory<global::gp.ForeachStatement>(new global::gp.ForeachStatement());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IBreakStatement CreateBreakStatement()
+        {
+            return factory<global::eu.BreakStatement>(new global::eu.BreakStatement());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IContinueStatement CreateContinueStatement()
+        {
+            return factory<global::ax.ContinueStatement>(new global::ax.ContinueStatement());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IReturnStatement CreateReturnStatement()
+        {
+            return factory<global::ds.ReturnStatement>(new global::ds.ReturnStatement());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IThrowStatement CreateThrowStatement()
+        {
+            return factory<global::du.ThrowStatement>(new global::du.ThrowStatement());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IGotoLabelStatement CreateGotoLabelStatement()
+        {
+            return factory<global::Syntax.GotoLabel.GotoStatement>(new global::Syntax.GotoLabel.GotoStatement());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IGotoCaseStatement CreateGotoCaseStatement()
+        {
+            return factory<global::hj.GotoCaseStatement>(new global::hj.GotoCaseStatement());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IGotoDefaultStatement CreateGotoDefaultStatement()
+        {
+            return factory<global::hp.GotoDefaultStatement>(new global::hp.GotoDefaultStatement());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ICatchClauses CreateCatchClauses()
+        {
+            return factory<global::App.CatchClauses.CatchClauseList>(new global::App.CatchClauses.CatchClauseList());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ISpecificCatchClause CreateSpecificCatchClause()
+        {
+            return factory<global::Statements.Catching.TypedCatchClause>(new global::Statements.Catching.TypedCatchClause());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IGeneralCatchClause CreateGeneralCatchClause()
+        {
+            return factory<global::App.Syntax.Exceptions.GeneralCatchClauseNode>(new global::App.Syntax.Exceptions.GeneralCatchClauseNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IFinallyClause CreateFinallyClause()
+        {
+            return factory<global::fa.FinallyClause>(new global::fa.FinallyClause());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IYieldReturnStatement CreateYieldReturnStatement()
+        {
+            return factory<global::cs.YieldReturnStatement>(new global::cs.YieldReturnStatement());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IYieldBreakStatement CreateYieldBreakStatement()
+        {
+            return factory<global::Syntax.YieldBreak.YieldBreakStatement>(new global::Syntax.YieldBreak.YieldBreakStatement());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ICompilationUnit CreateCompilationUnit()
+        {
+            return factory<global::w.CompilationUnitBuilder>(new global::w.CompilationUnitBuilder());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static INamespaceDeclaration CreateNamespaceDeclaration()
+        {
+            return factory<global::hh.NamespaceDeclarationNode>(new global::hh.NamespaceDeclarationNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static INamespaceBody CreateNamespaceBody()
+        {
+            return factory<global::ba.BraceBlockNode>(new global::ba.BraceBlockNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IExternAliasDirective CreateExternAliasDirective()
+        {
+            return factory<global::x.ExternAliasDirectiveNode>(new global::x.ExternAliasDirectiveNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IUsingAliasDirective CreateUsingAliasDirective()
+        {
+            return factory<global::ki.UsingAliasDirectiveNode>(new global::ki.UsingAliasDirectiveNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IUsingNamespaceDirective CreateUsingNamespaceDirective()
+        {
+            return factory<global::Parsing.Directives.UsingNamespaceDirective>(new global::Parsing.Directives.UsingNamespaceDirective());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IClassDeclaration CreateClassDeclaration()
+        {
+            return factory<global::ja.ClassDeclarationNode>(new global::ja.ClassDeclarationNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IStructDeclaration CreateStructDeclaration()
+        {
+            return factory<global::az.StructDeclarationNode>(new global::az.StructDeclarationNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IInterfaceDeclaration CreateInterfaceDeclaration()
+        {
+            return factory<global::ib.InterfaceDeclaration>(new global::ib.InterfaceDeclaration());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IEnumDeclaration CreateEnumDeclaration()
+        {
+            return factory<global::ey.EnumDeclaration>(new global::ey.EnumDeclaration());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IDelegateDeclaration CreateDelegateDeclaration()
+        {
+            return factory<global::gh.DelegateDeclaration>(new global::gh.DelegateDeclaration());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ITypeParameterList CreateTypeParameterList()
+        {
+            return factory<global::cp.TypeParameterListNode>(new global::cp.TypeParameterListNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IAttributedTypeParameter CreateAttributedTypeParameter()
+        {
+            return factory<global::TypeParameters.AttributedTypeParameterNode>(new global::TypeParameters.AttributedTypeParameterNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IClassBase CreateClassBase()
+        {
+            return factory<global::Classes.ClassHeader>(new global::Classes.ClassHeader());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ITypeParameterConstraintsClause CreateTypeParameterConstraintsClause()
+        {
+            return factory<global::bn.TypeParameterConstraintsClauseNode>(new global::bn.TypeParameterConstraintsClauseNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IClassPrimaryConstraint CreateClassPrimaryConstraint()
+        {
+            return factory<global::ko.ClassPrimaryConstraintNode>(new global::ko.ClassPrimaryConstraintNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IStructPrimaryConstraint CreateStructPrimaryConstraint()
+        {
+            return factory<global::kk.StructPrimaryConstraintNode>(new global::kk.StructPrimaryConstraintNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IConstructorConstraint CreateConstructorConstraint()
+        {
+            return factory<global::CodeModel.Constraints.NewConstraint>(new global::CodeModel.Constraints.NewConstraint());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IClassBody CreateClassBody()
+        {
+            return factory<global::p.ClassBodyNode>(new global::p.ClassBodyNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IConstantDeclaration CreateConstantDeclaration()
+        {
+            return factory<global::bm.ConstantDeclarationNode>(new global::bm.ConstantDeclarationNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IFieldDeclaration CreateFieldDeclaration()
+        {
+            return factory<global::co.FieldDeclaration>(new global::co.FieldDeclaration());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IMethodDeclaration CreateMethodDeclaration()
+        {
+            return factory<global::MethodDeclarations.MethodDeclaration>(new global::MethodDeclarations.MethodDeclaration());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IPropertyDeclaration CreatePropertyDeclaration()
+        {
+            return factory<global::hu.PropertyDeclaration>(new global::hu.PropertyDeclaration());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IIndexerDeclaration CreateIndexerDeclaration()
+        {
+            return factory<global::gm.IndexerDeclaration>(new global::gm.IndexerDeclaration());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IOperatorDeclaration CreateOperatorDeclaration()
+        {
+            return factory<global::lb.OperatorDeclaration>(new global::lb.OperatorDeclaration());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IConstructorDeclaration CreateConstructorDeclaration()
+        {
+            return factory<global::jb.ConstructorDeclaration>(new global::jb.ConstructorDeclaration());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IDestructorDeclaration CreateDestructorDeclaration()
+        {
+            return factory<global::ej.DestructorDeclaration>(new global::ej.DestructorDeclaration());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IStaticConstructorDeclaration CreateStaticConstructorDeclaration()
+        {
+            return factory<global::hr.StaticConstructorDeclarationNode>(new global::hr.StaticConstructorDeclarationNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IVariableDeclarator CreateVariableDeclarator()
+        {
+            return factory<global::App.Syntax.Declarators.VariableDeclarator>(new global::App.Syntax.Declarators.VariableDeclarator());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IMethodHeader CreateMethodHeader()
+        {
+            return factory<global::au.MethodHeader>(new global::au.MethodHeader());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IVoidReturnType CreateVoidReturnType()
+        {
+            return factory<global::db.VoidReturnTypeNode>(new global::db.VoidReturnTypeNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IMemberName CreateMemberName()
+        {
+            return factory<global::kx.ExplicitInterfaceSpecifier>(new global::kx.ExplicitInterfaceSpecifier());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IEmptyStatementListBody CreateEmptyStatementListBody()
+        {
+            // The empty statement built here comes from a different namespace than the one built
+            // by CreateEmptyStatement. They are separate types with the same simple name.
+            return factory<global::r.EmptyStatement>(new global::r.EmptyStatement());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IFormalParameterList CreateFormalParameterList()
+        {
+            return factory<global::hk.FormalParameterList>(new global::hk.FormalParameterList());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IFixedParameter CreateFixedParameter()
+        {
+            return factory<global::bh.FixedParameter>(new global::bh.FixedParameter());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IParameterArray CreateParameterArray()
+        {
+            return factory<global::CodeModel3.ParameterArray>(new global::CodeModel3.ParameterArray());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IAccessorDeclarations CreateAccessorDeclarations()
+        {
+            return factory<global::bs.AccessorDeclarations>(new global::bs.AccessorDeclarations());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IGetAccessorDeclaration CreateGetAccessorDeclaration()
+        {
+            return factory<global::fk.GetAccessorDeclaration>(new global::fk.GetAccessorDeclaration());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ISetAccessorDeclaration CreateSetAccessorDeclaration()
+        {
+            return factory<global::ih.SetAccessorDeclaration>(new global::ih.SetAccessorDeclaration());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IImplicitEventDeclaration CreateImplicitEventDeclaration()
+        {
+            return factory<global::cq.EventFieldDeclaration>(new global::cq.EventFieldDeclaration());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IExplicitEventDeclaration CreateExplicitEventDeclaration()
+        {
+            return factory<global::ek.EventDeclaration>(new global::ek.EventDeclaration());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IEventAccessorDeclarations CreateEventAccessorDeclarations()
+        {
+            return factory<global::dc.EventAccessorDeclarationsNode>(new global::dc.EventAccessorDeclarationsNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IAddAccessorDeclaration CreateAddAccessorDeclaration()
+        {
+            return factory<global::Syntax.AddAccessor.AddAccessorDeclaration>(new global::Syntax.AddAccessor.AddAccessorDeclaration());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IRemoveAccessorDeclaration CreateRemoveAccessorDeclaration()
+        {
+            return factory<global::EventAccessorSyntax.RemoveAccessorDeclaration>(new global::EventAccessorSyntax.RemoveAccessorDeclaration());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IIndexerDeclarator CreateIndexerDeclarator()
+        {
+            return factory<global::ei.IndexerDeclarator>(new global::ei.IndexerDeclarator());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IUnaryOperatorDeclarator CreateUnaryOperatorDeclarator()
+        {
+            return factory<global::CodeModel.Operators.UnaryOperatorExpression>(new global::CodeModel.Operators.UnaryOperatorExpression());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IBinaryOperatorDeclarator CreateBinaryOperatorDeclarator()
+        {
+            return factory<global::Declarations2.BinaryOperatorDeclaration>(new global::Declarations2.BinaryOperatorDeclaration());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IImplicitConversionOperatorDeclarator CreateImplicitConversionOperatorDeclarator()
+        {
+            return factory<global::App.Syntax.Operators.ImplicitConversionOperator>(new global::App.Syntax.Operators.ImplicitConversionOperator());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IExplicitConversionOperatorDeclarator CreateExplicitConversionOperatorDeclarator()
+        {
+            return factory<global::je.ExplicitConversionExpression>(new global::je.ExplicitConversionExpression());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IConstructorDeclarator CreateConstructorDeclarator()
+        {
+            return factory<global::gr.ConstructorDeclarator>(new global::gr.ConstructorDeclarator());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IBaseConstructorInitializer CreateBaseConstructorInitializer()
+        {
+            return factory<global::ConstructorInitializers.BaseConstructorInitializer>(new global::ConstructorInitializers.BaseConstructorInitializer());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IThisConstructorInitializer CreateThisConstructorInitializer()
+        {
+            return factory<global::fu.ThisConstructorInitializer>(new global::fu.ThisConstructorInitializer());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IStructInterfaces CreateStructInterfaces()
+        {
+            // The same concrete type is also built by CreateInterfaceBase. A change to that class
+            // affects both struct interface lists and interface base lists.
+            return factory<global::InterfaceSyntax.InterfaceBaseList>(new global::InterfaceSyntax.InterfaceBaseList());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IStructBody CreateStructBody()
+        {
+            return factory<global::Structs.StructBody>(new global::Structs.StructBody());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IInterfaceBase CreateInterfaceBase()
+        {
+            // This shares its concrete type with CreateStructInterfaces. Each call still returns
+            // its own new instance, so the two results never alias.
+            return factory<global::InterfaceSyntax.InterfaceBaseList>(new global::InterfaceSyntax.InterfaceBaseList());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IInterfaceBody CreateInterfaceBody()
+        {
+            return factory<global::InterfaceBodies.InterfaceBody>(new global::InterfaceBodies.InterfaceBody());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IInterfaceMethodDeclaration CreateInterfaceMethodDeclaration()
+        {
+            return factory<global::Parsing.Members.InterfaceMethodDeclaration>(new global::Parsing.Members.InterfaceMethodDeclaration());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IInterfacePropertyDeclaration CreateInterfacePropertyDeclaration()
+        {
+            return factory<global::PropertyDeclarations.InterfacePropertyNode>(new global::PropertyDeclarations.InterfacePropertyNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IInterfaceEventDeclaration CreateInterfaceEventDeclaration()
+        {
+            // This event field type comes from a different namespace than the one built in
+            // CreateImplicitEventDeclaration. The two are separate classes despite the shared
+            // name.
+            return factory<global::ep.EventFieldDeclaration>(new global::ep.EventFieldDeclaration());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IInterfaceIndexerDeclaration CreateInterfaceIndexerDeclaration()
+        {
+            return factory<global::InterfaceDeclarations.InterfaceIndexerDeclaration>(new global::InterfaceDeclarations.InterfaceIndexerDeclaration());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IInterfaceAccessors CreateInterfaceAccessors()
+        {
+            return factory<global::eo.AccessorBuilder>(new global::eo.AccessorBuilder());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IEnumBase CreateEnumBase()
+        {
+            return factory<global::lk.EnumBase>(new global::lk.EnumBase());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IEnumBody CreateEnumBody()
+        {
+            return factory<global::et.EnumBody>(new global::et.EnumBody());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IEnumMemberDeclaration CreateEnumMemberDeclaration()
+        {
+            return factory<global::Declarations.EnumMemberDeclaration>(new global::Declarations.EnumMemberDeclaration());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IGlobalAttributeSection CreateGlobalAttributeSection()
+        {
+            return factory<global::el.GlobalAttributeSectionNode>(new global::el.GlobalAttributeSectionNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IGlobalAttributeTargetSpecifier CreateGlobalAttributeTargetSpecifier()
+        {
+            return factory<global::CodeModel.GlobalAttributes.GlobalAttributeTargetSpecifier>(new global::CodeModel.GlobalAttributes.GlobalAttributeTargetSpecifier());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IAttributeSection CreateAttributeSection()
+        {
+            return factory<global::fo.AttributeSectionNode>(new global::fo.AttributeSectionNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IAttributeTargetSpecifier CreateAttributeTargetSpecifier()
+        {
+            return factory<global::eh.AttributeTargetNode>(new global::eh.AttributeTargetNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IAttribute CreateAttribute()
+        {
+            return factory<global::jx.AttributeNode>(new global::jx.AttributeNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IAttributeArguments CreateAttributeArguments()
+        {
+            return factory<global::aq.AttributeArgumentsNode>(new global::aq.AttributeArgumentsNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static INamedArgument CreateNamedArgument()
+        {
+            return factory<global::hn.FieldInitializerNode>(new global::hn.FieldInitializerNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IUnsafeStatement CreateUnsafeStatement()
+        {
+            return factory<global::hc.UnsafeStatement>(new global::hc.UnsafeStatement());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IUnmanagedPointerType CreateUnmanagedPointerType()
+        {
+            return factory<global::ay.PointerType>(new global::ay.PointerType());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IVoidPointerType CreateVoidPointerType()
+        {
+            return factory<global::CodeModel.VoidPointerTypeNode>(new global::CodeModel.VoidPointerTypeNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IPointerMemberAccess CreatePointerMemberAccess()
+        {
+            return factory<global::dr.PointerMemberAccessNode>(new global::dr.PointerMemberAccessNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ISizeofExpression CreateSizeofExpression()
+        {
+            return factory<global::hx.SizeofExpressionNode>(new global::hx.SizeofExpressionNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IPointerIndirectionExpression CreatePointerIndirectionExpression()
+        {
+            return factory<global::cn.PointerIndirectionExpressionNode>(new global::cn.PointerIndirectionExpressionNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IAddressofExpression CreateAddressofExpression()
+        {
+            return factory<global::go.AddressOfNode>(new global::go.AddressOfNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IFixedStatement CreateFixedStatement()
+        {
+            return factory<global::gs.FixedStatement>(new global::gs.FixedStatement());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IFixedPointerDeclarator CreateFixedPointerDeclarator()
+        {
+            return factory<global::em.FixedPointerDeclaratorNode>(new global::em.FixedPointerDeclaratorNode());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IFixedSizeBufferDeclaration CreateFixedSizeBufferDeclaration()
+        {
+            return factory<global::fy.FixedFieldDeclaration>(new global::fy.FixedFieldDeclaration());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IFixedSizeBufferDeclarator CreateFixedSizeBufferDeclarator()
+        {
+            return factory<global::FixedBufferSyntax.FixedSizeBufferDeclarator>(new global::FixedBufferSyntax.FixedSizeBufferDeclarator());
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static IStackallocInitializer CreateStackallocInitializer()
+        {
+            return factory<global::fb.StackallocArrayCreation>(new global::fb.StackallocArrayCreation());
+        }
+        /// <summary>
+        /// This is the single setup path for every node this class creates. Changing it changes the
+        /// state of every node the analysis tool receives.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static T factory<T>(T t) where T : global::s.CodeModelNodeBase
+        {
+            // The reset runs first, so the later setup steps always start from the node's reset
+            // state rather than from whatever the constructor left.
+            t.ResetState();
+
+            // The node-specific initialisation runs between the reset and the completion step.
+            // Moving it after CompleteInitialization would hand the completion step a node that
+            // had not been initialised yet.
+            t.InitializeNode();
+
+            // The completion step is the last call before the node is handed back. Code that adds
+            // setup work should place it before this call so that completion sees the finished
+            // state.
+            t.CompleteInitialization();
+            // The same instance that was passed in is returned. The generic T keeps its concrete
+            // type, so the caller's interface conversion is checked at compile time and needs no
+            // cast.
+            return t;
+        }
+    }
+}

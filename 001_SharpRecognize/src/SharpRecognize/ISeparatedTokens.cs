@@ -1,0 +1,63 @@
+//--------------------------------------------------------------------------
+
+namespace SharpRecognize
+{
+
+//--------------------------------------------------------------------------
+
+/// <summary>
+/// Represents a list of <see cref="IToken" />s that are separated by a (generally, but not necessarily, single character-length) separator (usually, but not necessarily, a
+/// comma character).
+/// </summary>
+public interface ISeparatedTokens
+	: System.Collections.Generic.IEnumerable<IToken>, System.Collections.IEnumerable, ITokenOwner
+{
+	/// <summary>
+	/// Gets the parent node of this code model node.
+	/// </summary>
+	ICodeModelNode ParentNode { get; }
+
+	/// <summary>
+	/// Accepts a visitor of type <see cref="ICodeModelVisitor" />.
+	/// </summary>
+	/// <param name="visitor">An <see cref="ICodeModelVisitor" />.</param>
+	void Accept(ICodeModelVisitor visitor);
+
+	/// <summary>
+	/// Gets the items, which comprise this list.
+	/// </summary>
+	System.Collections.Generic.IList<IToken> Items { get; }
+
+	/// <summary>
+	/// Gets the separators, which separate items in this list.
+	/// </summary>
+	System.Collections.Generic.IList<IToken> Separators { get; }
+
+	/// <summary>
+	/// Adds the specified item to the end of the list.
+	/// </summary>
+	/// <param name="item">The item to add.</param>
+	void AddItem(IToken item);
+
+	/// <summary>
+	/// Inserts the specified item at the specified location.
+	/// </summary>
+	/// <param name="index">The index at which to insert the specified item.</param>
+	/// <param name="item">The item to insert.</param>
+	void InsertItem(int index, IToken item);
+
+	/// <summary>
+	/// Removes the item at the specified index.
+	/// </summary>
+	/// <param name="index">The index of the item to remove.</param>
+	void RemoveItemAt(int index);
+
+	/// <summary>
+	/// Gets the <see cref="TokenType" /> of the tokens that make up the separators.
+	/// </summary>
+	TokenType SeparatorTokenType { get; }
+}
+
+//--------------------------------------------------------------------------
+
+}

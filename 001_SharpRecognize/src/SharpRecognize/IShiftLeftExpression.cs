@@ -1,0 +1,32 @@
+//--------------------------------------------------------------------------
+
+namespace SharpRecognize
+{
+
+//--------------------------------------------------------------------------
+
+/// <summary>
+/// Represents a shift left expression.
+/// </summary>
+public interface IShiftLeftExpression
+	: IAndExpression, IAnonymousFunctionBody, IArgument, ICodeModelNode, ICodeModelNodeOwner, IConditionalAndExpression, IConditionalExpression, IConditionalOrExpression, IElementInitializer, IEqualityExpression, IExclusiveOrExpression, IExpression, IInclusiveOrExpression, IInitializerValue, ILocalVariableInitializer, INonAssignmentExpression, INullCoalescingExpression, IRelationalExpression, IResourceAcquisition, IShiftExpression, ITokenOwner, IVariableInitializer
+{
+	/// <summary>
+	/// Gets or sets the left expression.
+	/// </summary>
+	IShiftExpression LeftExpression { get; set; }
+
+	/// <summary>
+	/// Gets the shift left token.
+	/// </summary>
+	IToken ShiftLeftToken { get; }
+
+	/// <summary>
+	/// Gets or sets the right expression.
+	/// </summary>
+	IAdditiveExpression RightExpression { get; set; }
+}
+
+//--------------------------------------------------------------------------
+
+}

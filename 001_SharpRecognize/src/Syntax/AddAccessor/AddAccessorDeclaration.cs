@@ -1,0 +1,64 @@
+namespace Syntax.AddAccessor {
+    using SharpRecognize;
+    using SharpRecognize.Implementation;
+    
+    
+    /// <summary>Property - Accessor - Add Accessor Declaration</summary>
+    internal class AddAccessorDeclaration : CodeModelNodeBase, SharpRecognize.IAddAccessorDeclaration, SharpRecognize.ICodeModelNode, SharpRecognize.ICodeModelNodeOwner, SharpRecognize.ITokenOwner {
+        
+        /// <summary>
+        /// Stored through the interface, but visited through the concrete CodeModelNodes class, so
+        /// only that class may be put here.
+        /// </summary>
+        private SharpRecognize.ICodeModelNodes<SharpRecognize.IAttributeSection> attributes;
+        
+        private SharpRecognize.IToken addToken;
+        
+        private SharpRecognize.ICodeModelNode block;
+        
+        public SharpRecognize.ICodeModelNodes<SharpRecognize.IAttributeSection> Attributes {
+            get {
+                return ((SharpRecognize.ICodeModelNodes<SharpRecognize.IAttributeSection>)(this.attributes));
+            }
+        }
+        
+        public SharpRecognize.IToken AddToken {
+            get {
+                return ((SharpRecognize.IToken)(this.addToken));
+            }
+            internal set {
+                this.addToken = value;
+            }
+        }
+        
+        /// <summary>
+        /// The cast throws if the stored node is not an IBlock.
+        /// </summary>
+        public SharpRecognize.IBlock Block {
+            get {
+                return ((SharpRecognize.IBlock)(this.block));
+            }
+        }
+
+        public override void Accept(SharpRecognize.ICodeModelVisitor visitor) {
+            visitor.Visit((SharpRecognize.IAddAccessorDeclaration)this);
+        }
+        
+        /// <summary>
+        /// Attribute sections come first, matching their place before the add keyword in source
+        /// text, then the token and then the body.
+        /// </summary>
+        public override void VisitChildNodes(SharpRecognize.ICodeModelVisitor visitor) {
+            // Null means no attribute list was stored; it is skipped instead of visited as empty.
+            if ((this.attributes != null)) {
+                ((SharpRecognize.Implementation.CodeModelNodes<SharpRecognize.IAttributeSection>)(this.attributes)).Accept(visitor);
+            }
+            if ((this.addToken != null)) {
+                this.addToken.Accept(visitor);
+            }
+            if ((this.block != null)) {
+                this.block.Accept(visitor);
+            }
+        }
+    }
+}

@@ -1,0 +1,75 @@
+namespace Syntax.Allocation
+{
+    using CodeModel2;
+    using s;
+    using SharpRecognize;
+    using System;
+
+    internal class ArrayCreationExpression : CodeModelNodeBase, IAdditiveExpression, IAndExpression, IAnonymousFunctionBody, IArgument, IArrayCreationExpression, IArrayCreationExpression1, ICodeModelNode, ICodeModelNodeOwner, IConditionalAndExpression, IConditionalExpression, IConditionalOrExpression, IElementInitializer, IEqualityExpression, IExclusiveOrExpression, IExpression, IInclusiveOrExpression, IInitializerValue, ILocalVariableInitializer, IMultiplicativeExpression, INonAssignmentExpression, INullCoalescingExpression, IPrimaryExpression, IRelationalExpression, IResourceAcquisition, IShiftExpression, ITokenOwner, IUnaryExpression, IVariableInitializer
+    {
+        private object newToken;
+        private object type;
+        private object initializer;
+
+        public ArrayCreationExpression()
+        {
+        }
+
+        internal void InitializeType(IType elementType, ICodeModelNodes<IRankSpecifier> rankSpecifiers)
+        {
+            ArrayTypeNode expression = new ArrayTypeNode();
+            expression.Type = elementType;
+            expression.RankSpecifiers = rankSpecifiers;
+            this.type = expression;
+        }
+
+        public override void Accept(ICodeModelVisitor visitor)
+        {
+            visitor.Visit((IArrayCreationExpression1) this);
+        }
+
+        public override void VisitChildNodes(ICodeModelVisitor visitor)
+        {
+            if (this.NewToken != null)
+            {
+                this.NewToken.Accept(visitor);
+            }
+            if (this.Type != null)
+            {
+                this.Type.Accept(visitor);
+            }
+            if (this.Initializer != null)
+            {
+                this.Initializer.Accept(visitor);
+            }
+        }
+
+        public IToken NewToken
+        {
+            get
+            {
+                return (IToken) this.newToken;
+            }
+            internal set
+            {
+                this.newToken = value;
+            }
+        }
+
+        public IArrayType Type
+        {
+            get
+            {
+                return (IArrayType) this.type;
+            }
+        }
+
+        public IArrayInitializer Initializer
+        {
+            get
+            {
+                return (IArrayInitializer) this.initializer;
+            }
+        }
+    }
+}

@@ -1,0 +1,65 @@
+namespace Syntax.Assignments
+{
+    using s;
+    using SharpRecognize;
+
+    internal class AssignmentExpression : CodeModelNodeBase, IAnonymousFunctionBody, IArgument, IAssign, IAssignment, ICodeModelNode, ICodeModelNodeOwner, IExpression, IInitializerValue, ILocalVariableInitializer, IResourceAcquisition, IStatementExpression, ITokenOwner, IVariableInitializer
+    {
+        private object leftExpression;
+        private object assignToken;
+        private object rightExpression;
+
+        public AssignmentExpression()
+        {
+        }
+
+        public override void Accept(ICodeModelVisitor visitor)
+        {
+            visitor.Visit((IAssign) this);
+        }
+
+        public override void VisitChildNodes(ICodeModelVisitor visitor)
+        {
+            if (this.LeftExpression != null)
+            {
+                this.LeftExpression.Accept(visitor);
+            }
+            if (this.AssignToken != null)
+            {
+                this.AssignToken.Accept(visitor);
+            }
+            if (this.RightExpression != null)
+            {
+                this.RightExpression.Accept(visitor);
+            }
+        }
+
+        public IUnaryExpression LeftExpression
+        {
+            get
+            {
+                return (IUnaryExpression) this.leftExpression;
+            }
+        }
+
+        public IToken AssignToken
+        {
+            get
+            {
+                return (IToken) this.assignToken;
+            }
+            internal set
+            {
+                this.assignToken = value;
+            }
+        }
+
+        public IExpression RightExpression
+        {
+            get
+            {
+                return (IExpression) this.rightExpression;
+            }
+        }
+    }
+}

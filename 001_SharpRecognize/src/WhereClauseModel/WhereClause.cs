@@ -1,0 +1,49 @@
+namespace WhereClauseModel
+{
+    using SharpRecognize;
+
+    internal class WhereClause : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IQueryBodyClause, ITokenOwner, IWhereClause
+    {
+        private IToken whereToken;
+        private IExpression expression;
+
+        public IToken WhereToken
+        {
+            get
+            {
+                return this.whereToken;
+            }
+
+            internal set
+            {
+                this.whereToken = value;
+            }
+        }
+
+        public IExpression Expression
+        {
+            get
+            {
+                return this.expression;
+            }
+        }
+
+        public override void Accept(ICodeModelVisitor visitor)
+        {
+            visitor.Visit((IWhereClause)this);
+        }
+
+        public override void VisitChildNodes(ICodeModelVisitor visitor)
+        {
+            if (this.whereToken != null)
+            {
+                this.whereToken.Accept(visitor);
+            }
+
+            if (this.expression != null)
+            {
+                ((ICodeModelNode)this.expression).Accept(visitor);
+            }
+        }
+    }
+}
