@@ -1,0 +1,9 @@
+namespace SharpRecognize
+{
+	/// <summary>
+	/// An element of a collection initializer.
+	/// </summary>
+	public interface IElementInitializer : ICodeModelNode, ICodeModelNodeOwner, ITokenOwner
+	{
+	}
+}

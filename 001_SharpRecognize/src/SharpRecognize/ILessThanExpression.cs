@@ -1,0 +1,12 @@
+namespace SharpRecognize
+{
+	/// <summary>
+	/// A &lt; comparison.
+	/// </summary>
+	public interface ILessThanExpression : IAndExpression, IAnonymousFunctionBody, IArgument, ICodeModelNode, ICodeModelNodeOwner, IConditionalAndExpression, IConditionalExpression, IConditionalOrExpression, IElementInitializer, IEqualityExpression, IExclusiveOrExpression, IExpression, IInclusiveOrExpression, IInitializerValue, ILocalVariableInitializer, INonAssignmentExpression, INullCoalescingExpression, IRelationalExpression, IResourceAcquisition, ITokenOwner, IVariableInitializer
+	{
+		IRelationalExpression LeftExpression { get; set; }
+		IToken LessThanToken { get; }
+		IShiftExpression RightExpression { get; set; }
+	}
+}

@@ -1,0 +1,9 @@
+namespace SharpRecognize
+{
+	/// <summary>
+	/// A reference type.
+	/// </summary>
+	public interface IReferenceType : ICodeModelNode, ICodeModelNodeOwner, ILocalVariableType, IReturnType, ITokenOwner, IType
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace SharpRecognize
+{
+	/// <summary>
+	/// A statement.
+	/// </summary>
+	public interface IStatement : ICodeModelNode, ICodeModelNodeOwner, ITokenOwner
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace SharpRecognize
+{
+	/// <summary>
+	/// A struct type.
+	/// </summary>
+	public interface IStructType : ICodeModelNode, ICodeModelNodeOwner, ILocalVariableType, IReturnType, ITokenOwner, IType, IValueType
+	{
+	}
+}

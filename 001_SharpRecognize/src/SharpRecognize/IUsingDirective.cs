@@ -1,0 +1,9 @@
+namespace SharpRecognize
+{
+	/// <summary>
+	/// A using alias or using namespace directive.
+	/// </summary>
+	public interface IUsingDirective : ICodeModelNode, ICodeModelNodeOwner, ITokenOwner
+	{
+	}
+}
