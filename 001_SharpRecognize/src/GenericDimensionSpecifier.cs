@@ -1,5 +1,7 @@
 using System.Runtime.CompilerServices;
 using SharpRecognize;
+using ee;
+using s;
 
 internal class GenericDimensionSpecifier:CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IGenericDimensionSpecifier, ITokenOwner{
   private object leftAngleToken;

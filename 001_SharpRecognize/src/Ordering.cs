@@ -1,5 +1,6 @@
 using System.Runtime.CompilerServices;
 using SharpRecognize;
+using s;
 
 internal class Ordering:CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IOrdering, ITokenOwner{
   private object expression;

@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using SharpRecognize;
+using s;
 
 namespace Clauses
 {

@@ -1,5 +1,7 @@
 using SharpRecognize;
 using SharpRecognize.Implementation;
+using ee;
+using s;
 
 namespace Declarations4 {
 	/// <summary>
@@ -20,9 +22,6 @@ namespace Declarations4 {
 
 		#region Constructors
 		internal StaticConstructorDeclarationNode() {
-			// The Modifiers property below hides the base one and is computed from the tokens.
-			// This None is seen only through base-typed references.
-			base.Modifiers = Modifiers.None;
 		}
         #endregion
 

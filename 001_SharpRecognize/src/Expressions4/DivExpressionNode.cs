@@ -1,5 +1,7 @@
 using SharpRecognize;
 using SharpRecognize.Implementation;
+using cr;
+using s;
 
 namespace Expressions4 {
 	/// <summary>

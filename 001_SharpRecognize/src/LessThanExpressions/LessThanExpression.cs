@@ -1,5 +1,7 @@
 using SharpRecognize;
 using System.Runtime.CompilerServices;
+using cr;
+using s;
 
 namespace LessThanExpressions
 {

@@ -1,5 +1,6 @@
 using SharpRecognize;
 using System.Runtime.CompilerServices;
+using s;
 
 namespace PostDecrementExpressions
 {

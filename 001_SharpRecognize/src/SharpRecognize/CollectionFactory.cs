@@ -1,4 +1,6 @@
 using System.Runtime.CompilerServices;
+using ee;
+using jj;
 
 namespace SharpRecognize
 {

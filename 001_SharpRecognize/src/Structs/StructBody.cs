@@ -1,5 +1,6 @@
 using System.Runtime.CompilerServices;
 using SharpRecognize;
+using s;
 
 namespace Structs
 {

@@ -17,6 +17,9 @@ namespace TokenRecognition
 		}
 		public override void Visit(SharpRecognize.IToken ev)
 		{
+			// Constructed tokens have no range or index, so only source tokens are recorded.
+			if (ev.IsConstructed)
+				return;
 			// Only the first visited token is kept here; later visits leave it unchanged, even if
 			// the same token repeats.
 			if(firstToken == null)

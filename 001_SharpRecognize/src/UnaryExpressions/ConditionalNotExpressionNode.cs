@@ -1,5 +1,6 @@
 using SharpRecognize;
 using SharpRecognize.Implementation;
+using s;
 
 namespace UnaryExpressions {
 	/// <summary>

@@ -4,7 +4,7 @@ namespace CodeModel.AnonymousSignatures
 	using SharpRecognize;
 	using SharpRecognize.Implementation;
 	using SharpRecognize.Properties;
-	using CodeModel.Nodes;
+	using s;
 	using CodeModel.AnonymousParameters;
 	using CodeModel.ExplicitParameters;
 	using CodeModel.Diagnostics;

@@ -2,7 +2,7 @@ namespace CodeModel.ObjectInitializers
 {
 	using SharpRecognize;
 	using SharpRecognize.Implementation;
-	using CodeModel.Nodes;
+	using s;
 
 	/// <summary>
 	/// ObjectInitializer: '{' memberInitializerList? clasp(',') '}'

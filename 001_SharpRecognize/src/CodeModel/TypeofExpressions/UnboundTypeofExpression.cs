@@ -2,7 +2,7 @@ namespace CodeModel.TypeofExpressions
 {
 	using SharpRecognize;
 	using SharpRecognize.Implementation;
-	using CodeModel.ExpressionNodes;
+	using fj;
 
 	/// <summary>
 	/// TypeofExpression: 'typeof' '(' unboundTypeName ')'

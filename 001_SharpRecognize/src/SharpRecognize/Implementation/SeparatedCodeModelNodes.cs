@@ -229,6 +229,13 @@ namespace SharpRecognize.Implementation
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal void Append(IToken separatorToken, T item)
 		{
+			// With no earlier item there is nothing to separate: the item starts the list and the
+			// separator is not kept, so the list still holds Count - 1 separators.
+			if (this._items == null)
+			{
+				this.Start(item);
+				return;
+			}
 			this._items.Add(item);
 			this.SetParent(item, this);
 			if (this._separators == null)

@@ -1,6 +1,7 @@
 namespace Syntax.AddAccessor {
     using SharpRecognize;
     using SharpRecognize.Implementation;
+    using s;
     
     
     /// <summary>Property - Accessor - Add Accessor Declaration</summary>

@@ -1,6 +1,7 @@
 namespace Syntax.GotoLabel {
     using SharpRecognize;
     using SharpRecognize.Implementation;
+    using s;
     
     
     /// <summary>Statement - Jump Statement - Goto Label Statement</summary>

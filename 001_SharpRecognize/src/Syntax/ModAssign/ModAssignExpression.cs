@@ -1,6 +1,7 @@
 namespace Syntax.ModAssign {
     using SharpRecognize;
     using SharpRecognize.Implementation;
+    using s;
     
     
     /// <summary>Assignment - Mod Assignment</summary>

@@ -1,6 +1,7 @@
 namespace Syntax.QueryBody {
     using SharpRecognize;
     using SharpRecognize.Implementation;
+    using s;
     
     
     /// <summary>Query Expression - Query Body</summary>

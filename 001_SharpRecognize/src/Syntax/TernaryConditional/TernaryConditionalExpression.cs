@@ -1,6 +1,7 @@
 namespace Syntax.TernaryConditional {
     using SharpRecognize;
     using SharpRecognize.Implementation;
+    using s;
     
     
     /// <summary>Conditional Expression - Ternary Conditional Expression</summary>

@@ -1,6 +1,7 @@
 namespace Syntax.UnaryPlus {
     using SharpRecognize;
     using SharpRecognize.Implementation;
+    using s;
     
     
     /// <summary>Expression - Unary Expression - Unary Plus Expression</summary>

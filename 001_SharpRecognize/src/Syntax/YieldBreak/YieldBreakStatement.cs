@@ -1,6 +1,7 @@
 namespace Syntax.YieldBreak {
     using SharpRecognize;
     using SharpRecognize.Implementation;
+    using s;
     
     
     /// <summary>Statement - Jump Statement - Yield Break Statement</summary>

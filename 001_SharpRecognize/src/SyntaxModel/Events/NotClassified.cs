@@ -7,6 +7,8 @@ namespace SyntaxModel.Events
     using Documentation;
     using Parsing2;
     using SharpRecognize;
+    using ee;
+    using s;
 
     internal class EventDeclaration : CodeModelNodeBase, IDocumentedConstruct, IClassMemberDeclaration, ICodeModelNode, ICodeModelNodeOwner, IEventDeclaration, IExplicitEventDeclaration, IHasDocumentationComment, IStructMemberDeclaration, ITokenOwner
     {
@@ -396,6 +398,7 @@ namespace SyntaxModel.Declarators
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using SharpRecognize;
+    using s;
 
     internal class FixedPointerDeclaratorNode : CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IFixedPointerDeclarator, ITokenOwner
     {

@@ -5,7 +5,7 @@ namespace App.Syntax.Literals
 	using System.Runtime.CompilerServices;
 
 
-	internal class StringLiteralToken : Tokens.BaseToken
+	internal class StringLiteralToken : global::Tokens.BaseToken
 	{
 		private object value;
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -1,0 +1,9 @@
+namespace cr
+{
+	/// <summary>
+	/// Marks the binary-operator nodes. It has no members.
+	/// </summary>
+	internal interface ICodeElement
+	{
+	}
+}
