@@ -29,6 +29,13 @@ namespace App.CodeModel {
             object item;
             object message;
 
+            internal ValidationIssue(ICodeModelNode codeModelNode, string item, string message)
+            {
+                this.codeModelNode = codeModelNode;
+                this.item = item;
+                this.message = message;
+            }
+
             /// <summary>
             /// Message for issues that carry no token details. It is read from the localized
             /// resources on every call, not cached.
