@@ -702,5 +702,122 @@ namespace CodeFormatting
 		{
 			return ((IGeneratorSpacingOptions)instance).SpaceBeforeLeftBracket;
 		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static bool GetSpacesWithinEmptyBrackets(object instance)
+		{
+			return ((IGeneratorSpacingOptions)instance).SpacesBetweenEmptyBrackets;
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static bool GetSpacesWithinBrackets(object instance)
+		{
+			return ((IGeneratorSpacingOptions)instance).SpacesBetweenBrackets;
+		}
+		// The names of the getters below do not say which option they read; each returns the
+		// option its caller in CodeModelFormatter.11.cs stands for.
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static bool GetSpaceAfterComma(object instance)
+		{
+			return ((IGeneratorSpacingOptions)instance).SpaceBeforeBaseColon;
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static bool GetSpaceBeforeComma(object instance)
+		{
+			return ((IGeneratorSpacingOptions)instance).SpaceAfterBaseColon;
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static bool GetSpaceAfterDot(object instance)
+		{
+			return ((IGeneratorSpacingOptions)instance).SpaceBeforeCommas;
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static bool GetSpaceBeforeDot(object instance)
+		{
+			return ((IGeneratorSpacingOptions)instance).SpaceAfterCommas;
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static bool GetSpaceAfterSemicolonInFor(object instance)
+		{
+			return ((IGeneratorSpacingOptions)instance).SpaceBeforeDots;
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static bool GetSpaceBeforeSemicolonInFor(object instance)
+		{
+			return ((IGeneratorSpacingOptions)instance).SpaceAfterDots;
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static bool GetSpaceBeforeColonInBaseList(object instance)
+		{
+			return ((IGeneratorSpacingOptions)instance).SpaceBeforeSemicolonsInForStatements;
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static bool GetSpaceAfterColonInBaseList(object instance)
+		{
+			return ((IGeneratorSpacingOptions)instance).SpaceAfterSemicolonsInForStatements;
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static bool GetSpaceAroundBinaryOperator(object instance)
+		{
+			return ((IGeneratorSpacingOptions)instance).SpacesAroundBinaryOperators;
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static bool GetIndentBlockContents(object instance)
+		{
+			return ((IGeneratorIndentationOptions)instance).IndentBlockContents;
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static bool GetIndentSwitchSections(object instance)
+		{
+			return ((IGeneratorIndentationOptions)instance).IndentBraces;
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static bool GetIndentCaseContents(object instance)
+		{
+			return ((IGeneratorIndentationOptions)instance).IndentCaseSections;
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static bool GetIndentBraces(object instance)
+		{
+			return ((IGeneratorIndentationOptions)instance).IndentCaseStatements;
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static object GetNewLineOptions(object instance)
+		{
+			return ((IGeneratorOptions)instance).LineBreaks;
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static bool GetPlaceElseOnNewLine(object instance)
+		{
+			return ((IGeneratorLineBreakOptions)instance).PlaceLeftBraceOfTypesIntoNewLine;
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static bool GetPlaceCatchOnNewLine(object instance)
+		{
+			return ((IGeneratorLineBreakOptions)instance).PlaceLeftBraceOfMethodsIntoNewLine;
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static bool GetPlaceFinallyOnNewLine(object instance)
+		{
+			return ((IGeneratorLineBreakOptions)instance).PlaceLeftBraceOfAnonymousMethodsIntoNewLine;
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static bool GetPlaceMembersInObjectInitializersOnNewLine(object instance)
+		{
+			return ((IGeneratorLineBreakOptions)instance).PlaceLeftBraceOfControlBlocksIntoNewLine;
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static bool GetPlaceMembersInAnonymousTypesOnNewLine(object instance)
+		{
+			return ((IGeneratorLineBreakOptions)instance).PlaceElseIntoNewLine;
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static bool GetPlaceQueryClausesOnNewLine(object instance)
+		{
+			return ((IGeneratorLineBreakOptions)instance).PlaceCatchIntoNewLine;
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static bool GetPlaceWhileOnNewLine(object instance)
+		{
+			return ((IGeneratorLineBreakOptions)instance).PlaceFinallyIntoNewLine;
+		}
 	}
 }

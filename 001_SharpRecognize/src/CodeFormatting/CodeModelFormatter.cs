@@ -5,7 +5,7 @@ namespace CodeFormatting {
   internal partial class CodeModelFormatter : SharpRecognize.ICodeModelVisitor {
     private object rootOutput;
     private object formatOptions;
-    private object builderStack;
+    private System.Collections.Generic.Stack<System.Text.StringBuilder> builderStack;
     private int currentLine;
     private static readonly object fallbackText;
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -14,6 +14,27 @@ namespace CodeFormatting {
         // Text searched for in the output to find where a label was written. ApplyLabelIndentation
         // removes every occurrence, so it must never appear in formatted source.
         fallbackText = StringDecoder.DecodeBase64Text("PAAjAEwAYQBiAGUAbABQAG8AcwBpAHQAaQBvAG4AIwA+AA==");
+    }
+
+    /// <summary>
+    /// indent is the indent level the output starts at.
+    /// </summary>
+    internal CodeModelFormatter(IGeneratorOptions options, int indent)
+    {
+      rootOutput = new System.Text.StringBuilder();
+      formatOptions = options;
+      builderStack = new System.Collections.Generic.Stack<System.Text.StringBuilder>();
+      currentLine = indent;
+    }
+
+    /// <summary>
+    /// Writes node and everything below it, then places the labels, and returns the text.
+    /// </summary>
+    internal string Format(ICodeModelNode node)
+    {
+      node.Accept(this);
+      ApplyLabelIndentation();
+      return rootOutput.ToString();
     }
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     internal void ApplyLabelIndentation()
@@ -74,107 +95,107 @@ namespace CodeFormatting {
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.ISimpleNamespaceOrTypeName node) {
-      this.WriteToken((SharpRecognize.IToken) this.GetSimpleNsTypeIdentifier(node), ProcessingStep.None, ProcessingStep.None);
-      this.WriteNode((SharpRecognize.ICodeModelNode) this.GetSimpleNsTypeArgs(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) GetSimpleNsTypeIdentifier(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteNode((SharpRecognize.ICodeModelNode) GetSimpleNsTypeArgs(node), ProcessingStep.None, ProcessingStep.None);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.IQualifiedNamespaceOrTypeName node) {
-      this.WriteNode((SharpRecognize.ICodeModelNode) this.GetQualifierPart(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteNode((SharpRecognize.ICodeModelNode) GetQualifierPart(node), ProcessingStep.None, ProcessingStep.None);
       // The spacing around the dot comes from the format options, the same way as in member
       // access, so both forms of dotted names format alike.
-      this.WriteToken((SharpRecognize.IToken) this.GetQualifiedDotToken(node), this.TestModifierMatch(), this.TestAttributeMatch());
-      this.WriteToken((SharpRecognize.IToken) this.GetQualifiedIdentifierToken(node), ProcessingStep.None, ProcessingStep.None);
-      this.WriteNode((SharpRecognize.ICodeModelNode) this.GetQualifiedTypeArgumentList(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) GetQualifiedDotToken(node), this.TestModifierMatch(), this.TestAttributeMatch());
+      this.WriteToken((SharpRecognize.IToken) GetQualifiedIdentifierToken(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteNode((SharpRecognize.ICodeModelNode) GetQualifiedTypeArgumentList(node), ProcessingStep.None, ProcessingStep.None);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.IQualifiedAliasMember node) {
-      this.WriteToken((SharpRecognize.IToken) this.GetAliasQualifierToken(node), ProcessingStep.None, ProcessingStep.None);
-      this.WriteToken((SharpRecognize.IToken) this.GetAliasDoubleColonToken(node), ProcessingStep.None, ProcessingStep.None);
-      this.WriteToken((SharpRecognize.IToken) this.GetAliasIdentifierToken(node), ProcessingStep.None, ProcessingStep.None);
-      this.WriteNode((SharpRecognize.ICodeModelNode) this.GetAliasTypeArgumentList(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) GetAliasQualifierToken(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) GetAliasDoubleColonToken(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) GetAliasIdentifierToken(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteNode((SharpRecognize.ICodeModelNode) GetAliasTypeArgumentList(node), ProcessingStep.None, ProcessingStep.None);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.ITypeParameter node) {
-      this.WriteToken((SharpRecognize.IToken) this.GetTypeParameterIdentifierToken(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) GetTypeParameterIdentifierToken(node), ProcessingStep.None, ProcessingStep.None);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.INullableType node) {
-      this.WriteNode((SharpRecognize.ICodeModelNode) this.GetNullableType(node), ProcessingStep.None, ProcessingStep.None);
-      this.WriteToken((SharpRecognize.IToken) this.GetNullableToken(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteNode((SharpRecognize.ICodeModelNode) GetNullableType(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) GetNullableToken(node), ProcessingStep.None, ProcessingStep.None);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.IBool node) {
-      this.WriteToken((SharpRecognize.IToken) this.GetBoolToken(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) GetBoolToken(node), ProcessingStep.None, ProcessingStep.None);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.IDecimal node) {
-      this.WriteToken((SharpRecognize.IToken) this.GetDecimalToken(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) GetDecimalToken(node), ProcessingStep.None, ProcessingStep.None);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.ISbyte node) {
-      this.WriteToken((SharpRecognize.IToken) this.GetSbyteToken(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) GetSbyteToken(node), ProcessingStep.None, ProcessingStep.None);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.IByte node) {
-      this.WriteToken((SharpRecognize.IToken) this.GetByteToken(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) GetByteToken(node), ProcessingStep.None, ProcessingStep.None);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.IShort node) {
-      this.WriteToken((SharpRecognize.IToken) this.GetShortToken(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) GetShortToken(node), ProcessingStep.None, ProcessingStep.None);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.IUshort node) {
-      this.WriteToken((SharpRecognize.IToken) this.GetUshortToken(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) GetUshortToken(node), ProcessingStep.None, ProcessingStep.None);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.IInt node) {
-      this.WriteToken((SharpRecognize.IToken) this.GetIntToken(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) GetIntToken(node), ProcessingStep.None, ProcessingStep.None);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.IUint node) {
-      this.WriteToken((SharpRecognize.IToken) this.GetUintToken(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) GetUintToken(node), ProcessingStep.None, ProcessingStep.None);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.ILong node) {
-      this.WriteToken((SharpRecognize.IToken) this.GetLongToken(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) GetLongToken(node), ProcessingStep.None, ProcessingStep.None);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.IUlong node) {
-      this.WriteToken((SharpRecognize.IToken) this.GetUlongToken(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) GetUlongToken(node), ProcessingStep.None, ProcessingStep.None);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.IChar node) {
-      this.WriteToken((SharpRecognize.IToken) this.GetCharToken(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) GetCharToken(node), ProcessingStep.None, ProcessingStep.None);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.IFloat node) {
-      this.WriteToken((SharpRecognize.IToken) this.GetFloatToken(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) GetFloatToken(node), ProcessingStep.None, ProcessingStep.None);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.IDouble node) {
-      this.WriteToken((SharpRecognize.IToken) this.GetDoubleToken(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) GetDoubleToken(node), ProcessingStep.None, ProcessingStep.None);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.IArrayType node) {
-      this.WriteNode((SharpRecognize.ICodeModelNode) this.GetArrayElementType(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteNode((SharpRecognize.ICodeModelNode) GetArrayElementType(node), ProcessingStep.None, ProcessingStep.None);
       // Each rank specifier writes its own brackets. Several specifiers in a row, as in a jagged
       // array, come out next to each other with no space between them.
       this.WriteNodes<SharpRecognize.IRankSpecifier>(node.RankSpecifiers, ProcessingStep.None, ProcessingStep.None, ProcessingStep.None);
@@ -182,124 +203,124 @@ namespace CodeFormatting {
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.IObject node) {
-      this.WriteToken((SharpRecognize.IToken) this.GetObjectToken(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) GetObjectToken(node), ProcessingStep.None, ProcessingStep.None);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.IString node) {
-      this.WriteToken((SharpRecognize.IToken) this.GetStringToken(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) GetStringToken(node), ProcessingStep.None, ProcessingStep.None);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.IRankSpecifier node) {
       // The space inside the brackets depends on whether there are any dimension separators. A
       // plain [] and [,] can therefore be spaced differently.
-      this.WriteToken((SharpRecognize.IToken) this.GetRankLeftBracketToken(node), this.TestTerminatorMatch(), this.ClassifyOptionalArgument(this.GetRankDimSeparators(node)));
+      this.WriteToken((SharpRecognize.IToken) GetRankLeftBracketToken(node), this.TestTerminatorMatch(), this.ClassifyOptionalArgument(GetRankDimSeparators(node)));
       // Each comma gets a space after it. The inner padding before the closing bracket uses the
       // same rule as the opening bracket, so both sides match.
-      this.WriteTokens((SharpRecognize.ITokens) this.GetRankDimSeparators(node), ProcessingStep.None, ProcessingStep.Space, this.ClassifyOptionalArgument(this.GetRankDimSeparators(node)));
-      this.WriteToken((SharpRecognize.IToken) this.GetRankRightBracketToken(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteTokens((SharpRecognize.ITokens) GetRankDimSeparators(node), ProcessingStep.None, ProcessingStep.Space, this.ClassifyOptionalArgument(GetRankDimSeparators(node)));
+      this.WriteToken((SharpRecognize.IToken) GetRankRightBracketToken(node), ProcessingStep.None, ProcessingStep.None);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.ITypeArgumentList node) {
-      this.WriteToken((SharpRecognize.IToken) this.GetTypeArgLeftAngleToken(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) GetTypeArgLeftAngleToken(node), ProcessingStep.None, ProcessingStep.None);
       // Type arguments are written with the same separator spacing rules as method arguments.
       this.WriteSeparatedNodes<SharpRecognize.IType>(node.TypeArguments, ProcessingStep.None, this.TestValueMatch(), this.TestKeywordMatch(), ProcessingStep.None);
-      this.WriteToken((SharpRecognize.IToken) this.GetTypeArgRightAngleToken(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) GetTypeArgRightAngleToken(node), ProcessingStep.None, ProcessingStep.None);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.IRefArgument node) {
       // ref always needs a space after it, so it does not run into the variable name.
-      this.WriteToken((SharpRecognize.IToken) this.GetRefToken(node), ProcessingStep.None, ProcessingStep.Space);
-      this.WriteNode((SharpRecognize.ICodeModelNode) this.GetRefVariableReference(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) GetRefToken(node), ProcessingStep.None, ProcessingStep.Space);
+      this.WriteNode((SharpRecognize.ICodeModelNode) GetRefVariableReference(node), ProcessingStep.None, ProcessingStep.None);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.IOutArgument node) {
       // out always needs a space after it, for the same reason as ref.
-      this.WriteToken((SharpRecognize.IToken) this.GetOutToken(node), ProcessingStep.None, ProcessingStep.Space);
-      this.WriteNode((SharpRecognize.ICodeModelNode) this.GetOutVariableReference(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) GetOutToken(node), ProcessingStep.None, ProcessingStep.Space);
+      this.WriteNode((SharpRecognize.ICodeModelNode) GetOutVariableReference(node), ProcessingStep.None, ProcessingStep.None);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.ILiteral node) {
-      this.WriteToken((SharpRecognize.IToken) this.GetLiteralToken(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) GetLiteralToken(node), ProcessingStep.None, ProcessingStep.None);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.ISimpleName node) {
-      this.WriteToken((SharpRecognize.IToken) this.GetSimpleNameIdentifier(node), ProcessingStep.None, ProcessingStep.None);
-      this.WriteNode((SharpRecognize.ICodeModelNode) this.GetSimpleNameTypeArgs(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) GetSimpleNameIdentifier(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteNode((SharpRecognize.ICodeModelNode) GetSimpleNameTypeArgs(node), ProcessingStep.None, ProcessingStep.None);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.IParenthesizedExpression node) {
       // The same spacing rule is used after the opening parenthesis and after the inner
       // expression. This keeps the padding inside the parentheses balanced.
-      this.WriteToken((SharpRecognize.IToken) this.GetParenOpenToken(node), ProcessingStep.None, this.TestRootMatch());
-      this.WriteNode((SharpRecognize.ICodeModelNode) this.GetParenExpression(node), ProcessingStep.None, this.TestRootMatch());
-      this.WriteToken((SharpRecognize.IToken) this.GetParenCloseToken(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) GetParenOpenToken(node), ProcessingStep.None, this.TestRootMatch());
+      this.WriteNode((SharpRecognize.ICodeModelNode) GetParenExpression(node), ProcessingStep.None, this.TestRootMatch());
+      this.WriteToken((SharpRecognize.IToken) GetParenCloseToken(node), ProcessingStep.None, ProcessingStep.None);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.IInvocationExpression node) {
       // The space between the target and the opening parenthesis is decided by the formatting
       // options for invocations.
-      this.WriteNode((SharpRecognize.ICodeModelNode) this.GetInvocationTarget(node), ProcessingStep.None, this.ClassifyRoot(false));
+      this.WriteNode((SharpRecognize.ICodeModelNode) GetInvocationTarget(node), ProcessingStep.None, this.ClassifyRoot(false));
       // The padding inside the parentheses depends on the argument list. An empty list can be
       // spaced differently from a list with arguments. The same value is used after the last
       // argument, so both sides match.
-      this.WriteToken((SharpRecognize.IToken) this.GetInvocationOpenToken(node), ProcessingStep.None, this.ClassifyOperandState(false, node.ArgumentList));
+      this.WriteToken((SharpRecognize.IToken) GetInvocationOpenToken(node), ProcessingStep.None, this.ClassifyOperandState(false, node.ArgumentList));
       this.WriteSeparatedNodes<SharpRecognize.IArgument>(node.ArgumentList, ProcessingStep.None, this.TestValueMatch(), this.TestKeywordMatch(), this.ClassifyOperandState(false, node.ArgumentList));
-      this.WriteToken((SharpRecognize.IToken) this.GetInvocationCloseToken(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) GetInvocationCloseToken(node), ProcessingStep.None, ProcessingStep.None);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.IElementAccess node) {
-      this.WriteNode((SharpRecognize.ICodeModelNode) this.GetElementAccessTarget(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteNode((SharpRecognize.ICodeModelNode) GetElementAccessTarget(node), ProcessingStep.None, ProcessingStep.None);
       // Element access uses the same bracket spacing rule as rank specifiers. Here it depends on
       // whether the expression list is empty.
-      this.WriteToken((SharpRecognize.IToken) this.GetElementOpenBracket(node), this.TestTerminatorMatch(), this.ClassifyOptionalArgument(node.ExpressionList));
+      this.WriteToken((SharpRecognize.IToken) GetElementOpenBracket(node), this.TestTerminatorMatch(), this.ClassifyOptionalArgument(node.ExpressionList));
       this.WriteSeparatedNodes<SharpRecognize.IExpression>(node.ExpressionList, ProcessingStep.None, this.TestValueMatch(), this.TestKeywordMatch(), this.ClassifyOptionalArgument(node.ExpressionList));
-      this.WriteToken((SharpRecognize.IToken) this.GetElementCloseBracket(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) GetElementCloseBracket(node), ProcessingStep.None, ProcessingStep.None);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.IThisAccess node) {
-      this.WriteToken((SharpRecognize.IToken) this.GetThisToken(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) GetThisToken(node), ProcessingStep.None, ProcessingStep.None);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.IPostIncrementExpression node) {
-      this.WriteNode((SharpRecognize.ICodeModelNode) this.GetPostIncrementOperand(node), ProcessingStep.None, ProcessingStep.None);
-      this.WriteToken((SharpRecognize.IToken) this.GetPostIncrementToken(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteNode((SharpRecognize.ICodeModelNode) GetPostIncrementOperand(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) GetPostIncrementToken(node), ProcessingStep.None, ProcessingStep.None);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.IPostDecrementExpression node) {
-      this.WriteNode((SharpRecognize.ICodeModelNode) this.GetPostDecrementOperand(node), ProcessingStep.None, ProcessingStep.None);
-      this.WriteToken((SharpRecognize.IToken) this.GetPostDecrementToken(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteNode((SharpRecognize.ICodeModelNode) GetPostDecrementOperand(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) GetPostDecrementToken(node), ProcessingStep.None, ProcessingStep.None);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.IObjectCreationExpression node) {
       // new is always followed by a space before the type name.
-      this.WriteToken((SharpRecognize.IToken) this.ObjectCreationNewToken(node), ProcessingStep.None, ProcessingStep.Space);
+      this.WriteToken((SharpRecognize.IToken) ObjectCreationNewToken(node), ProcessingStep.None, ProcessingStep.Space);
       // The space before the argument parentheses is decided by the same rule as for invocations.
-      this.WriteNode((SharpRecognize.ICodeModelNode) this.ObjectCreationType(node), ProcessingStep.None, this.ClassifyRoot(false));
-      this.WriteToken((SharpRecognize.IToken) this.ObjectCreationLeftParenthesisToken(node), ProcessingStep.None, this.ClassifyOperandState(false, node.ArgumentList));
+      this.WriteNode((SharpRecognize.ICodeModelNode) ObjectCreationType(node), ProcessingStep.None, this.ClassifyRoot(false));
+      this.WriteToken((SharpRecognize.IToken) ObjectCreationLeftParenthesisToken(node), ProcessingStep.None, this.ClassifyOperandState(false, node.ArgumentList));
       this.WriteSeparatedNodes<SharpRecognize.IArgument>(node.ArgumentList, ProcessingStep.None, this.TestValueMatch(), this.TestKeywordMatch(), this.ClassifyOperandState(false, node.ArgumentList));
-      this.WriteToken((SharpRecognize.IToken) this.ObjectCreationRightParenthesisToken(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) ObjectCreationRightParenthesisToken(node), ProcessingStep.None, ProcessingStep.None);
       // An initializer, when present, is always separated from the closing parenthesis by a space.
-      this.WriteNode((SharpRecognize.ICodeModelNode) this.ObjectCreationInitializer(node), ProcessingStep.Space, ProcessingStep.None);
+      this.WriteNode((SharpRecognize.ICodeModelNode) ObjectCreationInitializer(node), ProcessingStep.Space, ProcessingStep.None);
     }
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.IAnonymousObjectCreationExpression node) {
       // new is always followed by a space before the anonymous initializer.
-      this.WriteToken((SharpRecognize.IToken) this.AnonymousObjectCreationNewToken(node), ProcessingStep.None, ProcessingStep.Space);
-      this.WriteNode((SharpRecognize.ICodeModelNode) this.AnonymousObjectCreationInitializer(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) AnonymousObjectCreationNewToken(node), ProcessingStep.None, ProcessingStep.Space);
+      this.WriteNode((SharpRecognize.ICodeModelNode) AnonymousObjectCreationInitializer(node), ProcessingStep.None, ProcessingStep.None);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -307,45 +328,45 @@ namespace CodeFormatting {
       // checked, unchecked and default use the same keyword-to-parenthesis spacing rule as
       // invocations. The padding inside the parentheses depends on the operand, in the same way as
       // for an argument list.
-      this.WriteToken((SharpRecognize.IToken) this.CheckedExpressionKeywordToken(node), ProcessingStep.None, this.ClassifyRoot(false));
-      this.WriteToken((SharpRecognize.IToken) this.CheckedExpressionLeftParenthesisToken(node), ProcessingStep.None, this.ClassifyOperandState(false, this.CheckedExpressionOperand(node)));
-      this.WriteNode((SharpRecognize.ICodeModelNode) this.CheckedExpressionOperand(node), ProcessingStep.None, this.ClassifyOperandState(false, this.CheckedExpressionOperand(node)));
-      this.WriteToken((SharpRecognize.IToken) this.CheckedExpressionRightParenthesisToken(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) CheckedExpressionKeywordToken(node), ProcessingStep.None, this.ClassifyRoot(false));
+      this.WriteToken((SharpRecognize.IToken) CheckedExpressionLeftParenthesisToken(node), ProcessingStep.None, this.ClassifyOperandState(false, CheckedExpressionOperand(node)));
+      this.WriteNode((SharpRecognize.ICodeModelNode) CheckedExpressionOperand(node), ProcessingStep.None, this.ClassifyOperandState(false, CheckedExpressionOperand(node)));
+      this.WriteToken((SharpRecognize.IToken) CheckedExpressionRightParenthesisToken(node), ProcessingStep.None, ProcessingStep.None);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.IUncheckedExpression node) {
-      this.WriteToken((SharpRecognize.IToken) this.UncheckedExpressionKeywordToken(node), ProcessingStep.None, this.ClassifyRoot(false));
-      this.WriteToken((SharpRecognize.IToken) this.UncheckedExpressionLeftParenthesisToken(node), ProcessingStep.None, this.ClassifyOperandState(false, this.UncheckedExpressionOperand(node)));
-      this.WriteNode((SharpRecognize.ICodeModelNode) this.UncheckedExpressionOperand(node), ProcessingStep.None, this.ClassifyOperandState(false, this.UncheckedExpressionOperand(node)));
-      this.WriteToken((SharpRecognize.IToken) this.UncheckedExpressionRightParenthesisToken(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) UncheckedExpressionKeywordToken(node), ProcessingStep.None, this.ClassifyRoot(false));
+      this.WriteToken((SharpRecognize.IToken) UncheckedExpressionLeftParenthesisToken(node), ProcessingStep.None, this.ClassifyOperandState(false, UncheckedExpressionOperand(node)));
+      this.WriteNode((SharpRecognize.ICodeModelNode) UncheckedExpressionOperand(node), ProcessingStep.None, this.ClassifyOperandState(false, UncheckedExpressionOperand(node)));
+      this.WriteToken((SharpRecognize.IToken) UncheckedExpressionRightParenthesisToken(node), ProcessingStep.None, ProcessingStep.None);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.IDefaultValueExpression node) {
-      this.WriteToken((SharpRecognize.IToken) this.DefaultValueKeywordToken(node), ProcessingStep.None, this.ClassifyRoot(false));
-      this.WriteToken((SharpRecognize.IToken) this.DefaultValueLeftParenthesisToken(node), ProcessingStep.None, this.ClassifyOperandState(false, this.DefaultValueType(node)));
-      this.WriteNode((SharpRecognize.ICodeModelNode) this.DefaultValueType(node), ProcessingStep.None, this.ClassifyOperandState(false, this.DefaultValueType(node)));
-      this.WriteToken((SharpRecognize.IToken) this.DefaultValueRightParenthesisToken(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) DefaultValueKeywordToken(node), ProcessingStep.None, this.ClassifyRoot(false));
+      this.WriteToken((SharpRecognize.IToken) DefaultValueLeftParenthesisToken(node), ProcessingStep.None, this.ClassifyOperandState(false, DefaultValueType(node)));
+      this.WriteNode((SharpRecognize.ICodeModelNode) DefaultValueType(node), ProcessingStep.None, this.ClassifyOperandState(false, DefaultValueType(node)));
+      this.WriteToken((SharpRecognize.IToken) DefaultValueRightParenthesisToken(node), ProcessingStep.None, ProcessingStep.None);
     }
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.IAnonymousMethodExpression node) {
-      this.WriteToken((SharpRecognize.IToken) this.AnonymousMethodDelegateToken(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) AnonymousMethodDelegateToken(node), ProcessingStep.None, ProcessingStep.None);
       // The spacing after the signature, before the block, follows its own option. delegate is
       // written with no trailing space, so any space before the signature comes from how the
       // signature node writes itself.
-      this.WriteNode((SharpRecognize.ICodeModelNode) this.AnonymousMethodSignature(node), ProcessingStep.None, this.TestInfixMatch());
-      this.WriteNode((SharpRecognize.ICodeModelNode) this.AnonymousMethodBlock(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteNode((SharpRecognize.ICodeModelNode) AnonymousMethodSignature(node), ProcessingStep.None, this.TestInfixMatch());
+      this.WriteNode((SharpRecognize.ICodeModelNode) AnonymousMethodBlock(node), ProcessingStep.None, ProcessingStep.None);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void Visit(SharpRecognize.IPrimaryExpressionMemberAccess node) {
-      this.WriteNode((SharpRecognize.ICodeModelNode) this.PrimaryMemberAccessExpression(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteNode((SharpRecognize.ICodeModelNode) PrimaryMemberAccessExpression(node), ProcessingStep.None, ProcessingStep.None);
       // The spacing before and after the dot comes from the format options, matching qualified
       // type names.
-      this.WriteToken((SharpRecognize.IToken) this.PrimaryMemberAccessDotToken(node), this.TestModifierMatch(), this.TestAttributeMatch());
-      this.WriteToken((SharpRecognize.IToken) this.PrimaryMemberAccessIdentifierToken(node), ProcessingStep.None, ProcessingStep.None);
-      this.WriteNode((SharpRecognize.ICodeModelNode) this.PrimaryMemberAccessTypeArgumentList(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteToken((SharpRecognize.IToken) PrimaryMemberAccessDotToken(node), this.TestModifierMatch(), this.TestAttributeMatch());
+      this.WriteToken((SharpRecognize.IToken) PrimaryMemberAccessIdentifierToken(node), ProcessingStep.None, ProcessingStep.None);
+      this.WriteNode((SharpRecognize.ICodeModelNode) PrimaryMemberAccessTypeArgumentList(node), ProcessingStep.None, ProcessingStep.None);
     }
   }
 }

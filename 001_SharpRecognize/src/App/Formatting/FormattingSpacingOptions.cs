@@ -3,18 +3,17 @@ namespace App.Formatting
     using SharpRecognize;
 
     /// <summary>
-    /// Holds the spacing choices read when code is written out. Every flag starts false and the two
-    /// method option sets start null, because nothing in this class assigns them.
+    /// Holds the spacing choices read when code is written out. Every flag starts false; the two
+    /// method option sets are created with the instance.
     /// </summary>
     internal class FormattingSpacingOptions : IGeneratorSpacingOptions
     {
         /// <summary>
         /// Kept apart from methodInvocations so that declarations and calls can be spaced
-        /// differently. Neither one has a setter, so each stays null unless it is assigned inside
-        /// this class.
+        /// differently. Neither one has a setter; their flags are set on the instances.
         /// </summary>
-        private IGeneratorMethodSpacingOptions methodDeclarations;
-        private IGeneratorMethodSpacingOptions methodInvocations;
+        private IGeneratorMethodSpacingOptions methodDeclarations = new FormattingMethodSpacingOptions();
+        private IGeneratorMethodSpacingOptions methodInvocations = new FormattingMethodSpacingOptions();
         /// <summary>
         /// Each flag below is a plain field behind a read/write property. None checks or depends on
         /// another, so any combination is allowed.
