@@ -7,10 +7,16 @@ namespace s
 	/// <summary>
 	/// Writes a node again from the token list it was read from. An unchanged subtree is copied
 	/// as it stands in the list, from its first to its last token with everything between. Where
-	/// a node was changed or built in code its tokens are written one by one: a constructed token
-	/// (or one from another list) by its Text, and between two tokens the original text that
-	/// separated them when they were neighbours in the list (nothing but trivia between), else a
-	/// single space.
+	/// a node was changed or built in code its parts are written one by one, a constructed token
+	/// (or one from another list) by its Text, and between two parts:
+	/// - two source tokens that were neighbours in the list (only trivia between): the original
+	///   text between them;
+	/// - otherwise the trivia that trailed the left-hand source token (up to and with its first
+	///   line break) and the trivia that led the right-hand one (after that line break);
+	/// - before a constructed part, when the trailing trivia ended a line, the indentation found
+	///   there; after one, a line break when the right-hand token began a line;
+	/// - between two constructed tokens, or where two tokens would otherwise run together, a
+	///   single space.
 	/// </summary>
 	internal sealed class TokenListGenerator : GeneralCodeModelVisitor
 	{
@@ -89,25 +95,189 @@ namespace s
 			{
 				return piece.Text;
 			}
-			int start = this.tokenList[piece.First].Range.Position.Offset;
-			return this.tokenList.Content.Substring(start, this.GetEnd(piece.Last) - start);
+			return this.GetContent(this.GetStart(piece.First), this.GetEnd(piece.Last));
 		}
 
 		private string GetSeparator(Piece left, Piece right)
 		{
-			if (left.Text != null || right.Text != null || left.Last >= right.First)
+			string separator;
+			if (left.Text == null && right.Text == null && this.AreNeighbours(left.Last, right.First))
 			{
-				return " ";
+				return this.GetContent(this.GetEnd(left.Last), this.GetStart(right.First));
 			}
-			for (int index = left.Last + 1; index < right.First; index++)
+			if (left.Text == null && right.Text == null)
+			{
+				separator = this.GetTrailing(left.Last) + this.GetLeading(right.First);
+			}
+			else if (left.Text == null)
+			{
+				separator = this.GetTrailing(left.Last);
+				if (separator.EndsWith("\n"))
+				{
+					separator += this.GetIndent(left.Last);
+				}
+			}
+			else if (right.Text == null)
+			{
+				separator = this.GetLeading(right.First);
+				string before = this.GetTriviaBefore(right.First);
+				int lineBreak = before.IndexOf('\n');
+				if (lineBreak >= 0 && this.HasTokenBefore(right.First))
+				{
+					separator = (lineBreak > 0 && before[lineBreak - 1] == '\r' ? "\r\n" : "\n") + separator;
+				}
+			}
+			else
+			{
+				separator = " ";
+			}
+			if (separator.Length == 0 && RunTogether(this.GetText(left), this.GetText(right)))
+			{
+				separator = " ";
+			}
+			return separator;
+		}
+
+		/// <summary>
+		/// Whether only trivia stands between the two list entries.
+		/// </summary>
+		private bool AreNeighbours(int left, int right)
+		{
+			if (left >= right)
+			{
+				return false;
+			}
+			for (int index = left + 1; index < right; index++)
 			{
 				if (!IsTrivia(this.tokenList[index].Type))
 				{
-					return " ";
+					return false;
 				}
 			}
-			int start = this.GetEnd(left.Last);
-			return this.tokenList.Content.Substring(start, this.tokenList[right.First].Range.Position.Offset - start);
+			return true;
+		}
+
+		/// <summary>
+		/// The trivia after the token up to and with its first line break.
+		/// </summary>
+		private string GetTrailing(int index)
+		{
+			int next = index + 1;
+			while (next < this.tokenList.Count && IsTrivia(this.tokenList[next].Type))
+			{
+				next++;
+			}
+			string trivia = this.GetContent(this.GetEnd(index), next < this.tokenList.Count ? this.GetStart(next) : this.GetEnd(next - 1));
+			int lineBreak = trivia.IndexOf('\n');
+			return lineBreak < 0 ? trivia : trivia.Substring(0, lineBreak + 1);
+		}
+
+		/// <summary>
+		/// The trivia before the token after the first line break that follows the token before
+		/// it; all of it for the first token.
+		/// </summary>
+		private string GetLeading(int index)
+		{
+			string trivia = this.GetTriviaBefore(index);
+			if (!this.HasTokenBefore(index))
+			{
+				return trivia;
+			}
+			int lineBreak = trivia.IndexOf('\n');
+			return lineBreak < 0 ? string.Empty : trivia.Substring(lineBreak + 1);
+		}
+
+		private string GetTriviaBefore(int index)
+		{
+			int previous = index - 1;
+			while (previous >= 0 && IsTrivia(this.tokenList[previous].Type))
+			{
+				previous--;
+			}
+			return this.GetContent(previous >= 0 ? this.GetEnd(previous) : this.GetStart(0), this.GetStart(index));
+		}
+
+		private bool HasTokenBefore(int index)
+		{
+			for (int previous = index - 1; previous >= 0; previous--)
+			{
+				if (!IsTrivia(this.tokenList[previous].Type))
+				{
+					return true;
+				}
+			}
+			return false;
+		}
+
+		/// <summary>
+		/// The indentation for a part written on a new line after the token: the deeper of that of
+		/// the token's own line and that of the next token, when it begins a line.
+		/// </summary>
+		private string GetIndent(int index)
+		{
+			string content = this.tokenList.Content;
+			int lineStart = content.LastIndexOf('\n', this.GetStart(index)) + 1;
+			string indent = content.Substring(lineStart, CountIndent(content, lineStart));
+			int next = index + 1;
+			while (next < this.tokenList.Count && IsTrivia(this.tokenList[next].Type))
+			{
+				next++;
+			}
+			if (next < this.tokenList.Count)
+			{
+				string trivia = this.GetTriviaBefore(next);
+				int lineBreak = trivia.LastIndexOf('\n');
+				if (lineBreak >= 0 && CountIndent(trivia, lineBreak + 1) > indent.Length)
+				{
+					indent = trivia.Substring(lineBreak + 1, CountIndent(trivia, lineBreak + 1));
+				}
+			}
+			return indent;
+		}
+
+		private static int CountIndent(string text, int start)
+		{
+			int end = start;
+			while (end < text.Length && (text[end] == ' ' || text[end] == '\t'))
+			{
+				end++;
+			}
+			return end - start;
+		}
+
+		/// <summary>
+		/// Whether the two texts written side by side would read as other tokens: two words, or
+		/// two operator characters such as "-" "-" or "/" "/".
+		/// </summary>
+		private static bool RunTogether(string left, string right)
+		{
+			if (left.Length == 0 || right.Length == 0)
+			{
+				return false;
+			}
+			char last = left[left.Length - 1];
+			char first = right[0];
+			if (IsWordChar(last) && IsWordChar(first))
+			{
+				return true;
+			}
+			const string operatorChars = "+-*/%<>=!&|^?:";
+			return operatorChars.IndexOf(last) >= 0 && operatorChars.IndexOf(first) >= 0;
+		}
+
+		private static bool IsWordChar(char c)
+		{
+			return char.IsLetterOrDigit(c) || c == '_' || c == '@';
+		}
+
+		private string GetContent(int start, int end)
+		{
+			return end > start ? this.tokenList.Content.Substring(start, end - start) : string.Empty;
+		}
+
+		private int GetStart(int index)
+		{
+			return this.tokenList[index].Range.Position.Offset;
 		}
 
 		private int GetEnd(int index)
