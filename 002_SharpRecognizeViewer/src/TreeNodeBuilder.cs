@@ -74,12 +74,7 @@ namespace SharpRecognize.Viewer
 				treeNode = new TreeNode(string.IsNullOrEmpty(name) ? token.Text : name + ": " + token.Text, TokenImage, TokenImage);
 				_parents.Peek().Nodes.Add(treeNode);
 			}
-			// A constructed token has no range (reading it throws), so it is shown untagged and
-			// the search for the token at an offset passes over it.
-			if (!token.IsConstructed)
-			{
-				treeNode.Tag = token;
-			}
+			treeNode.Tag = token;
 		}
 
 		/// <summary>
