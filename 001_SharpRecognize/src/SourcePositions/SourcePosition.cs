@@ -24,6 +24,14 @@ namespace SourcePositions
 		private byte _column;
 		#endregion
 
+        internal SourcePosition(string physicalFile, int offset, ushort physicalLine, byte column)
+        {
+            _physicalFile = physicalFile;
+            _offset = offset;
+            _physicalLine = physicalLine;
+            _column = column;
+        }
+
         #region Properties
 
         public string DefinedFile { [MethodImpl(MethodImplOptions.NoInlining)] get { return _physicalFile; } }

@@ -1,7 +1,7 @@
 namespace CodeModel.Directives
 {
     
-    internal class PreprocessorEndRegion : kn.PreprocessorDirectiveBase
+    internal class PreprocessorEndRegion : global::Directives.PreprocessorDirectiveBase
     {
         
         public PreprocessorEndRegion(SharpRecognize.ITokenList tokenList, SharpRecognize.IRange range) : base(tokenList, range)

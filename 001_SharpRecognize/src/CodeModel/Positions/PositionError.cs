@@ -1,9 +1,8 @@
 using SharpRecognize;
 
-namespace CodeModel.Positions {
+namespace ig {
     /// <summary>
-    /// This is a position value with read-only properties. Nothing in the class assigns its fields,
-    /// so an instance reports null file names and zero for every number.
+    /// This is a position value with read-only properties, set once by the constructor.
     /// </summary>
     class PositionError : IPosition {
         private string ____definedFile;
@@ -12,6 +11,15 @@ namespace CodeModel.Positions {
         private int ____definedLine;
         private int ____physicalLine;
         private int ____column;
+
+        internal PositionError(string definedFile, string physicalFile, int offset, int definedLine, int physicalLine, int column) {
+            this.____definedFile = definedFile;
+            this.____physicalFile = physicalFile;
+            this.____offset = offset;
+            this.____definedLine = definedLine;
+            this.____physicalLine = physicalLine;
+            this.____column = column;
+        }
 
         public string DefinedFile { get { return this.____definedFile; } }
 

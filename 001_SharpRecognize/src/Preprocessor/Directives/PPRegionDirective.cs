@@ -1,7 +1,7 @@
 using System;
 
 namespace Preprocessor.Directives {
-	class PPRegionDirective : kn.PreprocessorDirectiveBase {
+	class PPRegionDirective : global::Directives.PreprocessorDirectiveBase {
 		public PPRegionDirective(SharpRecognize.ITokenList tokenList, SharpRecognize.IRange range) : base(tokenList, range)
 		{
 		}

@@ -5,6 +5,13 @@ namespace Source.Location {
 		private ushort line;
 		private byte column;
 
+		internal SourceLocation(string file, ushort offset, ushort line, byte column) {
+			this.file = file;
+			this.offset = offset;
+			this.line = line;
+			this.column = column;
+		}
+
 		public string DefinedFile {
 			get { return (string)file; }
 		}

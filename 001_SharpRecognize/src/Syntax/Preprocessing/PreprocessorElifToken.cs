@@ -1,6 +1,6 @@
 namespace Syntax.Preprocessing
 {
-    using kn;
+    using global::Directives;
     using SharpRecognize;
     using System;
 
@@ -14,7 +14,7 @@ namespace Syntax.Preprocessing
         {
             get
             {
-                return "";
+                return "elif";
             }
         }
 

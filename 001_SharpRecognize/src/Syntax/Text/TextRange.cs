@@ -10,6 +10,11 @@ namespace Syntax.Text
         {
         }
 
+        protected TextRange(IPosition position)
+        {
+            this.position = position;
+        }
+
         public abstract int Length { get; }
 
         public IPosition Position

@@ -10,6 +10,12 @@ namespace Syntax.Tokens
         private object range;
         private object parentNode;
 
+        protected SourceToken(ITokenList tokenList, IRange range)
+        {
+            this.tokenList = tokenList;
+            this.range = range;
+        }
+
         public void Accept(ICodeModelVisitor visitor)
         {
             visitor.Visit(this);
