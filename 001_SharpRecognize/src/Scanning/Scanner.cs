@@ -642,19 +642,19 @@ namespace ec
 		}
 
 		/// <summary>
-		/// The reserved keywords with their spellings, which are the lowered names of their types,
-		/// and true, false and null. The contextual keywords are not among them.
+		/// The reserved keywords (abstract to while) and true, false and null, by their spellings
+		/// in App.Tokens.TypedToken. The contextual keywords are not among them.
 		/// </summary>
 		private static Dictionary<string, TokenType> CreateKeywords()
 		{
 			Dictionary<string, TokenType> table = new Dictionary<string, TokenType>(StringComparer.Ordinal);
 			for (TokenType type = TokenType.Abstract; type <= TokenType.While; type++)
 			{
-				table.Add(type.ToString().ToLowerInvariant(), type);
+				table.Add(App.Tokens.TypedToken.GetText(type), type);
 			}
-			table.Add("true", TokenType.True);
-			table.Add("false", TokenType.False);
-			table.Add("null", TokenType.Null);
+			table.Add(App.Tokens.TypedToken.GetText(TokenType.True), TokenType.True);
+			table.Add(App.Tokens.TypedToken.GetText(TokenType.False), TokenType.False);
+			table.Add(App.Tokens.TypedToken.GetText(TokenType.Null), TokenType.Null);
 			return table;
 		}
 
