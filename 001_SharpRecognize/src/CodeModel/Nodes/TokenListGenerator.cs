@@ -14,7 +14,8 @@ namespace s
 	/// - otherwise the trivia that trailed the left-hand source token (up to and with its first
 	///   line break) and the trivia that led the right-hand one (after that line break);
 	/// - before a constructed part, when the trailing trivia ended a line, the indentation found
-	///   there; after one, a line break when the right-hand token began a line;
+	///   there; after one, the trivia before the right-hand token, or, when that token began a
+	///   line, a line break and its leading trivia;
 	/// - between two constructed tokens, or where two tokens would otherwise run together, a
 	///   single space.
 	/// </summary>
@@ -74,7 +75,7 @@ namespace s
 			}
 			else
 			{
-				this.pieces.Add(new Piece(-1, -1, token.Text));
+				this.pieces.Add(new Piece(-1, -1, token.Text ?? string.Empty));
 				this.modified = true;
 			}
 		}
@@ -119,12 +120,13 @@ namespace s
 			}
 			else if (right.Text == null)
 			{
-				separator = this.GetLeading(right.First);
-				string before = this.GetTriviaBefore(right.First);
-				int lineBreak = before.IndexOf('\n');
+				// All the trivia before the right-hand token when it is on the line of the token
+				// before it, else a line break and the part after the first line break.
+				separator = this.GetTriviaBefore(right.First);
+				int lineBreak = separator.IndexOf('\n');
 				if (lineBreak >= 0 && this.HasTokenBefore(right.First))
 				{
-					separator = (lineBreak > 0 && before[lineBreak - 1] == '\r' ? "\r\n" : "\n") + separator;
+					separator = (lineBreak > 0 && separator[lineBreak - 1] == '\r' ? "\r\n" : "\n") + this.GetLeading(right.First);
 				}
 			}
 			else
