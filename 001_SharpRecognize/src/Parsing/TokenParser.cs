@@ -10,6 +10,15 @@ namespace Parsing
     internal class TokenParser : SharpRecognize.IParser
     {
         /// <summary>
+        /// Creates a parser that reports to the given reporter and parses the given C# version.
+        /// </summary>
+        internal TokenParser(SharpRecognize.IReporter reporter, SharpRecognize.LanguageVersion languageVersion)
+        {
+            m_Reporter = reporter;
+            m_LanguageVersion = languageVersion;
+        }
+
+        /// <summary>
         /// Gets the reporter to be notified of errors during parsing.
         /// </summary>
         public SharpRecognize.IReporter Reporter

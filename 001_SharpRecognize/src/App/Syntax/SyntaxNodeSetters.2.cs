@@ -8,19 +8,6 @@ namespace App.Syntax
 {
 	internal partial class SyntaxNodeSetters
 	{
-		private int nestingLevel;
-		private object input;
-		private object diagnostics;
-		private object nameParts;
-		private object cache;
-		public object Context;
-		internal object Buffer;
-		protected static object SharedLock;
-		protected static short[] ActionTable;
-		protected static short[] BackwardOffsets;
-		protected static short[] ShiftTable;
-		protected static short[] FlagTable;
-
 		#region Methods
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -62,9 +49,9 @@ namespace App.Syntax
 						Dictionary<string, int> table = new Dictionary<string, int>(7);
 						table.Add(StringDecoder.DecodeBase64Text("YQBzAHMAZQBtAGIAbAB5AA=="), 0);
 						table.Add(StringDecoder.DecodeBase64Text(""), 1);
-						table.Add(StringDecoder.DecodeBase64Text(""), 2);
-						table.Add(StringDecoder.DecodeBase64Text(""), 3);
-						table.Add(StringDecoder.DecodeBase64Text(""), 4);
+						table[StringDecoder.DecodeBase64Text("")] = 2;
+						table[StringDecoder.DecodeBase64Text("")] = 3;
+						table[StringDecoder.DecodeBase64Text("")] = 4;
 						table.Add(StringDecoder.DecodeBase64Text("cAByAG8AcABlAHIAdAB5AA=="), 5);
 						table.Add(StringDecoder.DecodeBase64Text("dAB5AHAAZQA="), 6);
 						LookupTables.PrimaryTable = table;
@@ -333,7 +320,7 @@ namespace App.Syntax
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal object Evaluate(Sources.IValueSource source, object context)
 		{
-			Buffer = (av.ParseContext)context;
+			Buffer = (Diagnostics2.ParseContext)context;
 			return EvaluateCore(source);
 		}
 

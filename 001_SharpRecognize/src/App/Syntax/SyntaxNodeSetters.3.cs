@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Runtime.CompilerServices;
 using System.Text;
-using System.Windows.Forms;
 using SharpRecognize;
 using SharpRecognize.Properties;
 using CodeModel2;
@@ -14,7 +13,7 @@ using Parsing.Directives;
 using ConstantSyntax;
 using InterfaceSyntax;
 using aq;
-using av;
+using Diagnostics2;
 using az;
 using ba;
 using bm;
@@ -312,7 +311,7 @@ namespace App.Syntax {
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void InsertItemAt(object context, int index, object item)
         {
-            ((ParseContext) context).cmq(index, item);
+            ((ParseContext) context).Emit(index, item);
         }
 
         /// <summary>
@@ -350,37 +349,37 @@ namespace App.Syntax {
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void InsertPositionedText(object context, int first, int second, object text, object data)
         {
-            ((ParseContext) context).cmr(first, second, (string) text, data);
+            ((ParseContext) context).EmitDetailed(first, second, (string) text, data);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void InsertPositionedNumbers(object context, int first, int second, int third)
         {
-            ((ParseContext) context).cms(first, second, third);
+            ((ParseContext) context).EmitRange(first, second, third);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void AppendTextSegment(object context, object text)
         {
-            ((ParseContext) context).cmx((string) text);
+            ((ParseContext) context).WriteText((string) text);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void AppendIntegerSegment(object context, int value)
         {
-            ((ParseContext) context).cmt(value);
+            ((ParseContext) context).Skip(value);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void AppendEmptySegment(object context)
         {
-            ((ParseContext) context).cmy();
+            ((ParseContext) context).Flush();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void AppendPositionedText(object context, int first, int second, object text, object data)
         {
-            ((ParseContext) context).cmu(first, second, (string) text, data);
+            ((ParseContext) context).EmitWithArguments(first, second, (string) text, data);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -392,7 +391,7 @@ namespace App.Syntax {
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void InsertFormattedText(object context, int first, int second, int third, object text, int fourth)
         {
-            ((ParseContext) context).cmv(first, second, third, (string) text, fourth);
+            ((ParseContext) context).EmitFormatted(first, second, third, (string) text, fourth);
         }
 
         /// <summary>
