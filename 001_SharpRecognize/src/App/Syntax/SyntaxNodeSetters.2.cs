@@ -197,7 +197,7 @@ namespace App.Syntax
 			}
 
 			IType type;
-			if (expression is fh.ElementAccessNode)
+			if (expression is global::MemberAccessSyntax.ElementAccessNode)
 			{
 				type = (IType)ResolveMemberInContext(expression, diagnostics);
 			}

@@ -12,14 +12,14 @@ using Structs;
 using Parsing.Directives;
 using ConstantSyntax;
 using InterfaceSyntax;
-using aq;
+using Code.Attributes;
 using Diagnostics2;
-using az;
-using ba;
-using bm;
+using SharpRecognize.Syntax.Declarations;
+using SharpRecognize.Syntax.NamespaceBodies;
+using DeclarationModel;
 using eh;
 using eq;
-using fh;
+using MemberAccessSyntax;
 using fo;
 using gb;
 using gc;
@@ -29,9 +29,9 @@ using jv;
 using jx;
 using ki;
 using ld;
-using p;
+using ClassBodyModel;
 using w;
-using x;
+using ExternAliasModel;
 
 namespace App.Syntax {
     internal partial class SyntaxNodeSetters
@@ -251,7 +251,7 @@ namespace App.Syntax {
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object ResolveMemberInContext(object node, object reporter)
         {
-            return ((ElementAccessNode) node).ipq((ErrorReporter) reporter);
+            return ((ElementAccessNode) node).BuildType((ErrorReporter) reporter);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -151,7 +151,7 @@ namespace App.Syntax
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetMethodHeaderModifierTokens(object target, object value)
         {
-            ((global::au.MethodHeader)target).ModifierTokens = (SharpRecognize.ITokens)value;
+            ((global::Code.Members.MethodHeader)target).ModifierTokens = (SharpRecognize.ITokens)value;
         }
         /// <summary>
         /// Accepts IReturnType, not IType, so a void return node can be stored here too.
@@ -159,7 +159,7 @@ namespace App.Syntax
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetMethodHeaderReturnType(object target, object value)
         {
-            ((global::au.MethodHeader)target).Type = (SharpRecognize.IReturnType)value;
+            ((global::Code.Members.MethodHeader)target).Type = (SharpRecognize.IReturnType)value;
         }
         /// <summary>
         /// Passes the attribute section into a method call instead of assigning a property. The
@@ -168,22 +168,22 @@ namespace App.Syntax
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void AddMethodHeaderAttributes(object target, object value)
         {
-            ((global::au.MethodHeader)target).clj((global::fi.AttributeSection)value);
+            ((global::Code.Members.MethodHeader)target).ApplyHeaderParts((global::Flags.AttributeSection)value);
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetMethodHeaderLeftParenthesis(object target, object value)
         {
-            ((global::au.MethodHeader)target).LeftParenthesisToken = (SharpRecognize.IToken)value;
+            ((global::Code.Members.MethodHeader)target).LeftParenthesisToken = (SharpRecognize.IToken)value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetMethodHeaderParameterList(object target, object value)
         {
-            ((global::au.MethodHeader)target).ParameterList = (SharpRecognize.IFormalParameterList)value;
+            ((global::Code.Members.MethodHeader)target).ParameterList = (SharpRecognize.IFormalParameterList)value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetMethodHeaderRightParenthesis(object target, object value)
         {
-            ((global::au.MethodHeader)target).RightParenthesisToken = (SharpRecognize.IToken)value;
+            ((global::Code.Members.MethodHeader)target).RightParenthesisToken = (SharpRecognize.IToken)value;
         }
         /// <summary>
         /// Counts through ICollection&lt;T&gt; of the exact element type. A list that implements
@@ -202,7 +202,7 @@ namespace App.Syntax
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object GetMethodHeaderTypeParameterList(object target)
         {
-            return ((global::au.MethodHeader)target).TypeParameterList;
+            return ((global::Code.Members.MethodHeader)target).TypeParameterList;
         }
         /// <summary>
         /// Same rule as the constraint count: the target must implement ICollection of
@@ -229,7 +229,7 @@ namespace App.Syntax
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetMethodHeaderPartialToken(object target, object value)
         {
-            ((global::au.MethodHeader)target).PartialToken = (SharpRecognize.IToken)value;
+            ((global::Code.Members.MethodHeader)target).PartialToken = (SharpRecognize.IToken)value;
         }
         /// <summary>
         /// Returns the Modifiers value held by the header, for example to pass to
@@ -238,7 +238,7 @@ namespace App.Syntax
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static SharpRecognize.Modifiers GetMethodHeaderModifiers(object target)
         {
-            return ((global::au.MethodHeader)target).Modifiers;
+            return ((global::Code.Members.MethodHeader)target).Modifiers;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object GetResourceObjectH()
@@ -298,17 +298,17 @@ namespace App.Syntax
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetParameterModifierToken(object target, object value)
         {
-            ((global::bh.FixedParameter)target).ModifierToken = (SharpRecognize.IToken)value;
+            ((global::FixedParameter)target).ModifierToken = (SharpRecognize.IToken)value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetParameterType(object target, object value)
         {
-            ((global::bh.FixedParameter)target).Type = (SharpRecognize.IType)value;
+            ((global::FixedParameter)target).Type = (SharpRecognize.IType)value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetParameterIdentifier(object target, object value)
         {
-            ((global::bh.FixedParameter)target).IdentifierToken = (SharpRecognize.IToken)value;
+            ((global::FixedParameter)target).IdentifierToken = (SharpRecognize.IToken)value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object GetResourceObjectL()
@@ -416,12 +416,12 @@ namespace App.Syntax
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetPropertyModifierTokens(object target, object value)
         {
-            ((global::hu.PropertyDeclaration)target).ModifierTokens = (SharpRecognize.ITokens)value;
+            ((global::PropertyModel.PropertyDeclaration)target).ModifierTokens = (SharpRecognize.ITokens)value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetPropertyType(object target, object value)
         {
-            ((global::hu.PropertyDeclaration)target).Type = (SharpRecognize.IType)value;
+            ((global::PropertyModel.PropertyDeclaration)target).Type = (SharpRecognize.IType)value;
         }
         /// <summary>
         /// Unlike the plain property setters, this passes an error reporter along with the name.
@@ -431,12 +431,12 @@ namespace App.Syntax
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetPropertyExplicitBase(object target, object value, object errorReporter)
         {
-            ((global::hu.PropertyDeclaration)target).bse((SharpRecognize.INamespaceOrTypeName)value, (global::gc.ErrorReporter)errorReporter);
+            ((global::PropertyModel.PropertyDeclaration)target).ValidateTypeName((SharpRecognize.INamespaceOrTypeName)value, (global::gc.ErrorReporter)errorReporter);
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetPropertyLeftBrace(object target, object value)
         {
-            ((global::hu.PropertyDeclaration)target).LeftBraceToken = (SharpRecognize.IToken)value;
+            ((global::PropertyModel.PropertyDeclaration)target).LeftBraceToken = (SharpRecognize.IToken)value;
         }
         /// <summary>
         /// Replaces the whole accessor group at once. The get and set parts are filled on the group
@@ -445,17 +445,17 @@ namespace App.Syntax
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetPropertyAccessors(object target, object value)
         {
-            ((global::hu.PropertyDeclaration)target).Accessors = (SharpRecognize.IAccessorDeclarations)value;
+            ((global::PropertyModel.PropertyDeclaration)target).Accessors = (SharpRecognize.IAccessorDeclarations)value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetPropertyRightBrace(object target, object value)
         {
-            ((global::hu.PropertyDeclaration)target).RightBraceToken = (SharpRecognize.IToken)value;
+            ((global::PropertyModel.PropertyDeclaration)target).RightBraceToken = (SharpRecognize.IToken)value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetAccessorsGet(object target, object value)
         {
-            ((global::bs.AccessorDeclarations)target).Get = (SharpRecognize.IGetAccessorDeclaration)value;
+            ((global::AccessorModel.AccessorDeclarations)target).Get = (SharpRecognize.IGetAccessorDeclaration)value;
         }
         /// <summary>
         /// Returns the stored get accessor, or null when none has been set.
@@ -463,7 +463,7 @@ namespace App.Syntax
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object GetAccessorsGet(object target)
         {
-            return ((global::bs.AccessorDeclarations)target).Get;
+            return ((global::AccessorModel.AccessorDeclarations)target).Get;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object GetResourceObjectV()
@@ -473,7 +473,7 @@ namespace App.Syntax
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetAccessorsSet(object target, object value)
         {
-            ((global::bs.AccessorDeclarations)target).Set = (SharpRecognize.ISetAccessorDeclaration)value;
+            ((global::AccessorModel.AccessorDeclarations)target).Set = (SharpRecognize.ISetAccessorDeclaration)value;
         }
         /// <summary>
         /// Returns the stored set accessor, or null when none has been set.
@@ -481,7 +481,7 @@ namespace App.Syntax
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object GetAccessorsSet(object target)
         {
-            return ((global::bs.AccessorDeclarations)target).Set;
+            return ((global::AccessorModel.AccessorDeclarations)target).Set;
         }
         /// <summary>
         /// Stores the flag on AccessorDeclarations as given. Get and Set are kept in their own
@@ -490,7 +490,7 @@ namespace App.Syntax
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetAccessorsReverseOrder(object target, bool value)
         {
-            ((global::bs.AccessorDeclarations)target).ReverseOrder = value;
+            ((global::AccessorModel.AccessorDeclarations)target).ReverseOrder = value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object GetResourceObjectW()
@@ -515,47 +515,47 @@ namespace App.Syntax
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetSetAccessorModifierTokens(object target, object value)
         {
-            ((global::ih.SetAccessorDeclaration)target).ModifierTokens = (SharpRecognize.ITokens)value;
+            ((global::Syntax.Accessors.SetAccessorDeclaration)target).ModifierTokens = (SharpRecognize.ITokens)value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetSetAccessorToken(object target, object value)
         {
-            ((global::ih.SetAccessorDeclaration)target).SetToken = (SharpRecognize.IToken)value;
+            ((global::Syntax.Accessors.SetAccessorDeclaration)target).SetToken = (SharpRecognize.IToken)value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetSetAccessorBody(object target, object value)
         {
-            ((global::ih.SetAccessorDeclaration)target).Body = (SharpRecognize.IStatementListBody)value;
+            ((global::Syntax.Accessors.SetAccessorDeclaration)target).Body = (SharpRecognize.IStatementListBody)value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetInterfaceModifierTokens(object target, object value)
         {
-            ((global::ib.InterfaceDeclaration)target).ModifierTokens = (SharpRecognize.ITokens)value;
+            ((global::TypeDeclarationSyntax.InterfaceDeclaration)target).ModifierTokens = (SharpRecognize.ITokens)value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetInterfacePartialToken(object target, object value)
         {
-            ((global::ib.InterfaceDeclaration)target).PartialToken = (SharpRecognize.IToken)value;
+            ((global::TypeDeclarationSyntax.InterfaceDeclaration)target).PartialToken = (SharpRecognize.IToken)value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetInterfaceKeywordToken(object target, object value)
         {
-            ((global::ib.InterfaceDeclaration)target).InterfaceToken = (SharpRecognize.IToken)value;
+            ((global::TypeDeclarationSyntax.InterfaceDeclaration)target).InterfaceToken = (SharpRecognize.IToken)value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetInterfaceIdentifier(object target, object value)
         {
-            ((global::ib.InterfaceDeclaration)target).IdentifierToken = (SharpRecognize.IToken)value;
+            ((global::TypeDeclarationSyntax.InterfaceDeclaration)target).IdentifierToken = (SharpRecognize.IToken)value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetInterfaceTypeParameters(object target, object value)
         {
-            ((global::ib.InterfaceDeclaration)target).TypeParameterList = (SharpRecognize.ITypeParameterList)value;
+            ((global::TypeDeclarationSyntax.InterfaceDeclaration)target).TypeParameterList = (SharpRecognize.ITypeParameterList)value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetInterfaceBase(object target, object value)
         {
-            ((global::ib.InterfaceDeclaration)target).Base = (SharpRecognize.IInterfaceBase)value;
+            ((global::TypeDeclarationSyntax.InterfaceDeclaration)target).Base = (SharpRecognize.IInterfaceBase)value;
         }
         /// <summary>
         /// The body node gets its braces through the two InterfaceBody setters that follow.
@@ -563,7 +563,7 @@ namespace App.Syntax
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetInterfaceBody(object target, object value)
         {
-            ((global::ib.InterfaceDeclaration)target).Body = (SharpRecognize.IInterfaceBody)value;
+            ((global::TypeDeclarationSyntax.InterfaceDeclaration)target).Body = (SharpRecognize.IInterfaceBody)value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetInterfaceBodyLeftBrace(object target, object value)
@@ -639,7 +639,7 @@ namespace App.Syntax
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void AddDelegateAttributes(object target, object value)
         {
-            ((global::Parsing.Members.InterfaceMethodDeclaration)target).InitializeFromSource((global::fi.AttributeSection)value);
+            ((global::Parsing.Members.InterfaceMethodDeclaration)target).InitializeFromSource((global::Flags.AttributeSection)value);
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetDelegateLeftParenthesis(object target, object value)
@@ -718,7 +718,7 @@ namespace App.Syntax
             ((global::ep.EventFieldDeclaration)target).EventToken = (SharpRecognize.IToken)value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetEventType(object target, object value)
+        internal static void SetInterfaceEventType(object target, object value)
         {
             ((global::ep.EventFieldDeclaration)target).Type = (SharpRecognize.IType)value;
         }

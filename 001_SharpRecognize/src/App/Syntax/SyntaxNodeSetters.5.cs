@@ -114,25 +114,25 @@ using System.Runtime.CompilerServices;
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetUnaryOperatorType(object node, object value)
         {
-            ((CodeModel.Operators.UnaryOperatorExpression)(node)).Type = ((IType)(value));
+            ((global::CodeModel.Operators.UnaryOperatorExpression)(node)).Type = ((IType)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetUnaryOperatorOperatorToken(object node, object value)
         {
-            ((CodeModel.Operators.UnaryOperatorExpression)(node)).OperatorToken = ((IToken)(value));
+            ((global::CodeModel.Operators.UnaryOperatorExpression)(node)).OperatorToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetUnaryOperatorUnaryOperatorToken(object node, object value)
         {
-            ((CodeModel.Operators.UnaryOperatorExpression)(node)).UnaryOperatorToken = ((IToken)(value));
+            ((global::CodeModel.Operators.UnaryOperatorExpression)(node)).UnaryOperatorToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetUnaryOperatorLeftParenthesisToken(object node, object value)
         {
-            ((CodeModel.Operators.UnaryOperatorExpression)(node)).LeftParenthesisToken = ((IToken)(value));
+            ((global::CodeModel.Operators.UnaryOperatorExpression)(node)).LeftParenthesisToken = ((IToken)(value));
         }
         
         /// <summary>
@@ -148,7 +148,7 @@ using System.Runtime.CompilerServices;
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetUnaryOperatorOperandType(object node, object value)
         {
-            ((CodeModel.Operators.UnaryOperatorExpression)(node)).OperandType = ((IType)(value));
+            ((global::CodeModel.Operators.UnaryOperatorExpression)(node)).OperandType = ((IType)(value));
         }
         
         /// <summary>
@@ -164,13 +164,13 @@ using System.Runtime.CompilerServices;
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetUnaryOperatorOperandToken(object node, object value)
         {
-            ((CodeModel.Operators.UnaryOperatorExpression)(node)).OperandToken = ((IToken)(value));
+            ((global::CodeModel.Operators.UnaryOperatorExpression)(node)).OperandToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetUnaryOperatorRightParenthesisToken(object node, object value)
         {
-            ((CodeModel.Operators.UnaryOperatorExpression)(node)).RightParenthesisToken = ((IToken)(value));
+            ((global::CodeModel.Operators.UnaryOperatorExpression)(node)).RightParenthesisToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -298,43 +298,43 @@ using System.Runtime.CompilerServices;
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetExplicitConversionExplicitToken(object node, object value)
         {
-            ((je.ExplicitConversionExpression)(node)).ExplicitToken = ((IToken)(value));
+            ((global::CodeModel.Operators2.ExplicitConversionExpression)(node)).ExplicitToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetExplicitConversionOperatorToken(object node, object value)
         {
-            ((je.ExplicitConversionExpression)(node)).OperatorToken = ((IToken)(value));
+            ((global::CodeModel.Operators2.ExplicitConversionExpression)(node)).OperatorToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetExplicitConversionType(object node, object value)
         {
-            ((je.ExplicitConversionExpression)(node)).Type = ((IType)(value));
+            ((global::CodeModel.Operators2.ExplicitConversionExpression)(node)).Type = ((IType)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetExplicitConversionLeftParenthesisToken(object node, object value)
         {
-            ((je.ExplicitConversionExpression)(node)).LeftParenthesisToken = ((IToken)(value));
+            ((global::CodeModel.Operators2.ExplicitConversionExpression)(node)).LeftParenthesisToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetExplicitConversionOperandType(object node, object value)
         {
-            ((je.ExplicitConversionExpression)(node)).OperandType = ((IType)(value));
+            ((global::CodeModel.Operators2.ExplicitConversionExpression)(node)).OperandType = ((IType)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetExplicitConversionOperandToken(object node, object value)
         {
-            ((je.ExplicitConversionExpression)(node)).OperandToken = ((IToken)(value));
+            ((global::CodeModel.Operators2.ExplicitConversionExpression)(node)).OperandToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetExplicitConversionRightParenthesisToken(object node, object value)
         {
-            ((je.ExplicitConversionExpression)(node)).RightParenthesisToken = ((IToken)(value));
+            ((global::CodeModel.Operators2.ExplicitConversionExpression)(node)).RightParenthesisToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -372,31 +372,31 @@ using System.Runtime.CompilerServices;
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetConstructorDeclaratorInitializer(object node, object value)
         {
-            ((gr.ConstructorDeclarator)(node)).Initializer = ((IConstructorInitializer)(value));
+            ((global::Constructors.ConstructorDeclarator)(node)).Initializer = ((IConstructorInitializer)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetConstructorDeclaratorIdentifierToken(object node, object value)
         {
-            ((gr.ConstructorDeclarator)(node)).IdentifierToken = ((IToken)(value));
+            ((global::Constructors.ConstructorDeclarator)(node)).IdentifierToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetConstructorDeclaratorLeftParenthesisToken(object node, object value)
         {
-            ((gr.ConstructorDeclarator)(node)).LeftParenthesisToken = ((IToken)(value));
+            ((global::Constructors.ConstructorDeclarator)(node)).LeftParenthesisToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetConstructorDeclaratorParameterList(object node, object value)
         {
-            ((gr.ConstructorDeclarator)(node)).ParameterList = ((IFormalParameterList)(value));
+            ((global::Constructors.ConstructorDeclarator)(node)).ParameterList = ((IFormalParameterList)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetConstructorDeclaratorRightParenthesisToken(object node, object value)
         {
-            ((gr.ConstructorDeclarator)(node)).RightParenthesisToken = ((IToken)(value));
+            ((global::Constructors.ConstructorDeclarator)(node)).RightParenthesisToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -426,25 +426,25 @@ using System.Runtime.CompilerServices;
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetThisInitializerColonToken(object node, object value)
         {
-            ((fu.ThisConstructorInitializer)(node)).ColonToken = ((IToken)(value));
+            ((global::Syntax.Constructors.ThisConstructorInitializer)(node)).ColonToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetThisInitializerThisToken(object node, object value)
         {
-            ((fu.ThisConstructorInitializer)(node)).ThisToken = ((IToken)(value));
+            ((global::Syntax.Constructors.ThisConstructorInitializer)(node)).ThisToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetThisInitializerLeftParenthesisToken(object node, object value)
         {
-            ((fu.ThisConstructorInitializer)(node)).LeftParenthesisToken = ((IToken)(value));
+            ((global::Syntax.Constructors.ThisConstructorInitializer)(node)).LeftParenthesisToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetThisInitializerRightParenthesisToken(object node, object value)
         {
-            ((fu.ThisConstructorInitializer)(node)).RightParenthesisToken = ((IToken)(value));
+            ((global::Syntax.Constructors.ThisConstructorInitializer)(node)).RightParenthesisToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -460,37 +460,37 @@ using System.Runtime.CompilerServices;
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void ApplyDestructorToken(object node, object value)
         {
-            ((ej.DestructorDeclaration)(node)).hsv(((IToken)(value)));
+            ((global::CodeModel.Destructors.DestructorDeclaration)(node)).hsv(((IToken)(value)));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetDestructorNotToken(object node, object value)
         {
-            ((ej.DestructorDeclaration)(node)).NotToken = ((IToken)(value));
+            ((global::CodeModel.Destructors.DestructorDeclaration)(node)).NotToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetDestructorIdentifierToken(object node, object value)
         {
-            ((ej.DestructorDeclaration)(node)).IdentifierToken = ((IToken)(value));
+            ((global::CodeModel.Destructors.DestructorDeclaration)(node)).IdentifierToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetDestructorLeftParenthesisToken(object node, object value)
         {
-            ((ej.DestructorDeclaration)(node)).LeftParenthesisToken = ((IToken)(value));
+            ((global::CodeModel.Destructors.DestructorDeclaration)(node)).LeftParenthesisToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetDestructorRightParenthesisToken(object node, object value)
         {
-            ((ej.DestructorDeclaration)(node)).RightParenthesisToken = ((IToken)(value));
+            ((global::CodeModel.Destructors.DestructorDeclaration)(node)).RightParenthesisToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetDestructorBody(object node, object value)
         {
-            ((ej.DestructorDeclaration)(node)).Body = ((IStatementListBody)(value));
+            ((global::CodeModel.Destructors.DestructorDeclaration)(node)).Body = ((IStatementListBody)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -520,19 +520,19 @@ using System.Runtime.CompilerServices;
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetEventModifierTokens(object node, object value)
         {
-            ((ek.EventDeclaration)(node)).ModifierTokens = ((ITokens)(value));
+            ((global::SyntaxModel.Events.EventDeclaration)(node)).ModifierTokens = ((ITokens)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetEventEventToken(object node, object value)
         {
-            ((ek.EventDeclaration)(node)).EventToken = ((IToken)(value));
+            ((global::SyntaxModel.Events.EventDeclaration)(node)).EventToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetEventType(object node, object value)
         {
-            ((ek.EventDeclaration)(node)).Type = ((IType)(value));
+            ((global::SyntaxModel.Events.EventDeclaration)(node)).Type = ((IType)(value));
         }
         
         /// <summary>
@@ -542,25 +542,25 @@ using System.Runtime.CompilerServices;
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetEventMemberName(object node, object name, object errorReporter)
         {
-            ((ek.EventDeclaration)(node)).hvk(((SharpRecognize.INamespaceOrTypeName)(name)), ((gc.ErrorReporter)(errorReporter)));
+            ((global::SyntaxModel.Events.EventDeclaration)(node)).CheckNamespaceOrTypeName(((SharpRecognize.INamespaceOrTypeName)(name)), ((gc.ErrorReporter)(errorReporter)));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetEventLeftBraceToken(object node, object value)
         {
-            ((ek.EventDeclaration)(node)).LeftBraceToken = ((IToken)(value));
+            ((global::SyntaxModel.Events.EventDeclaration)(node)).LeftBraceToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetEventAccessors(object node, object value)
         {
-            ((ek.EventDeclaration)(node)).Accessors = ((IEventAccessorDeclarations)(value));
+            ((global::SyntaxModel.Events.EventDeclaration)(node)).Accessors = ((IEventAccessorDeclarations)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetEventRightBraceToken(object node, object value)
         {
-            ((ek.EventDeclaration)(node)).RightBraceToken = ((IToken)(value));
+            ((global::SyntaxModel.Events.EventDeclaration)(node)).RightBraceToken = ((IToken)(value));
         }
         
         /// <summary>
@@ -570,7 +570,7 @@ using System.Runtime.CompilerServices;
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static object GetEventAccessors(object node)
         {
-            return ((ek.EventDeclaration)(node)).Accessors;
+            return ((global::SyntaxModel.Events.EventDeclaration)(node)).Accessors;
         }
         
         /// <summary>
@@ -672,61 +672,61 @@ using System.Runtime.CompilerServices;
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetIndexerModifierTokens(object node, object value)
         {
-            ((gm.IndexerDeclaration)(node)).ModifierTokens = ((ITokens)(value));
+            ((global::App.Syntax.Members.IndexerDeclaration)(node)).ModifierTokens = ((ITokens)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetIndexerDeclarator(object node, object value)
         {
-            ((gm.IndexerDeclaration)(node)).Declarator = ((IIndexerDeclarator)(value));
+            ((global::App.Syntax.Members.IndexerDeclaration)(node)).Declarator = ((IIndexerDeclarator)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetIndexerLeftBraceToken(object node, object value)
         {
-            ((gm.IndexerDeclaration)(node)).LeftBraceToken = ((IToken)(value));
+            ((global::App.Syntax.Members.IndexerDeclaration)(node)).LeftBraceToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetIndexerAccessors(object node, object value)
         {
-            ((gm.IndexerDeclaration)(node)).Accessors = ((IAccessorDeclarations)(value));
+            ((global::App.Syntax.Members.IndexerDeclaration)(node)).Accessors = ((IAccessorDeclarations)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetIndexerRightBraceToken(object node, object value)
         {
-            ((gm.IndexerDeclaration)(node)).RightBraceToken = ((IToken)(value));
+            ((global::App.Syntax.Members.IndexerDeclaration)(node)).RightBraceToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetIndexerDeclaratorType(object node, object value)
         {
-            ((ei.IndexerDeclarator)(node)).Type = ((IType)(value));
+            ((global::CodeModel.Indexers.IndexerDeclarator)(node)).Type = ((IType)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetIndexerDeclaratorThisToken(object node, object value)
         {
-            ((ei.IndexerDeclarator)(node)).ThisToken = ((IToken)(value));
+            ((global::CodeModel.Indexers.IndexerDeclarator)(node)).ThisToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetIndexerDeclaratorLeftBracketToken(object node, object value)
         {
-            ((ei.IndexerDeclarator)(node)).LeftBracketToken = ((IToken)(value));
+            ((global::CodeModel.Indexers.IndexerDeclarator)(node)).LeftBracketToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetIndexerDeclaratorParameterList(object node, object value)
         {
-            ((ei.IndexerDeclarator)(node)).ParameterList = ((IFormalParameterList)(value));
+            ((global::CodeModel.Indexers.IndexerDeclarator)(node)).ParameterList = ((IFormalParameterList)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetIndexerDeclaratorRightBracketToken(object node, object value)
         {
-            ((ei.IndexerDeclarator)(node)).RightBracketToken = ((IToken)(value));
+            ((global::CodeModel.Indexers.IndexerDeclarator)(node)).RightBracketToken = ((IToken)(value));
         }
         
         /// <summary>
@@ -752,43 +752,43 @@ using System.Runtime.CompilerServices;
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetIndexerDeclaratorInterfaceType(object node, object value)
         {
-            ((ei.IndexerDeclarator)(node)).InterfaceType = ((INamespaceOrTypeName)(value));
+            ((global::CodeModel.Indexers.IndexerDeclarator)(node)).InterfaceType = ((INamespaceOrTypeName)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetIndexerDeclaratorDotToken(object node, object value)
         {
-            ((ei.IndexerDeclarator)(node)).DotToken = ((IToken)(value));
+            ((global::CodeModel.Indexers.IndexerDeclarator)(node)).DotToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetEnumModifierTokens(object node, object value)
         {
-            ((ey.EnumDeclaration)(node)).ModifierTokens = ((ITokens)(value));
+            ((global::Declarations3.EnumDeclaration)(node)).ModifierTokens = ((ITokens)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetEnumEnumToken(object node, object value)
         {
-            ((ey.EnumDeclaration)(node)).EnumToken = ((IToken)(value));
+            ((global::Declarations3.EnumDeclaration)(node)).EnumToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetEnumIdentifierToken(object node, object value)
         {
-            ((ey.EnumDeclaration)(node)).IdentifierToken = ((IToken)(value));
+            ((global::Declarations3.EnumDeclaration)(node)).IdentifierToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetEnumBase(object node, object value)
         {
-            ((ey.EnumDeclaration)(node)).Base = ((IEnumBase)(value));
+            ((global::Declarations3.EnumDeclaration)(node)).Base = ((IEnumBase)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetEnumBody(object node, object value)
         {
-            ((ey.EnumDeclaration)(node)).Body = ((IEnumBody)(value));
+            ((global::Declarations3.EnumDeclaration)(node)).Body = ((IEnumBody)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]

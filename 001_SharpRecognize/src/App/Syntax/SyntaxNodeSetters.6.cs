@@ -211,12 +211,12 @@ namespace App.Syntax
 		/// The value must implement IType.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetTypeReference(object node, object value) { ((kr.TypeReferenceNode)node).Type = (SharpRecognize.IType)value; }
+		internal static void SetTypeReference(object node, object value) { ((global::ExpressionModel.TypeReferenceNode)node).Type = (SharpRecognize.IType)value; }
 		/// <summary>
 		/// The value must implement IUnboundTypeName, not IType.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetUnboundTypeName(object node, object value) { ((fw.UnboundTypeofExpression)node).UnboundTypeName = (SharpRecognize.IUnboundTypeName)value; }
+		internal static void SetUnboundTypeName(object node, object value) { ((global::CodeModel.TypeofExpressions.UnboundTypeofExpression)node).UnboundTypeName = (SharpRecognize.IUnboundTypeName)value; }
 		/// <summary>
 		/// The generic dimension specifier is set apart from the identifier by the next helper.
 		/// </summary>
@@ -232,22 +232,22 @@ namespace App.Syntax
 		/// each have their own helper. They are listed in source order.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetAliasQualifierToken(object node, object value) { ((gg.AliasQualifiedNameNode)node).QualifierToken = (SharpRecognize.IToken)value; }
+		internal static void SetAliasQualifierToken(object node, object value) { ((global::App.Syntax.Names.AliasQualifiedNameNode)node).QualifierToken = (SharpRecognize.IToken)value; }
 		/// <summary>
 		/// This writes the :: token.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetAliasDoubleColon(object node, object value) { ((gg.AliasQualifiedNameNode)node).DoubleColonToken = (SharpRecognize.IToken)value; }
+		internal static void SetAliasDoubleColon(object node, object value) { ((global::App.Syntax.Names.AliasQualifiedNameNode)node).DoubleColonToken = (SharpRecognize.IToken)value; }
 		/// <summary>
 		/// This writes the identifier that follows the :: token.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetAliasIdentifier(object node, object value) { ((gg.AliasQualifiedNameNode)node).IdentifierToken = (SharpRecognize.IToken)value; }
+		internal static void SetAliasIdentifier(object node, object value) { ((global::App.Syntax.Names.AliasQualifiedNameNode)node).IdentifierToken = (SharpRecognize.IToken)value; }
 		/// <summary>
 		/// This writes GenericDimensionSpecifier on the alias-qualified name node.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetAliasGenericSpecifier(object node, object value) { ((gg.AliasQualifiedNameNode)node).GenericDimensionSpecifier = (SharpRecognize.IGenericDimensionSpecifier)value; }
+		internal static void SetAliasGenericSpecifier(object node, object value) { ((global::App.Syntax.Names.AliasQualifiedNameNode)node).GenericDimensionSpecifier = (SharpRecognize.IGenericDimensionSpecifier)value; }
 		/// <summary>
 		/// Here the qualifier must be IUnboundTypeName. The QualifiedUnboundTypeName helpers below
 		/// take INamespaceOrTypeName instead.
@@ -274,22 +274,22 @@ namespace App.Syntax
 		/// that interface fails the cast.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetQualifiedNameQualifier2(object node, object value) { ((CodeModel.Names.QualifiedUnboundTypeName)node).Qualifier = (SharpRecognize.INamespaceOrTypeName)value; }
+		internal static void SetQualifiedNameQualifier2(object node, object value) { ((global::CodeModel.Names.QualifiedUnboundTypeName)node).Qualifier = (SharpRecognize.INamespaceOrTypeName)value; }
 		/// <summary>
 		/// This writes the dot token of QualifiedUnboundTypeName.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetQualifiedNameDot2(object node, object value) { ((CodeModel.Names.QualifiedUnboundTypeName)node).DotToken = (SharpRecognize.IToken)value; }
+		internal static void SetQualifiedNameDot2(object node, object value) { ((global::CodeModel.Names.QualifiedUnboundTypeName)node).DotToken = (SharpRecognize.IToken)value; }
 		/// <summary>
 		/// This writes the identifier token of QualifiedUnboundTypeName.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetQualifiedNameIdentifier2(object node, object value) { ((CodeModel.Names.QualifiedUnboundTypeName)node).IdentifierToken = (SharpRecognize.IToken)value; }
+		internal static void SetQualifiedNameIdentifier2(object node, object value) { ((global::CodeModel.Names.QualifiedUnboundTypeName)node).IdentifierToken = (SharpRecognize.IToken)value; }
 		/// <summary>
 		/// This writes the generic dimension specifier of QualifiedUnboundTypeName.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetQualifiedNameGenericSpecifier(object node, object value) { ((CodeModel.Names.QualifiedUnboundTypeName)node).GenericDimensionSpecifier = (SharpRecognize.IGenericDimensionSpecifier)value; }
+		internal static void SetQualifiedNameGenericSpecifier(object node, object value) { ((global::CodeModel.Names.QualifiedUnboundTypeName)node).GenericDimensionSpecifier = (SharpRecognize.IGenericDimensionSpecifier)value; }
 		/// <summary>
 		/// The sizeof keyword, parentheses and type are four separate setters on
 		/// hx.SizeofExpressionNode.
@@ -321,19 +321,19 @@ namespace App.Syntax
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static void SetCheckedRightParenthesis(object node, object value) { ((Expressions.Parenthesized.ParenthesizedExpression)node).RightParenthesisToken = (SharpRecognize.IToken)value; }
 		/// <summary>
-		/// This writes UncheckedToken on gj.UncheckedExpressionNode.
+		/// This writes UncheckedToken on global::CodeModel.Expressions2.UncheckedExpressionNode.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetUncheckedKeyword(object node, object value) { ((gj.UncheckedExpressionNode)node).UncheckedToken = (SharpRecognize.IToken)value; }
+		internal static void SetUncheckedKeyword(object node, object value) { ((global::CodeModel.Expressions2.UncheckedExpressionNode)node).UncheckedToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetUncheckedLeftParenthesis(object node, object value) { ((gj.UncheckedExpressionNode)node).LeftParenthesisToken = (SharpRecognize.IToken)value; }
+		internal static void SetUncheckedLeftParenthesis(object node, object value) { ((global::CodeModel.Expressions2.UncheckedExpressionNode)node).LeftParenthesisToken = (SharpRecognize.IToken)value; }
 		/// <summary>
 		/// The inner value must implement IExpression.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetUncheckedExpression(object node, object value) { ((gj.UncheckedExpressionNode)node).Expression = (SharpRecognize.IExpression)value; }
+		internal static void SetUncheckedExpression(object node, object value) { ((global::CodeModel.Expressions2.UncheckedExpressionNode)node).Expression = (SharpRecognize.IExpression)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetUncheckedRightParenthesis(object node, object value) { ((gj.UncheckedExpressionNode)node).RightParenthesisToken = (SharpRecognize.IToken)value; }
+		internal static void SetUncheckedRightParenthesis(object node, object value) { ((global::CodeModel.Expressions2.UncheckedExpressionNode)node).RightParenthesisToken = (SharpRecognize.IToken)value; }
 		/// <summary>
 		/// The left side must implement IPrimaryExpression, which is narrower than the unary
 		/// operand types used elsewhere.
@@ -364,15 +364,15 @@ namespace App.Syntax
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static void SetAnonymousMethodBlock(object node, object value) { ((AnonymousMethods.AnonymousMethodExpression)node).Block = (SharpRecognize.IBlock)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetParameterListLeftParenthesis(object node, object value) { ((fr.ExplicitAnonymousFunctionSignature)node).LeftParenthesisToken = (SharpRecognize.IToken)value; }
+		internal static void SetParameterListLeftParenthesis(object node, object value) { ((global::CodeModel.AnonymousSignatures.ExplicitAnonymousFunctionSignature)node).LeftParenthesisToken = (SharpRecognize.IToken)value; }
 		/// <summary>
 		/// This does not assign a property. It passes the list to ConvertFormalParameters on the
 		/// signature.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void AddParameterList(object node, object value) { ((fr.ExplicitAnonymousFunctionSignature)node).ConvertFormalParameters((SharpRecognize.IFormalParameterList)value); }
+		internal static void AddParameterList(object node, object value) { ((global::CodeModel.AnonymousSignatures.ExplicitAnonymousFunctionSignature)node).ConvertFormalParameters((SharpRecognize.IFormalParameterList)value); }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetParameterListRightParenthesis(object node, object value) { ((fr.ExplicitAnonymousFunctionSignature)node).RightParenthesisToken = (SharpRecognize.IToken)value; }
+		internal static void SetParameterListRightParenthesis(object node, object value) { ((global::CodeModel.AnonymousSignatures.ExplicitAnonymousFunctionSignature)node).RightParenthesisToken = (SharpRecognize.IToken)value; }
 		/// <summary>
 		/// The default keyword, parentheses and type have separate setters on
 		/// DefaultValueExpression.
@@ -389,12 +389,12 @@ namespace App.Syntax
 		/// This writes the ! token.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetLogicalNotToken(object node, object value) { ((hs.ConditionalNotExpressionNode)node).ConditionalNotToken = (SharpRecognize.IToken)value; }
+		internal static void SetLogicalNotToken(object node, object value) { ((global::UnaryExpressions.ConditionalNotExpressionNode)node).ConditionalNotToken = (SharpRecognize.IToken)value; }
 		/// <summary>
 		/// The operand must implement IUnaryExpression.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetLogicalNotExpression(object node, object value) { ((hs.ConditionalNotExpressionNode)node).Expression = (SharpRecognize.IUnaryExpression)value; }
+		internal static void SetLogicalNotExpression(object node, object value) { ((global::UnaryExpressions.ConditionalNotExpressionNode)node).Expression = (SharpRecognize.IUnaryExpression)value; }
 		/// <summary>
 		/// This writes the ~ token on hv.BitwiseNotNode.
 		/// </summary>
@@ -408,22 +408,22 @@ namespace App.Syntax
 		/// wrong order throws.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetCastExpressionParts(object node, object argumentList, object rankHolder, object rightParenthesis, object errorReporter) { ((gk.CastExpressionNode)node).SetParts((hq.ArgumentList)argumentList, (ArrayRankHolders.ArrayRankHolder)rankHolder, (ct.RightParenthesisTokenNode)rightParenthesis, (gc.ErrorReporter)errorReporter); }
+		internal static void SetCastExpressionParts(object node, object argumentList, object rankHolder, object rightParenthesis, object errorReporter) { ((global::CodeModel.Casts.CastExpressionNode)node).PopulateFromSource((global::Pairs.ArgumentList)argumentList, (ArrayRankHolders.ArrayRankHolder)rankHolder, (ct.RightParenthesisTokenNode)rightParenthesis, (gc.ErrorReporter)errorReporter); }
 		/// <summary>
 		/// This assigns RightParenthesisToken directly. SetCastExpressionParts instead takes a
 		/// right-parenthesis node.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetCastRightParenthesis(object node, object value) { ((gk.CastExpressionNode)node).RightParenthesisToken = (SharpRecognize.IToken)value; }
+		internal static void SetCastRightParenthesis(object node, object value) { ((global::CodeModel.Casts.CastExpressionNode)node).RightParenthesisToken = (SharpRecognize.IToken)value; }
 		/// <summary>
 		/// The operand must implement IUnaryExpression.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetCastExpression(object node, object value) { ((gk.CastExpressionNode)node).Expression = (SharpRecognize.IUnaryExpression)value; }
+		internal static void SetCastExpression(object node, object value) { ((global::CodeModel.Casts.CastExpressionNode)node).Expression = (SharpRecognize.IUnaryExpression)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetCastLeftParenthesis(object node, object value) { ((gk.CastExpressionNode)node).LeftParenthesisToken = (SharpRecognize.IToken)value; }
+		internal static void SetCastLeftParenthesis(object node, object value) { ((global::CodeModel.Casts.CastExpressionNode)node).LeftParenthesisToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetCastType(object node, object value) { ((gk.CastExpressionNode)node).Type = (SharpRecognize.IType)value; }
+		internal static void SetCastType(object node, object value) { ((global::CodeModel.Casts.CastExpressionNode)node).Type = (SharpRecognize.IType)value; }
 		/// <summary>
 		/// Each unary operator keeps its token and operand as two properties. Both need setting for
 		/// a complete node.
@@ -479,11 +479,11 @@ namespace App.Syntax
 		/// left and IUnaryExpression on the right.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetDivisionLeft(object node, object value) { ((ls.DivExpressionNode)node).LeftExpression = (SharpRecognize.IMultiplicativeExpression)value; }
+		internal static void SetDivisionLeft(object node, object value) { ((global::Expressions4.DivExpressionNode)node).LeftExpression = (SharpRecognize.IMultiplicativeExpression)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetDivisionToken(object node, object value) { ((ls.DivExpressionNode)node).DivToken = (SharpRecognize.IToken)value; }
+		internal static void SetDivisionToken(object node, object value) { ((global::Expressions4.DivExpressionNode)node).DivToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetDivisionRight(object node, object value) { ((ls.DivExpressionNode)node).RightExpression = (SharpRecognize.IUnaryExpression)value; }
+		internal static void SetDivisionRight(object node, object value) { ((global::Expressions4.DivExpressionNode)node).RightExpression = (SharpRecognize.IUnaryExpression)value; }
 		/// <summary>
 		/// This uses the same operand types as multiplication: IMultiplicativeExpression on the
 		/// left and IUnaryExpression on the right.

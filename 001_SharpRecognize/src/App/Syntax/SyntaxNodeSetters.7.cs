@@ -90,11 +90,11 @@ namespace App.Syntax
         /// Left may be another ^, right must be an &amp; level expression or tighter.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetExclusiveOrLeft(object target, object value) { ((kq.XorExpression)target).LeftExpression = (SharpRecognize.IExclusiveOrExpression)value; }
+        internal static void SetExclusiveOrLeft(object target, object value) { ((global::XorExpression)target).LeftExpression = (SharpRecognize.IExclusiveOrExpression)value; }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetExclusiveOrToken(object target, object value) { ((kq.XorExpression)target).XorToken = (SharpRecognize.IToken)value; }
+        internal static void SetExclusiveOrToken(object target, object value) { ((global::XorExpression)target).XorToken = (SharpRecognize.IToken)value; }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetExclusiveOrRight(object target, object value) { ((kq.XorExpression)target).RightExpression = (SharpRecognize.IAndExpression)value; }
+        internal static void SetExclusiveOrRight(object target, object value) { ((global::XorExpression)target).RightExpression = (SharpRecognize.IAndExpression)value; }
         /// <summary>
         /// Left may be another |, right must be a ^ level expression or tighter.
         /// </summary>

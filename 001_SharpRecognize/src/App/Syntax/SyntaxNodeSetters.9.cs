@@ -54,13 +54,13 @@ namespace App.Syntax
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetUnsafeStatementKeyword ( object node, object value )
         {
-            ( ( global::hc.UnsafeStatement ) node ).UnsafeToken = ( SharpRecognize.IToken ) value ;
+            ( ( global::Code.Unsafe.UnsafeStatement ) node ).UnsafeToken = ( SharpRecognize.IToken ) value ;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetUnsafeStatementBlock ( object node, object value )
         {
-            ( ( global::hc.UnsafeStatement ) node ).Block = ( SharpRecognize.IBlock ) value ;
+            ( ( global::Code.Unsafe.UnsafeStatement ) node ).Block = ( SharpRecognize.IBlock ) value ;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -108,19 +108,19 @@ namespace App.Syntax
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetVariableIdentifier ( object node, object value )
         {
-            ( ( global::em.FixedPointerDeclaratorNode ) node ).IdentifierToken = ( SharpRecognize.IToken ) value ;
+            ( ( global::SyntaxModel.Declarators.FixedPointerDeclaratorNode ) node ).IdentifierToken = ( SharpRecognize.IToken ) value ;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetVariableAssignToken ( object node, object value )
         {
-            ( ( global::em.FixedPointerDeclaratorNode ) node ).AssignToken = ( SharpRecognize.IToken ) value ;
+            ( ( global::SyntaxModel.Declarators.FixedPointerDeclaratorNode ) node ).AssignToken = ( SharpRecognize.IToken ) value ;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetVariableInitializer ( object node, object value )
         {
-            ( ( global::em.FixedPointerDeclaratorNode ) node ).Initializer = ( SharpRecognize.IExpression ) value ;
+            ( ( global::SyntaxModel.Declarators.FixedPointerDeclaratorNode ) node ).Initializer = ( SharpRecognize.IExpression ) value ;
         }
 
         /// <summary>
@@ -165,13 +165,13 @@ namespace App.Syntax
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetUsingKeyword ( object node, object value )
         {
-            ( ( global::at.UsingStatement ) node ).UsingToken = ( SharpRecognize.IToken ) value ;
+            ( ( global::Code.Statements.UsingStatement ) node ).UsingToken = ( SharpRecognize.IToken ) value ;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetUsingOpenParen ( object node, object value )
         {
-            ( ( global::at.UsingStatement ) node ).LeftParenthesisToken = ( SharpRecognize.IToken ) value ;
+            ( ( global::Code.Statements.UsingStatement ) node ).LeftParenthesisToken = ( SharpRecognize.IToken ) value ;
         }
 
         /// <summary>
@@ -181,19 +181,19 @@ namespace App.Syntax
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetUsingAcquisition ( object node, object value )
         {
-            ( ( global::at.UsingStatement ) node ).Acquisition = ( SharpRecognize.IResourceAcquisition ) value ;
+            ( ( global::Code.Statements.UsingStatement ) node ).Acquisition = ( SharpRecognize.IResourceAcquisition ) value ;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetUsingCloseParen ( object node, object value )
         {
-            ( ( global::at.UsingStatement ) node ).RightParenthesisToken = ( SharpRecognize.IToken ) value ;
+            ( ( global::Code.Statements.UsingStatement ) node ).RightParenthesisToken = ( SharpRecognize.IToken ) value ;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetUsingBody ( object node, object value )
         {
-            ( ( global::at.UsingStatement ) node ).Statement = ( SharpRecognize.IEmbeddedStatement ) value ;
+            ( ( global::Code.Statements.UsingStatement ) node ).Statement = ( SharpRecognize.IEmbeddedStatement ) value ;
         }
 
         /// <summary>
@@ -344,13 +344,13 @@ namespace App.Syntax
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetWhereKeyword ( object node, object value )
         {
-            ( ( global::q.WhereClause ) node ).WhereToken = ( SharpRecognize.IToken ) value ;
+            ( ( global::WhereClauseModel.WhereClause ) node ).WhereToken = ( SharpRecognize.IToken ) value ;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetWhereExpression ( object node, object value )
         {
-            ( ( global::q.WhereClause ) node ).Expression = ( SharpRecognize.IExpression ) value ;
+            ( ( global::WhereClauseModel.WhereClause ) node ).Expression = ( SharpRecognize.IExpression ) value ;
         }
 
         /// <summary>
@@ -501,7 +501,7 @@ namespace App.Syntax
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetOrderingExpression ( object node, object value )
         {
-            ( ( global::bf.Ordering ) node ).Expression = ( SharpRecognize.IExpression ) value ;
+            ( ( global::Ordering ) node ).Expression = ( SharpRecognize.IExpression ) value ;
         }
 
         /// <summary>
@@ -510,7 +510,7 @@ namespace App.Syntax
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetOrderingDirection ( object node, object value )
         {
-            ( ( global::bf.Ordering ) node ).DirectionToken = ( SharpRecognize.IToken ) value ;
+            ( ( global::Ordering ) node ).DirectionToken = ( SharpRecognize.IToken ) value ;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
