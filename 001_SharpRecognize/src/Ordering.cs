@@ -19,6 +19,10 @@ internal class Ordering:CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, 
     get{
       return (IExpression)expression;
     }
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    set{
+      expression = SetNode(expression, value);
+    }
   }
 
   public IToken DirectionToken{
@@ -47,6 +51,20 @@ internal class Ordering:CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, 
         default:
           return OrderingDirection.None;
       }
+    }
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    set{
+      App.Tokens.TypedToken token = null;
+      switch (value)
+      {
+        case OrderingDirection.Ascending:
+          token = new App.Tokens.TypedToken(TokenType.Ascending);
+          break;
+        case OrderingDirection.Descending:
+          token = new App.Tokens.TypedToken(TokenType.Descending);
+          break;
+      }
+      directionToken = SetToken(directionToken, token);
     }
   }
 

@@ -22,6 +22,10 @@ internal class XorExpression:CodeModelNodeBase, ICodeElement, IAnonymousFunction
     get{
       return (IExclusiveOrExpression)leftExpression;
     }
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    set{
+      leftExpression = SetNode(leftExpression, value);
+    }
   }
 
   public IToken XorToken{
@@ -40,11 +44,20 @@ internal class XorExpression:CodeModelNodeBase, ICodeElement, IAnonymousFunction
     get{
       return (IAndExpression)rightExpression;
     }
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    set{
+      rightExpression = SetNode(rightExpression, value);
+    }
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
   public override void Accept(ICodeModelVisitor visitor){
     VisitXorExpression(visitor, this);
+  }
+
+  [MethodImpl(MethodImplOptions.NoInlining)]
+  internal override void ResetState(){
+    xorToken = SetToken(xorToken, new App.Tokens.TypedToken(TokenType.Xor));
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]

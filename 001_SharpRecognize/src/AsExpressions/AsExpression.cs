@@ -24,12 +24,10 @@ namespace AsExpressions
 			{
 				return (IRelationalExpression)this.expression;
 			}
-			// Unlike the other operand properties, this setter is public, so code outside the
-			// assembly can replace the operand after construction.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.expression = value;
+				this.expression = SetNode(this.expression, value);
 			}
 		}
 
@@ -54,6 +52,11 @@ namespace AsExpressions
 			{
 				return (IType)this.type;
 			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				this.type = SetNode(this.type, value);
+			}
 		}
 
 		/// <summary>
@@ -64,6 +67,12 @@ namespace AsExpressions
 		{
 			ICodeModelVisitor obj = visitor;
 			VisitAsExpression(obj, this);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal override void ResetState()
+		{
+			this.asToken = SetToken(this.asToken, new App.Tokens.TypedToken(TokenType.As));
 		}
 
 		/// <summary>

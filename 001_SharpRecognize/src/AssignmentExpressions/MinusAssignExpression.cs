@@ -14,6 +14,10 @@ namespace AssignmentExpressions
 			{
 				return (IUnaryExpression)_leftExpression;
 			}
+			set
+			{
+				_leftExpression = SetNode(_leftExpression, value);
+			}
 		}
 
 		public IToken MinusAssignToken
@@ -34,11 +38,20 @@ namespace AssignmentExpressions
 			{
 				return (IExpression)_rightExpression;
 			}
+			set
+			{
+				_rightExpression = SetNode(_rightExpression, value);
+			}
 		}
 
 		public override void Accept(ICodeModelVisitor visitor)
 		{
 			((ICodeModelVisitor)visitor).Visit((IMinusAssign)this);
+		}
+
+		internal override void ResetState()
+		{
+			_minusAssignToken = SetToken(_minusAssignToken, new App.Tokens.TypedToken(TokenType.MinusAssign));
 		}
 
 		public override void VisitChildNodes(ICodeModelVisitor visitor)

@@ -12,10 +12,12 @@ namespace BinaryOperators {
   internal class BinaryAndExpression
     : CodeModelNodeBase, ICodeElement, IBinaryAndExpression {
 
+    private IAndExpression leftExpression;
+
     public IAndExpression
     LeftExpression {
-      get;
-      internal set;
+      get { return leftExpression; }
+      set { leftExpression = SetNode (leftExpression, value); }
     }
 
 
@@ -26,10 +28,12 @@ namespace BinaryOperators {
     }
 
 
+    private IEqualityExpression rightExpression;
+
     public IEqualityExpression
     RightExpression {
-      get;
-      internal set;
+      get { return rightExpression; }
+      set { rightExpression = SetNode (rightExpression, value); }
     }
 
 
@@ -38,7 +42,14 @@ namespace BinaryOperators {
       ICodeModelVisitor codeModelVisitor
       ) {
 
-      codeModelVisitor.Visit (this);
+      codeModelVisitor.Visit ((IBinaryAndExpression) this);
+    }
+
+
+    internal override void
+    ResetState () {
+
+      AndToken = SetToken (AndToken, new App.Tokens.TypedToken (TokenType.And));
     }
 
 

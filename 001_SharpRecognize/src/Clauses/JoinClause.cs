@@ -47,16 +47,17 @@ namespace Clauses
         	}
         }
         
-        /// <summary>
-        /// Has no setter here, so the type, in, on and equals expressions can only be assigned from
-        /// inside this class.
-        /// </summary>
         public IType Type
         {
         	[MethodImpl(MethodImplOptions.NoInlining)]
         	get
         	{
         		return ((IType)type);
+        	}
+        	[MethodImpl(MethodImplOptions.NoInlining)]
+        	set
+        	{
+        		type = SetNode(type, value);
         	}
         }
         
@@ -95,6 +96,11 @@ namespace Clauses
         	{
         		return ((IExpression)inExpression);
         	}
+        	[MethodImpl(MethodImplOptions.NoInlining)]
+        	set
+        	{
+        		inExpression = SetNode(inExpression, value);
+        	}
         }
         
         public IToken OnToken
@@ -117,6 +123,11 @@ namespace Clauses
         	get
         	{
         		return ((IExpression)onExpression);
+        	}
+        	[MethodImpl(MethodImplOptions.NoInlining)]
+        	set
+        	{
+        		onExpression = SetNode(onExpression, value);
         	}
         }
         
@@ -141,6 +152,11 @@ namespace Clauses
         	{
         		return ((IExpression)equalsExpression);
         	}
+        	[MethodImpl(MethodImplOptions.NoInlining)]
+        	set
+        	{
+        		equalsExpression = SetNode(equalsExpression, value);
+        	}
         }
         
         /// <summary>
@@ -159,6 +175,11 @@ namespace Clauses
         		// If the token value itself is null, ToString throws NullReferenceException.
         		return GetTokenValue(identifierToken).ToString();
         	}
+        	[MethodImpl(MethodImplOptions.NoInlining)]
+        	set
+        	{
+        		identifierToken = SetToken(identifierToken, new App.Tokens.TypedToken(TokenType.Identifier, value));
+        	}
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -166,6 +187,15 @@ namespace Clauses
         {
             // Dispatches to the visitor's IJoinClause overload; the cast selects that overload.
             VisitJoinClause(visitor, this);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal override void ResetState()
+        {
+            joinToken = SetToken(joinToken, new App.Tokens.TypedToken(TokenType.Join));
+            inToken = SetToken(inToken, new App.Tokens.TypedToken(TokenType.In));
+            onToken = SetToken(onToken, new App.Tokens.TypedToken(TokenType.On));
+            equalsToken = SetToken(equalsToken, new App.Tokens.TypedToken(TokenType.Equals));
         }
         
         /// <summary>

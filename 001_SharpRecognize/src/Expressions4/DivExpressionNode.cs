@@ -22,10 +22,6 @@ namespace Expressions4 {
         #endregion
 
 		#region Instance Properties Exposing Tokens
-		/// <summary>
-		/// Only the operator token can be set from outside the class. The operands have no setter
-		/// here.
-		/// </summary>
 		public IToken DivToken { get { return this.divToken; } internal set { this.divToken = value; } }
 		#endregion
 
@@ -35,7 +31,11 @@ namespace Expressions4 {
 		#region ICodeModelNode implementation
 
 		public override void Accept(ICodeModelVisitor visitor) {
-			visitor.Visit(this);
+			visitor.Visit((IDivExpression)this);
+		}
+
+		internal override void ResetState() {
+			this.divToken = SetToken(this.divToken, new App.Tokens.TypedToken(TokenType.Div));
 		}
 
 		#endregion // ICodeModelNode implementation
@@ -61,8 +61,8 @@ namespace Expressions4 {
 		#endregion // ICodeModelNodeOwner implementation
 
 		#region Instance Properties
-		public IMultiplicativeExpression LeftExpression { get { return (IMultiplicativeExpression)this.leftExpression; } }
-		public IUnaryExpression RightExpression { get { return (IUnaryExpression)this.rightExpression; } }
+		public IMultiplicativeExpression LeftExpression { get { return (IMultiplicativeExpression)this.leftExpression; } set { this.leftExpression = SetNode(this.leftExpression, value); } }
+		public IUnaryExpression RightExpression { get { return (IUnaryExpression)this.rightExpression; } set { this.rightExpression = SetNode(this.rightExpression, value); } }
 
 		#endregion // Instance Properties
 

@@ -23,12 +23,10 @@ namespace LessThanExpressions
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get { return (IRelationalExpression)leftExpression; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { leftExpression = SetNode(leftExpression, value); }
         }
 
-        /// <summary>
-        /// The token has an internal setter while both operands are read-only, so only the token
-        /// can be replaced from elsewhere in the assembly.
-        /// </summary>
         public IToken LessThanToken
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -41,6 +39,8 @@ namespace LessThanExpressions
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get { return (IShiftExpression)rightExpression; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { rightExpression = SetNode(rightExpression, value); }
         }
 
         # region Accept(ICodeModelVisitor visitor)
@@ -52,6 +52,11 @@ namespace LessThanExpressions
             VisitLessThan(visitor, this);
         }
         # endregion
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal override void ResetState()
+        {
+            lessThanToken = SetToken(lessThanToken, new App.Tokens.TypedToken(TokenType.LessThan));
+        }
         # region VisitChildNodes(ICodeModelVisitor visitor)
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void VisitChildNodes(ICodeModelVisitor visitor)

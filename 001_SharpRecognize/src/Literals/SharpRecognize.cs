@@ -118,6 +118,11 @@ namespace Classes
             {
                 return ((global::SharpRecognize.ISeparatedCodeModelNodes<SharpRecognize.IClassType>)(this.baseList));
             }
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set
+            {
+                this.baseList = SetSeparatedNodes(this.baseList, value, global::SharpRecognize.TokenType.Comma);
+            }
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -167,6 +172,12 @@ namespace Classes
             // Dispatches to the visitor overload for IClassBase. Children are not visited here;
             // that is left to VisitChildNodes.
             VisitClassBase(visitor, this);
+        }
+        
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal override void ResetState()
+        {
+            this.colonToken = SetToken(this.colonToken, new global::App.Tokens.TypedToken(global::SharpRecognize.TokenType.Colon));
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -275,6 +286,11 @@ namespace Queries
             {
                 return ((global::SharpRecognize.IExpression)(this.expression));
             }
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set
+            {
+                this.expression = SetNode(this.expression, value);
+            }
         }
         
         /// <summary>
@@ -294,12 +310,24 @@ namespace Queries
                 // would throw here.
                 return GetTokenValue(this.identifierToken).ToString();
             }
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set
+            {
+                this.identifierToken = SetToken(this.identifierToken, new global::App.Tokens.TypedToken(global::SharpRecognize.TokenType.Identifier, value));
+            }
         }
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override void Accept(global::SharpRecognize.ICodeModelVisitor visitor)
         {
             VisitLetClause(visitor, this);
+        }
+        
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal override void ResetState()
+        {
+            this.letToken = SetToken(this.letToken, new global::App.Tokens.TypedToken(global::SharpRecognize.TokenType.Let));
+            this.assignToken = SetToken(this.assignToken, new global::App.Tokens.TypedToken(global::SharpRecognize.TokenType.Assign));
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -389,12 +417,23 @@ namespace Expressions2
             {
                 return ((global::SharpRecognize.IUnaryExpression)(this.expression));
             }
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set
+            {
+                this.expression = SetNode(this.expression, value);
+            }
         }
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override void Accept(global::SharpRecognize.ICodeModelVisitor visitor)
         {
             VisitPreDecrementExpression(visitor, this);
+        }
+        
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal override void ResetState()
+        {
+            this.decToken = SetToken(this.decToken, new global::App.Tokens.TypedToken(global::SharpRecognize.TokenType.Dec));
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -493,6 +532,11 @@ namespace QueryJoins
             {
                 return ((global::SharpRecognize.IType)(this.type));
             }
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set
+            {
+                this.type = SetNode(this.type, value);
+            }
         }
         
         public SharpRecognize.IToken IdentifierToken
@@ -530,6 +574,11 @@ namespace QueryJoins
             {
                 return ((global::SharpRecognize.IExpression)(this.inExpression));
             }
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set
+            {
+                this.inExpression = SetNode(this.inExpression, value);
+            }
         }
         
         public SharpRecognize.IToken OnToken
@@ -552,6 +601,11 @@ namespace QueryJoins
             get
             {
                 return ((global::SharpRecognize.IExpression)(this.onExpression));
+            }
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set
+            {
+                this.onExpression = SetNode(this.onExpression, value);
             }
         }
         
@@ -576,6 +630,11 @@ namespace QueryJoins
             {
                 return ((global::SharpRecognize.IExpression)(this.equalsExpression));
             }
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set
+            {
+                this.equalsExpression = SetNode(this.equalsExpression, value);
+            }
         }
         
         /// <summary>
@@ -592,6 +651,11 @@ namespace QueryJoins
                     return null;
                 }
                 return GetTokenValue(this.identifierToken).ToString();
+            }
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set
+            {
+                this.identifierToken = SetToken(this.identifierToken, new global::App.Tokens.TypedToken(global::SharpRecognize.TokenType.Identifier, value));
             }
         }
         
@@ -638,12 +702,27 @@ namespace QueryJoins
                 }
                 return GetTokenValue(this.intoIdentifierToken).ToString();
             }
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set
+            {
+                this.intoIdentifierToken = SetToken(this.intoIdentifierToken, new global::App.Tokens.TypedToken(global::SharpRecognize.TokenType.Identifier, value));
+            }
         }
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override void Accept(global::SharpRecognize.ICodeModelVisitor visitor)
         {
             VisitJoinIntoClause(visitor, this);
+        }
+        
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal override void ResetState()
+        {
+            this.joinToken = SetToken(this.joinToken, new global::App.Tokens.TypedToken(global::SharpRecognize.TokenType.Join));
+            this.inToken = SetToken(this.inToken, new global::App.Tokens.TypedToken(global::SharpRecognize.TokenType.In));
+            this.onToken = SetToken(this.onToken, new global::App.Tokens.TypedToken(global::SharpRecognize.TokenType.On));
+            this.equalsToken = SetToken(this.equalsToken, new global::App.Tokens.TypedToken(global::SharpRecognize.TokenType.Equals));
+            this.intoToken = SetToken(this.intoToken, new global::App.Tokens.TypedToken(global::SharpRecognize.TokenType.Into));
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -19,6 +19,10 @@ namespace MulAssignModel
             {
                 return (IUnaryExpression)leftExpression;
             }
+            set
+            {
+                leftExpression = SetNode(leftExpression, value);
+            }
         }
 
         public IToken MulAssignToken
@@ -39,6 +43,10 @@ namespace MulAssignModel
             {
                 return (IExpression)rightExpression;
             }
+            set
+            {
+                rightExpression = SetNode(rightExpression, value);
+            }
         }
 
         public override void Accept(ICodeModelVisitor visitor)
@@ -46,6 +54,11 @@ namespace MulAssignModel
             // Casting to IMulAssign selects the visitor overload for this node kind rather than a
             // more general one.
             visitor.Visit((IMulAssign)this);
+        }
+
+        internal override void ResetState()
+        {
+            mulAssignToken = SetToken(mulAssignToken, new App.Tokens.TypedToken(TokenType.MulAssign));
         }
 
         /// <summary>

@@ -18,6 +18,7 @@ namespace NotEqualExpressions
         
         public IEqualityExpression LeftExpression {
             get { return _leftExpression; }
+            set { _leftExpression = SetNode(_leftExpression, value); }
         }
         
         public IToken NotEqualToken {
@@ -27,10 +28,15 @@ namespace NotEqualExpressions
         
         public IRelationalExpression RightExpression {
             get { return _rightExpression; }
+            set { _rightExpression = SetNode(_rightExpression, value); }
         }
         
         public override void Accept(ICodeModelVisitor visitor) {
             visitor.Visit((INotEqualExpression) this);
+        }
+        
+        internal override void ResetState() {
+            _notEqualToken = SetToken(_notEqualToken, new App.Tokens.TypedToken(TokenType.NotEqual));
         }
         
         public override void VisitChildNodes(ICodeModelVisitor visitor) {

@@ -28,6 +28,11 @@ namespace PlusAssignments
 			{
 				return (IUnaryExpression)this.leftExpression;
 			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				this.leftExpression = SetNode(this.leftExpression, value);
+			}
 		}
 
 		public IToken PlusAssignToken
@@ -51,6 +56,11 @@ namespace PlusAssignments
 			{
 				return (IExpression)this.rightExpression;
 			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				this.rightExpression = SetNode(this.rightExpression, value);
+			}
 		}
 
 		/// <summary>
@@ -61,6 +71,12 @@ namespace PlusAssignments
 		{
 			ICodeModelVisitor obj = visitor;
 			VisitPlusAssign(obj, this);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal override void ResetState()
+		{
+			this.plusAssignToken = SetToken(this.plusAssignToken, new App.Tokens.TypedToken(TokenType.PlusAssign));
 		}
 
 		/// <summary>

@@ -28,6 +28,11 @@ namespace RelationalExpressions
 			{
 				return (IRelationalExpression)this.leftExpression;
 			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				this.leftExpression = SetNode(this.leftExpression, value);
+			}
 		}
 
 		public IToken LessOrEqualToken
@@ -51,6 +56,11 @@ namespace RelationalExpressions
 			{
 				return (IShiftExpression)this.rightExpression;
 			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				this.rightExpression = SetNode(this.rightExpression, value);
+			}
 		}
 
 		/// <summary>
@@ -61,6 +71,12 @@ namespace RelationalExpressions
 		{
 			ICodeModelVisitor obj = visitor;
 			VisitLessOrEqual(obj, this);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal override void ResetState()
+		{
+			this.lessOrEqualToken = SetToken(this.lessOrEqualToken, new App.Tokens.TypedToken(TokenType.LessOrEqual));
 		}
 
 		/// <summary>

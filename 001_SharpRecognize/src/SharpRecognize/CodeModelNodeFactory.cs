@@ -349,7 +349,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IConditionalNotExpression CreateConditionalNotExpression()
         {
-            return factory<global::hs.ConditionalNotExpressionNode>(new global::hs.ConditionalNotExpressionNode());
+            return factory<global::UnaryExpressions.ConditionalNotExpressionNode>(new global::UnaryExpressions.ConditionalNotExpressionNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static INotExpression CreateNotExpression()
@@ -369,7 +369,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ICastExpression CreateCastExpression()
         {
-            return factory<global::gk.CastExpressionNode>(new global::gk.CastExpressionNode());
+            return factory<global::CodeModel.Casts.CastExpressionNode>(new global::CodeModel.Casts.CastExpressionNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IInvocationOrCastExpression CreateInvocationOrCastExpression()
@@ -384,7 +384,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IDivExpression CreateDivExpression()
         {
-            return factory<global::ls.DivExpressionNode>(new global::ls.DivExpressionNode());
+            return factory<global::Expressions4.DivExpressionNode>(new global::Expressions4.DivExpressionNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IModExpression CreateModExpression()
@@ -459,7 +459,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IXorExpression CreateXorExpression()
         {
-            return factory<global::kq.XorExpression>(new global::kq.XorExpression());
+            return factory<global::XorExpression>(new global::XorExpression());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IOrExpression CreateOrExpression()
@@ -469,7 +469,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IBinaryConditionalAndExpression CreateBinaryConditionalAndExpression()
         {
-            return factory<global::bb.BinaryConditionalAndExpressionNode>(new global::bb.BinaryConditionalAndExpressionNode());
+            return factory<global::SharpRecognize.Syntax.Expressions.BinaryConditionalAndExpressionNode>(new global::SharpRecognize.Syntax.Expressions.BinaryConditionalAndExpressionNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IBinaryConditionalOrExpression CreateBinaryConditionalOrExpression()
@@ -494,12 +494,12 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IExplicitAnonymousFunctionSignature CreateExplicitAnonymousFunctionSignature()
         {
-            return factory<global::fr.ExplicitAnonymousFunctionSignature>(new global::fr.ExplicitAnonymousFunctionSignature());
+            return factory<global::CodeModel.AnonymousSignatures.ExplicitAnonymousFunctionSignature>(new global::CodeModel.AnonymousSignatures.ExplicitAnonymousFunctionSignature());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IExplicitAnonymousFunctionParameter CreateExplicitAnonymousFunctionParameter()
         {
-            return factory<global::bk.ExplicitAnonymousFunctionParameter>(new global::bk.ExplicitAnonymousFunctionParameter());
+            return factory<global::CodeModel.ExplicitParameters.ExplicitAnonymousFunctionParameter>(new global::CodeModel.ExplicitParameters.ExplicitAnonymousFunctionParameter());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IParenthesizedImplicitAnonymousFunctionSignature CreateParenthesizedImplicitAnonymousFunctionSignature()
@@ -539,7 +539,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IWhereClause CreateWhereClause()
         {
-            return factory<global::q.WhereClause>(new global::q.WhereClause());
+            return factory<global::WhereClauseModel.WhereClause>(new global::WhereClauseModel.WhereClause());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IJoinClause CreateJoinClause()
@@ -559,7 +559,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IOrdering CreateOrdering()
         {
-            return factory<global::bf.Ordering>(new global::bf.Ordering());
+            return factory<global::Ordering>(new global::Ordering());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ISelectClause CreateSelectClause()

@@ -14,6 +14,10 @@ namespace ShiftExpressions
 			{
 				return (IUnaryExpression)_leftExpression;
 			}
+			set
+			{
+				_leftExpression = SetNode(_leftExpression, value);
+			}
 		}
 
 		public IToken ShiftRightAssignToken
@@ -34,11 +38,20 @@ namespace ShiftExpressions
 			{
 				return (IExpression)_rightExpression;
 			}
+			set
+			{
+				_rightExpression = SetNode(_rightExpression, value);
+			}
 		}
 
 		public override void Accept(ICodeModelVisitor visitor)
 		{
 			((ICodeModelVisitor)visitor).Visit((IShiftRightAssign)this);
+		}
+
+		internal override void ResetState()
+		{
+			_shiftRightAssignToken = SetToken(_shiftRightAssignToken, new App.Tokens.TypedToken(TokenType.ShiftRightAssign));
 		}
 
 		public override void VisitChildNodes(ICodeModelVisitor visitor)

@@ -20,7 +20,7 @@ namespace UnaryExpressions {
         #endregion
 
 		#region Instance Properties Exposing Child Nodes
-		public IUnaryExpression Expression { get { return (IUnaryExpression)this.expression; } }
+		public IUnaryExpression Expression { get { return (IUnaryExpression)this.expression; } set { this.expression = SetNode(this.expression, value); } }
 		#endregion
 
 		#region Instance Properties Exposing Tokens
@@ -36,7 +36,11 @@ namespace UnaryExpressions {
 		#region ICodeModelNode implementation
 
 		public override void Accept(ICodeModelVisitor visitor) {
-			visitor.Visit(this);
+			visitor.Visit((IConditionalNotExpression)this);
+		}
+
+		internal override void ResetState() {
+			this.conditionalNotToken = SetToken(this.conditionalNotToken, new App.Tokens.TypedToken(TokenType.ConditionalNot));
 		}
 
 		#endregion // ICodeModelNode implementation

@@ -26,11 +26,21 @@ namespace WhereClauseModel
             {
                 return this.expression;
             }
+
+            set
+            {
+                this.expression = SetNode(this.expression, value);
+            }
         }
 
         public override void Accept(ICodeModelVisitor visitor)
         {
             visitor.Visit((IWhereClause)this);
+        }
+
+        internal override void ResetState()
+        {
+            this.whereToken = SetToken(this.whereToken, new App.Tokens.TypedToken(TokenType.Where));
         }
 
         public override void VisitChildNodes(ICodeModelVisitor visitor)

@@ -30,7 +30,7 @@ namespace CodeModel.AnonymousParameters
         }
 
         /// <summary>
-        /// Null for implicitly typed parameters. It has no setter here.
+        /// Null for implicitly typed parameters.
         /// </summary>
         public SharpRecognize.IType Type
         {
@@ -38,6 +38,10 @@ namespace CodeModel.AnonymousParameters
             {
                 SharpRecognize.IType result = (SharpRecognize.IType)type;
                 return result;
+            }
+            set
+            {
+                type = SetNode(type, value);
             }
         }
 
@@ -78,6 +82,20 @@ namespace CodeModel.AnonymousParameters
                 }
                 return SharpRecognize.AnonymousFunctionParameterModifier.None;
             }
+            set
+            {
+                // None removes the modifier token; Out and Ref set the matching keyword.
+                App.Tokens.TypedToken token = null;
+                if (value == SharpRecognize.AnonymousFunctionParameterModifier.Out)
+                {
+                    token = new App.Tokens.TypedToken(SharpRecognize.TokenType.Out);
+                }
+                else if (value == SharpRecognize.AnonymousFunctionParameterModifier.Ref)
+                {
+                    token = new App.Tokens.TypedToken(SharpRecognize.TokenType.Ref);
+                }
+                modifierToken = SetToken(modifierToken, token);
+            }
         }
 
         /// <summary>
@@ -93,6 +111,10 @@ namespace CodeModel.AnonymousParameters
                     return null;
                 }
                 return GetTokenValue(identifierToken).ToString();
+            }
+            set
+            {
+                identifierToken = SetToken(identifierToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.Identifier, value));
             }
         }
 
@@ -116,7 +138,7 @@ namespace CodeModel.AnonymousParameters
         /// <summary>
         /// Empty on purpose: this node has no cached derived state to reset.
         /// </summary>
-        internal override void ClearState()
+        internal override void ResetState()
         {
         }
 

@@ -7,7 +7,7 @@ namespace CodeModel.AnonymousSignatures
 	using s;
 	using CodeModel.AnonymousParameters;
 	using CodeModel.ExplicitParameters;
-	using CodeModel.Diagnostics;
+	using gc;
 
 	/// <summary>
 	/// ExplicitAnonymousFunctionSignature:
@@ -36,6 +36,7 @@ namespace CodeModel.AnonymousSignatures
 		public ISeparatedCodeModelNodes<IExplicitAnonymousFunctionParameter> ParameterList
 		{
 			get { return (ISeparatedCodeModelNodes<IExplicitAnonymousFunctionParameter>)parameterList; }
+			set { parameterList = SetSeparatedNodes(parameterList, value, TokenType.Comma); }
 		}
 
 		object rightParenthesisToken;
@@ -128,6 +129,12 @@ namespace CodeModel.AnonymousSignatures
 		public override void Accept(ICodeModelVisitor visitor)
 		{
 			visitor.Visit((IExplicitAnonymousFunctionSignature)this);
+		}
+
+		internal override void ResetState()
+		{
+			leftParenthesisToken = SetToken(leftParenthesisToken, new App.Tokens.TypedToken(TokenType.LeftParenthesis));
+			rightParenthesisToken = SetToken(rightParenthesisToken, new App.Tokens.TypedToken(TokenType.RightParenthesis));
 		}
 
 		/// <summary>

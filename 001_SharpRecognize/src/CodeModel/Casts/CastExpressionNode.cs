@@ -71,6 +71,11 @@ namespace CodeModel.Casts
 				}
 			}
 		}
+		internal override void ResetState()
+		{
+			leftParenthesisToken = SetToken( leftParenthesisToken , new App.Tokens.TypedToken( TokenType.LeftParenthesis ) );
+			rightParenthesisToken = SetToken( rightParenthesisToken , new App.Tokens.TypedToken( TokenType.RightParenthesis ) );
+		}
 		/// <summary>
 		/// Sets only the left parenthesis token and the type. The right parenthesis token and the
 		/// operand are not touched here. A null argument list leaves the node unchanged.
@@ -146,6 +151,10 @@ namespace CodeModel.Casts
 			{
 				return ( SharpRecognize.IType )type;
 			}
+			set
+			{
+				type = SetNode( type , value );
+			}
 		}
 		public SharpRecognize.IToken RightParenthesisToken
 		{
@@ -163,6 +172,10 @@ namespace CodeModel.Casts
 			get
 			{
 				return ( SharpRecognize.IUnaryExpression )expression;
+			}
+			set
+			{
+				expression = SetNode( expression , value );
 			}
 		}
 #region Private Fields

@@ -15,6 +15,10 @@ namespace CodeModel.Expressions
             {
                 return ((SharpRecognize.IParenthesizedExpression)(this.parenthesizedExpression));
             }
+            set
+            {
+                this.parenthesizedExpression = SetNode(this.parenthesizedExpression, value);
+            }
         }
         
         public SharpRecognize.IPrimaryExpression PrimaryExpression
@@ -22,6 +26,10 @@ namespace CodeModel.Expressions
             get
             {
                 return ((SharpRecognize.IPrimaryExpression)(this.primaryExpression));
+            }
+            set
+            {
+                this.primaryExpression = SetNode(this.primaryExpression, value);
             }
         }
         
@@ -47,7 +55,7 @@ namespace CodeModel.Expressions
             }
         }
         
-        internal override void Reset()
+        internal override void ResetState()
         {
         }
 

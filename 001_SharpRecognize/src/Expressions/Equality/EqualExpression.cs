@@ -6,6 +6,7 @@ namespace Expressions.Equality {
 
 		public SharpRecognize.IEqualityExpression LeftExpression {
 			get { return (SharpRecognize.IEqualityExpression)leftExpression; }
+			set { leftExpression = SetNode(leftExpression, value); }
 		}
 		public SharpRecognize.IToken EqualToken {
 			get { return (SharpRecognize.IToken)equalToken; }
@@ -13,9 +14,13 @@ namespace Expressions.Equality {
 		}
 		public SharpRecognize.IRelationalExpression RightExpression {
 			get { return (SharpRecognize.IRelationalExpression)rightExpression; }
+			set { rightExpression = SetNode(rightExpression, value); }
 		}
 		public override void Accept(SharpRecognize.ICodeModelVisitor v) {
 			VisitSelf(v, this);
+		}
+		internal override void ResetState() {
+			equalToken = SetToken(equalToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.Equal));
 		}
 		public override void VisitChildNodes(SharpRecognize.ICodeModelVisitor v) {
 			if (leftExpression != null)

@@ -18,6 +18,11 @@ namespace Syntax.Assignments
             visitor.Visit((IAssign) this);
         }
 
+        internal override void ResetState()
+        {
+            this.assignToken = SetToken(this.assignToken, new App.Tokens.TypedToken(TokenType.Assign));
+        }
+
         public override void VisitChildNodes(ICodeModelVisitor visitor)
         {
             if (this.LeftExpression != null)
@@ -40,6 +45,10 @@ namespace Syntax.Assignments
             {
                 return (IUnaryExpression) this.leftExpression;
             }
+            set
+            {
+                this.leftExpression = SetNode(this.leftExpression, value);
+            }
         }
 
         public IToken AssignToken
@@ -59,6 +68,10 @@ namespace Syntax.Assignments
             get
             {
                 return (IExpression) this.rightExpression;
+            }
+            set
+            {
+                this.rightExpression = SetNode(this.rightExpression, value);
             }
         }
     }

@@ -21,6 +21,9 @@ namespace Syntax.ModAssign {
             get {
                 return ((SharpRecognize.IUnaryExpression)(this.leftExpression));
             }
+            set {
+                this.leftExpression = SetNode(this.leftExpression, value);
+            }
         }
         
         public SharpRecognize.IToken ModAssignToken {
@@ -36,6 +39,9 @@ namespace Syntax.ModAssign {
             get {
                 return ((SharpRecognize.IExpression)(this.rightExpression));
             }
+            set {
+                this.rightExpression = SetNode(this.rightExpression, value);
+            }
         }
 
         /// <summary>
@@ -44,6 +50,10 @@ namespace Syntax.ModAssign {
         /// </summary>
         public override void Accept(SharpRecognize.ICodeModelVisitor visitor) {
             visitor.Visit((SharpRecognize.IModAssign)this);
+        }
+        
+        internal override void ResetState() {
+            this.modAssignToken = SetToken(this.modAssignToken, new App.Tokens.TypedToken(TokenType.ModAssign));
         }
         
         /// <summary>

@@ -19,6 +19,11 @@ namespace Syntax.Operators
             visitor.Visit((IPlusExpression) this);
         }
 
+        internal override void ResetState()
+        {
+            this.plusToken = SetToken(this.plusToken, new App.Tokens.TypedToken(TokenType.Plus));
+        }
+
         public override void VisitChildNodes(ICodeModelVisitor visitor)
         {
             if (this.LeftExpression != null)
@@ -41,6 +46,10 @@ namespace Syntax.Operators
             {
                 return (IAdditiveExpression) this.leftExpression;
             }
+            set
+            {
+                this.leftExpression = SetNode(this.leftExpression, value);
+            }
         }
 
         public IToken PlusToken
@@ -60,6 +69,10 @@ namespace Syntax.Operators
             get
             {
                 return (IMultiplicativeExpression) this.rightExpression;
+            }
+            set
+            {
+                this.rightExpression = SetNode(this.rightExpression, value);
             }
         }
     }

@@ -21,17 +21,26 @@ namespace Syntax.QueryBody {
             get {
                 return ((SharpRecognize.ICodeModelNodes<SharpRecognize.IQueryBodyClause>)(this.queryBodyClauses));
             }
+            set {
+                this.queryBodyClauses = SetNodes(this.queryBodyClauses, value);
+            }
         }
         
         public SharpRecognize.ISelectOrGroupClause SelectOrGroupClause {
             get {
                 return ((SharpRecognize.ISelectOrGroupClause)(this.selectOrGroupClause));
             }
+            set {
+                this.selectOrGroupClause = SetNode(this.selectOrGroupClause, value);
+            }
         }
         
         public SharpRecognize.IQueryContinuation Continuation {
             get {
                 return ((SharpRecognize.IQueryContinuation)(this.continuation));
+            }
+            set {
+                this.continuation = SetNode(this.continuation, value);
             }
         }
 

@@ -29,6 +29,9 @@ namespace Syntax.TernaryConditional {
             get {
                 return ((SharpRecognize.INullCoalescingExpression)(this.conditionExpression));
             }
+            set {
+                this.conditionExpression = SetNode(this.conditionExpression, value);
+            }
         }
         
         public SharpRecognize.IToken ConditionToken {
@@ -43,6 +46,9 @@ namespace Syntax.TernaryConditional {
         public SharpRecognize.IExpression TrueExpression {
             get {
                 return ((SharpRecognize.IExpression)(this.trueExpression));
+            }
+            set {
+                this.trueExpression = SetNode(this.trueExpression, value);
             }
         }
         
@@ -59,6 +65,9 @@ namespace Syntax.TernaryConditional {
             get {
                 return ((SharpRecognize.IExpression)(this.falseExpression));
             }
+            set {
+                this.falseExpression = SetNode(this.falseExpression, value);
+            }
         }
 
         /// <summary>
@@ -67,6 +76,11 @@ namespace Syntax.TernaryConditional {
         /// </summary>
         public override void Accept(SharpRecognize.ICodeModelVisitor visitor) {
             visitor.Visit((SharpRecognize.ITernaryConditionalExpression)this);
+        }
+        
+        internal override void ResetState() {
+            this.conditionToken = SetToken(this.conditionToken, new App.Tokens.TypedToken(TokenType.Condition));
+            this.colonToken = SetToken(this.colonToken, new App.Tokens.TypedToken(TokenType.Colon));
         }
         
         /// <summary>

@@ -32,6 +32,9 @@ namespace Syntax.UnaryPlus {
             get {
                 return ((SharpRecognize.IUnaryExpression)(this.expression));
             }
+            set {
+                this.expression = SetNode(this.expression, value);
+            }
         }
 
         /// <summary>
@@ -52,6 +55,10 @@ namespace Syntax.UnaryPlus {
             if ((this.expression != null)) {
                 this.expression.Accept(visitor);
             }
+        }
+        
+        internal override void ResetState() {
+            this.plusToken = SetToken(this.plusToken, new App.Tokens.TypedToken(TokenType.Plus));
         }
     }
 }

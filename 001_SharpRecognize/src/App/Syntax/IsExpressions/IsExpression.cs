@@ -17,7 +17,7 @@ namespace App.Syntax.IsExpressions
 				return this.expression;
 			}
 			set {
-				this.expression = value;
+				this.expression = SetNode(this.expression, value);
 			}
 		}
 
@@ -38,12 +38,19 @@ namespace App.Syntax.IsExpressions
 			get {
 				return this.type;
 			}
+			set {
+				this.type = SetNode(this.type, value);
+			}
 		}
 
 		public override void Accept (ICodeModelVisitor visitor) {
 			// The cast picks the IIsExpression overload of Visit, since this class implements many
 			// interfaces and the overload choice would otherwise be ambiguous.
 			visitor.Visit ((IIsExpression) this);
+		}
+
+		internal override void ResetState () {
+			this.isToken = SetToken (this.isToken, new App.Tokens.TypedToken (TokenType.Is));
 		}
 
 		public override void VisitChildNodes (ICodeModelVisitor visitor) {

@@ -28,6 +28,7 @@ namespace App.Syntax.Lambdas {
 
         public IAnonymousFunctionSignature Signature {
             get { return signature; }
+            set { signature = SetNode(signature, value); }
         }
 
         public IToken ArrowToken {
@@ -37,12 +38,17 @@ namespace App.Syntax.Lambdas {
 
         public IAnonymousFunctionBody Body {
             get { return body; }
+            set { body = SetNode(body, value); }
         }
 
         public override void Accept(ICodeModelVisitor visitor) {
             // The cast fixes the ILambdaExpression overload of Visit among the interfaces this
             // node implements.
             visitor.Visit((ILambdaExpression)this);
+        }
+
+        internal override void ResetState() {
+            arrowToken = SetToken(arrowToken, new App.Tokens.TypedToken(TokenType.Arrow));
         }
 
         public override void VisitChildNodes(ICodeModelVisitor visitor) {

@@ -20,18 +20,19 @@ namespace App.Syntax.Operators2
 		public IInclusiveOrExpression LeftExpression
 		{
 			get { return leftExpression; }
+			set { leftExpression = SetNode(leftExpression, value); }
 		}
 
 		public IToken OrToken
 		{
 			get { return orToken; }
-			// Only the token can be set from outside the class. The two operands have no setter.
 			internal set { orToken = value; }
 		}
 
 		public IExclusiveOrExpression RightExpression
 		{
 			get { return rightExpression; }
+			set { rightExpression = SetNode(rightExpression, value); }
 		}
 
 		public override void Accept(ICodeModelVisitor visitor)
@@ -39,6 +40,11 @@ namespace App.Syntax.Operators2
 			// The cast selects the IOrExpression overload of Visit. Without it, the class's many
 			// interfaces could make the call ambiguous or pick another overload.
 			visitor.Visit((IOrExpression)this);
+		}
+
+		internal override void ResetState()
+		{
+			orToken = SetToken(orToken, new App.Tokens.TypedToken(TokenType.Or));
 		}
 
 		public override void VisitChildNodes(ICodeModelVisitor visitor)

@@ -6,6 +6,7 @@ namespace Expressions.Compound.Division {
 
 		public SharpRecognize.IUnaryExpression LeftExpression {
 			get { return (SharpRecognize.IUnaryExpression)leftExpression; }
+			set { leftExpression = SetNode(leftExpression, value); }
 		}
 		public SharpRecognize.IToken DivAssignToken {
 			get { return (SharpRecognize.IToken)divAssignToken; }
@@ -13,9 +14,13 @@ namespace Expressions.Compound.Division {
 		}
 		public SharpRecognize.IExpression RightExpression {
 			get { return (SharpRecognize.IExpression)rightExpression; }
+			set { rightExpression = SetNode(rightExpression, value); }
 		}
 		public override void Accept(SharpRecognize.ICodeModelVisitor v) {
 			VisitSelf(v, this);
+		}
+		internal override void ResetState() {
+			divAssignToken = SetToken(divAssignToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.DivAssign));
 		}
 		public override void VisitChildNodes(SharpRecognize.ICodeModelVisitor v) {
 			if (leftExpression != null)

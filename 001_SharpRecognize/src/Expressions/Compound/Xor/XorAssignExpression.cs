@@ -6,6 +6,7 @@ namespace Expressions.Compound.Xor {
 
 		public SharpRecognize.IUnaryExpression LeftExpression {
 			get { return (SharpRecognize.IUnaryExpression)leftExpression; }
+			set { leftExpression = SetNode(leftExpression, value); }
 		}
 		public SharpRecognize.IToken XorAssignToken {
 			get { return (SharpRecognize.IToken)xorAssignToken; }
@@ -13,9 +14,13 @@ namespace Expressions.Compound.Xor {
 		}
 		public SharpRecognize.IExpression RightExpression {
 			get { return (SharpRecognize.IExpression)rightExpression; }
+			set { rightExpression = SetNode(rightExpression, value); }
 		}
 		public override void Accept(SharpRecognize.ICodeModelVisitor v) {
 			VisitSelf(v, this);
+		}
+		internal override void ResetState() {
+			xorAssignToken = SetToken(xorAssignToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.XorAssign));
 		}
 		public override void VisitChildNodes(SharpRecognize.ICodeModelVisitor v) {
 			if (leftExpression != null)

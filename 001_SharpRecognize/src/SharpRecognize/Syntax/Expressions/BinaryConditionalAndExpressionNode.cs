@@ -16,6 +16,7 @@ namespace SharpRecognize.Syntax.Expressions {
 		/// </summary>
 		public IConditionalAndExpression LeftExpression {
 			get { return this.leftExpression; }
+			set { this.leftExpression = SetNode(this.leftExpression, value); }
 		}
 
 		/// <summary>
@@ -31,6 +32,7 @@ namespace SharpRecognize.Syntax.Expressions {
 		/// </summary>
 		public IInclusiveOrExpression RightExpression {
 			get { return this.rightExpression; }
+			set { this.rightExpression = SetNode(this.rightExpression, value); }
 		}
 
 		#region ICodeModelNode
@@ -38,7 +40,14 @@ namespace SharpRecognize.Syntax.Expressions {
 		/// Implements Visitor pattern.
 		/// </summary>
 		public override void Accept(ICodeModelVisitor visitor) {
-			visitor.Visit(this);
+			visitor.Visit((IBinaryConditionalAndExpression)this);
+		}
+
+		/// <summary>
+		/// Creates the operator token of a node built in code.
+		/// </summary>
+		internal override void ResetState() {
+			this.conditionalAndToken = SetToken(this.conditionalAndToken, new global::App.Tokens.TypedToken(TokenType.ConditionalAnd));
 		}
 
 		/// <summary>

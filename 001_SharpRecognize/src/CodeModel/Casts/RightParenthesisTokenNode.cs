@@ -1,0 +1,23 @@
+using System.Runtime.CompilerServices;
+using SharpRecognize;
+
+namespace ct
+{
+	/// <summary>
+	/// Immutable pair of a primary expression and the nullable token ("?") that follows it, as in
+	/// the cast "(int?)x"; both are stored as given, null included.
+	/// </summary>
+	internal class RightParenthesisTokenNode
+	{
+		internal readonly object gow;
+
+		internal readonly object gox;
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal RightParenthesisTokenNode(IPrimaryExpression expression, IToken nullableToken)
+		{
+			this.gow = expression;
+			this.gox = nullableToken;
+		}
+	}
+}
