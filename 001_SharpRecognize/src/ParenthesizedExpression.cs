@@ -1,6 +1,7 @@
 using System.Runtime.CompilerServices;
 using SharpRecognize;
 using s;
+using App.Tokens;
 
 internal class ParenthesizedExpression:CodeModelNodeBase, IAdditiveExpression, IAndExpression, IAnonymousFunctionBody, SharpRecognize.IArgument, ICodeModelNode, ICodeModelNodeOwner, IConditionalAndExpression, IConditionalExpression, IConditionalOrExpression, IElementInitializer, IEqualityExpression, IExclusiveOrExpression, IExpression, IInclusiveOrExpression, IInitializerValue, ILocalVariableInitializer, IMultiplicativeExpression, INonAssignmentExpression, INullCoalescingExpression, IParenthesizedExpression, IPrimaryExpression, IPrimaryNoArrayCreationExpression, IRelationalExpression, IResourceAcquisition, IShiftExpression, ITokenOwner, IUnaryExpression, IVariableInitializer{
   private object leftParenthesisToken;
@@ -28,10 +29,14 @@ internal class ParenthesizedExpression:CodeModelNodeBase, IAdditiveExpression, I
     get{
       return (IExpression)expression;
     }
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    set{
+      expression = SetNode(expression, value);
+    }
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
-  internal void AssignFromContext(ArgumentList context){
+  internal void AssignFromContext(Pairs.ArgumentList context){
     leftParenthesisToken = ((context != null) ? GetContextToken(context) : null);
     expression = ((context != null) ? GetContextExpression(context) : null);
   }
@@ -66,13 +71,19 @@ internal class ParenthesizedExpression:CodeModelNodeBase, IAdditiveExpression, I
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
+  internal override void ResetState(){
+    leftParenthesisToken = SetToken(leftParenthesisToken, new TypedToken(TokenType.LeftParenthesis));
+    rightParenthesisToken = SetToken(rightParenthesisToken, new TypedToken(TokenType.RightParenthesis));
+  }
+
+  [MethodImpl(MethodImplOptions.NoInlining)]
   internal static object GetContextToken(object context){
-    return ((ArgumentList)context).igb();
+    return ((Pairs.ArgumentList)context).GetLeadingToken();
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static object GetContextExpression(object context){
-    return ((ArgumentList)context).igd();
+    return ((Pairs.ArgumentList)context).GetLeadingExpression();
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]

@@ -62,5 +62,12 @@ namespace CodeModel
                 ((IToken) this.asteriskToken).Accept((ICodeModelVisitor) visitor);
             }
         }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal override void ResetState()
+        {
+            this.voidToken = SetToken(this.voidToken, new global::App.Tokens.TypedToken(TokenType.Void));
+            this.asteriskToken = SetToken(this.asteriskToken, new global::App.Tokens.TypedToken(TokenType.Asterisk));
+        }
     }
 }

@@ -12,19 +12,21 @@ namespace CodeModel2
         }
 
         /// <summary>
-        /// Gets the node of the type in the array definition.
+        /// Gets or sets the node of the type in the array definition.
         /// </summary>
         public SharpRecognize.IType Type
         {
             get { return (SharpRecognize.IType)this.m_Type; }
+            set { this.m_Type = SetNode(this.m_Type, value); }
         }
 
         /// <summary>
-        /// Gets the collection of rank specifiers of the array type.
+        /// Gets or sets the collection of rank specifiers of the array type.
         /// </summary>
         public SharpRecognize.ICodeModelNodes<SharpRecognize.IRankSpecifier> RankSpecifiers
         {
             get { return (SharpRecognize.ICodeModelNodes<SharpRecognize.IRankSpecifier>)this.m_RankSpecifiers; }
+            set { this.m_RankSpecifiers = SetNodes(this.m_RankSpecifiers, value); }
         }
 
         /// <summary>
@@ -54,7 +56,7 @@ namespace CodeModel2
             }
         }
 
-        internal override void aaw()
+        internal override void ResetState()
         {
         }
 

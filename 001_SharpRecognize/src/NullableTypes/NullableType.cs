@@ -1,5 +1,6 @@
 using s;
 using SharpRecognize;
+using App.Tokens;
 
 
 namespace NullableTypes {
@@ -7,10 +8,18 @@ namespace NullableTypes {
   internal class NullableType
     : CodeModelNodeBase, INullableType {
 
+    private IType
+    type;
+
+
     public IType
     Type {
-      get;
-      internal set;
+      get {
+        return type;
+      }
+      set {
+        type = SetNode (type, value);
+      }
     }
 
 
@@ -26,7 +35,7 @@ namespace NullableTypes {
       ICodeModelVisitor codeModelVisitor
       ) {
 
-      codeModelVisitor.Visit (this);
+      codeModelVisitor.Visit ((INullableType) this);
     }
 
 
@@ -45,6 +54,14 @@ namespace NullableTypes {
       if (NullableToken != null) {
         NullableToken.Accept (codeModelVisitor);
       }
+    }
+
+
+    internal override void
+    ResetState (
+      ) {
+
+      NullableToken = SetToken (NullableToken, new TypedToken (TokenType.Nullable));
     }
   }
 }

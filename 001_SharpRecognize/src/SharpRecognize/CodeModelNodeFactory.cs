@@ -156,7 +156,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IParenthesizedExpression CreateParenthesizedExpression()
         {
-            return factory<global::be.ParenthesizedExpression>(new global::be.ParenthesizedExpression());
+            return factory<global::ParenthesizedExpression>(new global::ParenthesizedExpression());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IInvocationExpression CreateInvocationExpression()
@@ -1198,7 +1198,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IUnmanagedPointerType CreateUnmanagedPointerType()
         {
-            return factory<global::ay.PointerType>(new global::ay.PointerType());
+            return factory<global::SharpRecognize.Syntax.Types.PointerType>(new global::SharpRecognize.Syntax.Types.PointerType());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IVoidPointerType CreateVoidPointerType()

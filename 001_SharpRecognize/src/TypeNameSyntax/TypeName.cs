@@ -3,6 +3,7 @@ using System.Runtime.CompilerServices;
 using Token = SharpRecognize.IToken;
 
 using SharpRecognize;
+using App.Tokens;
 
 namespace TypeNameSyntax
 {
@@ -65,11 +66,12 @@ namespace TypeNameSyntax
                 this.TypeArgumentList.Accept(visitor);
             }
         }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal override void ResetState()
+        {
+            _dotToken = SetToken(_dotToken, new TypedToken(TokenType.Dot));
+        }
         #region Fields
-        /// <summary>
-        /// The qualifier and the type argument list have no setter in this class and stay null
-        /// unless assigned elsewhere.
-        /// </summary>
         INamespaceOrTypeName _qualifier;
         Token _dotToken;
         Token _identifierToken;
@@ -81,6 +83,8 @@ namespace TypeNameSyntax
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get { return _qualifier; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { _qualifier = SetNode(_qualifier, value); }
         }
 
         public Token DotToken
@@ -103,6 +107,8 @@ namespace TypeNameSyntax
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get { return _typeArgumentList; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { _typeArgumentList = SetNode(_typeArgumentList, value); }
         }
         public string Identifier
         {
@@ -110,6 +116,8 @@ namespace TypeNameSyntax
             get { 
                 if (this.IdentifierToken == null) {return null;}
                 return this.IdentifierToken.GetValue().ToString(); }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { _identifierToken = SetToken(_identifierToken, new TypedToken(TokenType.Identifier, value)); }
         }
 
         #endregion

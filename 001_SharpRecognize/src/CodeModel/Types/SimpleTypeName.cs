@@ -1,6 +1,7 @@
 namespace CodeModel.Types
 {
     using s;
+    using App.Tokens;
     
     internal class SimpleTypeName : CodeModelNodeBase, SharpRecognize.IClassType, SharpRecognize.ICodeModelNode, SharpRecognize.ICodeModelNodeOwner, SharpRecognize.ILocalVariableType, SharpRecognize.INamespaceOrTypeName, SharpRecognize.IPrimaryConstraint, SharpRecognize.IReferenceType, SharpRecognize.IReturnType, SharpRecognize.ISecondaryConstraint, SharpRecognize.ISimpleNamespaceOrTypeName, SharpRecognize.IStructType, SharpRecognize.ITokenOwner, SharpRecognize.IType, SharpRecognize.ITypeParameterConstraint, SharpRecognize.IValueType
     {
@@ -27,6 +28,10 @@ namespace CodeModel.Types
             {
                 return ((SharpRecognize.ITypeArgumentList)(this.typeArgumentList));
             }
+            set
+            {
+                this.typeArgumentList = SetNode(this.typeArgumentList, value);
+            }
         }
         
         public string Identifier
@@ -38,6 +43,10 @@ namespace CodeModel.Types
                     return null;
                 }
                 return GetIdentifierValue(this.identifierToken).ToString();
+            }
+            set
+            {
+                this.identifierToken = SetToken(this.identifierToken, new TypedToken(SharpRecognize.TokenType.Identifier, value));
             }
         }
         
@@ -58,7 +67,7 @@ namespace CodeModel.Types
             }
         }
         
-        internal override void Reset()
+        internal override void ResetState()
         {
         }
 

@@ -1,6 +1,7 @@
 using SharpRecognize;
 using SharpRecognize.Implementation;
 using s;
+using App.Tokens;
 
 namespace App.Syntax.Invocations
 {
@@ -16,6 +17,9 @@ namespace App.Syntax.Invocations
 			get {
 				return this.expression;
 			}
+			set {
+				this.expression = SetNode (this.expression, value);
+			}
 		}
 
 		private ISeparatedCodeModelNodes<IArgument> argumentList;
@@ -23,6 +27,9 @@ namespace App.Syntax.Invocations
 		public ISeparatedCodeModelNodes<IArgument> ArgumentList {
 			get {
 				return this.argumentList;
+			}
+			set {
+				this.argumentList = SetSeparatedNodes (this.argumentList, value, TokenType.Comma);
 			}
 		}
 
@@ -45,6 +52,11 @@ namespace App.Syntax.Invocations
 				( (SeparatedCodeModelNodes<IArgument>) this.ArgumentList).Accept (visitor);
 			if (this.RightParenthesisToken != null)
 				( (IToken) this.RightParenthesisToken).Accept (visitor);
+		}
+
+		internal override void ResetState () {
+			this.leftParenthesisToken = SetToken (this.leftParenthesisToken, new TypedToken (TokenType.LeftParenthesis));
+			this.rightParenthesisToken = SetToken (this.rightParenthesisToken, new TypedToken (TokenType.RightParenthesis));
 		}
 
 		private IToken leftParenthesisToken;

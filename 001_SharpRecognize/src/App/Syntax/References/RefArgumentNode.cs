@@ -2,6 +2,7 @@ namespace App.Syntax.References
 {
 	using System.CodeDom;
 	using SharpRecognize;
+	using App.Tokens;
 
 	/// <summary>
 	/// Node for a "ref x" argument. The referenced variable is held as a general IExpression.
@@ -20,6 +21,7 @@ namespace App.Syntax.References
 		public IExpression VariableReference
 		{
 			get { return variableReference; }
+			set { variableReference = SetNode(variableReference, value); }
 		}
 
 		public override void Accept(ICodeModelVisitor visitor)
@@ -41,6 +43,11 @@ namespace App.Syntax.References
 			{
 				variableReference.Accept(visitor);
 			}
+		}
+
+		internal override void ResetState()
+		{
+			refToken = SetToken(refToken, new TypedToken(TokenType.Ref));
 		}
 	}
 }

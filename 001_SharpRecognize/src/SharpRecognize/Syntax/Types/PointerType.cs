@@ -6,10 +6,6 @@ namespace SharpRecognize.Syntax.Types {
 	/// Part of grammar rule type()
 	/// </summary>
 	internal class PointerType : global::s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, ILocalVariableType, IPointerType, IReturnType, ITokenOwner, IType, IUnmanagedPointerType {
-		/// <summary>
-		/// Type has no setter in this class. AsteriskToken is the only member that code in the
-		/// assembly can assign from outside.
-		/// </summary>
 		private IType type;
 		private IToken asteriskToken;
 
@@ -18,6 +14,7 @@ namespace SharpRecognize.Syntax.Types {
 		/// </summary>
 		public IType Type {
 			get { return this.type; }
+			set { this.type = SetNode(this.type, value); }
 		}
 
 		/// <summary>
@@ -33,7 +30,7 @@ namespace SharpRecognize.Syntax.Types {
 		/// Implements Visitor pattern.
 		/// </summary>
 		public override void Accept(ICodeModelVisitor visitor) {
-			visitor.Visit(this);
+			visitor.Visit((IUnmanagedPointerType)this);
 		}
 
 		/// <summary>
@@ -49,6 +46,10 @@ namespace SharpRecognize.Syntax.Types {
 			if (asteriskToken != null) {
 				this.asteriskToken.Accept(visitor);
 			}
+		}
+
+		internal override void ResetState() {
+			this.asteriskToken = SetToken(this.asteriskToken, new global::App.Tokens.TypedToken(TokenType.Asterisk));
 		}
 		#endregion
 	}
