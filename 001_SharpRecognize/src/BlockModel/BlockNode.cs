@@ -1,4 +1,5 @@
 using System.Runtime.CompilerServices;
+using App.Tokens;
 using SharpRecognize;
 using SharpRecognize.Implementation;
 
@@ -31,6 +32,7 @@ namespace BlockModel
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get => (ICodeModelNodes<IStatement>)statementList;
+			[MethodImpl(MethodImplOptions.NoInlining)] set => statementList = SetNodes(statementList, value);
 		}
 
 		public IToken RightBraceToken
@@ -38,6 +40,16 @@ namespace BlockModel
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get => (IToken)rightBraceToken;
 			[MethodImpl(MethodImplOptions.NoInlining)] internal set => rightBraceToken = value;
+		}
+
+		/// <summary>
+		/// A block built in code gets its two braces.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal override void ResetState()
+		{
+			leftBraceToken = SetToken(leftBraceToken, new TypedToken(TokenType.LeftBrace));
+			rightBraceToken = SetToken(rightBraceToken, new TypedToken(TokenType.RightBrace));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -27,8 +27,7 @@ namespace Clauses2
 				return this._finallyToken;
 			}
 			
-			// Internal, so only this assembly sets the keyword token. The block has no setter here
-			// and is read as stored.
+			// Internal, so only this assembly sets the keyword token.
 			internal set
 			{
 				this._finallyToken = value;
@@ -48,6 +47,20 @@ namespace Clauses2
 				// token.
 				return this._block;
 			}
+
+			set
+			{
+				this._block = SetNode( this._block, value );
+			}
+		}
+
+
+		/// <summary>
+		/// A finally clause built in code gets its keyword.
+		/// </summary>
+		internal override void ResetState()
+		{
+			this._finallyToken = SetToken( this._finallyToken, new App.Tokens.TypedToken( SharpRecognize.TokenType.Finally ) );
 		}
 
 		/// <summary>
@@ -58,7 +71,7 @@ namespace Clauses2
 		{
 			// The visitor handles this clause itself. Its children, the 'finally' keyword and then
 			// the block, are reached only through VisitChildNodes.
-			visitor.Visit( this );
+			visitor.Visit( (SharpRecognize.IFinallyClause) this );
 		}
 
 

@@ -1,5 +1,7 @@
 using System.Runtime.CompilerServices;
 
+using App.Tokens;
+
 using Token = SharpRecognize.IToken;
 
 using SharpRecognize;
@@ -22,6 +24,15 @@ namespace ConstantSyntax
         {
         }
         #endregion
+        /// <summary>
+        /// A declarator built in code gets its assign token; a constant always has a value.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal override void ResetState()
+        {
+            _assignToken = SetToken(_assignToken, new TypedToken(TokenType.Assign));
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void Accept(ICodeModelVisitor visitor)
         {
@@ -51,10 +62,6 @@ namespace ConstantSyntax
         #region Fields
         Token _identifierToken;
         Token _assignToken;
-        /// <summary>
-        /// This class never sets the value field, so Expression stays null unless code elsewhere
-        /// assigns it.
-        /// </summary>
         IExpression _value;
         #endregion
         #region Properties
@@ -79,6 +86,8 @@ namespace ConstantSyntax
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get { return _value; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { _value = SetNode(_value, value); }
         }
         public string Identifier
         {
@@ -87,6 +96,8 @@ namespace ConstantSyntax
                 // Returns null when there is no name token, so callers must check for null.
                 if (this.IdentifierToken == null) {return null;}
                 return this.IdentifierToken.GetValue().ToString(); }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { _identifierToken = SetToken(_identifierToken, value == null ? null : new TypedToken(TokenType.Identifier, value)); }
         }
 
         #endregion

@@ -1,3 +1,4 @@
+using App.Tokens;
 using SharpRecognize;
 
 namespace DoStatements
@@ -24,6 +25,7 @@ namespace DoStatements
         
         public IEmbeddedStatement Statement {
             get { return _statement; }
+            set { _statement = SetNode(_statement, value); }
         }
         
         public IToken WhileToken {
@@ -38,6 +40,7 @@ namespace DoStatements
         
         public IExpression Expression {
             get { return _expression; }
+            set { _expression = SetNode(_expression, value); }
         }
         
         public IToken RightParenthesisToken {
@@ -48,6 +51,17 @@ namespace DoStatements
         public IToken SemicolonToken {
             get { return _semicolonToken; }
             internal set { _semicolonToken = value; }
+        }
+        
+        /// <summary>
+        /// A do statement built in code gets its keywords, parentheses and semicolon.
+        /// </summary>
+        internal override void ResetState() {
+            _doToken = SetToken(_doToken, new TypedToken(TokenType.Do));
+            _whileToken = SetToken(_whileToken, new TypedToken(TokenType.While));
+            _leftParenthesisToken = SetToken(_leftParenthesisToken, new TypedToken(TokenType.LeftParenthesis));
+            _rightParenthesisToken = SetToken(_rightParenthesisToken, new TypedToken(TokenType.RightParenthesis));
+            _semicolonToken = SetToken(_semicolonToken, new TypedToken(TokenType.Semicolon));
         }
         
         public override void Accept(ICodeModelVisitor visitor) {

@@ -1,3 +1,4 @@
+using App.Tokens;
 using s;
 using SharpRecognize;
 
@@ -27,8 +28,12 @@ namespace LockStatements {
 
     public IExpression
     Expression {
-      get;
-      internal set;
+      get {
+        return expression;
+      }
+      set {
+        expression = SetNode (expression, value);
+      }
     }
 
 
@@ -41,8 +46,33 @@ namespace LockStatements {
 
     public IEmbeddedStatement
     Statement {
-      get;
-      internal set;
+      get {
+        return statement;
+      }
+      set {
+        statement = SetNode (statement, value);
+      }
+    }
+
+
+    private IExpression
+    expression;
+
+
+    private IEmbeddedStatement
+    statement;
+
+
+    /// <summary>
+    /// A lock statement built in code gets its keyword and parentheses.
+    /// </summary>
+    internal override void
+    ResetState (
+      ) {
+
+      LockToken = SetToken (LockToken, new TypedToken (TokenType.Lock));
+      LeftParenthesisToken = SetToken (LeftParenthesisToken, new TypedToken (TokenType.LeftParenthesis));
+      RightParenthesisToken = SetToken (RightParenthesisToken, new TypedToken (TokenType.RightParenthesis));
     }
 
 
@@ -51,7 +81,7 @@ namespace LockStatements {
       ICodeModelVisitor codeModelVisitor
       ) {
 
-      codeModelVisitor.Visit (this);
+      codeModelVisitor.Visit ((ILockStatement) this);
     }
 
 

@@ -1,3 +1,4 @@
+using App.Tokens;
 using SharpRecognize;
 using SharpRecognize.Implementation;
 using s;
@@ -20,12 +21,12 @@ namespace Statements {
         #endregion
 
 		#region Instance Properties Exposing Child Nodes
-		public ILocalConstantDeclaration Declaration { get { return (ILocalConstantDeclaration)this.declaration; } }
+		public ILocalConstantDeclaration Declaration { get { return (ILocalConstantDeclaration)this.declaration; } set { this.declaration = SetNode(this.declaration, value); } }
 		#endregion
 
 		#region Instance Properties Exposing Tokens
 		/// <summary>
-		/// Settable only within the assembly. The declaration has no setter here.
+		/// Settable only within the assembly.
 		/// </summary>
 		public IToken SemicolonToken { get { return this.semicolonToken; } internal set { this.semicolonToken = value; } }
 		#endregion
@@ -36,7 +37,14 @@ namespace Statements {
 		#region ICodeModelNode implementation
 
 		public override void Accept(ICodeModelVisitor visitor) {
-			visitor.Visit(this);
+			visitor.Visit((ILocalConstantDeclarationStatement)this);
+		}
+
+		/// <summary>
+		/// A statement built in code gets its semicolon.
+		/// </summary>
+		internal override void ResetState() {
+			this.semicolonToken = SetToken(this.semicolonToken, new TypedToken(TokenType.Semicolon));
 		}
 
 		#endregion // ICodeModelNode implementation

@@ -27,8 +27,7 @@ namespace CodeModel.SwitchBlocks
         }
 
         /// <summary>
-        /// Has no setter here, so the section list can only be assigned from inside the class
-        /// hierarchy. It stays null until assigned.
+        /// It stays null until assigned.
         /// </summary>
         public SharpRecognize.ICodeModelNodes<SharpRecognize.ISwitchSection> Sections
         {
@@ -36,6 +35,10 @@ namespace CodeModel.SwitchBlocks
             {
                 SharpRecognize.ICodeModelNodes<SharpRecognize.ISwitchSection> result = (SharpRecognize.ICodeModelNodes<SharpRecognize.ISwitchSection>)sections;
                 return result;
+            }
+            set
+            {
+                sections = SetNodes(sections, value);
             }
         }
 
@@ -51,6 +54,15 @@ namespace CodeModel.SwitchBlocks
                 object obj = value;
                 rightBraceToken = obj;
             }
+        }
+
+        /// <summary>
+        /// A switch block built in code gets its two braces.
+        /// </summary>
+        internal override void ResetState()
+        {
+            leftBraceToken = SetToken(leftBraceToken, new global::App.Tokens.TypedToken(SharpRecognize.TokenType.LeftBrace));
+            rightBraceToken = SetToken(rightBraceToken, new global::App.Tokens.TypedToken(SharpRecognize.TokenType.RightBrace));
         }
 
         public override void Accept(SharpRecognize.ICodeModelVisitor visitor)

@@ -19,6 +19,7 @@ namespace Statements.Catching {
 		}
 		public SharpRecognize.IClassType Type {
 			get { return (SharpRecognize.IClassType)type; }
+			set { type = SetNode(type, value); }
 		}
 		public SharpRecognize.IToken IdentifierToken {
 			get { return (SharpRecognize.IToken)identifierToken; }
@@ -30,6 +31,7 @@ namespace Statements.Catching {
 		}
 		public SharpRecognize.IBlock Block {
 			get { return (SharpRecognize.IBlock)block; }
+			set { block = SetNode(block, value); }
 		}
 		public string Identifier {
 			get {
@@ -37,6 +39,18 @@ namespace Statements.Catching {
 					return null;
 				return GetTokenValue(identifierToken).ToString();
 			}
+			set {
+				identifierToken = SetToken(identifierToken, value == null ? null : new App.Tokens.TypedToken(SharpRecognize.TokenType.Identifier, value));
+			}
+		}
+		/// <summary>
+		/// A catch clause built in code gets its keyword and parentheses; the variable name comes
+		/// with Identifier.
+		/// </summary>
+		internal override void ResetState() {
+			catchToken = SetToken(catchToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.Catch));
+			leftParenthesisToken = SetToken(leftParenthesisToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.LeftParenthesis));
+			rightParenthesisToken = SetToken(rightParenthesisToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.RightParenthesis));
 		}
 		public override void Accept(SharpRecognize.ICodeModelVisitor v) {
 			VisitSelf(v, this);

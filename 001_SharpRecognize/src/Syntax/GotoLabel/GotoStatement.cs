@@ -1,4 +1,5 @@
 namespace Syntax.GotoLabel {
+    using App.Tokens;
     using SharpRecognize;
     using SharpRecognize.Implementation;
     using s;
@@ -48,6 +49,18 @@ namespace Syntax.GotoLabel {
             get {
                 return this.identifierToken.GetValue().ToString();
             }
+            set {
+                this.identifierToken = SetToken(this.identifierToken, ((value == null) ? null : new TypedToken(TokenType.Identifier, value)));
+            }
+        }
+
+        /// <summary>
+        /// A goto statement built in code gets its keyword and semicolon; the label comes with
+        /// Identifier.
+        /// </summary>
+        internal override void ResetState() {
+            this.gotoToken = SetToken(this.gotoToken, new TypedToken(TokenType.Goto));
+            this.semicolonToken = SetToken(this.semicolonToken, new TypedToken(TokenType.Semicolon));
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 namespace Syntax.Statements
 {
+    using App.Tokens;
     using s;
     using SharpRecognize;
 
@@ -15,6 +16,16 @@ namespace Syntax.Statements
 
         public IfStatement()
         {
+        }
+
+        /// <summary>
+        /// An if statement built in code gets its keyword and parentheses.
+        /// </summary>
+        internal override void ResetState()
+        {
+            this.ifToken = SetToken(this.ifToken, new TypedToken(TokenType.If));
+            this.leftParenthesisToken = SetToken(this.leftParenthesisToken, new TypedToken(TokenType.LeftParenthesis));
+            this.rightParenthesisToken = SetToken(this.rightParenthesisToken, new TypedToken(TokenType.RightParenthesis));
         }
 
         public override void Accept(ICodeModelVisitor visitor)
@@ -84,6 +95,10 @@ namespace Syntax.Statements
             {
                 return (IExpression) this.expression;
             }
+            set
+            {
+                this.expression = SetNode(this.expression, value);
+            }
         }
 
         public IToken RightParenthesisToken
@@ -104,6 +119,10 @@ namespace Syntax.Statements
             {
                 return (IEmbeddedStatement) this.trueStatement;
             }
+            set
+            {
+                this.trueStatement = SetNode(this.trueStatement, value);
+            }
         }
 
         public IToken ElseToken
@@ -123,6 +142,19 @@ namespace Syntax.Statements
             get
             {
                 return (IEmbeddedStatement) this.falseStatement;
+            }
+            set
+            {
+                // The else keyword comes and goes with the false branch.
+                if (value == null)
+                {
+                    this.elseToken = SetToken(this.elseToken, (IToken) null);
+                }
+                else if (this.elseToken == null)
+                {
+                    this.elseToken = SetToken(this.elseToken, new TypedToken(TokenType.Else));
+                }
+                this.falseStatement = SetNode(this.falseStatement, value);
             }
         }
     }

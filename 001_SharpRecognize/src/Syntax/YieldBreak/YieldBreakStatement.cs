@@ -1,4 +1,5 @@
 namespace Syntax.YieldBreak {
+    using App.Tokens;
     using SharpRecognize;
     using SharpRecognize.Implementation;
     using s;
@@ -42,6 +43,15 @@ namespace Syntax.YieldBreak {
             internal set {
                 this.semicolonToken = value;
             }
+        }
+
+        /// <summary>
+        /// A yield break statement built in code gets all three of its tokens.
+        /// </summary>
+        internal override void ResetState() {
+            this.yieldToken = SetToken(this.yieldToken, new TypedToken(TokenType.Yield));
+            this.breakToken = SetToken(this.breakToken, new TypedToken(TokenType.Break));
+            this.semicolonToken = SetToken(this.semicolonToken, new TypedToken(TokenType.Semicolon));
         }
 
         /// <summary>

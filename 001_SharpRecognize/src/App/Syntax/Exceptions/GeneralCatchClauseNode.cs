@@ -1,6 +1,7 @@
 namespace App.Syntax.Exceptions
 {
 	using System.CodeDom;
+	using App.Tokens;
 	using SharpRecognize;
 
 	/// <summary>
@@ -20,6 +21,15 @@ namespace App.Syntax.Exceptions
 		public IBlock Block
 		{
 			get { return block; }
+			set { block = SetNode(block, value); }
+		}
+
+		/// <summary>
+		/// A catch clause built in code gets its keyword.
+		/// </summary>
+		internal override void ResetState()
+		{
+			catchToken = SetToken(catchToken, new TypedToken(TokenType.Catch));
 		}
 
 		public override void Accept(ICodeModelVisitor visitor)

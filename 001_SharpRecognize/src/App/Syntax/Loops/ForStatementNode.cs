@@ -1,6 +1,7 @@
 namespace App.Syntax.Loops
 {
 	using System.CodeDom;
+	using App.Tokens;
 	using SharpRecognize;
 
 	/// <summary>
@@ -38,6 +39,7 @@ namespace App.Syntax.Loops
 		public IForInitializer Initializer
 		{
 			get { return initializer; }
+			set { initializer = SetNode(initializer, value); }
 		}
 
 		public IToken SemicolonToken0
@@ -49,6 +51,7 @@ namespace App.Syntax.Loops
 		public IExpression Condition
 		{
 			get { return condition; }
+			set { condition = SetNode(condition, value); }
 		}
 
 		public IToken SemicolonToken1
@@ -60,6 +63,7 @@ namespace App.Syntax.Loops
 		public IStatementExpressionList Iterator
 		{
 			get { return iterator; }
+			set { iterator = SetNode(iterator, value); }
 		}
 
 		public IToken RightParenthesisToken
@@ -71,6 +75,19 @@ namespace App.Syntax.Loops
 		public IEmbeddedStatement Statement
 		{
 			get { return statement; }
+			set { statement = SetNode(statement, value); }
+		}
+
+		/// <summary>
+		/// A for statement built in code gets its keyword, parentheses and both semicolons.
+		/// </summary>
+		internal override void ResetState()
+		{
+			forToken = SetToken(forToken, new TypedToken(TokenType.For));
+			leftParenthesisToken = SetToken(leftParenthesisToken, new TypedToken(TokenType.LeftParenthesis));
+			semicolonToken0 = SetToken(semicolonToken0, new TypedToken(TokenType.Semicolon));
+			semicolonToken1 = SetToken(semicolonToken1, new TypedToken(TokenType.Semicolon));
+			rightParenthesisToken = SetToken(rightParenthesisToken, new TypedToken(TokenType.RightParenthesis));
 		}
 
 		public override void Accept(ICodeModelVisitor visitor)

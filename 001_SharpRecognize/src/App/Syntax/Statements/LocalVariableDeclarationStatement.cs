@@ -37,6 +37,11 @@ namespace App.Syntax.Statements
 			{
 				return (SharpRecognize.ILocalVariableDeclaration) declaration;
 			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				declaration = SetNode(declaration, value);
+			}
 		}
 
 		/// <summary>
@@ -54,6 +59,15 @@ namespace App.Syntax.Statements
 			{
 				semicolonToken = value;
 			}
+		}
+
+		/// <summary>
+		/// A statement built in code gets its semicolon.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal override void ResetState()
+		{
+			semicolonToken = SetToken(semicolonToken, new global::App.Tokens.TypedToken(SharpRecognize.TokenType.Semicolon));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -30,7 +30,15 @@ namespace SharpRecognize.Syntax.Statements {
 		/// Implements Visitor pattern.
 		/// </summary>
 		public override void Accept(ICodeModelVisitor visitor) {
-			visitor.Visit(this);
+			visitor.Visit((IContinueStatement)this);
+		}
+
+		/// <summary>
+		/// A continue statement built in code gets its keyword and semicolon.
+		/// </summary>
+		internal override void ResetState() {
+			this.continueToken = SetToken(this.continueToken, new global::App.Tokens.TypedToken(TokenType.Continue));
+			this.semicolonToken = SetToken(this.semicolonToken, new global::App.Tokens.TypedToken(TokenType.Semicolon));
 		}
 
 		/// <summary>

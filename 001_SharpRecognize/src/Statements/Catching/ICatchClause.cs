@@ -1,0 +1,9 @@
+namespace fc
+{
+	/// <summary>
+	/// Marks the two catch-clause nodes, the typed and the general one. It has no members.
+	/// </summary>
+	internal interface ICatchClause
+	{
+	}
+}
