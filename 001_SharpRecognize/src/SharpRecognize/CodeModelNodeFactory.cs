@@ -514,7 +514,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IBlock CreateBlock()
         {
-            return factory<global::gw.BlockNode>(new global::gw.BlockNode());
+            return factory<global::BlockModel.BlockNode>(new global::BlockModel.BlockNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IQueryExpression CreateQueryExpression()
@@ -674,12 +674,12 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ILocalVariableDeclarationStatement CreateLocalVariableDeclarationStatement()
         {
-            return factory<global::gl.LocalVariableDeclarationStatement>(new global::gl.LocalVariableDeclarationStatement());
+            return factory<global::App.Syntax.Statements.LocalVariableDeclarationStatement>(new global::App.Syntax.Statements.LocalVariableDeclarationStatement());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ILocalConstantDeclarationStatement CreateLocalConstantDeclarationStatement()
         {
-            return factory<global::ln.LocalConstantDeclarationStatement>(new global::ln.LocalConstantDeclarationStatement());
+            return factory<global::Statements.LocalConstantDeclarationStatement>(new global::Statements.LocalConstantDeclarationStatement());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ILocalVariableDeclaration CreateLocalVariableDeclaration()
@@ -769,7 +769,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IContinueStatement CreateContinueStatement()
         {
-            return factory<global::ax.ContinueStatement>(new global::ax.ContinueStatement());
+            return factory<global::SharpRecognize.Syntax.Statements.ContinueStatement>(new global::SharpRecognize.Syntax.Statements.ContinueStatement());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IReturnStatement CreateReturnStatement()
@@ -814,7 +814,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IFinallyClause CreateFinallyClause()
         {
-            return factory<global::fa.FinallyClause>(new global::fa.FinallyClause());
+            return factory<global::Clauses2.FinallyClause>(new global::Clauses2.FinallyClause());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IYieldReturnStatement CreateYieldReturnStatement()
