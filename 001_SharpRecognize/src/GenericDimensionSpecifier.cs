@@ -45,11 +45,25 @@ internal class GenericDimensionSpecifier:CodeModelNodeBase, ICodeModelNode, ICod
         return 0;
       return GetCommaCount(commaTokens);
     }
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    set{
+      CodeModelNodeList commas = null;
+      for (int i = 0; i < value; i++){
+        CodeModelNodeList.hmz(ref commas, new App.Tokens.TypedToken(TokenType.Comma));
+      }
+      commaTokens = SetTokens(commaTokens, commas);
+    }
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
   public override void Accept(ICodeModelVisitor visitor){
     VisitGenericDimensionSpecifier(visitor, this);
+  }
+
+  [MethodImpl(MethodImplOptions.NoInlining)]
+  internal override void ResetState(){
+    leftAngleToken = SetToken(leftAngleToken, new App.Tokens.TypedToken(TokenType.LeftAngle));
+    rightAngleToken = SetToken(rightAngleToken, new App.Tokens.TypedToken(TokenType.RightAngle));
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]

@@ -14,17 +14,25 @@ namespace AnonymousMethods {
     }
 
 
+    private IExplicitAnonymousFunctionSignature
+    signature;
+
+
+    private IBlock
+    block;
+
+
     public IExplicitAnonymousFunctionSignature
     Signature {
-      get;
-      internal set;
+      get { return signature; }
+      set { signature = SetNode (signature, value); }
     }
 
 
     public IBlock
     Block {
-      get;
-      internal set;
+      get { return block; }
+      set { block = SetNode (block, value); }
     }
 
 
@@ -33,7 +41,17 @@ namespace AnonymousMethods {
       ICodeModelVisitor codeModelVisitor
       ) {
 
-      codeModelVisitor.Visit (this);
+      codeModelVisitor.Visit ((IAnonymousMethodExpression) this);
+    }
+
+
+    /// <summary>
+    /// A node made in code gets the delegate keyword as a constructed token.
+    /// </summary>
+    internal override void
+    ResetState () {
+
+      DelegateToken = SetToken (DelegateToken, new App.Tokens.TypedToken (TokenType.Delegate));
     }
 
 

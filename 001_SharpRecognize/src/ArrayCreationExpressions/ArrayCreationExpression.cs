@@ -47,6 +47,11 @@ namespace ArrayCreationExpressions
 			{
 				return (IType)this.type;
 			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				this.type = this.SetNode(this.type, value);
+			}
 		}
 
 		public IToken LeftBracketToken
@@ -69,6 +74,11 @@ namespace ArrayCreationExpressions
 			get
 			{
 				return (ISeparatedCodeModelNodes<IExpression>)this.expressionList;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				this.expressionList = this.SetSeparatedNodes(this.expressionList, value, SharpRecognize.TokenType.Comma);
 			}
 		}
 
@@ -93,6 +103,11 @@ namespace ArrayCreationExpressions
 			{
 				return (ICodeModelNodes<IRankSpecifier>)this.rankSpecifiers;
 			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				this.rankSpecifiers = this.SetNodes(this.rankSpecifiers, value);
+			}
 		}
 
 		public IArrayInitializer Initializer
@@ -101,6 +116,11 @@ namespace ArrayCreationExpressions
 			get
 			{
 				return (IArrayInitializer)this.initializer;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				this.initializer = this.SetNode(this.initializer, value);
 			}
 		}
 
@@ -153,6 +173,17 @@ namespace ArrayCreationExpressions
 			{
 				AcceptChildNode(this.initializer, visitor);
 			}
+		}
+
+		/// <summary>
+		/// A node made in code gets "new" and the brackets as constructed tokens.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal override void ResetState()
+		{
+			this.newToken = this.SetToken(this.newToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.New));
+			this.leftBracketToken = this.SetToken(this.leftBracketToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.LeftBracket));
+			this.rightBracketToken = this.SetToken(this.rightBracketToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.RightBracket));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

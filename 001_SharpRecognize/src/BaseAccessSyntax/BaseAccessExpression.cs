@@ -69,6 +69,10 @@ namespace BaseAccessSyntax
             {
                 return (ITypeArgumentList) this.typeArgumentList;
             }
+            set
+            {
+                this.typeArgumentList = this.SetNode(this.typeArgumentList, value);
+            }
         }
 
         public string Identifier
@@ -82,6 +86,10 @@ namespace BaseAccessSyntax
                 // Null when there is no identifier token; otherwise the token's value as text.
                 return ((IToken) this.identifierToken).GetValue().ToString();
             }
+            set
+            {
+                this.identifierToken = this.SetToken(this.identifierToken, new App.Tokens.TypedToken(TokenType.Identifier, value));
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -89,6 +97,16 @@ namespace BaseAccessSyntax
         {
             // The cast chooses the Visit overload for base member access.
             visitor.Visit((IBaseMemberAccess) this);
+        }
+
+        /// <summary>
+        /// A node made in code gets "base" and the dot as constructed tokens.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal override void ResetState()
+        {
+            this.baseToken = this.SetToken(this.baseToken, new App.Tokens.TypedToken(TokenType.Base));
+            this.dotToken = this.SetToken(this.dotToken, new App.Tokens.TypedToken(TokenType.Dot));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -73,6 +73,11 @@ namespace CodeModel4
             {
                 return (SharpRecognize.ITypeArgumentList)typeArgumentList;
             }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set
+            {
+                typeArgumentList = SetNode(typeArgumentList, value);
+            }
         }
         public SharpRecognize.PredefinedType PredefinedType
         {
@@ -88,7 +93,7 @@ namespace CodeModel4
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                if (value == PredefinedType)
+                if (predefinedTypeNode != null && value == PredefinedType)
                 {
                     return;
                 }
@@ -153,6 +158,7 @@ namespace CodeModel4
                     SetParentNode(node, this);
                 }
                 predefinedTypeNode = node as PredefinedTypes.IPredefinedTypeNode;
+                bvi();
             }
         }
         public string Identifier
@@ -166,11 +172,25 @@ namespace CodeModel4
                 }
                 return GetTokenValue(identifierToken).ToString();
             }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set
+            {
+                identifierToken = SetToken(identifierToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.Identifier, value));
+            }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override void Accept(SharpRecognize.ICodeModelVisitor visitor)
         {
             VisitPredefinedTypeMemberAccess(visitor, this);
+        }
+        /// <summary>
+        /// A node made in code gets its dot as a constructed token; the type keyword comes with
+        /// PredefinedType.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal override void ResetState()
+        {
+            dotToken = SetToken(dotToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.Dot));
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override void VisitChildNodes(SharpRecognize.ICodeModelVisitor visitor)

@@ -54,6 +54,11 @@ namespace DefaultValueExpressions
 			{
 				return (IType)this.type;
 			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				this.type = this.SetNode(this.type, value);
+			}
 		}
 
 		public IToken RightParenthesisToken
@@ -105,6 +110,17 @@ namespace DefaultValueExpressions
 			{
 				AcceptParenthesisToken(this.rightParenthesisToken, visitor);
 			}
+		}
+
+		/// <summary>
+		/// A node made in code gets "default" and the parentheses as constructed tokens.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal override void ResetState()
+		{
+			this.defaultToken = this.SetToken(this.defaultToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.Default));
+			this.leftParenthesisToken = this.SetToken(this.leftParenthesisToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.LeftParenthesis));
+			this.rightParenthesisToken = this.SetToken(this.rightParenthesisToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.RightParenthesis));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -22,6 +22,8 @@ namespace ExpressionModel
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get => (IType)type;
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set => type = SetNode(type, value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

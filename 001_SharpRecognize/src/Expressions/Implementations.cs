@@ -25,12 +25,10 @@ namespace Expressions
 		/// Gets the type being constructed with a new construct.
 		/// </summary>
 		object type;
-		/// <summary>
-		/// Read-only here; no setter is shown, so this field can only be set inside this class.
-		/// </summary>
 		public IType Type
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)] get { return (IType)this.type; }
+			[MethodImpl(MethodImplOptions.NoInlining)] set { this.type = SetNode(this.type, value); }
 		}
 
 		/// <summary>
@@ -57,6 +55,7 @@ namespace Expressions
 			// SeparatedCodeModelNodes, so any other implementation stored here throws when
 			// children are visited.
 			[MethodImpl(MethodImplOptions.NoInlining)] get { return (ISeparatedCodeModelNodes<IArgument>)this.argumentList; }
+			[MethodImpl(MethodImplOptions.NoInlining)] set { this.argumentList = SetSeparatedNodes(this.argumentList, value, TokenType.Comma); }
 		}
 
 		/// <summary>
@@ -76,6 +75,7 @@ namespace Expressions
 		public IObjectOrCollectionInitializer Initializer
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)] get { return (IObjectOrCollectionInitializer)this.initializer; }
+			[MethodImpl(MethodImplOptions.NoInlining)] set { this.initializer = SetNode(this.initializer, value); }
 		}
 		
 		/// <summary>
@@ -83,6 +83,15 @@ namespace Expressions
 		/// </summary>
 		/// <param name="visitor"></param>
 		[MethodImpl(MethodImplOptions.NoInlining)] public override void Accept(ICodeModelVisitor visitor) { visitor.Visit((IObjectCreationExpression)this); }
+
+		/// <summary>
+		/// A node made in code gets "new" and an empty pair of parentheses as constructed tokens.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)] internal override void ResetState() {
+			this.newToken = SetToken(this.newToken, new App.Tokens.TypedToken(TokenType.New));
+			this.leftParenthesisToken = SetToken(this.leftParenthesisToken, new App.Tokens.TypedToken(TokenType.LeftParenthesis));
+			this.rightParenthesisToken = SetToken(this.rightParenthesisToken, new App.Tokens.TypedToken(TokenType.RightParenthesis));
+		}
 		
 		/// <summary>
 		/// See CodeModelNodeBase.VisitChildNodes
@@ -133,6 +142,7 @@ namespace Declarations2
 		public IType Type
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)] get { return (IType)this.type; }
+			[MethodImpl(MethodImplOptions.NoInlining)] set { this.type = SetNode(this.type, value); }
 		}
 
 		/// <summary>
@@ -176,6 +186,7 @@ namespace Declarations2
 		public IType FirstOperandType
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)] get { return (IType)this.firstOperandType; }
+			[MethodImpl(MethodImplOptions.NoInlining)] set { this.firstOperandType = SetNode(this.firstOperandType, value); }
 		}
 
 		/// <summary>
@@ -205,6 +216,7 @@ namespace Declarations2
 		public IType SecondOperandType
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)] get { return (IType)this.secondOperandType; }
+			[MethodImpl(MethodImplOptions.NoInlining)] set { this.secondOperandType = SetNode(this.secondOperandType, value); }
 		}
 
 		/// <summary>
@@ -276,6 +288,44 @@ namespace Declarations2
 						break; }
 				return OverloadableBinaryOperator.Plus;
 			}
+			// Writes the operator token for the value, the reverse of the mapping above.
+			[MethodImpl(MethodImplOptions.NoInlining)] set {
+				TokenType tokenType;
+				switch (value) {
+					case OverloadableBinaryOperator.Minus:
+						tokenType = TokenType.Minus; break;
+					case OverloadableBinaryOperator.Mul:
+						tokenType = TokenType.Mul; break;
+					case OverloadableBinaryOperator.Div:
+						tokenType = TokenType.Div; break;
+					case OverloadableBinaryOperator.Mod:
+						tokenType = TokenType.Mod; break;
+					case OverloadableBinaryOperator.And:
+						tokenType = TokenType.And; break;
+					case OverloadableBinaryOperator.Or:
+						tokenType = TokenType.Or; break;
+					case OverloadableBinaryOperator.Xor:
+						tokenType = TokenType.Xor; break;
+					case OverloadableBinaryOperator.LessThan:
+						tokenType = TokenType.LessThan; break;
+					case OverloadableBinaryOperator.GreaterThan:
+						tokenType = TokenType.GreaterThan; break;
+					case OverloadableBinaryOperator.Equal:
+						tokenType = TokenType.Equal; break;
+					case OverloadableBinaryOperator.NotEqual:
+						tokenType = TokenType.NotEqual; break;
+					case OverloadableBinaryOperator.LessOrEqual:
+						tokenType = TokenType.LessOrEqual; break;
+					case OverloadableBinaryOperator.GreaterOrEqual:
+						tokenType = TokenType.GreaterOrEqual; break;
+					case OverloadableBinaryOperator.ShiftLeft:
+						tokenType = TokenType.ShiftLeft; break;
+					case OverloadableBinaryOperator.ShiftRight:
+						tokenType = TokenType.ShiftRight; break;
+					default:
+						tokenType = TokenType.Plus; break; }
+				this.binaryOperatorToken = SetToken(this.binaryOperatorToken, new App.Tokens.TypedToken(tokenType));
+			}
 		}
 
 		/// <summary>
@@ -286,6 +336,7 @@ namespace Declarations2
 			// GetValue must not return null here, or ToString throws; a missing token gives null
 			// instead of an empty name.
 			[MethodImpl(MethodImplOptions.NoInlining)] get { return FirstOperandToken == null ? null : FirstOperandToken.GetValue().ToString(); }
+			[MethodImpl(MethodImplOptions.NoInlining)] set { this.firstOperandToken = SetToken(this.firstOperandToken, new App.Tokens.TypedToken(TokenType.Identifier, value)); }
 		}
 
 		/// <summary>
@@ -295,6 +346,7 @@ namespace Declarations2
 		{
 			// Same rule as FirstOperand: null only when the token is missing.
 			[MethodImpl(MethodImplOptions.NoInlining)] get { return SecondOperandToken == null ? null : SecondOperandToken.GetValue().ToString(); }
+			[MethodImpl(MethodImplOptions.NoInlining)] set { this.secondOperandToken = SetToken(this.secondOperandToken, new App.Tokens.TypedToken(TokenType.Identifier, value)); }
 		}
 		
 		/// <summary>
@@ -302,6 +354,17 @@ namespace Declarations2
 		/// </summary>
 		/// <param name="visitor"></param>
 		[MethodImpl(MethodImplOptions.NoInlining)] public override void Accept(ICodeModelVisitor visitor) { visitor.Visit((IBinaryOperatorDeclarator)this); }
+
+		/// <summary>
+		/// A declarator made in code gets "operator", the parentheses and the comma as constructed
+		/// tokens; the operator symbol comes with BinaryOperator.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)] internal override void ResetState() {
+			this.operatorToken = SetToken(this.operatorToken, new App.Tokens.TypedToken(TokenType.Operator));
+			this.leftParenthesisToken = SetToken(this.leftParenthesisToken, new App.Tokens.TypedToken(TokenType.LeftParenthesis));
+			this.commaToken = SetToken(this.commaToken, new App.Tokens.TypedToken(TokenType.Comma));
+			this.rightParenthesisToken = SetToken(this.rightParenthesisToken, new App.Tokens.TypedToken(TokenType.RightParenthesis));
+		}
 		
 		/// <summary>
 		/// See CodeModelNodeBase.VisitChildNodes

@@ -37,16 +37,17 @@ namespace Expressions3
         	}
         }
         
-        /// <summary>
-        /// Rank specifier and initializer have no setters here, so they are assigned only from
-        /// within this class.
-        /// </summary>
         public IRankSpecifier RankSpecifier
         {
         	[MethodImpl(MethodImplOptions.NoInlining)]
         	get
         	{
         		return ((IRankSpecifier)rankSpecifier);
+        	}
+        	[MethodImpl(MethodImplOptions.NoInlining)]
+        	set
+        	{
+        		rankSpecifier = SetNode(rankSpecifier, value);
         	}
         }
         
@@ -56,6 +57,11 @@ namespace Expressions3
         	get
         	{
         		return ((IArrayInitializer)initializer);
+        	}
+        	[MethodImpl(MethodImplOptions.NoInlining)]
+        	set
+        	{
+        		initializer = SetNode(initializer, value);
         	}
         }
         
@@ -86,6 +92,15 @@ namespace Expressions3
             {
                 AcceptNode(initializer, visitor);
             }
+        }
+        
+        /// <summary>
+        /// A node made in code gets "new" as a constructed token.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal override void ResetState()
+        {
+            newToken = SetToken(newToken, new App.Tokens.TypedToken(TokenType.New));
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]

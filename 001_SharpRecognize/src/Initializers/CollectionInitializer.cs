@@ -38,6 +38,7 @@ public IToken LeftBraceToken
 public ISeparatedCodeModelNodes<IExpression> ExpressionList
 {
 	get { return _ExpressionList; }
+	set { _ExpressionList = SetSeparatedNodes(_ExpressionList, value, TokenType.Comma); }
 }
 
 public IToken RightBraceToken
@@ -51,6 +52,14 @@ public override void Accept(ICodeModelVisitor codeModelVisitor)
 	// Dispatches as a nested element initializer, so visitors handle this node through that
 	// overload.
 	codeModelVisitor.Visit((INestedElementInitializer)this);
+}
+
+/// <summary>
+/// An initializer made in code gets its braces as constructed tokens.</summary>
+internal override void ResetState()
+{
+	_LeftBraceToken = SetToken(_LeftBraceToken, new App.Tokens.TypedToken(TokenType.LeftBrace));
+	_RightBraceToken = SetToken(_RightBraceToken, new App.Tokens.TypedToken(TokenType.RightBrace));
 }
 
 public override void VisitChildNodes(ICodeModelVisitor codeModelVisitor)

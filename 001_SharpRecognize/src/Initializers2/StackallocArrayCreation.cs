@@ -66,6 +66,11 @@ namespace Initializers2
 			{
 				return this._type;
 			}
+
+			set
+			{
+				this._type = this.SetNode( this._type, value );
+			}
 		}
 
 
@@ -98,6 +103,11 @@ namespace Initializers2
 				// check it before use.
 				return this._expression;
 			}
+
+			set
+			{
+				this._expression = this.SetNode( this._expression, value );
+			}
 		}
 
 
@@ -126,7 +136,18 @@ namespace Initializers2
 		{
 			// Dispatches this node to the visitor. Children are not visited here, only in
 			// VisitChildNodes, which walks them in source order: keyword, type, '[', size, ']'.
-			visitor.Visit( this );
+			visitor.Visit( ( SharpRecognize.IStackallocInitializer )this );
+		}
+
+
+		/// <summary>
+		/// A node made in code gets 'stackalloc' and the brackets as constructed tokens.
+		/// </summary>
+		internal override void ResetState()
+		{
+			this._stackallocToken = this.SetToken( this._stackallocToken, new App.Tokens.TypedToken( SharpRecognize.TokenType.Stackalloc ) );
+			this._leftBracketToken = this.SetToken( this._leftBracketToken, new App.Tokens.TypedToken( SharpRecognize.TokenType.LeftBracket ) );
+			this._rightBracketToken = this.SetToken( this._rightBracketToken, new App.Tokens.TypedToken( SharpRecognize.TokenType.RightBracket ) );
 		}
 
 

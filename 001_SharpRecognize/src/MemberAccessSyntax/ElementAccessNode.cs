@@ -38,6 +38,10 @@ namespace MemberAccessSyntax
             {
                 return (IPrimaryExpression) this.expression;
             }
+            set
+            {
+                this.expression = this.SetNode(this.expression, value);
+            }
         }
 
         public IToken DotToken
@@ -70,6 +74,10 @@ namespace MemberAccessSyntax
             {
                 return (ITypeArgumentList) this.typeArgumentList;
             }
+            set
+            {
+                this.typeArgumentList = this.SetNode(this.typeArgumentList, value);
+            }
         }
 
         public string Identifier
@@ -81,6 +89,10 @@ namespace MemberAccessSyntax
                     return null;
                 }
                 return ((IToken) this.identifierToken).GetValue().ToString();
+            }
+            set
+            {
+                this.identifierToken = this.SetToken(this.identifierToken, new App.Tokens.TypedToken(TokenType.Identifier, value));
             }
         }
 
@@ -123,6 +135,15 @@ namespace MemberAccessSyntax
             // The cast chooses the Visit overload, so visitors see this node as a member access
             // whatever other interfaces it implements.
             visitor.Visit((IPrimaryExpressionMemberAccess) this);
+        }
+
+        /// <summary>
+        /// A node made in code gets its dot as a constructed token.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal override void ResetState()
+        {
+            this.dotToken = this.SetToken(this.dotToken, new App.Tokens.TypedToken(TokenType.Dot));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

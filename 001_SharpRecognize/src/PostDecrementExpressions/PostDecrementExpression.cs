@@ -13,14 +13,12 @@ namespace PostDecrementExpressions
         private object expression;
         private object decToken;
 
-        /// <summary>
-        /// There is no setter. The operand can only be assigned inside this class, while the token
-        /// can also be set within the assembly.
-        /// </summary>
         public IPrimaryExpression Expression
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get { return (IPrimaryExpression)expression; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { expression = SetNode(expression, value); }
         }
 
         public IToken DecToken
@@ -45,6 +43,14 @@ namespace PostDecrementExpressions
             ((ICodeModelVisitor)arg0).Visit((IPostDecrementExpression)arg1);
         }
         # endregion
+        /// <summary>
+        /// A node made in code gets its -- token as a constructed token.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal override void ResetState()
+        {
+            decToken = SetToken(decToken, new App.Tokens.TypedToken(TokenType.Dec));
+        }
         # region VisitChildNodes(ICodeModelVisitor visitor)
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void VisitChildNodes(ICodeModelVisitor visitor)

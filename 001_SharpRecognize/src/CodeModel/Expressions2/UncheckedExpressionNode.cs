@@ -59,14 +59,15 @@ namespace CodeModel.Expressions2
 				leftParenthesisToken = value;
 			}
 		}
-		/// <summary>
-		/// Unlike the tokens, the inner expression has no setter and is only readable from outside.
-		/// </summary>
 		public SharpRecognize.IExpression Expression
 		{
 			get
 			{
 				return ( SharpRecognize.IExpression )expression;
+			}
+			set
+			{
+				expression = SetNode( expression, value );
 			}
 		}
 		public SharpRecognize.IToken RightParenthesisToken
@@ -87,6 +88,16 @@ namespace CodeModel.Expressions2
 		public override void Accept( SharpRecognize.ICodeModelVisitor visitor )
 		{
 			visitor.Visit( ( SharpRecognize.IUncheckedExpression )this );
+		}
+
+		/// <summary>
+		/// A node made in code gets the unchecked keyword and the parentheses as constructed tokens.
+		/// </summary>
+		internal override void ResetState()
+		{
+			uncheckedToken = SetToken( uncheckedToken, new App.Tokens.TypedToken( SharpRecognize.TokenType.Unchecked ) );
+			leftParenthesisToken = SetToken( leftParenthesisToken, new App.Tokens.TypedToken( SharpRecognize.TokenType.LeftParenthesis ) );
+			rightParenthesisToken = SetToken( rightParenthesisToken, new App.Tokens.TypedToken( SharpRecognize.TokenType.RightParenthesis ) );
 		}
 
 		/// <summary>

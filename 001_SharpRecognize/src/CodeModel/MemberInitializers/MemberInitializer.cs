@@ -38,8 +38,8 @@ namespace CodeModel.MemberInitializers
         }
 
         /// <summary>
-        /// Read-only here. The value can be an expression or a nested object or collection
-        /// initializer, depending on what implements IInitializerValue.
+        /// The value can be an expression or a nested object or collection initializer, depending
+        /// on what implements IInitializerValue.
         /// </summary>
         public SharpRecognize.IInitializerValue InitializerValue
         {
@@ -47,6 +47,10 @@ namespace CodeModel.MemberInitializers
             {
                 SharpRecognize.IInitializerValue result = (SharpRecognize.IInitializerValue)initializerValue;
                 return result;
+            }
+            set
+            {
+                initializerValue = SetNode(initializerValue, value);
             }
         }
 
@@ -64,11 +68,23 @@ namespace CodeModel.MemberInitializers
                 }
                 return GetTokenValue(identifierToken).ToString();
             }
+            set
+            {
+                identifierToken = SetToken(identifierToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.Identifier, value));
+            }
         }
 
         public override void Accept(SharpRecognize.ICodeModelVisitor visitor)
         {
             DispatchToVisitor(visitor, this);
+        }
+
+        /// <summary>
+        /// A node made in code gets its "=" as a constructed token.
+        /// </summary>
+        internal override void ResetState()
+        {
+            assignToken = SetToken(assignToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.Assign));
         }
 
         public override void VisitChildNodes(SharpRecognize.ICodeModelVisitor visitor)

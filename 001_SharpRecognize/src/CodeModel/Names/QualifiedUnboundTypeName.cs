@@ -19,6 +19,10 @@ namespace CodeModel.Names
             {
                 return ((SharpRecognize.INamespaceOrTypeName)(this.qualifier));
             }
+            set
+            {
+                this.qualifier = this.SetNode(this.qualifier, value);
+            }
         }
         
         public SharpRecognize.IToken DotToken
@@ -51,6 +55,10 @@ namespace CodeModel.Names
             {
                 return ((SharpRecognize.IGenericDimensionSpecifier)(this.genericDimensionSpecifier));
             }
+            set
+            {
+                this.genericDimensionSpecifier = this.SetNode(this.genericDimensionSpecifier, value);
+            }
         }
         
         public string Identifier
@@ -63,6 +71,10 @@ namespace CodeModel.Names
                 }
                 return GetIdentifierValue(this.identifierToken).ToString();
             }
+            set
+            {
+                this.identifierToken = this.SetToken(this.identifierToken, new global::App.Tokens.TypedToken(SharpRecognize.TokenType.Identifier, value));
+            }
         }
         
         public override void Accept(SharpRecognize.ICodeModelVisitor visitor)
@@ -70,6 +82,14 @@ namespace CodeModel.Names
             VisitName(visitor, this);
         }
         
+        /// <summary>
+        /// A node made in code gets its dot as a constructed token.
+        /// </summary>
+        internal override void ResetState()
+        {
+            this.dotToken = this.SetToken(this.dotToken, new global::App.Tokens.TypedToken(SharpRecognize.TokenType.Dot));
+        }
+
         public override void VisitChildNodes(SharpRecognize.ICodeModelVisitor visitor)
         {
             if ((this.qualifier != null))

@@ -35,6 +35,7 @@ namespace CodeModel.ObjectInitializers
 		public ISeparatedCodeModelNodes<IMemberInitializer> MemberInitializerList
 		{
 			get { return (ISeparatedCodeModelNodes<IMemberInitializer>)memberInitializerList; }
+			set { memberInitializerList = SetSeparatedNodes(memberInitializerList, value, TokenType.Comma); }
 		}
 
 		object commaToken;
@@ -63,6 +64,15 @@ namespace CodeModel.ObjectInitializers
 		public override void Accept(ICodeModelVisitor visitor)
 		{
 			visitor.Visit((IObjectInitializer)this);
+		}
+
+		/// <summary>
+		/// An initializer made in code gets its braces as constructed tokens.
+		/// </summary>
+		internal override void ResetState()
+		{
+			leftBraceToken = SetToken(leftBraceToken, new App.Tokens.TypedToken(TokenType.LeftBrace));
+			rightBraceToken = SetToken(rightBraceToken, new App.Tokens.TypedToken(TokenType.RightBrace));
 		}
 
 		/// <summary>

@@ -12,7 +12,7 @@ namespace CodeModel.PostIncrements
 
         /// <summary>
         /// The operand is always a primary expression, because postfix ++ binds tighter than any
-        /// unary or binary operator. It is read-only here and null until assigned.
+        /// unary or binary operator. It is null until assigned.
         /// </summary>
         public SharpRecognize.IPrimaryExpression Expression
         {
@@ -20,6 +20,10 @@ namespace CodeModel.PostIncrements
             {
                 SharpRecognize.IPrimaryExpression result = (SharpRecognize.IPrimaryExpression)expression;
                 return result;
+            }
+            set
+            {
+                expression = SetNode(expression, value);
             }
         }
 
@@ -40,6 +44,14 @@ namespace CodeModel.PostIncrements
         public override void Accept(SharpRecognize.ICodeModelVisitor visitor)
         {
             DispatchToVisitor(visitor, this);
+        }
+
+        /// <summary>
+        /// A node made in code gets its ++ token as a constructed token.
+        /// </summary>
+        internal override void ResetState()
+        {
+            incToken = SetToken(incToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.Inc));
         }
 
         public override void VisitChildNodes(SharpRecognize.ICodeModelVisitor visitor)

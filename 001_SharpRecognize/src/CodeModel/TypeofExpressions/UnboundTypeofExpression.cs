@@ -50,14 +50,14 @@ namespace CodeModel.TypeofExpressions
 		#region Associations
 
 		/// <summary>
-		/// Stored as object and cast on read; UnboundTypeName is read-only and nothing in this file
-		/// assigns it, so it stays null unless set elsewhere.
+		/// Stored as object and cast on read; it stays null until set.
 		/// </summary>
 		object unboundTypeName;
 
 		public IUnboundTypeName UnboundTypeName
 		{
 			get { return (IUnboundTypeName)unboundTypeName; }
+			set { unboundTypeName = SetNode(unboundTypeName, value); }
 		}
 
 		#endregion

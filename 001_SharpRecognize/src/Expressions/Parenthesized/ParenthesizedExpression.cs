@@ -15,6 +15,7 @@ namespace Expressions.Parenthesized {
 		}
 		public SharpRecognize.IExpression Expression {
 			get { return (SharpRecognize.IExpression)expression; }
+			set { expression = SetNode(expression, value); }
 		}
 		public SharpRecognize.IToken RightParenthesisToken {
 			get { return (SharpRecognize.IToken)rightParenthesisToken; }
@@ -22,6 +23,11 @@ namespace Expressions.Parenthesized {
 		}
 		public override void Accept(SharpRecognize.ICodeModelVisitor v) {
 			VisitSelf(v, this);
+		}
+		internal override void ResetState() {
+			checkedToken = SetToken(checkedToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.Checked));
+			leftParenthesisToken = SetToken(leftParenthesisToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.LeftParenthesis));
+			rightParenthesisToken = SetToken(rightParenthesisToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.RightParenthesis));
 		}
 		public override void VisitChildNodes(SharpRecognize.ICodeModelVisitor v) {
 			if (checkedToken != null)

@@ -28,6 +28,14 @@ namespace Syntax.Allocation
             visitor.Visit((IArrayCreationExpression1) this);
         }
 
+        /// <summary>
+        /// A node made in code gets "new" as a constructed token.
+        /// </summary>
+        internal override void ResetState()
+        {
+            this.newToken = this.SetToken(this.newToken, new global::App.Tokens.TypedToken(TokenType.New));
+        }
+
         public override void VisitChildNodes(ICodeModelVisitor visitor)
         {
             if (this.NewToken != null)
@@ -62,6 +70,10 @@ namespace Syntax.Allocation
             {
                 return (IArrayType) this.type;
             }
+            set
+            {
+                this.type = this.SetNode(this.type, value);
+            }
         }
 
         public IArrayInitializer Initializer
@@ -69,6 +81,10 @@ namespace Syntax.Allocation
             get
             {
                 return (IArrayInitializer) this.initializer;
+            }
+            set
+            {
+                this.initializer = this.SetNode(this.initializer, value);
             }
         }
     }

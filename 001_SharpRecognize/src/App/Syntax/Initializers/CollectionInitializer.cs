@@ -21,6 +21,16 @@ namespace App.Syntax.Initializers
 			VisitEmptyInitializer(visitor, this);
 		}
 
+		/// <summary>
+		/// An initializer made in code gets its braces as constructed tokens.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal override void ResetState()
+		{
+			leftBraceToken = SetToken(leftBraceToken, new global::App.Tokens.TypedToken(SharpRecognize.TokenType.LeftBrace));
+			rightBraceToken = SetToken(rightBraceToken, new global::App.Tokens.TypedToken(SharpRecognize.TokenType.RightBrace));
+		}
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void VisitEmptyInitializer(object visitor, object node)
 		{

@@ -23,6 +23,15 @@ namespace App.Syntax.Names
 			VisitAliasQualifiedTypeName(visitor, this);
 		}
 
+		/// <summary>
+		/// A node made in code gets its double-colon as a constructed token.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal override void ResetState()
+		{
+			doubleColonToken = SetToken(doubleColonToken, new global::App.Tokens.TypedToken(SharpRecognize.TokenType.DoubleColon));
+		}
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void VisitAliasQualifiedTypeName(object visitor, object node)
 		{
@@ -89,6 +98,11 @@ namespace App.Syntax.Names
 			{
 				return (SharpRecognize.IGenericDimensionSpecifier) genericDimensionSpecifier;
 			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				genericDimensionSpecifier = SetNode(genericDimensionSpecifier, value);
+			}
 		}
 
 		/// <summary>
@@ -105,6 +119,11 @@ namespace App.Syntax.Names
 				}
 				return GetTokenText(qualifierToken).ToString();
 			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				qualifierToken = SetToken(qualifierToken, new global::App.Tokens.TypedToken(SharpRecognize.TokenType.Identifier, value));
+			}
 		}
 
 		/// <summary>
@@ -120,6 +139,11 @@ namespace App.Syntax.Names
 					return null;
 				}
 				return GetTokenText(identifierToken).ToString();
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				identifierToken = SetToken(identifierToken, new global::App.Tokens.TypedToken(SharpRecognize.TokenType.Identifier, value));
 			}
 		}
 

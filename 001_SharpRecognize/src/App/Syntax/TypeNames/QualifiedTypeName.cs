@@ -15,6 +15,9 @@ namespace App.Syntax.TypeNames
 			get {
 				return this.qualifier;
 			}
+			set {
+				this.qualifier = this.SetNode (this.qualifier, value);
+			}
 		}
 
 		private IToken identifierToken;
@@ -34,6 +37,9 @@ namespace App.Syntax.TypeNames
 					return null;
 				return this.IdentifierToken.GetValue().ToString();
 			}
+			set {
+				this.identifierToken = this.SetToken (this.identifierToken, new global::App.Tokens.TypedToken (TokenType.Identifier, value));
+			}
 		}
 
 		private IGenericDimensionSpecifier genericDimensionSpecifier;
@@ -42,11 +48,21 @@ namespace App.Syntax.TypeNames
 			get {
 				return this.genericDimensionSpecifier;
 			}
+			set {
+				this.genericDimensionSpecifier = this.SetNode (this.genericDimensionSpecifier, value);
+			}
 		}
 
 		public override void Accept (ICodeModelVisitor visitor) {
 			// The cast selects the IQualifiedUnboundTypeName0 overload of Visit.
 			visitor.Visit ((IQualifiedUnboundTypeName0) this);
+		}
+
+		/// <summary>
+		/// A node made in code gets its dot as a constructed token.
+		/// </summary>
+		internal override void ResetState () {
+			this.dotToken = this.SetToken (this.dotToken, new global::App.Tokens.TypedToken (TokenType.Dot));
 		}
 
 		/// <summary>
