@@ -204,7 +204,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IUncheckedExpression CreateUncheckedExpression()
         {
-            return factory<global::gj.UncheckedExpressionNode>(new global::gj.UncheckedExpressionNode());
+            return factory<global::CodeModel.Expressions2.UncheckedExpressionNode>(new global::CodeModel.Expressions2.UncheckedExpressionNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IDefaultValueExpression CreateDefaultValueExpression()
@@ -219,7 +219,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IPrimaryExpressionMemberAccess CreatePrimaryExpressionMemberAccess()
         {
-            return factory<global::fh.ElementAccessNode>(new global::fh.ElementAccessNode());
+            return factory<global::MemberAccessSyntax.ElementAccessNode>(new global::MemberAccessSyntax.ElementAccessNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IPredefinedTypeMemberAccess CreatePredefinedTypeMemberAccess()
@@ -234,7 +234,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IBaseMemberAccess CreateBaseMemberAccess()
         {
-            return factory<global::hb.BaseAccessExpression>(new global::hb.BaseAccessExpression());
+            return factory<global::BaseAccessSyntax.BaseAccessExpression>(new global::BaseAccessSyntax.BaseAccessExpression());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IBaseElementAccess CreateBaseElementAccess()
@@ -244,7 +244,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IObjectInitializer CreateObjectInitializer()
         {
-            return factory<global::fv.ObjectInitializer>(new global::fv.ObjectInitializer());
+            return factory<global::CodeModel.ObjectInitializers.ObjectInitializer>(new global::CodeModel.ObjectInitializers.ObjectInitializer());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ICollectionInitializer CreateCollectionInitializer()
@@ -256,7 +256,7 @@ namespace SharpRecognize
         {
             // IEmptyInitializer is served by the type named here. The compile-time interface check
             // is the only link between the two names.
-            return factory<global::iw.CollectionInitializer>(new global::iw.CollectionInitializer());
+            return factory<global::App.Syntax.Initializers.CollectionInitializer>(new global::App.Syntax.Initializers.CollectionInitializer());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IMemberInitializer CreateMemberInitializer()
@@ -299,12 +299,12 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ITypeofTypeExpression CreateTypeofTypeExpression()
         {
-            return factory<global::kr.TypeReferenceNode>(new global::kr.TypeReferenceNode());
+            return factory<global::ExpressionModel.TypeReferenceNode>(new global::ExpressionModel.TypeReferenceNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ITypeofUnboundTypeNameExpression CreateTypeofUnboundTypeNameExpression()
         {
-            return factory<global::fw.UnboundTypeofExpression>(new global::fw.UnboundTypeofExpression());
+            return factory<global::CodeModel.TypeofExpressions.UnboundTypeofExpression>(new global::CodeModel.TypeofExpressions.UnboundTypeofExpression());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ITypeofVoidExpression CreateTypeofVoidExpression()
@@ -319,7 +319,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IScopeUnboundTypeName CreateScopeUnboundTypeName()
         {
-            return factory<global::gg.AliasQualifiedNameNode>(new global::gg.AliasQualifiedNameNode());
+            return factory<global::App.Syntax.Names.AliasQualifiedNameNode>(new global::App.Syntax.Names.AliasQualifiedNameNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IQualifiedUnboundTypeName0 CreateQualifiedUnboundTypeName0()
@@ -334,7 +334,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IGenericDimensionSpecifier CreateGenericDimensionSpecifier()
         {
-            return factory<global::bg.GenericDimensionSpecifier>(new global::bg.GenericDimensionSpecifier());
+            return factory<global::GenericDimensionSpecifier>(new global::GenericDimensionSpecifier());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IUnaryPlusExpression CreateUnaryPlusExpression()
@@ -1248,7 +1248,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IStackallocInitializer CreateStackallocInitializer()
         {
-            return factory<global::fb.StackallocArrayCreation>(new global::fb.StackallocArrayCreation());
+            return factory<global::Initializers2.StackallocArrayCreation>(new global::Initializers2.StackallocArrayCreation());
         }
         /// <summary>
         /// This is the single setup path for every node this class creates. Changing it changes the
