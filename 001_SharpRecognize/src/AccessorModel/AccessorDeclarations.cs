@@ -28,19 +28,23 @@ namespace AccessorModel
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get => (IGetAccessorDeclaration)getAccessor;
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set => getAccessor = SetNode(getAccessor, value);
 		}
 
 		public ISetAccessorDeclaration Set
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get => (ISetAccessorDeclaration)setAccessor;
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set => setAccessor = SetNode(setAccessor, value);
 		}
 
 		public bool ReverseOrder
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get => reverseOrder;
-			[MethodImpl(MethodImplOptions.NoInlining)] set => reverseOrder = value;
+			[MethodImpl(MethodImplOptions.NoInlining)] set { reverseOrder = value; bvi(); }
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -73,7 +77,7 @@ namespace AccessorModel
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		override internal void aaw()
+		override internal void ResetState()
 		{
 		}
 

@@ -29,10 +29,13 @@ namespace ConstructorInitializers {
     }
 
 
+    private SeparatedCodeModelNodes <IArgument> argumentList;
+
+
     public ISeparatedCodeModelNodes <IArgument>
     ArgumentList {
-      get;
-      internal set;
+      get { return argumentList; }
+      set { argumentList = SetSeparatedNodes (argumentList, value, TokenType.Comma); }
     }
 
 
@@ -48,7 +51,7 @@ namespace ConstructorInitializers {
       ICodeModelVisitor codeModelVisitor
       ) {
 
-      codeModelVisitor.Visit (this);
+      codeModelVisitor.Visit ((IBaseConstructorInitializer) this);
     }
 
 
@@ -82,6 +85,16 @@ namespace ConstructorInitializers {
       if (RightParenthesisToken != null) {
         RightParenthesisToken.Accept (codeModelVisitor);
       }
+    }
+
+
+    internal override void
+    ResetState () {
+
+      ColonToken = SetToken (ColonToken, new App.Tokens.TypedToken (TokenType.Colon));
+      BaseToken = SetToken (BaseToken, new App.Tokens.TypedToken (TokenType.Base));
+      LeftParenthesisToken = SetToken (LeftParenthesisToken, new App.Tokens.TypedToken (TokenType.LeftParenthesis));
+      RightParenthesisToken = SetToken (RightParenthesisToken, new App.Tokens.TypedToken (TokenType.RightParenthesis));
     }
   }
 }

@@ -26,11 +26,11 @@ namespace Constructors {
 		/// <summary>
 		/// May be null. VisitChildNodes tolerates null here.
 		/// </summary>
-		public IFormalParameterList ParameterList { get { return (IFormalParameterList)this.parameterList; } }
+		public IFormalParameterList ParameterList { get { return (IFormalParameterList)this.parameterList; } set { this.parameterList = this.SetNode(this.parameterList, value); } }
 		/// <summary>
 		/// Null when the declaration has no initializer.
 		/// </summary>
-		public IConstructorInitializer Initializer { get { return (IConstructorInitializer)this.initializer; } }
+		public IConstructorInitializer Initializer { get { return (IConstructorInitializer)this.initializer; } set { this.initializer = this.SetNode(this.initializer, value); } }
 		#endregion
 
 		#region Instance Properties Exposing Tokens
@@ -43,13 +43,13 @@ namespace Constructors {
 		/// <summary>
 		/// Null when the identifier token is missing.
 		/// </summary>
-		public string Identifier { get { return this.identifierToken == null ? null : this.identifierToken.GetValue().ToString(); } }
+		public string Identifier { get { return this.identifierToken == null ? null : this.identifierToken.GetValue().ToString(); } set { this.identifierToken = this.SetToken(this.identifierToken, new App.Tokens.TypedToken(TokenType.Identifier, value)); } }
 		#endregion
 
 		#region ICodeModelNode implementation
 
 		public override void Accept(ICodeModelVisitor visitor) {
-			visitor.Visit(this);
+			visitor.Visit((IConstructorDeclarator)this);
 		}
 
 		#endregion // ICodeModelNode implementation
@@ -79,6 +79,11 @@ namespace Constructors {
 		}
 
 		#endregion // ICodeModelNodeOwner implementation
+
+		internal override void ResetState() {
+			this.leftParenthesisToken = this.SetToken(this.leftParenthesisToken, new App.Tokens.TypedToken(TokenType.LeftParenthesis));
+			this.rightParenthesisToken = this.SetToken(this.rightParenthesisToken, new App.Tokens.TypedToken(TokenType.RightParenthesis));
+		}
 
 		#region Instance Properties
 		#endregion // Instance Properties

@@ -66,6 +66,8 @@ namespace EventAccessorSyntax
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get { return _attributes;  }
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set { _attributes = SetNodes(_attributes, value); }
 		}
 
 		public Token RemoveToken
@@ -80,9 +82,16 @@ namespace EventAccessorSyntax
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {   return _block;  }
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set { _block = SetNode(_block, value); }
 		}
 
 		#endregion
-		
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal override void ResetState()
+		{
+			_removeToken = SetToken(_removeToken, new App.Tokens.TypedToken(TokenType.Remove));
+		}
 	}
 }

@@ -19,6 +19,7 @@ namespace InterfaceBodies
         
         public ICodeModelNodes<IInterfaceMemberDeclaration> Declarations {
             get { return _declarations; }
+            set { _declarations = SetNodes(_declarations, value); }
         }
         
         public IToken RightBraceToken {
@@ -40,6 +41,11 @@ namespace InterfaceBodies
             if (RightBraceToken != null) {
                 RightBraceToken.Accept(visitor);
             }
+        }
+        
+        internal override void ResetState() {
+            _leftBraceToken = SetToken(_leftBraceToken, new App.Tokens.TypedToken(TokenType.LeftBrace));
+            _rightBraceToken = SetToken(_rightBraceToken, new App.Tokens.TypedToken(TokenType.RightBrace));
         }
     }
 }

@@ -47,6 +47,8 @@ namespace InterfaceSyntax
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get { return _interfaceTypeList; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { _interfaceTypeList = SetSeparatedNodes(_interfaceTypeList, value, TokenType.Comma); }
         }
 
         #endregion
@@ -138,6 +140,12 @@ namespace InterfaceSyntax
             {
                 interfaceTypeList.Accept(visitor);
             }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal override void ResetState()
+        {
+            _colonToken = SetToken(_colonToken, new App.Tokens.TypedToken(TokenType.Colon));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -45,6 +45,11 @@ namespace Structs
         	{
         		return ((ICodeModelNodes<IStructMemberDeclaration>)declarations);
         	}
+        	[MethodImpl(MethodImplOptions.NoInlining)]
+        	set
+        	{
+        		declarations = SetNodes(declarations, value);
+        	}
         }
         
         public IToken RightBraceToken
@@ -86,6 +91,13 @@ namespace Structs
             {
                 AcceptToken(rightBraceToken, visitor);
             }
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal override void ResetState()
+        {
+            leftBraceToken = SetToken(leftBraceToken, new App.Tokens.TypedToken(TokenType.LeftBrace));
+            rightBraceToken = SetToken(rightBraceToken, new App.Tokens.TypedToken(TokenType.RightBrace));
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -9,10 +9,26 @@ namespace CodeModel.Indexers {
     /// </summary>
     class IndexerDeclarator : CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IIndexerDeclarator, ITokenOwner {
         private IType __type;
-        public IType Type { get { return this.__type; } }
+        public IType Type {
+            get { return this.__type; }
+            set { this.__type = SetNode( this.__type, value ); }
+        }
 
         private INamespaceOrTypeName __interfaceType;
-        public INamespaceOrTypeName InterfaceType { get { return this.__interfaceType; } }
+        /// <summary>
+        /// Setting it also adds the dot after it when there is none, and clearing it removes the
+        /// dot.
+        /// </summary>
+        public INamespaceOrTypeName InterfaceType {
+            get { return this.__interfaceType; }
+            set {
+                this.__interfaceType = SetNode( this.__interfaceType, value );
+                if( value == null )
+                    this.__dotToken = SetToken( this.__dotToken, (IToken)null );
+                else if( this.__dotToken == null )
+                    this.__dotToken = SetToken( this.__dotToken, new App.Tokens.TypedToken( TokenType.Dot ) );
+            }
+        }
 
         private IToken __dotToken;
         public IToken DotToken {
@@ -33,7 +49,10 @@ namespace CodeModel.Indexers {
         }
 
         private IFormalParameterList __parameterList;
-        public IFormalParameterList ParameterList { get { return this.__parameterList; } }
+        public IFormalParameterList ParameterList {
+            get { return this.__parameterList; }
+            set { this.__parameterList = SetNode( this.__parameterList, value ); }
+        }
 
         private IToken __rightBracketToken;
         public IToken RightBracketToken {
@@ -68,6 +87,12 @@ namespace CodeModel.Indexers {
             }
             if( this.__rightBracketToken != null )
                 this.__rightBracketToken.Accept( visitor );
+        }
+
+        internal override void ResetState() {
+            this.__thisToken = SetToken( this.__thisToken, new App.Tokens.TypedToken( TokenType.This ) );
+            this.__leftBracketToken = SetToken( this.__leftBracketToken, new App.Tokens.TypedToken( TokenType.LeftBracket ) );
+            this.__rightBracketToken = SetToken( this.__rightBracketToken, new App.Tokens.TypedToken( TokenType.RightBracket ) );
         }
     }
 }

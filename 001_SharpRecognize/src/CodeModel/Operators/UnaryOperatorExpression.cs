@@ -25,6 +25,10 @@ namespace CodeModel.Operators
             {
                 return ((SharpRecognize.IType)(this.type));
             }
+            set
+            {
+                this.type = this.SetNode(this.type, value);
+            }
         }
         
         public SharpRecognize.IToken OperatorToken
@@ -68,6 +72,10 @@ namespace CodeModel.Operators
             get
             {
                 return ((SharpRecognize.IType)(this.operandType));
+            }
+            set
+            {
+                this.operandType = this.SetNode(this.operandType, value);
             }
         }
         
@@ -125,6 +133,10 @@ namespace CodeModel.Operators
                         return SharpRecognize.OverloadableUnaryOperator.Plus;
                 }
             }
+            set
+            {
+                this.unaryOperatorToken = this.SetToken(this.unaryOperatorToken, new App.Tokens.TypedToken(GetOperatorTokenType(value)));
+            }
         }
         
         public string Operand
@@ -136,6 +148,10 @@ namespace CodeModel.Operators
                     return null;
                 }
                 return GetTokenValue(this.operandToken).ToString();
+            }
+            set
+            {
+                this.operandToken = this.SetToken(this.operandToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.Identifier, value));
             }
         }
         
@@ -173,6 +189,44 @@ namespace CodeModel.Operators
             if ((this.rightParenthesisToken != null))
             {
                 AcceptToken(this.rightParenthesisToken, visitor);
+            }
+        }
+
+        /// <summary>
+        /// The token of an operator node built in code; the operator itself starts as "+", the
+        /// value UnaryOperator reports while there is no operator token.
+        /// </summary>
+        internal override void ResetState()
+        {
+            this.operatorToken = this.SetToken(this.operatorToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.Operator));
+            this.unaryOperatorToken = this.SetToken(this.unaryOperatorToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.Plus));
+            this.leftParenthesisToken = this.SetToken(this.leftParenthesisToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.LeftParenthesis));
+            this.rightParenthesisToken = this.SetToken(this.rightParenthesisToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.RightParenthesis));
+        }
+
+        /// <summary>
+        /// The inverse of the mapping in UnaryOperator.
+        /// </summary>
+        internal static SharpRecognize.TokenType GetOperatorTokenType(SharpRecognize.OverloadableUnaryOperator unaryOperator)
+        {
+            switch (unaryOperator)
+            {
+                case SharpRecognize.OverloadableUnaryOperator.Minus:
+                    return SharpRecognize.TokenType.Minus;
+                case SharpRecognize.OverloadableUnaryOperator.ConditionalNot:
+                    return SharpRecognize.TokenType.ConditionalNot;
+                case SharpRecognize.OverloadableUnaryOperator.Not:
+                    return SharpRecognize.TokenType.Not;
+                case SharpRecognize.OverloadableUnaryOperator.Inc:
+                    return SharpRecognize.TokenType.Inc;
+                case SharpRecognize.OverloadableUnaryOperator.Dec:
+                    return SharpRecognize.TokenType.Dec;
+                case SharpRecognize.OverloadableUnaryOperator.True:
+                    return SharpRecognize.TokenType.True;
+                case SharpRecognize.OverloadableUnaryOperator.False:
+                    return SharpRecognize.TokenType.False;
+                default:
+                    return SharpRecognize.TokenType.Plus;
             }
         }
 

@@ -21,7 +21,10 @@ namespace CodeModel.Operators2 {
         }
 
         private IType __type;
-        public IType Type { get { return this.__type; } }
+        public IType Type {
+            get { return this.__type; }
+            set { this.__type = SetNode( this.__type, value ); }
+        }
 
         private IToken __leftParenthesisToken;
         public IToken LeftParenthesisToken {
@@ -30,7 +33,10 @@ namespace CodeModel.Operators2 {
         }
 
         private IType __operandType;
-        public IType OperandType { get { return this.__operandType; } }
+        public IType OperandType {
+            get { return this.__operandType; }
+            set { this.__operandType = SetNode( this.__operandType, value ); }
+        }
 
         private IToken __operandToken;
         public IToken OperandToken {
@@ -48,7 +54,10 @@ namespace CodeModel.Operators2 {
         /// This is null when no operand token is present. Otherwise it is the token's value as
         /// text.
         /// </summary>
-        public string Operand { get { return this.__operandToken == null ? null : this.__operandToken.GetValue().ToString(); } }
+        public string Operand {
+            get { return this.__operandToken == null ? null : this.__operandToken.GetValue().ToString(); }
+            set { this.__operandToken = SetToken( this.__operandToken, new App.Tokens.TypedToken( TokenType.Identifier, value ) ); }
+        }
 
         public override void Accept( ICodeModelVisitor visitor ) {
             // The cast picks the explicit-conversion overload of Visit rather than the general
@@ -75,6 +84,13 @@ namespace CodeModel.Operators2 {
                 this.__operandToken.Accept( visitor );
             if(( this.__rightParenthesisToken != null ))
                 this.__rightParenthesisToken.Accept( visitor );
+        }
+
+        internal override void ResetState() {
+            this.__explicitToken = SetToken( this.__explicitToken, new App.Tokens.TypedToken( TokenType.Explicit ) );
+            this.__operatorToken = SetToken( this.__operatorToken, new App.Tokens.TypedToken( TokenType.Operator ) );
+            this.__leftParenthesisToken = SetToken( this.__leftParenthesisToken, new App.Tokens.TypedToken( TokenType.LeftParenthesis ) );
+            this.__rightParenthesisToken = SetToken( this.__rightParenthesisToken, new App.Tokens.TypedToken( TokenType.RightParenthesis ) );
         }
     }
 }

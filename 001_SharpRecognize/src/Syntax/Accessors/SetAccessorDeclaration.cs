@@ -6,16 +6,20 @@ namespace Syntax.Accessors
 {
 	internal class SetAccessorDeclaration : CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, ISetAccessorDeclaration, ITokenOwner
 	{
+		private SharpRecognize.Implementation.CodeModelNodes<IAttributeSection> attributes;
+
+		private IStatementListBody body;
+
 		public ICodeModelNodes<IAttributeSection> Attributes
 		{
-			get;
-			private set;
+			get { return attributes; }
+			set { attributes = SetNodes(attributes, value); }
 		}
 
 		public ITokens ModifierTokens
 		{
 			get;
-			private set;
+			internal set;
 		}
 
 		public IToken SetToken
@@ -26,8 +30,8 @@ namespace Syntax.Accessors
 
 		public IStatementListBody Body
 		{
-			get;
-			private set;
+			get { return body; }
+			set { body = SetNode(body, value); }
 		}
 
 		/// <summary>
@@ -39,11 +43,17 @@ namespace Syntax.Accessors
 			{
 				return ModifierHelper.ParseModifiers(ModifierTokens);
 			}
+			set
+			{
+				ee.CodeModelNodeList tokens = null;
+				ModifierHelper.AddModifierItems(ref tokens, value);
+				ModifierTokens = SetTokens(ModifierTokens, tokens);
+			}
 		}
 
 		public override void Accept(ICodeModelVisitor visitor)
 		{
-			visitor.Visit(this);
+			visitor.Visit((ISetAccessorDeclaration)this);
 		}
 
 		/// <summary>
@@ -68,6 +78,11 @@ namespace Syntax.Accessors
 			{
                 Body.Accept(visitor);
 			}
+		}
+
+		internal override void ResetState()
+		{
+			SetToken = base.SetToken(SetToken, new App.Tokens.TypedToken(TokenType.Set));
 		}
 	}
 }

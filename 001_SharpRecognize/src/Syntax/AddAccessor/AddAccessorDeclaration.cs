@@ -21,6 +21,9 @@ namespace Syntax.AddAccessor {
             get {
                 return ((SharpRecognize.ICodeModelNodes<SharpRecognize.IAttributeSection>)(this.attributes));
             }
+            set {
+                this.attributes = this.SetNodes(this.attributes, value);
+            }
         }
         
         public SharpRecognize.IToken AddToken {
@@ -38,6 +41,9 @@ namespace Syntax.AddAccessor {
         public SharpRecognize.IBlock Block {
             get {
                 return ((SharpRecognize.IBlock)(this.block));
+            }
+            set {
+                this.block = this.SetNode(this.block, value);
             }
         }
 
@@ -60,6 +66,10 @@ namespace Syntax.AddAccessor {
             if ((this.block != null)) {
                 this.block.Accept(visitor);
             }
+        }
+        
+        internal override void ResetState() {
+            this.addToken = this.SetToken(this.addToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.Add));
         }
     }
 }

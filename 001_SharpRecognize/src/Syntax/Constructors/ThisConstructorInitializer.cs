@@ -26,10 +26,12 @@ namespace Syntax.Constructors
 			internal set;
 		}
 
+		private SharpRecognize.Implementation.SeparatedCodeModelNodes<IArgument> argumentList;
+
 		public ISeparatedCodeModelNodes<IArgument> ArgumentList
 		{
-			get;
-			private set;
+			get { return argumentList; }
+			set { argumentList = SetSeparatedNodes(argumentList, value, TokenType.Comma); }
 		}
 
 		public IToken RightParenthesisToken
@@ -40,7 +42,7 @@ namespace Syntax.Constructors
 
 		public override void Accept(ICodeModelVisitor visitor)
 		{
-			visitor.Visit(this);
+			visitor.Visit((IThisConstructorInitializer)this);
 		}
 
 		/// <summary>
@@ -69,6 +71,14 @@ namespace Syntax.Constructors
 			{
                 RightParenthesisToken.Accept(visitor);
 			}
+		}
+
+		internal override void ResetState()
+		{
+			ColonToken = SetToken(ColonToken, new App.Tokens.TypedToken(TokenType.Colon));
+			ThisToken = SetToken(ThisToken, new App.Tokens.TypedToken(TokenType.This));
+			LeftParenthesisToken = SetToken(LeftParenthesisToken, new App.Tokens.TypedToken(TokenType.LeftParenthesis));
+			RightParenthesisToken = SetToken(RightParenthesisToken, new App.Tokens.TypedToken(TokenType.RightParenthesis));
 		}
 	}
 }

@@ -38,6 +38,9 @@ namespace App.Syntax.Operators
 			get {
 				return this.type;
 			}
+			set {
+				this.type = this.SetNode(this.type, value);
+			}
 		}
 
 		private IToken leftParenthesisToken;
@@ -56,6 +59,9 @@ namespace App.Syntax.Operators
 		public IType OperandType {
 			get {
 				return this.operandType;
+			}
+			set {
+				this.operandType = this.SetNode(this.operandType, value);
 			}
 		}
 
@@ -78,6 +84,9 @@ namespace App.Syntax.Operators
 				if (this.OperandToken == null)
 					return null;
 				return this.OperandToken.GetValue().ToString();
+			}
+			set {
+				this.operandToken = this.SetToken(this.operandToken, new App.Tokens.TypedToken(TokenType.Identifier, value));
 			}
 		}
 
@@ -117,6 +126,13 @@ namespace App.Syntax.Operators
 				( (IToken) this.OperandToken).Accept (visitor);
 			if (this.RightParenthesisToken != null)
 				( (IToken) this.RightParenthesisToken).Accept (visitor);
+		}
+
+		internal override void ResetState () {
+			this.implicitToken = this.SetToken(this.implicitToken, new App.Tokens.TypedToken(TokenType.Implicit));
+			this.operatorToken = this.SetToken(this.operatorToken, new App.Tokens.TypedToken(TokenType.Operator));
+			this.leftParenthesisToken = this.SetToken(this.leftParenthesisToken, new App.Tokens.TypedToken(TokenType.LeftParenthesis));
+			this.rightParenthesisToken = this.SetToken(this.rightParenthesisToken, new App.Tokens.TypedToken(TokenType.RightParenthesis));
 		}
 	}
 }
