@@ -62,6 +62,10 @@ public string DocumentationComment
 		}
 		return null;
 	}
+	set
+	{
+		_DocumentationToken = SetToken(_DocumentationToken, value == null ? null : new App.Tokens.TypedToken(TokenType.DocumentationComment, value));
+	}
 }
 
 #endregion IHasDocumentationComment implementation
@@ -82,6 +86,7 @@ public void AppendToken(IToken token)
 public ICodeModelNodes<IAttributeSection> Attributes
 {
 	get { return _AttributeSectionArray; }
+	set { _AttributeSectionArray = SetNodes(_AttributeSectionArray, value); }
 }
 
 public IToken IdentifierToken
@@ -96,9 +101,24 @@ public IToken AssignToken
 	internal set { _AssignToken = value; }
 }
 
+/// <summary>
+/// Setting a value also adds the "=" before it when there is none; clearing it removes the "=".
+/// </summary>
 public IExpression Expression
 {
 	get { return _Expression; }
+	set
+	{
+		_Expression = SetNode(_Expression, value);
+		if (value == null)
+		{
+			_AssignToken = SetToken(_AssignToken, (IToken)null);
+		}
+		else if (_AssignToken == null)
+		{
+			_AssignToken = SetToken(_AssignToken, new App.Tokens.TypedToken(TokenType.Assign));
+		}
+	}
 }
 
 public string Identifier
@@ -111,6 +131,10 @@ public string Identifier
 			return _IdentifierToken.GetValue().ToString();
 		}
 		return null;
+	}
+	set
+	{
+		_IdentifierToken = SetToken(_IdentifierToken, new App.Tokens.TypedToken(TokenType.Identifier, value));
 	}
 }
 

@@ -50,6 +50,10 @@ namespace InterfaceDeclarations
 				}
 				return ((IToken)_documentationCommentToken).GetValue().ToString();
 			}
+			set
+			{
+				_documentationCommentToken = SetToken(_documentationCommentToken, value == null ? null : new App.Tokens.TypedToken(TokenType.DocumentationComment, value));
+			}
 		}
 
 		public ICodeModelNodes<IAttributeSection> Attributes
@@ -57,6 +61,10 @@ namespace InterfaceDeclarations
 			get
 			{
 				return (ICodeModelNodes<IAttributeSection>)_attributes;
+			}
+			set
+			{
+				_attributes = SetNodes(_attributes, value);
 			}
 		}
 
@@ -77,6 +85,10 @@ namespace InterfaceDeclarations
 			get
 			{
 				return (IType)_type;
+			}
+			set
+			{
+				_type = SetNode(_type, value);
 			}
 		}
 
@@ -110,6 +122,10 @@ namespace InterfaceDeclarations
 			{
 				return (IFormalParameterList)_parameterList;
 			}
+			set
+			{
+				_parameterList = SetNode(_parameterList, value);
+			}
 		}
 
 		public IToken RightBracketToken
@@ -141,6 +157,10 @@ namespace InterfaceDeclarations
 			get
 			{
 				return (IInterfaceAccessors)_accessors;
+			}
+			set
+			{
+				_accessors = SetNode(_accessors, value);
 			}
 		}
 
@@ -203,6 +223,10 @@ namespace InterfaceDeclarations
 				}
 				return Modifiers.New;
 			}
+			set
+			{
+				_newToken = SetToken(_newToken, (value & Modifiers.New) == Modifiers.New ? new App.Tokens.TypedToken(TokenType.New) : null);
+			}
 		}
 
 		public override void Accept(ICodeModelVisitor visitor)
@@ -252,6 +276,15 @@ namespace InterfaceDeclarations
 			{
 				((IToken)_rightBraceToken).Accept(visitor);
 			}
+		}
+
+		internal override void ResetState()
+		{
+			_thisToken = SetToken(_thisToken, new App.Tokens.TypedToken(TokenType.This));
+			_leftBracketToken = SetToken(_leftBracketToken, new App.Tokens.TypedToken(TokenType.LeftBracket));
+			_rightBracketToken = SetToken(_rightBracketToken, new App.Tokens.TypedToken(TokenType.RightBracket));
+			_leftBraceToken = SetToken(_leftBraceToken, new App.Tokens.TypedToken(TokenType.LeftBrace));
+			_rightBraceToken = SetToken(_rightBraceToken, new App.Tokens.TypedToken(TokenType.RightBrace));
 		}
 	}
 }

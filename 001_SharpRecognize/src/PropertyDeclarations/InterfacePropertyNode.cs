@@ -46,11 +46,16 @@ namespace PropertyDeclarations {
         return ((IToken) _documentationCommentToken).
           GetValue().ToString();
       }
+      set {
+        _documentationCommentToken = SetToken(_documentationCommentToken,
+          value == null ? null : new App.Tokens.TypedToken(TokenType.DocumentationComment, value));
+      }
     }
     #endregion
     #region IAttributee Members
     public ICodeModelNodes<IAttributeSection> Attributes {
       get { return (ICodeModelNodes<IAttributeSection>) _attributes; }
+      set { _attributes = SetNodes(_attributes, value); }
     }
     #endregion
     #region IInterfaceProperty Members
@@ -62,6 +67,7 @@ namespace PropertyDeclarations {
     #region ITyped Members
     public IType Type {
       get { return (IType) _type; }
+      set { _type = SetNode(_type, value); }
     }
     #endregion
     #region IIdentified Members
@@ -72,6 +78,10 @@ namespace PropertyDeclarations {
         }
         return ((IToken) _identifierToken).
           GetValue().ToString();
+      }
+      set {
+        _identifierToken = SetToken(_identifierToken,
+          new App.Tokens.TypedToken(TokenType.Identifier, value));
       }
     }
     public IToken IdentifierToken {
@@ -86,6 +96,7 @@ namespace PropertyDeclarations {
     }
     public IInterfaceAccessors Accessors {
       get { return (IInterfaceAccessors) _accessors; }
+      set { _accessors = SetNode(_accessors, value); }
     }
     internal void BuildAccessorDeclarations(
         IAccessorDeclarations accessorDeclarations,
@@ -181,6 +192,10 @@ namespace PropertyDeclarations {
         }
         return Modifiers.New;
       }
+      set {
+        _newToken = SetToken(_newToken,
+          (value & Modifiers.New) == Modifiers.New ? new App.Tokens.TypedToken(TokenType.New) : null);
+      }
     }
     #endregion
     public override void Accept(
@@ -215,6 +230,12 @@ namespace PropertyDeclarations {
       if (_rightBraceToken != null) {
         ((IToken) _rightBraceToken).Accept(visitor);
       }
+    }
+    internal override void ResetState() {
+      _leftBraceToken = SetToken(_leftBraceToken,
+        new App.Tokens.TypedToken(TokenType.LeftBrace));
+      _rightBraceToken = SetToken(_rightBraceToken,
+        new App.Tokens.TypedToken(TokenType.RightBrace));
     }
   }
 }

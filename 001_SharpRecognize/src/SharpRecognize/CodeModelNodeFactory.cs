@@ -1011,7 +1011,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IAccessorDeclarations CreateAccessorDeclarations()
         {
-            return factory<global::bs.AccessorDeclarations>(new global::bs.AccessorDeclarations());
+            return factory<global::AccessorModel.AccessorDeclarations>(new global::AccessorModel.AccessorDeclarations());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IGetAccessorDeclaration CreateGetAccessorDeclaration()
@@ -1021,7 +1021,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ISetAccessorDeclaration CreateSetAccessorDeclaration()
         {
-            return factory<global::ih.SetAccessorDeclaration>(new global::ih.SetAccessorDeclaration());
+            return factory<global::Syntax.Accessors.SetAccessorDeclaration>(new global::Syntax.Accessors.SetAccessorDeclaration());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IImplicitEventDeclaration CreateImplicitEventDeclaration()
@@ -1031,7 +1031,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IExplicitEventDeclaration CreateExplicitEventDeclaration()
         {
-            return factory<global::ek.EventDeclaration>(new global::ek.EventDeclaration());
+            return factory<global::SyntaxModel.Events.EventDeclaration>(new global::SyntaxModel.Events.EventDeclaration());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IEventAccessorDeclarations CreateEventAccessorDeclarations()
@@ -1051,7 +1051,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IIndexerDeclarator CreateIndexerDeclarator()
         {
-            return factory<global::ei.IndexerDeclarator>(new global::ei.IndexerDeclarator());
+            return factory<global::CodeModel.Indexers.IndexerDeclarator>(new global::CodeModel.Indexers.IndexerDeclarator());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IUnaryOperatorDeclarator CreateUnaryOperatorDeclarator()
@@ -1071,12 +1071,12 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IExplicitConversionOperatorDeclarator CreateExplicitConversionOperatorDeclarator()
         {
-            return factory<global::je.ExplicitConversionExpression>(new global::je.ExplicitConversionExpression());
+            return factory<global::CodeModel.Operators2.ExplicitConversionExpression>(new global::CodeModel.Operators2.ExplicitConversionExpression());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IConstructorDeclarator CreateConstructorDeclarator()
         {
-            return factory<global::gr.ConstructorDeclarator>(new global::gr.ConstructorDeclarator());
+            return factory<global::Constructors.ConstructorDeclarator>(new global::Constructors.ConstructorDeclarator());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IBaseConstructorInitializer CreateBaseConstructorInitializer()
@@ -1086,14 +1086,16 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IThisConstructorInitializer CreateThisConstructorInitializer()
         {
-            return factory<global::fu.ThisConstructorInitializer>(new global::fu.ThisConstructorInitializer());
+            return factory<global::Syntax.Constructors.ThisConstructorInitializer>(new global::Syntax.Constructors.ThisConstructorInitializer());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IStructInterfaces CreateStructInterfaces()
         {
             // The same concrete type is also built by CreateInterfaceBase. A change to that class
             // affects both struct interface lists and interface base lists.
-            return factory<global::InterfaceSyntax.InterfaceBaseList>(new global::InterfaceSyntax.InterfaceBaseList());
+            global::InterfaceSyntax.InterfaceBaseList structInterfaces = new global::InterfaceSyntax.InterfaceBaseList();
+            structInterfaces.SetIsStruct(true);
+            return factory<global::InterfaceSyntax.InterfaceBaseList>(structInterfaces);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IStructBody CreateStructBody()
@@ -1233,7 +1235,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IFixedPointerDeclarator CreateFixedPointerDeclarator()
         {
-            return factory<global::em.FixedPointerDeclaratorNode>(new global::em.FixedPointerDeclaratorNode());
+            return factory<global::SyntaxModel.Declarators.FixedPointerDeclaratorNode>(new global::SyntaxModel.Declarators.FixedPointerDeclaratorNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IFixedSizeBufferDeclaration CreateFixedSizeBufferDeclaration()

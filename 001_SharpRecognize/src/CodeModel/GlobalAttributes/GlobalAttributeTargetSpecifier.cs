@@ -63,6 +63,10 @@ namespace CodeModel.GlobalAttributes
                         return SharpRecognize.GlobalAttributeTarget.Assembly;
                 }
             }
+            set
+            {
+                targetToken = SetToken(targetToken, new App.Tokens.TypedToken(value == SharpRecognize.GlobalAttributeTarget.Module ? SharpRecognize.TokenType.AttributeTargetModule : SharpRecognize.TokenType.AttributeTargetAssembly));
+            }
         }
 
         public override void Accept(SharpRecognize.ICodeModelVisitor visitor)
@@ -81,6 +85,16 @@ namespace CodeModel.GlobalAttributes
             {
                 AcceptToken(colonToken, visitor);
             }
+        }
+
+        /// <summary>
+        /// A target made in code starts as "assembly:", the target reported while there is no
+        /// target token.
+        /// </summary>
+        internal override void ResetState()
+        {
+            targetToken = SetToken(targetToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.AttributeTargetAssembly));
+            colonToken = SetToken(colonToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.Colon));
         }
 
         internal static SharpRecognize.TokenType GetTokenType(object arg0)

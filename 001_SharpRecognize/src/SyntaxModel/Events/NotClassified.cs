@@ -8,6 +8,8 @@ namespace SyntaxModel.Events
     using Parsing2;
     using SharpRecognize;
     using ee;
+    using gc;
+    using kx;
     using s;
 
     internal class EventDeclaration : CodeModelNodeBase, IDocumentedConstruct, IClassMemberDeclaration, ICodeModelNode, ICodeModelNodeOwner, IEventDeclaration, IExplicitEventDeclaration, IHasDocumentationComment, IStructMemberDeclaration, ITokenOwner
@@ -62,6 +64,11 @@ namespace SyntaxModel.Events
                 }
                 return GetTokenValue(this.documentationCommentToken).ToString();
             }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+                this.documentationCommentToken = SetToken(this.documentationCommentToken, value == null ? null : new App.Tokens.TypedToken(TokenType.DocumentationComment, value));
+            }
         }
 
         public ICodeModelNodes<IAttributeSection> Attributes
@@ -71,6 +78,11 @@ namespace SyntaxModel.Events
             {
                 return (ICodeModelNodes<IAttributeSection>) this.attributes;
             }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+                this.attributes = SetNodes(this.attributes, value);
+            }
         }
 
         public ITokens ModifierTokens
@@ -79,6 +91,11 @@ namespace SyntaxModel.Events
             get
             {
                 return (ITokens) this.modifierTokens;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal set
+            {
+                this.modifierTokens = value;
             }
         }
 
@@ -103,6 +120,11 @@ namespace SyntaxModel.Events
             {
                 return (IType) this.type;
             }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+                this.type = SetNode(this.type, value);
+            }
         }
 
         public IMemberName Name
@@ -111,6 +133,11 @@ namespace SyntaxModel.Events
             get
             {
                 return (IMemberName) this.name;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+                this.name = SetNode(this.name, value);
             }
         }
 
@@ -200,6 +227,11 @@ namespace SyntaxModel.Events
             {
                 return (IEventAccessorDeclarations) this.accessors;
             }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+                this.accessors = SetNode(this.accessors, value);
+            }
         }
 
         public IToken RightBraceToken
@@ -222,6 +254,13 @@ namespace SyntaxModel.Events
             get
             {
                 return ConvertModifiers((object) this.modifierTokens);
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+                CodeModelNodeList tokens = null;
+                ModifierHelper.AddModifierItems(ref tokens, value);
+                this.modifierTokens = SetTokens(this.modifierTokens, tokens);
             }
         }
 
@@ -268,6 +307,14 @@ namespace SyntaxModel.Events
             {
                 AcceptToken(this.rightBraceToken, visitor);
             }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal override void ResetState()
+        {
+            this.eventToken = SetToken(this.eventToken, new App.Tokens.TypedToken(TokenType.Event));
+            this.leftBraceToken = SetToken(this.leftBraceToken, new App.Tokens.TypedToken(TokenType.LeftBrace));
+            this.rightBraceToken = SetToken(this.rightBraceToken, new App.Tokens.TypedToken(TokenType.RightBrace));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -446,6 +493,11 @@ namespace SyntaxModel.Declarators
             {
                 return (IExpression) this.initializer;
             }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+                this.initializer = SetNode(this.initializer, value);
+            }
         }
 
         public string Identifier
@@ -458,6 +510,11 @@ namespace SyntaxModel.Declarators
                     return null;
                 }
                 return GetTokenValue(this.identifierToken).ToString();
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+                this.identifierToken = SetToken(this.identifierToken, new App.Tokens.TypedToken(TokenType.Identifier, value));
             }
         }
 
@@ -484,6 +541,12 @@ namespace SyntaxModel.Declarators
             {
                 AcceptNode(this.initializer, visitor);
             }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal override void ResetState()
+        {
+            this.assignToken = SetToken(this.assignToken, new App.Tokens.TypedToken(TokenType.Assign));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -518,6 +581,7 @@ namespace Tokens
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using SharpRecognize;
+    using fl;
 
     internal class CharLiteralToken : BaseToken
     {
