@@ -24,6 +24,10 @@ internal class FixedParameter:CodeModelNodeBase, ICodeModelNode, ICodeModelNodeO
     get{
       return (ICodeModelNodes<IAttributeSection>)attributes;
     }
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    set{
+      attributes = SetNodes(attributes, value);
+    }
   }
 
   public IToken ModifierToken{
@@ -41,6 +45,10 @@ internal class FixedParameter:CodeModelNodeBase, ICodeModelNode, ICodeModelNodeO
     [MethodImpl(MethodImplOptions.NoInlining)]
     get{
       return (IType)type;
+    }
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    set{
+      type = SetNode(type, value);
     }
   }
 
@@ -76,6 +84,22 @@ internal class FixedParameter:CodeModelNodeBase, ICodeModelNode, ICodeModelNodeO
       }
       return ParameterModifier.None;
     }
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    set{
+      IToken token = null;
+      switch (value){
+        case ParameterModifier.Ref:
+          token = new App.Tokens.TypedToken(TokenType.Ref);
+          break;
+        case ParameterModifier.Out:
+          token = new App.Tokens.TypedToken(TokenType.Out);
+          break;
+        case ParameterModifier.This:
+          token = new App.Tokens.TypedToken(TokenType.This);
+          break;
+      }
+      modifierToken = SetToken(modifierToken, token);
+    }
   }
 
   public string Identifier{
@@ -84,6 +108,10 @@ internal class FixedParameter:CodeModelNodeBase, ICodeModelNode, ICodeModelNodeO
       if (identifierToken == null)
         return null;
       return GetTokenValue(identifierToken).ToString();
+    }
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    set{
+      identifierToken = SetToken(identifierToken, new App.Tokens.TypedToken(TokenType.Identifier, value));
     }
   }
 

@@ -28,6 +28,11 @@ namespace ClassBodyModel
             {
                 return this.declarations;
             }
+
+            set
+            {
+                this.declarations = this.SetNodes(this.declarations, value);
+            }
         }
 
         public IToken RightBraceToken
@@ -64,6 +69,12 @@ namespace ClassBodyModel
             {
                 this.rightBraceToken.Accept(visitor);
             }
+        }
+
+        internal override void ResetState()
+        {
+            this.leftBraceToken = this.SetToken(this.leftBraceToken, new App.Tokens.TypedToken(TokenType.LeftBrace));
+            this.rightBraceToken = this.SetToken(this.rightBraceToken, new App.Tokens.TypedToken(TokenType.RightBrace));
         }
     }
 }

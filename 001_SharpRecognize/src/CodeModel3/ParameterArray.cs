@@ -21,6 +21,10 @@ namespace CodeModel3
             {
                 return attributesField;
             }
+            set
+            {
+                attributesField = this.SetNodes(attributesField, value);
+            }
         }
 
         public IToken ParamsToken
@@ -40,6 +44,10 @@ namespace CodeModel3
             get
             {
                 return typeField;
+            }
+            set
+            {
+                typeField = this.SetNode(typeField, value);
             }
         }
 
@@ -63,11 +71,15 @@ namespace CodeModel3
                 // path does not check for null.
                 return identifierTokenField.GetValue().ToString();
             }
+            set
+            {
+                identifierTokenField = this.SetToken(identifierTokenField, new App.Tokens.TypedToken(TokenType.Identifier, value));
+            }
         }
         
         public override void Accept(ICodeModelVisitor visitor)
         {
-            visitor.Visit(this);
+            visitor.Visit((IParameterArray)this);
         }
         
         /// <summary>
@@ -92,6 +104,11 @@ namespace CodeModel3
             {
                 this.identifierTokenField.Accept(visitor);
             }
+        }
+
+        internal override void ResetState()
+        {
+            this.paramsTokenField = this.SetToken(this.paramsTokenField, new App.Tokens.TypedToken(TokenType.Params));
         }
     }
 }

@@ -34,6 +34,7 @@ namespace ConstraintModel
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get => (ITypeParameter)parameter;
+			[MethodImpl(MethodImplOptions.NoInlining)] set => parameter = SetNode(parameter, value);
 		}
 
 		/// <summary>
@@ -56,6 +57,7 @@ namespace ConstraintModel
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get => (ISeparatedCodeModelNodes<ITypeParameterConstraint>)constraints;
+			[MethodImpl(MethodImplOptions.NoInlining)] set => constraints = SetSeparatedNodes(constraints, value, TokenType.Comma);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -80,6 +82,16 @@ namespace ConstraintModel
 
 			if (constraints != null)
 				AcceptConstraints(constraints, visitor);
+		}
+
+		/// <summary>
+		/// A clause made in code gets its where keyword and its colon.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal override void ResetState()
+		{
+			whereToken = SetToken(whereToken, new App.Tokens.TypedToken(TokenType.Where));
+			colonToken = SetToken(colonToken, new App.Tokens.TypedToken(TokenType.Colon));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -65,18 +65,22 @@ namespace DeclarationModel
 
 				return GetTokenText(documentationCommentToken).ToString();
 			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set => documentationCommentToken = SetToken(documentationCommentToken, value == null ? null : new App.Tokens.TypedToken(TokenType.DocumentationComment, value));
 		}
 
 		public ICodeModelNodes<IAttributeSection> Attributes
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get => (ICodeModelNodes<IAttributeSection>)attributes;
+			[MethodImpl(MethodImplOptions.NoInlining)] set => attributes = SetNodes(attributes, value);
 		}
 
 		public ITokens ModifierTokens
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get => (ITokens)modifierTokens;
+			[MethodImpl(MethodImplOptions.NoInlining)] internal set => modifierTokens = value;
 		}
 
 		public IToken ConstToken
@@ -90,12 +94,14 @@ namespace DeclarationModel
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get => (IType)type;
+			[MethodImpl(MethodImplOptions.NoInlining)] set => type = SetNode(type, value);
 		}
 
 		public ISeparatedCodeModelNodes<IConstantDeclarator> Declarators
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get => (ISeparatedCodeModelNodes<IConstantDeclarator>)declarators;
+			[MethodImpl(MethodImplOptions.NoInlining)] set => declarators = SetSeparatedNodes(declarators, value, TokenType.Comma);
 		}
 
 		public IToken SemicolonToken
@@ -110,6 +116,13 @@ namespace DeclarationModel
 			// Parsed again from the modifier tokens on every read. Nothing is cached.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get => ResolveModifiers(modifierTokens);
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				ee.CodeModelNodeList tokens = null;
+				Parsing2.ModifierHelper.AddModifierItems(ref tokens, value);
+				modifierTokens = SetTokens(modifierTokens, tokens);
+			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -140,6 +153,16 @@ namespace DeclarationModel
 
 			if (semicolonToken != null)
 				AcceptToken(semicolonToken, visitor);
+		}
+
+		/// <summary>
+		/// A declaration made in code gets its const keyword and its semicolon.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal override void ResetState()
+		{
+			constToken = SetToken(constToken, new App.Tokens.TypedToken(TokenType.Const));
+			semicolonToken = SetToken(semicolonToken, new App.Tokens.TypedToken(TokenType.Semicolon));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -59,6 +59,10 @@ namespace Declarations3
 				if ( this._documentationComment == null ) return null;
 				return this._documentationComment.GetValue().ToString();
 			}
+			set
+			{
+				this._documentationComment = this.SetToken( this._documentationComment, value == null ? null : new App.Tokens.TypedToken( SharpRecognize.TokenType.DocumentationComment, value ) );
+			}
 		}
 
 		#endregion
@@ -95,6 +99,10 @@ namespace Declarations3
 			get
 			{
 				return this._modifierTokens;
+			}
+			internal set
+			{
+				this._modifierTokens = value;
 			}
 		}
 
@@ -142,6 +150,10 @@ namespace Declarations3
 			{
 				return this._base;
 			}
+			set
+			{
+				this._base = this.SetNode( this._base, value );
+			}
 		}
 
 
@@ -153,6 +165,10 @@ namespace Declarations3
 			get
 			{
 				return this._body;
+			}
+			set
+			{
+				this._body = this.SetNode( this._body, value );
 			}
 		}
 
@@ -166,6 +182,12 @@ namespace Declarations3
 				// Parsed again from the modifier tokens on every read. Nothing is cached, so later
 				// changes to the token list show up here.
 				return Parsing2.ModifierHelper.ParseModifiers(this._modifierTokens);
+			}
+			set
+			{
+				ee.CodeModelNodeList tokens = null;
+				Parsing2.ModifierHelper.AddModifierItems( ref tokens, value );
+				this._modifierTokens = this.SetTokens( this._modifierTokens, tokens );
 			}
 		}
 
@@ -182,6 +204,10 @@ namespace Declarations3
 				if ( this._identifierToken == null ) return null;
 				return this._identifierToken.GetValue().ToString();
 			}
+			set
+			{
+				this._identifierToken = this.SetToken( this._identifierToken, new App.Tokens.TypedToken( SharpRecognize.TokenType.Identifier, value ) );
+			}
 		}
 
 
@@ -193,7 +219,7 @@ namespace Declarations3
 		{
 			// The visitor picks the Visit overload for this node type. Children are walked only
 			// through VisitChildNodes, so overriding one does not change the other.
-			visitor.Visit( this );
+			visitor.Visit( (SharpRecognize.IEnumDeclaration)this );
 		}
 
 
@@ -223,6 +249,15 @@ namespace Declarations3
 
 			// TerminatorToken
 			if ( this.jes != null ) this.jes.Accept( visitor );
+		}
+
+
+		/// <summary>
+		/// A declaration made in code gets its 'enum' keyword.
+		/// </summary>
+		internal override void ResetState()
+		{
+			this._enumToken = this.SetToken( this._enumToken, new App.Tokens.TypedToken( SharpRecognize.TokenType.Enum ) );
 		}
 	}
 }

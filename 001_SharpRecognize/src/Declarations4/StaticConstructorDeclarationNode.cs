@@ -44,13 +44,16 @@ namespace Declarations4 {
 		/// <summary>
 		/// Null when no documentation comment token was appended.
 		/// </summary>
-		public string DocumentationComment { get { return this.documentationCommentToken == null ? null : this.documentationCommentToken.GetValue().ToString(); } }
+		public string DocumentationComment {
+			get { return this.documentationCommentToken == null ? null : this.documentationCommentToken.GetValue().ToString(); }
+			set { this.documentationCommentToken = this.SetToken(this.documentationCommentToken, value == null ? null : new App.Tokens.TypedToken(TokenType.DocumentationComment, value)); }
+		}
 		#endregion
 
 		#region ICodeModelNode implementation
 
 		public override void Accept(ICodeModelVisitor visitor) {
-			visitor.Visit(this);
+			visitor.Visit((IStaticConstructorDeclaration)this);
 		}
 
 		#endregion // ICodeModelNode implementation
@@ -86,13 +89,19 @@ namespace Declarations4 {
 
 		#region Instance Properties
 
-		public ICodeModelNodes<IAttributeSection> Attributes { get { return (ICodeModelNodes<IAttributeSection>)this.attributes; } }
+		public ICodeModelNodes<IAttributeSection> Attributes {
+			get { return (ICodeModelNodes<IAttributeSection>)this.attributes; }
+			set { this.attributes = this.SetNodes(this.attributes, value); }
+		}
 
-		public ITokens ModifierTokens { get { return (ITokens)this.modifierTokens; } }
-		public IToken IdentifierToken { get { return this.identifierToken; } }
-		public IToken LeftParenthesisToken { get { return this.leftParenthesisToken; } }
-		public IToken RightParenthesisToken { get { return this.rightParenthesisToken; } }
-		public IStatementListBody Body { get { return this.body; } }
+		public ITokens ModifierTokens { get { return (ITokens)this.modifierTokens; } internal set { this.modifierTokens = value; } }
+		public IToken IdentifierToken { get { return this.identifierToken; } internal set { this.identifierToken = value; } }
+		public IToken LeftParenthesisToken { get { return this.leftParenthesisToken; } internal set { this.leftParenthesisToken = value; } }
+		public IToken RightParenthesisToken { get { return this.rightParenthesisToken; } internal set { this.rightParenthesisToken = value; } }
+		public IStatementListBody Body {
+			get { return this.body; }
+			set { this.body = this.SetNode(this.body, value); }
+		}
 
 		#endregion // Instance Properties
 
@@ -100,14 +109,33 @@ namespace Declarations4 {
 		/// <summary>
 		/// Parsed again from the modifier tokens on every read, and never cached.
 		/// </summary>
-		public Modifiers Modifiers { get { return Parsing2.ModifierHelper.ParseModifiers((ITokens)this.modifierTokens); } }
+		public Modifiers Modifiers {
+			get { return Parsing2.ModifierHelper.ParseModifiers((ITokens)this.modifierTokens); }
+			set {
+				CodeModelNodeList tokens = null;
+				Parsing2.ModifierHelper.AddModifierItems(ref tokens, value);
+				this.modifierTokens = this.SetTokens(this.modifierTokens, tokens);
+			}
+		}
 		#endregion Instance Properties Hiding Base Class Properties
 
 		#region Instance Properties Hiding Base Class Properties
 		/// <summary>
 		/// Null when the identifier token is missing.
 		/// </summary>
-		public string Identifier { get { return this.identifierToken == null ? null : this.identifierToken.GetValue().ToString(); } }
+		public string Identifier {
+			get { return this.identifierToken == null ? null : this.identifierToken.GetValue().ToString(); }
+			set { this.identifierToken = this.SetToken(this.identifierToken, new App.Tokens.TypedToken(TokenType.Identifier, value)); }
+		}
 		#endregion Instance Properties Hiding Base Class Properties
+
+		/// <summary>
+		/// A static constructor made in code gets its 'static' modifier and its parentheses.
+		/// </summary>
+		internal override void ResetState() {
+			this.Modifiers = Modifiers.Static;
+			this.leftParenthesisToken = this.SetToken(this.leftParenthesisToken, new App.Tokens.TypedToken(TokenType.LeftParenthesis));
+			this.rightParenthesisToken = this.SetToken(this.rightParenthesisToken, new App.Tokens.TypedToken(TokenType.RightParenthesis));
+		}
 	}
 }

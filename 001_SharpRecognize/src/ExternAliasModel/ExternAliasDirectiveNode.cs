@@ -72,6 +72,11 @@ namespace ExternAliasModel
 
                 return this.identifierToken.GetValue().ToString();
             }
+
+            set
+            {
+                this.identifierToken = this.SetToken(this.identifierToken, new App.Tokens.TypedToken(TokenType.Identifier, value));
+            }
         }
 
         public override void Accept(ICodeModelVisitor visitor)
@@ -100,6 +105,13 @@ namespace ExternAliasModel
             {
                 this.semicolonToken.Accept(visitor);
             }
+        }
+
+        internal override void ResetState()
+        {
+            this.externToken = this.SetToken(this.externToken, new App.Tokens.TypedToken(TokenType.Extern));
+            this.aliasToken = this.SetToken(this.aliasToken, new App.Tokens.TypedToken(TokenType.Alias));
+            this.semicolonToken = this.SetToken(this.semicolonToken, new App.Tokens.TypedToken(TokenType.Semicolon));
         }
     }
 }

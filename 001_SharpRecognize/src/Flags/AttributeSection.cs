@@ -13,5 +13,15 @@ namespace Flags
         static AttributeSection()
         {
         }
+
+        /// <summary>
+        /// The parser builds one per method header: the member name, then the type parameter list
+        /// (null when there is none).
+        /// </summary>
+        internal AttributeSection(object firstSlot, object secondSlot)
+        {
+            this.FirstSlot = firstSlot;
+            this.SecondSlot = secondSlot;
+        }
     }
 }

@@ -1,6 +1,7 @@
 using Documentation;
 using s;
 using SharpRecognize;
+using App.Tokens;
 
 
 namespace MethodDeclarations {
@@ -51,20 +52,27 @@ namespace MethodDeclarations {
 
         return DocumentationCommentToken.GetValue ().ToString ();
       }
+      set {
+        DocumentationCommentToken = SetToken (DocumentationCommentToken, value == null ? null : new TypedToken (TokenType.DocumentationComment, value));
+      }
     }
 
+
+    private IMethodHeader header;
 
     public IMethodHeader
     Header {
-      get;
-      internal set;
+      get { return header; }
+      set { header = SetNode (header, value); }
     }
 
 
+    private IStatementListBody body;
+
     public IStatementListBody
     Body {
-      get;
-      internal set;
+      get { return body; }
+      set { body = SetNode (body, value); }
     }
 
 
@@ -73,7 +81,7 @@ namespace MethodDeclarations {
       ICodeModelVisitor codeModelVisitor
       ) {
 
-      codeModelVisitor.Visit (this);
+      codeModelVisitor.Visit ((IMethodDeclaration) this);
     }
 
 

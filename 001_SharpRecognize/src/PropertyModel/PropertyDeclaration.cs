@@ -2,6 +2,7 @@ namespace PropertyModel
 {
     using System.Collections.Generic;
 
+    using App.Tokens;
     using Documentation;
     using ee;
     using gc;
@@ -53,6 +54,11 @@ namespace PropertyModel
 
                 return this.DocumentationCommentToken.GetValue().ToString();
             }
+
+            set
+            {
+                this.DocumentationCommentToken = this.SetToken(this.DocumentationCommentToken, value == null ? null : new TypedToken(TokenType.DocumentationComment, value));
+            }
         }
 
         public ICodeModelNodes<IAttributeSection> Attributes
@@ -60,6 +66,11 @@ namespace PropertyModel
             get
             {
                 return this.attributes;
+            }
+
+            set
+            {
+                this.attributes = this.SetNodes(this.attributes, value);
             }
         }
 
@@ -69,6 +80,11 @@ namespace PropertyModel
             {
                 return this.modifierTokens;
             }
+
+            internal set
+            {
+                this.modifierTokens = value;
+            }
         }
 
         public IType Type
@@ -77,6 +93,11 @@ namespace PropertyModel
             {
                 return this.type;
             }
+
+            set
+            {
+                this.type = this.SetNode(this.type, value);
+            }
         }
 
         public IMemberName Name
@@ -84,6 +105,11 @@ namespace PropertyModel
             get
             {
                 return this.name;
+            }
+
+            set
+            {
+                this.name = this.SetNode(this.name, value);
             }
         }
 
@@ -105,6 +131,11 @@ namespace PropertyModel
             get
             {
                 return this.accessors;
+            }
+
+            set
+            {
+                this.accessors = this.SetNode(this.accessors, value);
             }
         }
 
@@ -191,6 +222,13 @@ namespace PropertyModel
             {
                 return ModifierHelper.ParseModifiers(this.modifierTokens);
             }
+
+            set
+            {
+                CodeModelNodeList tokens = null;
+                ModifierHelper.AddModifierItems(ref tokens, value);
+                this.modifierTokens = this.SetTokens(this.modifierTokens, tokens);
+            }
         }
 
         #endregion
@@ -236,6 +274,12 @@ namespace PropertyModel
             {
                 this.rightBraceToken.Accept(visitor);
             }
+        }
+
+        internal override void ResetState()
+        {
+            this.leftBraceToken = this.SetToken(this.leftBraceToken, new TypedToken(TokenType.LeftBrace));
+            this.rightBraceToken = this.SetToken(this.rightBraceToken, new TypedToken(TokenType.RightBrace));
         }
     }
 }

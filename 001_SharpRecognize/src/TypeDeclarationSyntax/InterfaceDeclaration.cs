@@ -5,6 +5,7 @@ namespace TypeDeclarationSyntax
     using ee;
     using gb;
     using Documentation;
+    using App.Tokens;
     using SharpRecognize;
     using SharpRecognize.Implementation;
 
@@ -72,6 +73,10 @@ namespace TypeDeclarationSyntax
                 }
                 return ((IToken) this.documentationCommentToken).GetValue().ToString();
             }
+            set
+            {
+                this.documentationCommentToken = this.SetToken(this.documentationCommentToken, value == null ? null : new TypedToken(TokenType.DocumentationComment, value));
+            }
         }
 
         public ITokens ModifierTokens
@@ -79,6 +84,10 @@ namespace TypeDeclarationSyntax
             get
             {
                 return (ITokens) this.modifierTokens;
+            }
+            internal set
+            {
+                this.modifierTokens = value;
             }
         }
 
@@ -124,6 +133,10 @@ namespace TypeDeclarationSyntax
             {
                 return (ITypeParameterList) this.typeParameterList;
             }
+            set
+            {
+                this.typeParameterList = this.SetNode(this.typeParameterList, value);
+            }
         }
 
         public IInterfaceBase Base
@@ -131,6 +144,10 @@ namespace TypeDeclarationSyntax
             get
             {
                 return (IInterfaceBase) this.interfaceBase;
+            }
+            set
+            {
+                this.interfaceBase = this.SetNode(this.interfaceBase, value);
             }
         }
 
@@ -140,6 +157,10 @@ namespace TypeDeclarationSyntax
             {
                 return (ICodeModelNodes<ITypeParameterConstraintsClause>) this.constraintsClauses;
             }
+            set
+            {
+                this.constraintsClauses = this.SetNodes(this.constraintsClauses, value);
+            }
         }
 
         public IInterfaceBody Body
@@ -147,6 +168,10 @@ namespace TypeDeclarationSyntax
             get
             {
                 return (IInterfaceBody) this.body;
+            }
+            set
+            {
+                this.body = this.SetNode(this.body, value);
             }
         }
 
@@ -159,6 +184,12 @@ namespace TypeDeclarationSyntax
             {
                 return ModifierHelper.ParseModifiers((ITokens) this.modifierTokens);
             }
+            set
+            {
+                CodeModelNodeList tokens = null;
+                ModifierHelper.AddModifierItems(ref tokens, value);
+                this.modifierTokens = this.SetTokens(this.modifierTokens, tokens);
+            }
         }
 
         /// <summary>
@@ -169,6 +200,10 @@ namespace TypeDeclarationSyntax
             get
             {
                 return this.partialToken != null;
+            }
+            set
+            {
+                this.partialToken = this.SetToken(this.partialToken, value ? (IToken) (this.partialToken ?? new TypedToken(TokenType.Partial)) : null);
             }
         }
 
@@ -181,6 +216,10 @@ namespace TypeDeclarationSyntax
                     return null;
                 }
                 return ((IToken) this.identifierToken).GetValue().ToString();
+            }
+            set
+            {
+                this.identifierToken = this.SetToken(this.identifierToken, new TypedToken(TokenType.Identifier, value));
             }
         }
 
@@ -241,6 +280,11 @@ namespace TypeDeclarationSyntax
             {
                 ((IToken) this.jes).Accept(visitor);
             }
+        }
+
+        internal override void ResetState()
+        {
+            this.interfaceToken = this.SetToken(this.interfaceToken, new TypedToken(TokenType.Interface));
         }
     }
 }

@@ -19,6 +19,7 @@ namespace TypeParameters
     public ICodeModelNodes<IAttributeSection> Attributes
     {
       get { return (ICodeModelNodes<IAttributeSection>) _attributes; }
+      set { _attributes = SetNodes(_attributes, value); }
     }
 
     #endregion
@@ -28,6 +29,7 @@ namespace TypeParameters
     public ITypeParameter Parameter
     {
       get { return (ITypeParameter) _parameter; }
+      set { _parameter = SetNode(_parameter, value); }
     }
 
     #endregion
@@ -56,7 +58,7 @@ namespace TypeParameters
     /// <summary>
     /// The node holds no state beyond its children, so nothing needs resetting.
     /// </summary>
-    internal override void ClearState()
+    internal override void ResetState()
     {
     }
   }

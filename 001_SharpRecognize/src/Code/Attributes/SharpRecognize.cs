@@ -31,6 +31,11 @@ namespace Code.Attributes
             {
                 return (SharpRecognize.ISeparatedCodeModelNodes<SharpRecognize.IExpression>)mPositionalArguments;
             }
+
+            set
+            {
+                mPositionalArguments = this.SetSeparatedNodes(mPositionalArguments, value, SharpRecognize.TokenType.Comma);
+            }
         }
 
         public SharpRecognize.IToken CommaToken
@@ -71,6 +76,11 @@ namespace Code.Attributes
             get
             {
                 return (SharpRecognize.ISeparatedCodeModelNodes<SharpRecognize.INamedArgument>)mNamedArguments;
+            }
+
+            set
+            {
+                mNamedArguments = this.SetSeparatedNodes(mNamedArguments, value, SharpRecognize.TokenType.Comma);
             }
         }
 
@@ -138,6 +148,12 @@ namespace Code.Attributes
                 ((SharpRecognize.IToken)mRightParenthesisToken).Accept((SharpRecognize.ICodeModelVisitor)visitor);
             }
         }
+
+        internal override void ResetState()
+        {
+            mLeftParenthesisToken = this.SetToken(mLeftParenthesisToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.LeftParenthesis));
+            mRightParenthesisToken = this.SetToken(mRightParenthesisToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.RightParenthesis));
+        }
     }
 }
 
@@ -163,6 +179,11 @@ namespace Code.Members
             {
                 return (SharpRecognize.ICodeModelNodes<SharpRecognize.IAttributeSection>)mAttributes;
             }
+
+            set
+            {
+                mAttributes = this.SetNodes(mAttributes, value);
+            }
         }
 
         public SharpRecognize.ITokens ModifierTokens
@@ -170,6 +191,11 @@ namespace Code.Members
             get
             {
                 return (SharpRecognize.ITokens)mModifiers;
+            }
+
+            internal set
+            {
+                mModifiers = value;
             }
         }
 
@@ -192,6 +218,11 @@ namespace Code.Members
             {
                 return (SharpRecognize.IReturnType)mType;
             }
+
+            set
+            {
+                mType = this.SetNode(mType, value);
+            }
         }
 
         public SharpRecognize.IMemberName Name
@@ -200,6 +231,11 @@ namespace Code.Members
             {
                 return (SharpRecognize.IMemberName)mMemberName;
             }
+
+            set
+            {
+                mMemberName = this.SetNode(mMemberName, value);
+            }
         }
 
         public SharpRecognize.ITypeParameterList TypeParameterList
@@ -207,6 +243,11 @@ namespace Code.Members
             get
             {
                 return (SharpRecognize.ITypeParameterList)mTypeParameterList;
+            }
+
+            set
+            {
+                mTypeParameterList = this.SetNode(mTypeParameterList, value);
             }
         }
 
@@ -243,6 +284,11 @@ namespace Code.Members
             {
                 return (SharpRecognize.IFormalParameterList)mParameterList;
             }
+
+            set
+            {
+                mParameterList = this.SetNode(mParameterList, value);
+            }
         }
 
         public SharpRecognize.IToken RightParenthesisToken
@@ -264,6 +310,11 @@ namespace Code.Members
             {
                 return (SharpRecognize.ICodeModelNodes<SharpRecognize.ITypeParameterConstraintsClause>)mConstraintsClauses;
             }
+
+            set
+            {
+                mConstraintsClauses = this.SetNodes(mConstraintsClauses, value);
+            }
         }
 
         public SharpRecognize.Modifiers Modifiers
@@ -274,6 +325,13 @@ namespace Code.Members
                 // not cached.
                 return Parsing2.ModifierHelper.ParseModifiers((SharpRecognize.ITokens)mModifiers);
             }
+
+            set
+            {
+                ee.CodeModelNodeList tokens = null;
+                Parsing2.ModifierHelper.AddModifierItems(ref tokens, value);
+                mModifiers = this.SetTokens(mModifiers, tokens);
+            }
         }
 
         public bool Partial
@@ -283,6 +341,11 @@ namespace Code.Members
                 // This is true exactly when a partial token was stored. No separate flag is kept,
                 // so clearing the token clears Partial.
                 return !(mPartialToken == null);
+            }
+
+            set
+            {
+                mPartialToken = this.SetToken(mPartialToken, value ? (SharpRecognize.IToken)(mPartialToken ?? new App.Tokens.TypedToken(SharpRecognize.TokenType.Partial)) : null);
             }
         }
 
@@ -368,6 +431,12 @@ namespace Code.Members
                 ((SharpRecognize.Implementation.CodeModelNodes<SharpRecognize.ITypeParameterConstraintsClause>)mConstraintsClauses).Accept((SharpRecognize.ICodeModelVisitor)visitor);
             }
         }
+
+        internal override void ResetState()
+        {
+            mLeftParenthesisToken = this.SetToken(mLeftParenthesisToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.LeftParenthesis));
+            mRightParenthesisToken = this.SetToken(mRightParenthesisToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.RightParenthesis));
+        }
     }
 }
 
@@ -419,6 +488,11 @@ namespace Code.Statements
             {
                 return (IResourceAcquisition)mAcquisition;
             }
+
+            set
+            {
+                mAcquisition = this.SetNode(mAcquisition, value);
+            }
         }
 
         public IToken RightParenthesisToken
@@ -439,6 +513,11 @@ namespace Code.Statements
             get
             {
                 return (IEmbeddedStatement)mStatement;
+            }
+
+            set
+            {
+                mStatement = this.SetNode(mStatement, value);
             }
         }
 
@@ -488,6 +567,13 @@ namespace Code.Statements
                 ((ICodeModelNode)mStatement).Accept((ICodeModelVisitor)visitor);
             }
         }
+
+        internal override void ResetState()
+        {
+            mUsingToken = this.SetToken(mUsingToken, new App.Tokens.TypedToken(TokenType.Using));
+            mLeftParenthesisToken = this.SetToken(mLeftParenthesisToken, new App.Tokens.TypedToken(TokenType.LeftParenthesis));
+            mRightParenthesisToken = this.SetToken(mRightParenthesisToken, new App.Tokens.TypedToken(TokenType.RightParenthesis));
+        }
     }
 }
 
@@ -525,6 +611,11 @@ namespace Code.Unsafe
             {
                 return (SharpRecognize.IBlock)mBlock;
             }
+
+            set
+            {
+                mBlock = this.SetNode(mBlock, value);
+            }
         }
 
         private object mUnsafeToken;
@@ -551,6 +642,11 @@ namespace Code.Unsafe
             {
                 ((SharpRecognize.ICodeModelNode)mBlock).Accept((SharpRecognize.ICodeModelVisitor)visitor);
             }
+        }
+
+        internal override void ResetState()
+        {
+            mUnsafeToken = this.SetToken(mUnsafeToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.Unsafe));
         }
     }
 }

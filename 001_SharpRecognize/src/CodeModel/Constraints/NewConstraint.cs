@@ -68,6 +68,13 @@ namespace CodeModel.Constraints
             }
         }
 
+        internal override void ResetState()
+        {
+            this.newToken = this.SetToken(this.newToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.New));
+            this.leftParenthesisToken = this.SetToken(this.leftParenthesisToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.LeftParenthesis));
+            this.rightParenthesisToken = this.SetToken(this.rightParenthesisToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.RightParenthesis));
+        }
+
         internal static void VisitConstraint(object visitor, object node)
         {
             ((SharpRecognize.ICodeModelVisitor)(visitor)).Visit(((SharpRecognize.IConstructorConstraint)(node)));

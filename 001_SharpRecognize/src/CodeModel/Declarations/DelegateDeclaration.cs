@@ -60,12 +60,20 @@ namespace CodeModel.Declarations
 				}
 				return ( ( SharpRecognize.IToken )documentationCommentToken ).GetValue().ToString();
 			}
+			set
+			{
+				documentationCommentToken = SetToken( documentationCommentToken, value is null ? null : new App.Tokens.TypedToken( SharpRecognize.TokenType.DocumentationComment, value ) );
+			}
 		}
 		public SharpRecognize.ITokens ModifierTokens
 		{
 			get
 			{
 				return ( SharpRecognize.ITokens )modifierTokens;
+			}
+			internal set
+			{
+				modifierTokens = value;
 			}
 		}
 		public SharpRecognize.IToken DelegateToken
@@ -85,6 +93,10 @@ namespace CodeModel.Declarations
 			{
 				return ( SharpRecognize.IReturnType )type;
 			}
+			set
+			{
+				type = SetNode( type, value );
+			}
 		}
 		public SharpRecognize.IToken IdentifierToken
 		{
@@ -102,6 +114,10 @@ namespace CodeModel.Declarations
 			get
 			{
 				return ( SharpRecognize.ITypeParameterList )typeParameterList;
+			}
+			set
+			{
+				typeParameterList = SetNode( typeParameterList, value );
 			}
 		}
 		public SharpRecognize.IToken LeftParenthesisToken
@@ -121,6 +137,10 @@ namespace CodeModel.Declarations
 			{
 				return ( SharpRecognize.IFormalParameterList )parameterList;
 			}
+			set
+			{
+				parameterList = SetNode( parameterList, value );
+			}
 		}
 		public SharpRecognize.IToken RightParenthesisToken
 		{
@@ -139,6 +159,10 @@ namespace CodeModel.Declarations
 			{
 				return ( SharpRecognize.ICodeModelNodes<SharpRecognize.ITypeParameterConstraintsClause> )constraintsClauses;
 			}
+			set
+			{
+				constraintsClauses = SetNodes( constraintsClauses, value );
+			}
 		}
 		/// <summary>
 		/// Parsed from the modifier tokens on every read and never cached.
@@ -148,6 +172,12 @@ namespace CodeModel.Declarations
 			get
 			{
 				return Parsing2.ModifierHelper.ParseModifiers( ( SharpRecognize.ITokens )modifierTokens );
+			}
+			set
+			{
+				ee.CodeModelNodeList tokens = null;
+				Parsing2.ModifierHelper.AddModifierItems( ref tokens, value );
+				modifierTokens = SetTokens( modifierTokens, tokens );
 			}
 		}
 		public string Identifier
@@ -159,6 +189,10 @@ namespace CodeModel.Declarations
 					return null;
 				}
 				return ( ( SharpRecognize.IToken )identifierToken ).GetValue().ToString();
+			}
+			set
+			{
+				identifierToken = SetToken( identifierToken, new App.Tokens.TypedToken( SharpRecognize.TokenType.Identifier, value ) );
 			}
 		}
 		public override void Accept( SharpRecognize.ICodeModelVisitor visitor )
@@ -240,6 +274,16 @@ namespace CodeModel.Declarations
 					( ( SharpRecognize.IToken )jes ).Accept( visitor );
 				}
 			}
+		}
+		/// <summary>
+		/// A declaration made in code gets its keyword, its parentheses and its closing semicolon.
+		/// </summary>
+		internal override void ResetState()
+		{
+			delegateToken = SetToken( delegateToken, new App.Tokens.TypedToken( SharpRecognize.TokenType.Delegate ) );
+			leftParenthesisToken = SetToken( leftParenthesisToken, new App.Tokens.TypedToken( SharpRecognize.TokenType.LeftParenthesis ) );
+			rightParenthesisToken = SetToken( rightParenthesisToken, new App.Tokens.TypedToken( SharpRecognize.TokenType.RightParenthesis ) );
+			jes = SetToken( jes, new App.Tokens.TypedToken( SharpRecognize.TokenType.Semicolon ) );
 		}
 #region Private Fields
 		private object documentationCommentToken;

@@ -37,13 +37,29 @@ namespace CodeModel.Destructors {
                 return this.__documentationCommentToken ==
                     null ? null : this.__documentationCommentToken.GetValue().ToString();
             }
+            set {
+                this.__documentationCommentToken = this.SetToken( this.__documentationCommentToken, value == null ? null : new App.Tokens.TypedToken( TokenType.DocumentationComment, value ) );
+            }
         }
 
         private ICodeModelNodes<IAttributeSection> __attributes;
-        public ICodeModelNodes<IAttributeSection> Attributes { get { return this.__attributes; } }
+        public ICodeModelNodes<IAttributeSection> Attributes {
+            get { return this.__attributes; }
+            set { this.__attributes = this.SetNodes( this.__attributes, value ); }
+        }
 
         private ITokens __modifierTokens;
         public ITokens ModifierTokens { get { return this.__modifierTokens; } }
+
+        /// <summary>
+        /// Appends a modifier read from the source (a destructor takes only 'extern'), creating the
+        /// modifier list on the first call.
+        /// </summary>
+        internal void AddModifierToken( IToken value ) {
+            CodeModelNodeList tokens = this.__modifierTokens as CodeModelNodeList;
+            CodeModelNodeList.hmz( ref tokens, value );
+            this.__modifierTokens = tokens;
+        }
 
         /// <summary>
         /// This holds the tilde that precedes the destructor name.
@@ -73,18 +89,31 @@ namespace CodeModel.Destructors {
         }
 
         private IStatementListBody __body;
-        public IStatementListBody Body { get { return this.__body; } }
+        public IStatementListBody Body {
+            get { return this.__body; }
+            set { this.__body = this.SetNode( this.__body, value ); }
+        }
 
         /// <summary>
         /// The modifier tokens are parsed again on every read, so a change to the token list shows
         /// up immediately.
         /// </summary>
-        public Modifiers Modifiers { get { return ModifierHelper.ParseModifiers( this.__modifierTokens ); } }
+        public Modifiers Modifiers {
+            get { return ModifierHelper.ParseModifiers( this.__modifierTokens ); }
+            set {
+                CodeModelNodeList tokens = null;
+                ModifierHelper.AddModifierItems( ref tokens, value );
+                this.__modifierTokens = this.SetTokens( this.__modifierTokens, tokens );
+            }
+        }
 
         public string Identifier {
             get {
                 return this.__identifierToken ==
                     null ? null : this.__identifierToken.GetValue().ToString();
+            }
+            set {
+                this.__identifierToken = this.SetToken( this.__identifierToken, new App.Tokens.TypedToken( TokenType.Identifier, value ) );
             }
         }
 
@@ -113,6 +142,15 @@ namespace CodeModel.Destructors {
             if(( this.__body != null )) {
                 ((ICodeModelNode)this.__body).Accept( visitor );
             }
+        }
+
+        /// <summary>
+        /// A destructor made in code gets its tilde and its parentheses.
+        /// </summary>
+        internal override void ResetState() {
+            this.__notToken = this.SetToken( this.__notToken, new App.Tokens.TypedToken( TokenType.Not ) );
+            this.__leftParenthesisToken = this.SetToken( this.__leftParenthesisToken, new App.Tokens.TypedToken( TokenType.LeftParenthesis ) );
+            this.__rightParenthesisToken = this.SetToken( this.__rightParenthesisToken, new App.Tokens.TypedToken( TokenType.RightParenthesis ) );
         }
     }
 }

@@ -2,6 +2,7 @@ using SharpRecognize;
 using Documentation;
 using Parsing2;
 using gb;
+using App.Tokens;
 
 namespace Syntax.Declarations
 {
@@ -41,12 +42,16 @@ namespace Syntax.Declarations
 					return null;
 				return DocumentationCommentToken.GetValue().ToString();
 			}
+			set
+			{
+				DocumentationCommentToken = SetToken(DocumentationCommentToken, value == null ? null : new TypedToken(TokenType.DocumentationComment, value));
+			}
 		}
 
 		public ITokens ModifierTokens
 		{
 			get;
-			private set;
+			internal set;
 		}
 
 		public IToken PartialToken
@@ -69,27 +74,35 @@ namespace Syntax.Declarations
 
 		public ITypeParameterList TypeParameterList
 		{
-			get;
-			private set;
+			get { return typeParameterList; }
+			set { typeParameterList = SetNode(typeParameterList, value); }
 		}
+
+		private ITypeParameterList typeParameterList;
 
 		public IClassBase Base
 		{
-			get;
-			private set;
+			get { return classBase; }
+			set { classBase = SetNode(classBase, value); }
 		}
+
+		private IClassBase classBase;
 
 		public ICodeModelNodes <ITypeParameterConstraintsClause> ConstraintsClauses
 		{
-			get;
-			private set;
+			get { return constraintsClauses; }
+			set { constraintsClauses = SetNodes(constraintsClauses, value); }
 		}
+
+		private ICodeModelNodes<ITypeParameterConstraintsClause> constraintsClauses;
 
 		public IClassBody Body
 		{
-			get;
-			private set;
+			get { return body; }
+			set { body = SetNode(body, value); }
 		}
+
+		private IClassBody body;
 
 		/// <summary>
 		/// Parsed again from ModifierTokens on every read, so the result always follows the current
@@ -100,6 +113,12 @@ namespace Syntax.Declarations
 			get
 			{
 				return ModifierHelper.ParseModifiers(ModifierTokens);
+			}
+			set
+			{
+				ee.CodeModelNodeList modifierTokens = null;
+				ModifierHelper.AddModifierItems(ref modifierTokens, value);
+				ModifierTokens = SetTokens(ModifierTokens, modifierTokens);
 			}
 		}
 
@@ -112,6 +131,10 @@ namespace Syntax.Declarations
 			{
 				return PartialToken != null;
 			}
+			set
+			{
+				PartialToken = SetToken(PartialToken, value ? (PartialToken ?? new TypedToken(TokenType.Partial)) : null);
+			}
 		}
 
 		public string Identifier
@@ -122,11 +145,15 @@ namespace Syntax.Declarations
                     return null;
 				return IdentifierToken.GetValue().ToString();
 			}
+			set
+			{
+				IdentifierToken = SetToken(IdentifierToken, new TypedToken(TokenType.Identifier, value));
+			}
 		}
 
 		public override void Accept(ICodeModelVisitor visitor)
 		{
-			visitor.Visit(this);
+			visitor.Visit((IClassDeclaration)this);
 		}
 
 		/// <summary>
@@ -176,6 +203,11 @@ namespace Syntax.Declarations
 			{
                 Semicolon.Accept(visitor);
 			}
+		}
+
+		internal override void ResetState()
+		{
+			ClassToken = SetToken(ClassToken, new TypedToken(TokenType.Class));
 		}
 	}
 }

@@ -37,6 +37,15 @@ namespace App.Syntax.Declarators
 			get {
 				return this.initializer;
 			}
+			set {
+				this.initializer = this.SetNode(this.initializer, value);
+				// The '=' goes with the initializer: it is made when an initializer is set and
+				// there is none yet, and dropped when the initializer is removed.
+				if (value == null)
+					this.assignToken = this.SetToken(this.assignToken, (IToken) null);
+				else if (this.assignToken == null)
+					this.assignToken = this.SetToken(this.assignToken, new App.Tokens.TypedToken(TokenType.Assign));
+			}
 		}
 
 		public string Identifier {
@@ -45,10 +54,13 @@ namespace App.Syntax.Declarators
 					return null;
 				return this.IdentifierToken.GetValue().ToString();
 			}
+			set {
+				this.identifierToken = this.SetToken(this.identifierToken, new App.Tokens.TypedToken(TokenType.Identifier, value));
+			}
 		}
 
 		public override void Accept (ICodeModelVisitor visitor) {
-			visitor.Visit (this);
+			visitor.Visit ((IVariableDeclarator) this);
 		}
 
 		public override void VisitChildNodes (ICodeModelVisitor visitor) {
@@ -60,7 +72,7 @@ namespace App.Syntax.Declarators
 				( (ICodeModelNode) this.Initializer).Accept (visitor);
 		}
 
-		internal override void NeedsParentheses () {
+		internal override void ResetState () {
 		}
 	}
 }

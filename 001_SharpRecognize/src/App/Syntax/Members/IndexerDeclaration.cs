@@ -64,6 +64,11 @@ namespace App.Syntax.Members
 				}
 				return GetTokenText(documentationCommentToken).ToString();
 			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				documentationCommentToken = SetToken(documentationCommentToken, value == null ? null : new global::App.Tokens.TypedToken(SharpRecognize.TokenType.DocumentationComment, value));
+			}
 		}
 
 		public SharpRecognize.ICodeModelNodes<SharpRecognize.IAttributeSection> Attributes
@@ -73,6 +78,11 @@ namespace App.Syntax.Members
 			{
 				return (SharpRecognize.ICodeModelNodes<SharpRecognize.IAttributeSection>) attributes;
 			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				attributes = SetNodes(attributes, value);
+			}
 		}
 
 		public SharpRecognize.ITokens ModifierTokens
@@ -81,6 +91,11 @@ namespace App.Syntax.Members
 			get
 			{
 				return (SharpRecognize.ITokens) modifierTokens;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			internal set
+			{
+				modifierTokens = value;
 			}
 		}
 
@@ -96,6 +111,11 @@ namespace App.Syntax.Members
 			get
 			{
 				return (SharpRecognize.IIndexerDeclarator) declarator;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				declarator = SetNode(declarator, value);
 			}
 		}
 
@@ -126,6 +146,11 @@ namespace App.Syntax.Members
 			{
 				return (SharpRecognize.IAccessorDeclarations) accessors;
 			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				accessors = SetNode(accessors, value);
+			}
 		}
 
 		/// <summary>
@@ -154,6 +179,13 @@ namespace App.Syntax.Members
 			get
 			{
 				return ConvertModifiers(modifierTokens);
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				ee.CodeModelNodeList tokens = null;
+				Parsing2.ModifierHelper.AddModifierItems(ref tokens, value);
+				modifierTokens = SetTokens(modifierTokens, tokens);
 			}
 		}
 
@@ -184,6 +216,13 @@ namespace App.Syntax.Members
 			{
 				AcceptToken(rightBraceToken, visitor);
 			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal override void ResetState()
+		{
+			leftBraceToken = SetToken(leftBraceToken, new global::App.Tokens.TypedToken(SharpRecognize.TokenType.LeftBrace));
+			rightBraceToken = SetToken(rightBraceToken, new global::App.Tokens.TypedToken(SharpRecognize.TokenType.RightBrace));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

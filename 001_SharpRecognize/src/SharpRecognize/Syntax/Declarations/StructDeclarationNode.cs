@@ -52,6 +52,7 @@ namespace SharpRecognize.Syntax.Declarations {
 
 				return documentationCommentToken.GetValue().ToString();
 			}
+			set { this.documentationCommentToken = this.SetToken(this.documentationCommentToken, value == null ? null : new global::App.Tokens.TypedToken(TokenType.DocumentationComment, value)); }
 		}
 
 		/// <summary>
@@ -61,6 +62,7 @@ namespace SharpRecognize.Syntax.Declarations {
 			// The list is cast to ITokens on every read. The cast throws InvalidCastException if
 			// the stored list does not implement ITokens.
 			get { return (ITokens)this.modifierTokens; }
+			internal set { this.modifierTokens = (global::ee.CodeModelNodeList)value; }
 		}
 
 		/// <summary>
@@ -94,6 +96,7 @@ namespace SharpRecognize.Syntax.Declarations {
 		/// </summary>
 		public ITypeParameterList TypeParameterList {
 			get { return this.typeParameterList; }
+			set { this.typeParameterList = this.SetNode(this.typeParameterList, value); }
 		}
 
 		/// <summary>
@@ -101,6 +104,7 @@ namespace SharpRecognize.Syntax.Declarations {
 		/// </summary>
 		public IStructInterfaces Interfaces {
 			get { return this.structInterfaces; }
+			set { this.structInterfaces = this.SetNode(this.structInterfaces, value); }
 		}
 
 		/// <summary>
@@ -108,6 +112,7 @@ namespace SharpRecognize.Syntax.Declarations {
 		/// </summary>
 		public ICodeModelNodes<ITypeParameterConstraintsClause> ConstraintsClauses {
 			get { return this.constraintsClauses; }
+			set { this.constraintsClauses = this.SetNodes(this.constraintsClauses, value); }
 		}
 
 		/// <summary>
@@ -115,7 +120,7 @@ namespace SharpRecognize.Syntax.Declarations {
 		/// </summary>
 		public IStructBody Body {
 			get { return this.structBody; }
-			set { this.structBody = value; }
+			set { this.structBody = this.SetNode(this.structBody, value); }
 		}
 
 		/// <summary>
@@ -126,6 +131,11 @@ namespace SharpRecognize.Syntax.Declarations {
 				// The bit field is rebuilt from the modifier tokens on every read and is not
 				// cached.
 				return global::Parsing2.ModifierHelper.ParseModifiers(this.ModifierTokens);
+			}
+			set {
+				global::ee.CodeModelNodeList tokens = null;
+				global::Parsing2.ModifierHelper.AddModifierItems(ref tokens, value);
+				this.modifierTokens = this.SetTokens(this.modifierTokens, tokens);
 			}
 		}
 
@@ -139,6 +149,7 @@ namespace SharpRecognize.Syntax.Declarations {
 				// struct read as non-partial.
 				return (partialToken != null);
 			}
+			set { this.partialToken = this.SetToken(this.partialToken, value ? (this.partialToken ?? new global::App.Tokens.TypedToken(TokenType.Partial)) : null); }
 		}
 
 		/// <summary>
@@ -152,6 +163,7 @@ namespace SharpRecognize.Syntax.Declarations {
 
 				return identifierToken.GetValue().ToString();
 			}
+			set { this.identifierToken = this.SetToken(this.identifierToken, new global::App.Tokens.TypedToken(TokenType.Identifier, value)); }
 		}
 
 		#region ICodeModelNode
@@ -159,7 +171,7 @@ namespace SharpRecognize.Syntax.Declarations {
 		/// Implements Visitor pattern.
 		/// </summary>
 		public override void Accept(ICodeModelVisitor visitor) {
-			visitor.Visit(this);
+			visitor.Visit((IStructDeclaration)this);
 		}
 
 		/// <summary>
@@ -208,6 +220,13 @@ namespace SharpRecognize.Syntax.Declarations {
 			if (semicolonToken != null) {
 				this.semicolonToken.Accept(visitor);
 			}
+		}
+
+		/// <summary>
+		/// A declaration made in code gets its 'struct' keyword.
+		/// </summary>
+		internal override void ResetState() {
+			this.structToken = this.SetToken(this.structToken, new global::App.Tokens.TypedToken(TokenType.Struct));
 		}
 		#endregion
 	}

@@ -30,6 +30,7 @@ namespace SharpRecognize.Syntax.NamespaceBodies {
 		/// </summary>
 		public ICodeModelNodes<IExternAliasDirective> ExternAliasDirectives {
 			get { return this.externAliasDirectives; }
+			set { this.externAliasDirectives = this.SetNodes(this.externAliasDirectives, value); }
 		}
 
 		/// <summary>
@@ -37,6 +38,7 @@ namespace SharpRecognize.Syntax.NamespaceBodies {
 		/// </summary>
 		public ICodeModelNodes<IUsingDirective> UsingDirectives {
 			get { return this.usingDirectives; }
+			set { this.usingDirectives = this.SetNodes(this.usingDirectives, value); }
 		}
 
 		/// <summary>
@@ -44,6 +46,7 @@ namespace SharpRecognize.Syntax.NamespaceBodies {
 		/// </summary>
 		public ICodeModelNodes<INamespaceMemberDeclaration> NamespaceMemberDeclarations {
 			get { return this.namespaceMemberDeclarations; }
+			set { this.namespaceMemberDeclarations = this.SetNodes(this.namespaceMemberDeclarations, value); }
 		}
 
 		/// <summary>
@@ -59,7 +62,7 @@ namespace SharpRecognize.Syntax.NamespaceBodies {
 		/// Implements Visitor pattern.
 		/// </summary>
 		public override void Accept(ICodeModelVisitor visitor) {
-			visitor.Visit(this);
+			visitor.Visit((INamespaceBody)this);
 		}
 
 		/// <summary>
@@ -90,6 +93,14 @@ namespace SharpRecognize.Syntax.NamespaceBodies {
 			if (rightBraceToken != null) {
 				this.rightBraceToken.Accept(visitor);
 			}
+		}
+
+		/// <summary>
+		/// A body made in code gets its two braces.
+		/// </summary>
+		internal override void ResetState() {
+			this.leftBraceToken = this.SetToken(this.leftBraceToken, new global::App.Tokens.TypedToken(TokenType.LeftBrace));
+			this.rightBraceToken = this.SetToken(this.rightBraceToken, new global::App.Tokens.TypedToken(TokenType.RightBrace));
 		}
 		#endregion
 	}
