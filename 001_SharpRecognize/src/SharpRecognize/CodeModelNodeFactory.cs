@@ -669,7 +669,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IUsingStatement CreateUsingStatement()
         {
-            return factory<global::at.UsingStatement>(new global::at.UsingStatement());
+            return factory<global::Code.Statements.UsingStatement>(new global::Code.Statements.UsingStatement());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ILocalVariableDeclarationStatement CreateLocalVariableDeclarationStatement()
@@ -839,12 +839,12 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static INamespaceBody CreateNamespaceBody()
         {
-            return factory<global::ba.BraceBlockNode>(new global::ba.BraceBlockNode());
+            return factory<global::SharpRecognize.Syntax.NamespaceBodies.BraceBlockNode>(new global::SharpRecognize.Syntax.NamespaceBodies.BraceBlockNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IExternAliasDirective CreateExternAliasDirective()
         {
-            return factory<global::x.ExternAliasDirectiveNode>(new global::x.ExternAliasDirectiveNode());
+            return factory<global::ExternAliasModel.ExternAliasDirectiveNode>(new global::ExternAliasModel.ExternAliasDirectiveNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IUsingAliasDirective CreateUsingAliasDirective()
@@ -859,27 +859,27 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IClassDeclaration CreateClassDeclaration()
         {
-            return factory<global::ja.ClassDeclarationNode>(new global::ja.ClassDeclarationNode());
+            return factory<global::Syntax.Declarations.ClassDeclarationNode>(new global::Syntax.Declarations.ClassDeclarationNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IStructDeclaration CreateStructDeclaration()
         {
-            return factory<global::az.StructDeclarationNode>(new global::az.StructDeclarationNode());
+            return factory<global::SharpRecognize.Syntax.Declarations.StructDeclarationNode>(new global::SharpRecognize.Syntax.Declarations.StructDeclarationNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IInterfaceDeclaration CreateInterfaceDeclaration()
         {
-            return factory<global::ib.InterfaceDeclaration>(new global::ib.InterfaceDeclaration());
+            return factory<global::TypeDeclarationSyntax.InterfaceDeclaration>(new global::TypeDeclarationSyntax.InterfaceDeclaration());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IEnumDeclaration CreateEnumDeclaration()
         {
-            return factory<global::ey.EnumDeclaration>(new global::ey.EnumDeclaration());
+            return factory<global::Declarations3.EnumDeclaration>(new global::Declarations3.EnumDeclaration());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IDelegateDeclaration CreateDelegateDeclaration()
         {
-            return factory<global::gh.DelegateDeclaration>(new global::gh.DelegateDeclaration());
+            return factory<global::CodeModel.Declarations.DelegateDeclaration>(new global::CodeModel.Declarations.DelegateDeclaration());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ITypeParameterList CreateTypeParameterList()
@@ -899,7 +899,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ITypeParameterConstraintsClause CreateTypeParameterConstraintsClause()
         {
-            return factory<global::bn.TypeParameterConstraintsClauseNode>(new global::bn.TypeParameterConstraintsClauseNode());
+            return factory<global::ConstraintModel.TypeParameterConstraintsClauseNode>(new global::ConstraintModel.TypeParameterConstraintsClauseNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IClassPrimaryConstraint CreateClassPrimaryConstraint()
@@ -919,12 +919,12 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IClassBody CreateClassBody()
         {
-            return factory<global::p.ClassBodyNode>(new global::p.ClassBodyNode());
+            return factory<global::ClassBodyModel.ClassBodyNode>(new global::ClassBodyModel.ClassBodyNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IConstantDeclaration CreateConstantDeclaration()
         {
-            return factory<global::bm.ConstantDeclarationNode>(new global::bm.ConstantDeclarationNode());
+            return factory<global::DeclarationModel.ConstantDeclarationNode>(new global::DeclarationModel.ConstantDeclarationNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IFieldDeclaration CreateFieldDeclaration()
@@ -939,12 +939,12 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IPropertyDeclaration CreatePropertyDeclaration()
         {
-            return factory<global::hu.PropertyDeclaration>(new global::hu.PropertyDeclaration());
+            return factory<global::PropertyModel.PropertyDeclaration>(new global::PropertyModel.PropertyDeclaration());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IIndexerDeclaration CreateIndexerDeclaration()
         {
-            return factory<global::gm.IndexerDeclaration>(new global::gm.IndexerDeclaration());
+            return factory<global::App.Syntax.Members.IndexerDeclaration>(new global::App.Syntax.Members.IndexerDeclaration());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IOperatorDeclaration CreateOperatorDeclaration()
@@ -959,12 +959,12 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IDestructorDeclaration CreateDestructorDeclaration()
         {
-            return factory<global::ej.DestructorDeclaration>(new global::ej.DestructorDeclaration());
+            return factory<global::CodeModel.Destructors.DestructorDeclaration>(new global::CodeModel.Destructors.DestructorDeclaration());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IStaticConstructorDeclaration CreateStaticConstructorDeclaration()
         {
-            return factory<global::hr.StaticConstructorDeclarationNode>(new global::hr.StaticConstructorDeclarationNode());
+            return factory<global::Declarations4.StaticConstructorDeclarationNode>(new global::Declarations4.StaticConstructorDeclarationNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IVariableDeclarator CreateVariableDeclarator()
@@ -974,7 +974,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IMethodHeader CreateMethodHeader()
         {
-            return factory<global::au.MethodHeader>(new global::au.MethodHeader());
+            return factory<global::Code.Members.MethodHeader>(new global::Code.Members.MethodHeader());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IVoidReturnType CreateVoidReturnType()
@@ -1001,7 +1001,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IFixedParameter CreateFixedParameter()
         {
-            return factory<global::bh.FixedParameter>(new global::bh.FixedParameter());
+            return factory<global::FixedParameter>(new global::FixedParameter());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IParameterArray CreateParameterArray()
@@ -1183,7 +1183,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IAttributeArguments CreateAttributeArguments()
         {
-            return factory<global::aq.AttributeArgumentsNode>(new global::aq.AttributeArgumentsNode());
+            return factory<global::Code.Attributes.AttributeArgumentsNode>(new global::Code.Attributes.AttributeArgumentsNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static INamedArgument CreateNamedArgument()
@@ -1193,7 +1193,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IUnsafeStatement CreateUnsafeStatement()
         {
-            return factory<global::hc.UnsafeStatement>(new global::hc.UnsafeStatement());
+            return factory<global::Code.Unsafe.UnsafeStatement>(new global::Code.Unsafe.UnsafeStatement());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IUnmanagedPointerType CreateUnmanagedPointerType()
