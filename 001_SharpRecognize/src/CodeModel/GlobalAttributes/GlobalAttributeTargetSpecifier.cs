@@ -40,6 +40,11 @@ namespace CodeModel.GlobalAttributes
                 SharpRecognize.IToken result = (SharpRecognize.IToken)colonToken;
                 return result;
             }
+            internal set
+            {
+                object obj = value;
+                colonToken = obj;
+            }
         }
 
         /// <summary>
