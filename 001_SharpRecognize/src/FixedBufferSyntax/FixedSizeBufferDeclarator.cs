@@ -1,4 +1,5 @@
 using System.Runtime.CompilerServices;
+using App.Tokens;
 
 using Token = SharpRecognize.IToken;
 
@@ -59,8 +60,7 @@ namespace FixedBufferSyntax
         Token _identifierToken;
         Token _leftBracketToken;
         /// <summary>
-        /// Holds the size expression. Nothing in this class assigns it, so Expression stays null
-        /// until code elsewhere sets the field.
+        /// Holds the size expression.
         /// </summary>
         IExpression _value;
         private Token _rightBracketToken;
@@ -87,6 +87,8 @@ namespace FixedBufferSyntax
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get { return _value; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { _value = SetNode(_value, value); }
         }
 
         public Token RightBracketToken
@@ -103,6 +105,15 @@ namespace FixedBufferSyntax
                 // A node without a name token yields null here and not an empty string.
                 if (this.IdentifierToken == null) {return null;}
                 return this.IdentifierToken.GetValue().ToString(); }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { _identifierToken = SetToken(_identifierToken, new TypedToken(TokenType.Identifier, value)); }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal override void ResetState()
+        {
+            _leftBracketToken = SetToken(_leftBracketToken, new TypedToken(TokenType.LeftBracket));
+            _rightBracketToken = SetToken(_rightBracketToken, new TypedToken(TokenType.RightBracket));
         }
 
         #endregion
