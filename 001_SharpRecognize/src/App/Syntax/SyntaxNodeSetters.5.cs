@@ -454,13 +454,13 @@ using System.Runtime.CompilerServices;
         }
         
         /// <summary>
-        /// The token goes through hsv instead of a property setter, so more than one field may
+        /// The token goes through AddModifierToken instead of a property setter, so more than one field may
         /// change here.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void ApplyDestructorToken(object node, object value)
         {
-            ((global::CodeModel.Destructors.DestructorDeclaration)(node)).hsv(((IToken)(value)));
+            ((global::CodeModel.Destructors.DestructorDeclaration)(node)).AddModifierToken(((IToken)(value)));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -836,7 +836,7 @@ using System.Runtime.CompilerServices;
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetEnumMemberIdentifierToken(object node, object value)
         {
-            ((Declarations.EnumMemberDeclaration)(node)).IdentifierToken = ((IToken)(value));
+            ((global::Declarations.EnumMemberDeclaration)(node)).IdentifierToken = ((IToken)(value));
         }
     }
 }
