@@ -22,6 +22,10 @@ internal class GenericDimensionSpecifier:CodeModelNodeBase, ICodeModelNode, ICod
     get{
       return (IToken)leftAngleToken;
     }
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal set{
+      leftAngleToken = value;
+    }
   }
 
   public ITokens CommaTokens{
@@ -29,12 +33,20 @@ internal class GenericDimensionSpecifier:CodeModelNodeBase, ICodeModelNode, ICod
     get{
       return (ITokens)commaTokens;
     }
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal set{
+      commaTokens = value;
+    }
   }
 
   public IToken RightAngleToken{
     [MethodImpl(MethodImplOptions.NoInlining)]
     get{
       return (IToken)rightAngleToken;
+    }
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal set{
+      rightAngleToken = value;
     }
   }
 
