@@ -487,7 +487,7 @@ namespace App.Syntax
 				case TokenType.Delegate:
 					return true;
 				default:
-					return IsLiteral(type) || IsPredefinedType(type);
+					return IsLiteral(type) || IsPredefinedTypeKeyword(type);
 			}
 		}
 
@@ -584,7 +584,7 @@ namespace App.Syntax
 				SetLiteralToken(literal, Take());
 				return literal;
 			}
-			if (IsPredefinedType(type) || type == TokenType.Void)
+			if (IsPredefinedTypeKeyword(type) || type == TokenType.Void)
 			{
 				if (PeekType(1) != TokenType.Dot)
 				{
@@ -1375,32 +1375,6 @@ namespace App.Syntax
 		private IVariableInitializer ParseVariableInitializer()
 		{
 			return Is(TokenType.LeftBrace) ? ParseArrayInitializer() : (IVariableInitializer)ParseExpression();
-		}
-
-		/// <summary>
-		/// The initializer of a local variable: an expression, an array initializer or
-		/// stackalloc type [ expression ].
-		/// </summary>
-		private ILocalVariableInitializer ParseLocalVariableInitializer()
-		{
-			if (!Is(TokenType.Stackalloc))
-			{
-				return (ILocalVariableInitializer)ParseVariableInitializer();
-			}
-			Initializers2.StackallocArrayCreation allocation = new Initializers2.StackallocArrayCreation();
-			SetStackallocArrayCreationStackalloc(allocation, Take());
-			SetStackallocArrayCreationType(allocation, ParseType(false, false));
-			if (Is(TokenType.LeftBracket))
-			{
-				SetStackallocArrayCreationLeftBracket(allocation, Take());
-				SetStackallocArrayCreationExpression(allocation, ParseExpression());
-				SetStackallocArrayCreationRightBracket(allocation, Expect(TokenType.RightBracket));
-			}
-			else if (MayReport())
-			{
-				Reporter.jcl(1575, ErrorToken, (string)GetBundledResourceOne(), new object[0]);
-			}
-			return allocation;
 		}
 
 		#endregion

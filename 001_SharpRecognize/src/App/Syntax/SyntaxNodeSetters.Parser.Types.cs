@@ -99,7 +99,7 @@ namespace App.Syntax
 		/// </summary>
 		private IType ParseNonArrayTypeBase()
 		{
-			if (IsPredefinedType(CurrentType))
+			if (IsPredefinedTypeKeyword(CurrentType))
 			{
 				return (IType)ParsePredefinedType();
 			}
@@ -233,7 +233,7 @@ namespace App.Syntax
 		}
 
 		/// <summary>
-		/// A predefined type keyword as its node (bool ... string, object).
+		/// A predefined type keyword (not void) as its node (bool ... string, object).
 		/// </summary>
 		private object ParsePredefinedType()
 		{
@@ -273,7 +273,7 @@ namespace App.Syntax
 
 		#region Type lookahead
 
-		private static bool IsPredefinedType(TokenType type)
+		private static bool IsPredefinedTypeKeyword(TokenType type)
 		{
 			switch (type)
 			{
@@ -356,7 +356,7 @@ namespace App.Syntax
 		{
 			int current = offset;
 			TokenType type = PeekType(current);
-			if (IsPredefinedType(type))
+			if (IsPredefinedTypeKeyword(type))
 			{
 				current++;
 			}
