@@ -100,7 +100,7 @@ namespace App.Syntax
 			AddNamePart(name, false);
 			SetNamespaceBody(node, ParseNamespaceBody());
 			RemoveLastPart();
-			SetTerminatorSemicolonToken(node, TakeIf(TokenType.Semicolon));
+			node.SemicolonToken = TakeIf(TokenType.Semicolon);
 			return node;
 		}
 
@@ -247,32 +247,6 @@ namespace App.Syntax
 				default:
 					int offset = 0;
 					return IsPredefinedType(CurrentType) && ScanType(ref offset);
-			}
-		}
-
-		private static bool IsPredefinedType(TokenType type)
-		{
-			switch (type)
-			{
-				case TokenType.Bool:
-				case TokenType.Byte:
-				case TokenType.Char:
-				case TokenType.Decimal:
-				case TokenType.Double:
-				case TokenType.Float:
-				case TokenType.Int:
-				case TokenType.Long:
-				case TokenType.Object:
-				case TokenType.Sbyte:
-				case TokenType.Short:
-				case TokenType.String:
-				case TokenType.Uint:
-				case TokenType.Ulong:
-				case TokenType.Ushort:
-				case TokenType.Void:
-					return true;
-				default:
-					return false;
 			}
 		}
 
@@ -526,7 +500,7 @@ namespace App.Syntax
 				SetClassBody(node, body);
 			}
 			RemoveLastPart();
-			node.SemicolonToken = TakeIf(TokenType.Semicolon);
+			SetTerminatorSemicolonToken(node, TakeIf(TokenType.Semicolon));
 			return node;
 		}
 
@@ -570,7 +544,7 @@ namespace App.Syntax
 				SetStructBody(node, body);
 			}
 			RemoveLastPart();
-			node.SemicolonToken = TakeIf(TokenType.Semicolon);
+			SetTerminatorSemicolonToken(node, TakeIf(TokenType.Semicolon));
 			return node;
 		}
 
@@ -617,7 +591,7 @@ namespace App.Syntax
 				SetInterfaceBody(node, body);
 			}
 			RemoveLastPart();
-			node.SemicolonToken = TakeIf(TokenType.Semicolon);
+			SetTerminatorSemicolonToken(node, TakeIf(TokenType.Semicolon));
 			return node;
 		}
 
@@ -681,7 +655,7 @@ namespace App.Syntax
 				SetEnumBodyRightBraceToken(body, right);
 				SetEnumBody(node, body);
 			}
-			node.SemicolonToken = TakeIf(TokenType.Semicolon);
+			SetTerminatorSemicolonToken(node, TakeIf(TokenType.Semicolon));
 			return node;
 		}
 
@@ -1092,7 +1066,7 @@ namespace App.Syntax
 			global::DeclarationModel.ConstantDeclarationNode node = new global::DeclarationModel.ConstantDeclarationNode();
 			node.Attributes = attributes;
 			SetFieldModifierTokens(node, modifiers);
-			ValidateModifiers(modifiers, AccessModifiers | Modifiers.New);
+			ValidateModifiers(modifiers, AccessModifiers | Modifiers.New | Modifiers.Static);
 			if ((GetFieldModifiers(node) & Modifiers.Static) != 0)
 			{
 				Reporter.jcl(504, FindModifier(modifiers, TokenType.Static), (string)LoadResourceIle(), new object[0]);
@@ -1305,9 +1279,10 @@ namespace App.Syntax
 					Reporter.jck(766, header, (string)GetResourceObjectI(), new object[0]);
 				}
 			}
-			if (parameters != null && parameters.FixedParameters != null && GetFixedParameterModifier(parameters.FixedParameters.Items[0]) == ParameterModifier.This)
+			IToken thisToken = parameters != null && parameters.FixedParameters != null ? parameters.FixedParameters.Items[0].ModifierToken : null;
+			if (thisToken != null && thisToken.Type == TokenType.This)
 			{
-				RequireVersion(LanguageVersion.CSharp3, parameters.FixedParameters.Items[0].ModifierToken);
+				RequireVersion(LanguageVersion.CSharp3, thisToken);
 			}
 			SetMethodDeclarationHeader(node, header);
 			SetMethodDeclarationBody(node, ParseStatementListBody());

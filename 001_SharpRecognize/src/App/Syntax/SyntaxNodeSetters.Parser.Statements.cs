@@ -293,6 +293,10 @@ namespace App.Syntax
 
 		private void RecoverStatement()
 		{
+			if (StartsLine())
+			{
+				return;
+			}
 			while (Current != null && !Is(TokenType.RightBrace) && !EndsBlock())
 			{
 				if (Is(TokenType.LeftBrace))
@@ -304,6 +308,15 @@ namespace App.Syntax
 					return;
 				}
 			}
+		}
+
+		/// <summary>
+		/// Whether the current token is the first significant one of its line.
+		/// </summary>
+		private bool StartsLine()
+		{
+			IToken previous = Peek(-1);
+			return Current != null && previous != null && Current.Range.Position.PhysicalLine > previous.Range.Position.PhysicalLine;
 		}
 
 		#endregion
@@ -399,30 +412,6 @@ namespace App.Syntax
 			while (comma != null);
 			node.Declarators = declarators;
 			return node;
-		}
-
-		/// <summary>
-		/// An expression, an array initializer or (unsafe) stackalloc type[size]; stackalloc
-		/// without a size is reported (CS1575).
-		/// </summary>
-		private ILocalVariableInitializer ParseLocalVariableInitializer()
-		{
-			if (Is(TokenType.Stackalloc))
-			{
-				global::Initializers2.StackallocArrayCreation node = new global::Initializers2.StackallocArrayCreation();
-				SetStackallocArrayCreationStackalloc(node, Take());
-				SetStackallocArrayCreationType(node, ParseType());
-				if (!Is(TokenType.LeftBracket))
-				{
-					Reporter.jcl(1575, ErrorToken, (string)GetBundledResourceOne(), new object[0]);
-					return node;
-				}
-				SetStackallocArrayCreationLeftBracket(node, Take());
-				SetStackallocArrayCreationExpression(node, ParseExpression());
-				SetStackallocArrayCreationRightBracket(node, Expect(TokenType.RightBracket));
-				return node;
-			}
-			return ParseVariableInitializer() as ILocalVariableInitializer;
 		}
 
 		#endregion
