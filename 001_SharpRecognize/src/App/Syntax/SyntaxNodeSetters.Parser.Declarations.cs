@@ -1399,7 +1399,8 @@ namespace App.Syntax
 
 		private static bool IsAutomatic(IAccessorDeclarations accessors)
 		{
-			return (accessors.Get == null || accessors.Get.Body is IEmptyStatementListBody)
+			return (accessors.Get != null || accessors.Set != null)
+				&& (accessors.Get == null || accessors.Get.Body is IEmptyStatementListBody)
 				&& (accessors.Set == null || accessors.Set.Body is IEmptyStatementListBody);
 		}
 
