@@ -257,7 +257,7 @@ namespace SharpRecognize.Tests
 			MessageCollector messages;
 			ITokenList tokens;
 			ICompilationUnit unit = Parse("[assembly: A]\nclass C { [return: B] [method: D] int M() { return 0; } }", out messages, out tokens);
-			Assert.Equal(1, unit.GlobalAttributes.Count);
+			Assert.Single(unit.GlobalAttributes);
 			IAttributeSection[] sections = ((IMethodDeclaration)((IClassDeclaration)unit.NamespaceMemberDeclarations[0]).Body.Declarations[0]).Header.Attributes.ToArray();
 			// return and event become target tokens; the identifier targets are hidden keys of
 			// the table, so assembly and method take the path of an unknown target: W0658 and the

@@ -246,7 +246,7 @@ namespace App.Syntax
 					return true;
 				default:
 					int offset = 0;
-					return IsPredefinedType(CurrentType) && ScanType(ref offset);
+					return IsPredefinedTypeKeyword(CurrentType) && ScanType(ref offset);
 			}
 		}
 

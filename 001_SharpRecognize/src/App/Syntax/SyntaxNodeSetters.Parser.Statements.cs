@@ -334,7 +334,7 @@ namespace App.Syntax
 				return true;
 			}
 			int offset = 0;
-			if (!Is(TokenType.Identifier) && !IsPredefinedType(CurrentType))
+			if (!Is(TokenType.Identifier) && !IsPredefinedTypeKeyword(CurrentType))
 			{
 				return false;
 			}
@@ -412,6 +412,30 @@ namespace App.Syntax
 			while (comma != null);
 			node.Declarators = declarators;
 			return node;
+		}
+
+		/// <summary>
+		/// An expression, an array initializer or (unsafe) stackalloc type[size]; stackalloc
+		/// without a size is reported (CS1575).
+		/// </summary>
+		private ILocalVariableInitializer ParseLocalVariableInitializer()
+		{
+			if (Is(TokenType.Stackalloc))
+			{
+				global::Initializers2.StackallocArrayCreation node = new global::Initializers2.StackallocArrayCreation();
+				SetStackallocArrayCreationStackalloc(node, Take());
+				SetStackallocArrayCreationType(node, ParseType(false, false));
+				if (!Is(TokenType.LeftBracket))
+				{
+					Reporter.jcl(1575, ErrorToken, (string)GetBundledResourceOne(), new object[0]);
+					return node;
+				}
+				SetStackallocArrayCreationLeftBracket(node, Take());
+				SetStackallocArrayCreationExpression(node, ParseExpression());
+				SetStackallocArrayCreationRightBracket(node, Expect(TokenType.RightBracket));
+				return node;
+			}
+			return ParseVariableInitializer() as ILocalVariableInitializer;
 		}
 
 		#endregion
