@@ -36,7 +36,7 @@ namespace App.Syntax
 				}
 				else
 				{
-					INamespaceMemberDeclaration member = ParseNamespaceMember(true);
+					INamespaceMemberDeclaration member = ParseNamespaceMember();
 					if (member != null)
 					{
 						AddNamespaceMember(unit, member);
@@ -140,7 +140,7 @@ namespace App.Syntax
 				}
 				else
 				{
-					INamespaceMemberDeclaration member = ParseNamespaceMember(true);
+					INamespaceMemberDeclaration member = ParseNamespaceMember();
 					if (member != null)
 					{
 						CodeModelNodes<INamespaceMemberDeclaration>.Append(ref members, member);
@@ -164,7 +164,7 @@ namespace App.Syntax
 		/// A namespace or a type declaration. A member that only a type may hold is reported
 		/// (CS0116) and left out; any other token is reported (CS1518) and skipped.
 		/// </summary>
-		private INamespaceMemberDeclaration ParseNamespaceMember(bool inNamespace)
+		private INamespaceMemberDeclaration ParseNamespaceMember()
 		{
 			if (Is(TokenType.Namespace))
 			{
@@ -192,7 +192,7 @@ namespace App.Syntax
 			if (IsMemberStart())
 			{
 				IToken first = Current;
-				ParseClassMember(attributes, modifiers, null, false);
+				ParseClassMember(attributes, modifiers, false);
 				Reporter.jcl(116, first, (string)LoadResourceIko(), new object[0]);
 				return null;
 			}
@@ -488,7 +488,7 @@ namespace App.Syntax
 			{
 				SetInitializerBlockLeftBraceToken(body, left);
 				CodeModelNodes<IClassMemberDeclaration> members = null;
-				foreach (ICodeModelNode member in ParseClassMembers(identifier, false))
+				foreach (ICodeModelNode member in ParseClassMembers(false))
 				{
 					if (member is IClassMemberDeclaration)
 					{
@@ -532,7 +532,7 @@ namespace App.Syntax
 			{
 				SetStructBodyLeftBraceToken(body, left);
 				CodeModelNodes<IStructMemberDeclaration> members = null;
-				foreach (ICodeModelNode member in ParseClassMembers(identifier, true))
+				foreach (ICodeModelNode member in ParseClassMembers(true))
 				{
 					if (member is IStructMemberDeclaration)
 					{
@@ -877,7 +877,7 @@ namespace App.Syntax
 			IType type = ParseType();
 			if (type != null && !(type is ITypeParameterConstraint))
 			{
-				ReportInvalidExpression(null);
+				ReportIdentifierExpectedAt(type);
 				return null;
 			}
 			return (ITypeParameterConstraint)type;
@@ -890,7 +890,7 @@ namespace App.Syntax
 		/// <summary>
 		/// The members of a class or struct body, up to (not over) its closing brace.
 		/// </summary>
-		private System.Collections.Generic.List<ICodeModelNode> ParseClassMembers(IToken typeName, bool inStruct)
+		private System.Collections.Generic.List<ICodeModelNode> ParseClassMembers(bool inStruct)
 		{
 			System.Collections.Generic.List<ICodeModelNode> members = new System.Collections.Generic.List<ICodeModelNode>();
 			while (Current != null && !Is(TokenType.RightBrace) && !IsTypeLevelKeyword())
@@ -905,7 +905,7 @@ namespace App.Syntax
 				}
 				else
 				{
-					member = ParseClassMember(attributes, modifiers, typeName, inStruct);
+					member = ParseClassMember(attributes, modifiers, inStruct);
 				}
 				if (member != null)
 				{
@@ -929,7 +929,7 @@ namespace App.Syntax
 		/// One member of a class or struct, after its attributes and modifiers; null after an
 		/// error that leaves nothing to build (the tokens up to the next member are skipped).
 		/// </summary>
-		private ICodeModelNode ParseClassMember(CodeModelNodes<IAttributeSection> attributes, ee.CodeModelNodeList modifiers, IToken typeName, bool inStruct)
+		private ICodeModelNode ParseClassMember(CodeModelNodes<IAttributeSection> attributes, ee.CodeModelNodeList modifiers, bool inStruct)
 		{
 			switch (CurrentType)
 			{
