@@ -794,12 +794,16 @@ namespace App.Syntax
 				IToken comma = null;
 				do
 				{
+					int start = position;
 					ITypeParameterConstraint constraint = ParseConstraint();
 					if (constraint == null)
 					{
-						break;
+						if (position == start)
+						{
+							break;
+						}
 					}
-					if (constraints == null)
+					else if (constraints == null)
 					{
 						SeparatedCodeModelNodes<ITypeParameterConstraint>.Start(ref constraints, constraint, TokenType.Comma);
 					}
