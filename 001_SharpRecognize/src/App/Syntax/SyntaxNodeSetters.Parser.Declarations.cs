@@ -36,7 +36,7 @@ namespace App.Syntax
 				}
 				else
 				{
-					INamespaceMemberDeclaration member = ParseNamespaceMember(true);
+					INamespaceMemberDeclaration member = ParseNamespaceMember();
 					if (member != null)
 					{
 						AddNamespaceMember(unit, member);
@@ -100,7 +100,7 @@ namespace App.Syntax
 			AddNamePart(name, false);
 			SetNamespaceBody(node, ParseNamespaceBody());
 			RemoveLastPart();
-			SetTerminatorSemicolonToken(node, TakeIf(TokenType.Semicolon));
+			node.SemicolonToken = TakeIf(TokenType.Semicolon);
 			return node;
 		}
 
@@ -140,7 +140,7 @@ namespace App.Syntax
 				}
 				else
 				{
-					INamespaceMemberDeclaration member = ParseNamespaceMember(true);
+					INamespaceMemberDeclaration member = ParseNamespaceMember();
 					if (member != null)
 					{
 						CodeModelNodes<INamespaceMemberDeclaration>.Append(ref members, member);
@@ -164,7 +164,7 @@ namespace App.Syntax
 		/// A namespace or a type declaration. A member that only a type may hold is reported
 		/// (CS0116) and left out; any other token is reported (CS1518) and skipped.
 		/// </summary>
-		private INamespaceMemberDeclaration ParseNamespaceMember(bool inNamespace)
+		private INamespaceMemberDeclaration ParseNamespaceMember()
 		{
 			if (Is(TokenType.Namespace))
 			{
@@ -192,7 +192,7 @@ namespace App.Syntax
 			if (IsMemberStart())
 			{
 				IToken first = Current;
-				ParseClassMember(attributes, modifiers, null, false);
+				ParseClassMember(attributes, modifiers, false);
 				Reporter.jcl(116, first, (string)LoadResourceIko(), new object[0]);
 				return null;
 			}
@@ -246,33 +246,7 @@ namespace App.Syntax
 					return true;
 				default:
 					int offset = 0;
-					return IsPredefinedType(CurrentType) && ScanType(ref offset);
-			}
-		}
-
-		private static bool IsPredefinedType(TokenType type)
-		{
-			switch (type)
-			{
-				case TokenType.Bool:
-				case TokenType.Byte:
-				case TokenType.Char:
-				case TokenType.Decimal:
-				case TokenType.Double:
-				case TokenType.Float:
-				case TokenType.Int:
-				case TokenType.Long:
-				case TokenType.Object:
-				case TokenType.Sbyte:
-				case TokenType.Short:
-				case TokenType.String:
-				case TokenType.Uint:
-				case TokenType.Ulong:
-				case TokenType.Ushort:
-				case TokenType.Void:
-					return true;
-				default:
-					return false;
+					return IsPredefinedTypeKeyword(CurrentType) && ScanType(ref offset);
 			}
 		}
 
@@ -514,7 +488,7 @@ namespace App.Syntax
 			{
 				SetInitializerBlockLeftBraceToken(body, left);
 				CodeModelNodes<IClassMemberDeclaration> members = null;
-				foreach (ICodeModelNode member in ParseClassMembers(identifier, false))
+				foreach (ICodeModelNode member in ParseClassMembers(false))
 				{
 					if (member is IClassMemberDeclaration)
 					{
@@ -526,7 +500,7 @@ namespace App.Syntax
 				SetClassBody(node, body);
 			}
 			RemoveLastPart();
-			node.SemicolonToken = TakeIf(TokenType.Semicolon);
+			SetTerminatorSemicolonToken(node, TakeIf(TokenType.Semicolon));
 			return node;
 		}
 
@@ -558,7 +532,7 @@ namespace App.Syntax
 			{
 				SetStructBodyLeftBraceToken(body, left);
 				CodeModelNodes<IStructMemberDeclaration> members = null;
-				foreach (ICodeModelNode member in ParseClassMembers(identifier, true))
+				foreach (ICodeModelNode member in ParseClassMembers(true))
 				{
 					if (member is IStructMemberDeclaration)
 					{
@@ -570,7 +544,7 @@ namespace App.Syntax
 				SetStructBody(node, body);
 			}
 			RemoveLastPart();
-			node.SemicolonToken = TakeIf(TokenType.Semicolon);
+			SetTerminatorSemicolonToken(node, TakeIf(TokenType.Semicolon));
 			return node;
 		}
 
@@ -617,7 +591,7 @@ namespace App.Syntax
 				SetInterfaceBody(node, body);
 			}
 			RemoveLastPart();
-			node.SemicolonToken = TakeIf(TokenType.Semicolon);
+			SetTerminatorSemicolonToken(node, TakeIf(TokenType.Semicolon));
 			return node;
 		}
 
@@ -681,7 +655,7 @@ namespace App.Syntax
 				SetEnumBodyRightBraceToken(body, right);
 				SetEnumBody(node, body);
 			}
-			node.SemicolonToken = TakeIf(TokenType.Semicolon);
+			SetTerminatorSemicolonToken(node, TakeIf(TokenType.Semicolon));
 			return node;
 		}
 
@@ -820,12 +794,16 @@ namespace App.Syntax
 				IToken comma = null;
 				do
 				{
+					int start = position;
 					ITypeParameterConstraint constraint = ParseConstraint();
 					if (constraint == null)
 					{
-						break;
+						if (position == start)
+						{
+							break;
+						}
 					}
-					if (constraints == null)
+					else if (constraints == null)
 					{
 						SeparatedCodeModelNodes<ITypeParameterConstraint>.Start(ref constraints, constraint, TokenType.Comma);
 					}
@@ -903,7 +881,7 @@ namespace App.Syntax
 			IType type = ParseType();
 			if (type != null && !(type is ITypeParameterConstraint))
 			{
-				ReportInvalidExpression(null);
+				ReportIdentifierExpectedAt(type);
 				return null;
 			}
 			return (ITypeParameterConstraint)type;
@@ -916,7 +894,7 @@ namespace App.Syntax
 		/// <summary>
 		/// The members of a class or struct body, up to (not over) its closing brace.
 		/// </summary>
-		private System.Collections.Generic.List<ICodeModelNode> ParseClassMembers(IToken typeName, bool inStruct)
+		private System.Collections.Generic.List<ICodeModelNode> ParseClassMembers(bool inStruct)
 		{
 			System.Collections.Generic.List<ICodeModelNode> members = new System.Collections.Generic.List<ICodeModelNode>();
 			while (Current != null && !Is(TokenType.RightBrace) && !IsTypeLevelKeyword())
@@ -931,7 +909,7 @@ namespace App.Syntax
 				}
 				else
 				{
-					member = ParseClassMember(attributes, modifiers, typeName, inStruct);
+					member = ParseClassMember(attributes, modifiers, inStruct);
 				}
 				if (member != null)
 				{
@@ -955,7 +933,7 @@ namespace App.Syntax
 		/// One member of a class or struct, after its attributes and modifiers; null after an
 		/// error that leaves nothing to build (the tokens up to the next member are skipped).
 		/// </summary>
-		private ICodeModelNode ParseClassMember(CodeModelNodes<IAttributeSection> attributes, ee.CodeModelNodeList modifiers, IToken typeName, bool inStruct)
+		private ICodeModelNode ParseClassMember(CodeModelNodes<IAttributeSection> attributes, ee.CodeModelNodeList modifiers, bool inStruct)
 		{
 			switch (CurrentType)
 			{
@@ -1092,7 +1070,7 @@ namespace App.Syntax
 			global::DeclarationModel.ConstantDeclarationNode node = new global::DeclarationModel.ConstantDeclarationNode();
 			node.Attributes = attributes;
 			SetFieldModifierTokens(node, modifiers);
-			ValidateModifiers(modifiers, AccessModifiers | Modifiers.New);
+			ValidateModifiers(modifiers, AccessModifiers | Modifiers.New | Modifiers.Static);
 			if ((GetFieldModifiers(node) & Modifiers.Static) != 0)
 			{
 				Reporter.jcl(504, FindModifier(modifiers, TokenType.Static), (string)LoadResourceIle(), new object[0]);
@@ -1305,9 +1283,10 @@ namespace App.Syntax
 					Reporter.jck(766, header, (string)GetResourceObjectI(), new object[0]);
 				}
 			}
-			if (parameters != null && parameters.FixedParameters != null && GetFixedParameterModifier(parameters.FixedParameters.Items[0]) == ParameterModifier.This)
+			IToken thisToken = parameters != null && parameters.FixedParameters != null ? parameters.FixedParameters.Items[0].ModifierToken : null;
+			if (thisToken != null && thisToken.Type == TokenType.This)
 			{
-				RequireVersion(LanguageVersion.CSharp3, parameters.FixedParameters.Items[0].ModifierToken);
+				RequireVersion(LanguageVersion.CSharp3, thisToken);
 			}
 			SetMethodDeclarationHeader(node, header);
 			SetMethodDeclarationBody(node, ParseStatementListBody());
@@ -1424,7 +1403,8 @@ namespace App.Syntax
 
 		private static bool IsAutomatic(IAccessorDeclarations accessors)
 		{
-			return (accessors.Get == null || accessors.Get.Body is IEmptyStatementListBody)
+			return (accessors.Get != null || accessors.Set != null)
+				&& (accessors.Get == null || accessors.Get.Body is IEmptyStatementListBody)
 				&& (accessors.Set == null || accessors.Set.Body is IEmptyStatementListBody);
 		}
 

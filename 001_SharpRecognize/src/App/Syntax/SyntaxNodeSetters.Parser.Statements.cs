@@ -293,6 +293,10 @@ namespace App.Syntax
 
 		private void RecoverStatement()
 		{
+			if (StartsLine())
+			{
+				return;
+			}
 			while (Current != null && !Is(TokenType.RightBrace) && !EndsBlock())
 			{
 				if (Is(TokenType.LeftBrace))
@@ -304,6 +308,15 @@ namespace App.Syntax
 					return;
 				}
 			}
+		}
+
+		/// <summary>
+		/// Whether the current token is the first significant one of its line.
+		/// </summary>
+		private bool StartsLine()
+		{
+			IToken previous = Peek(-1);
+			return Current != null && previous != null && Current.Range.Position.PhysicalLine > previous.Range.Position.PhysicalLine;
 		}
 
 		#endregion
@@ -321,7 +334,7 @@ namespace App.Syntax
 				return true;
 			}
 			int offset = 0;
-			if (!Is(TokenType.Identifier) && !IsPredefinedType(CurrentType))
+			if (!Is(TokenType.Identifier) && !IsPredefinedTypeKeyword(CurrentType))
 			{
 				return false;
 			}
@@ -411,7 +424,7 @@ namespace App.Syntax
 			{
 				global::Initializers2.StackallocArrayCreation node = new global::Initializers2.StackallocArrayCreation();
 				SetStackallocArrayCreationStackalloc(node, Take());
-				SetStackallocArrayCreationType(node, ParseType());
+				SetStackallocArrayCreationType(node, ParseType(false, false));
 				if (!Is(TokenType.LeftBracket))
 				{
 					Reporter.jcl(1575, ErrorToken, (string)GetBundledResourceOne(), new object[0]);
