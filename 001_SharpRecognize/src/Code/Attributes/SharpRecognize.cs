@@ -50,8 +50,7 @@ namespace Code.Attributes
                 // When no comma was stored but the positional and named argument lists each hold
                 // at least one item, a comma must separate them in the source, so one is
                 // synthesized. A fresh TypedToken is built on every read, so two reads never
-                // return the same instance. VisitChildNodes never visits it because mCommaToken
-                // stays null.
+                // return the same instance. VisitChildNodes visits it through this property.
                 if (mPositionalArguments != null && ((SharpRecognize.Implementation.SeparatedCodeModelNodes<SharpRecognize.IExpression>)mPositionalArguments).Items != null 
                     && (((System.Collections.Generic.ICollection<SharpRecognize.IExpression>)((SharpRecognize.Implementation.SeparatedCodeModelNodes<SharpRecognize.IExpression>)mPositionalArguments).Items).Count > 0)
                     && mNamedArguments != null && ((SharpRecognize.Implementation.SeparatedCodeModelNodes<SharpRecognize.INamedArgument>)mNamedArguments).Items != null
@@ -133,9 +132,9 @@ namespace Code.Attributes
                 ((SharpRecognize.Implementation.SeparatedCodeModelNodes<SharpRecognize.IExpression>)mPositionalArguments).Accept((SharpRecognize.ICodeModelVisitor)visitor);
             }
         
-            if (mCommaToken != null)
+            if (this.CommaToken != null)
             {
-                ((SharpRecognize.IToken)mCommaToken).Accept((SharpRecognize.ICodeModelVisitor)visitor);
+                this.CommaToken.Accept((SharpRecognize.ICodeModelVisitor)visitor);
             }
         
             if (mNamedArguments != null)
