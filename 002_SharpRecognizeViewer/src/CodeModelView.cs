@@ -229,17 +229,13 @@ namespace SharpRecognize.Viewer
                     props.Add(new KeyValuePair<string, object>("DocumentationComment", ((IHasDocumentationComment)node).DocumentationComment));
                 }
                 IRange range = node.GetRange();
-                // A node built in code has no source tokens, hence no range and no range rows.
-                if (range != null)
-                {
-                    props.Add(new KeyValuePair<string, object>("Range.Position.DefinedFile", range.Position.DefinedFile));
-                    props.Add(new KeyValuePair<string, object>("Range.Position.PhysicalFile", range.Position.PhysicalFile));
-                    props.Add(new KeyValuePair<string, object>("Range.Position.Offset", range.Position.Offset));
-                    props.Add(new KeyValuePair<string, object>("Range.Position.DefinedLine", range.Position.DefinedLine));
-                    props.Add(new KeyValuePair<string, object>("Range.Position.PhysicalLine", range.Position.PhysicalLine));
-                    props.Add(new KeyValuePair<string, object>("Range.Position.Column", range.Position.Column));
-                    props.Add(new KeyValuePair<string, object>("Range.Length", range.Length));
-                }
+                props.Add(new KeyValuePair<string, object>("Range.Position.DefinedFile", range.Position.DefinedFile));
+                props.Add(new KeyValuePair<string, object>("Range.Position.PhysicalFile", range.Position.PhysicalFile));
+                props.Add(new KeyValuePair<string, object>("Range.Position.Offset", range.Position.Offset));
+                props.Add(new KeyValuePair<string, object>("Range.Position.DefinedLine", range.Position.DefinedLine));
+                props.Add(new KeyValuePair<string, object>("Range.Position.PhysicalLine", range.Position.PhysicalLine));
+                props.Add(new KeyValuePair<string, object>("Range.Position.Column", range.Position.Column));
+                props.Add(new KeyValuePair<string, object>("Range.Length", range.Length));
 
                 // The token index range is shown as returned by the node.
                 int tokStart, tokEnd;

@@ -33,10 +33,10 @@ namespace SharpRecognize.Viewer
 		{
 			string kind = node.GetConcreteInterfaceType().Name.Substring(1);
 			TreeNode treeNode;
-			if (_parents.Count == 0)
+			bool isRoot = _parents.Count == 0;
+			if (isRoot)
 			{
 				treeNode = new TreeNode(kind, NodeImage, NodeImage);
-				_treeView.Nodes.Add(treeNode);
 			}
 			else
 			{
@@ -57,6 +57,12 @@ namespace SharpRecognize.Viewer
 			_parents.Push(treeNode);
 			base.GeneralVisit(node);
 			_parents.Pop();
+			// The root joins the tree view once its subtree is built: adding to a node that is not
+			// in a tree view yet is much cheaper.
+			if (isRoot)
+			{
+				_treeView.Nodes.Add(treeNode);
+			}
 		}
 
 		public override void Visit(IToken token)

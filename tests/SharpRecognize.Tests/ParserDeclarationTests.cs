@@ -257,11 +257,13 @@ namespace SharpRecognize.Tests
 			MessageCollector messages;
 			ITokenList tokens;
 			ICompilationUnit unit = Parse("[assembly: A]\nclass C { [return: B] [method: D] int M() { return 0; } }", out messages, out tokens);
-			Assert.Single(unit.GlobalAttributes);
-			IAttributeSection[] sections = ((IMethodDeclaration)((IClassDeclaration)unit.NamespaceMemberDeclarations[0]).Body.Declarations[0]).Header.Attributes.ToArray();
 			// return and event become target tokens; the identifier targets are hidden keys of
 			// the table, so assembly and method take the path of an unknown target: W0658 and the
-			// identifier stays.
+			// identifier stays, and the assembly section is then the class's.
+			Assert.True(unit.GlobalAttributes == null || unit.GlobalAttributes.Count == 0);
+			IClassDeclaration c = (IClassDeclaration)unit.NamespaceMemberDeclarations[0];
+			Assert.Single(c.Attributes);
+			IAttributeSection[] sections = ((IMethodDeclaration)c.Body.Declarations[0]).Header.Attributes.ToArray();
 			Assert.Equal(TokenType.AttributeTargetReturn, sections[0].Target.TargetToken.Type);
 			Assert.Same(sections[0].Target.TargetToken, tokens[sections[0].Target.TargetToken.Index]);
 			Assert.Equal(TokenType.Identifier, sections[1].Target.TargetToken.Type);

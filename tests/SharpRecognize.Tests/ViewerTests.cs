@@ -13,33 +13,15 @@ namespace SharpRecognize.Tests
 	/// </summary>
 	public class ViewerTests
 	{
-		/// <summary>public static class Foo { void Bar(int a, int b) { } }, built in code.</summary>
-		private static IClassDeclaration BuildClass()
+		private const string ClassText = "public static class Foo { void Bar(int a, int b) { } }";
+
+		private static IClassDeclaration ParseClass()
 		{
-			ISeparatedCodeModelNodes<IFixedParameter> parameters = CollectionFactory.CreateSeparatedCodeModelNodes<IFixedParameter>(TokenType.Comma);
-			foreach (string name in new string[] { "a", "b" })
-			{
-				IFixedParameter parameter = CodeModelNodeFactory.CreateFixedParameter();
-				parameter.Type = CodeModelNodeFactory.CreateInt();
-				parameter.Identifier = name;
-				parameters.AddItem(parameter);
-			}
-			IMethodDeclaration method = CodeModelNodeFactory.CreateMethodDeclaration();
-			method.Header = CodeModelNodeFactory.CreateMethodHeader();
-			method.Header.Type = CodeModelNodeFactory.CreateVoidReturnType();
-			method.Header.Name = CodeModelNodeFactory.CreateMemberName();
-			method.Header.Name.Identifier = "Bar";
-			method.Header.ParameterList = CodeModelNodeFactory.CreateFormalParameterList();
-			method.Header.ParameterList.FixedParameters = parameters;
-			method.Body = CodeModelNodeFactory.CreateBlock();
-			IClassDeclaration cls = CodeModelNodeFactory.CreateClassDeclaration();
-			cls.Modifiers = Modifiers.Public | Modifiers.Static;
-			cls.Identifier = "Foo";
-			cls.Body = CodeModelNodeFactory.CreateClassBody();
-			ICodeModelNodes<IClassMemberDeclaration> declarations = CollectionFactory.CreateCodeModelNodes<IClassMemberDeclaration>();
-			declarations.Add(method);
-			cls.Body.Declarations = declarations;
-			return cls;
+			MessageCollector messages = new MessageCollector();
+			ITokenList tokens;
+			ICompilationUnit unit = Source.Parse(ClassText, messages, out tokens);
+			Assert.Empty(messages.Messages);
+			return (IClassDeclaration)unit.NamespaceMemberDeclarations[0];
 		}
 
 		private static CodeModelView CreateView()
@@ -117,7 +99,7 @@ namespace SharpRecognize.Tests
 		[Fact]
 		public void SetCodeModelShowsTheModelAsATreeInSourceOrder()
 		{
-			IClassDeclaration cls = BuildClass();
+			IClassDeclaration cls = ParseClass();
 			IMethodDeclaration method = (IMethodDeclaration)cls.Body.Declarations[0];
 			ISeparatedCodeModelNodes<IFixedParameter> parameters = method.Header.ParameterList.FixedParameters;
 			CodeModelView view = CreateView();
@@ -175,22 +157,26 @@ namespace SharpRecognize.Tests
 		[Fact]
 		public void SelectingATreeNodeShowsItsPropertiesInTheGrid()
 		{
-			IClassDeclaration cls = BuildClass();
+			IClassDeclaration cls = ParseClass();
 			IFixedParameter parameter = ((IMethodDeclaration)cls.Body.Declarations[0]).Header.ParameterList.FixedParameters.Items[0];
 			CodeModelView view = CreateView();
 			TreeView tree = Find<TreeView>(view);
 			view.SetCodeModel(cls);
 
 			// SetCodeModel selects the root. Rows: the simple properties the node's interface
-			// declares, then the documentation comment; a node built in code has no range.
+			// declares, then the documentation comment, the range and the token index range.
 			Assert.Same(cls, view.SelectedCodeModelNode);
 			Assert.Null(view.SelectedToken);
 			Assert.Equal(new string[] { "Modifiers=Public, Static", "Partial=False", "Identifier=Foo", "DocumentationComment=(null)",
-				"TokenIndexRange.Start=-1", "TokenIndexRange.End=-1" }, Rows(view));
+				"Range.Position.DefinedFile=test.cs", "Range.Position.PhysicalFile=test.cs", "Range.Position.Offset=0",
+				"Range.Position.DefinedLine=1", "Range.Position.PhysicalLine=1", "Range.Position.Column=1", "Range.Length=54",
+				"TokenIndexRange.Start=0", "TokenIndexRange.End=28" }, Rows(view));
 
 			tree.SelectedNode = FindByTag(tree.Nodes, parameter);
 			Assert.Same(parameter, view.SelectedCodeModelNode);
-			Assert.Equal(new string[] { "Modifier=None", "Identifier=a", "TokenIndexRange.Start=-1", "TokenIndexRange.End=-1" }, Rows(view));
+			Assert.Equal(new string[] { "Modifier=None", "Identifier=a", "Range.Position.DefinedFile=test.cs", "Range.Position.PhysicalFile=test.cs",
+				"Range.Position.Offset=35", "Range.Position.DefinedLine=1", "Range.Position.PhysicalLine=1", "Range.Position.Column=36",
+				"Range.Length=5", "TokenIndexRange.Start=14", "TokenIndexRange.End=16" }, Rows(view));
 
 			// A token or a list has no properties: the grid is emptied.
 			tree.SelectedNode = FindByTag(tree.Nodes, parameter.IdentifierToken);
@@ -207,7 +193,7 @@ namespace SharpRecognize.Tests
 		[Fact]
 		public void LinksRaiseTheirEventsForTheSelection()
 		{
-			IClassDeclaration cls = BuildClass();
+			IClassDeclaration cls = ParseClass();
 			ICodeModelNode method = cls.Body.Declarations[0];
 			CodeModelView view = CreateView();
 			TreeView tree = Find<TreeView>(view);

@@ -204,6 +204,11 @@ namespace Parsing
                 return (SharpRecognize.ICodeModelNode)GetTokensParent((SharpRecognize.ITokens)owner);
             }
 
+            if (owner is SharpRecognize.ICodeModelNodesBase)
+            {
+                return ((SharpRecognize.ICodeModelNodesBase)owner).ParentNode;
+            }
+
             return null;
         }
 

@@ -30,13 +30,28 @@ namespace App.Syntax
 						AddUsingDirective(unit, directive, Reporter);
 					}
 				}
-				else if (Is(TokenType.LeftBracket) && PeekType(2) == TokenType.Colon && (IsContextual(1, "assembly") || IsContextual(1, "module")))
+				else if (Is(TokenType.LeftBracket))
 				{
-					AddAttributeSection(unit, ParseAttributeSection(), Reporter);
+					// A section whose target is assembly or module is global; any other belongs to
+					// the declaration that follows.
+					IAttributeSection section = ParseAttributeSection();
+					TokenType target = section.Target == null || section.Target.TargetToken == null ? TokenType.EOF : section.Target.TargetToken.Type;
+					if (target == TokenType.AttributeTargetAssembly || target == TokenType.AttributeTargetModule)
+					{
+						AddAttributeSection(unit, section, Reporter);
+					}
+					else
+					{
+						INamespaceMemberDeclaration member = ParseNamespaceMember(section);
+						if (member != null)
+						{
+							AddNamespaceMember(unit, member);
+						}
+					}
 				}
 				else
 				{
-					INamespaceMemberDeclaration member = ParseNamespaceMember();
+					INamespaceMemberDeclaration member = ParseNamespaceMember(null);
 					if (member != null)
 					{
 						AddNamespaceMember(unit, member);
@@ -140,7 +155,7 @@ namespace App.Syntax
 				}
 				else
 				{
-					INamespaceMemberDeclaration member = ParseNamespaceMember();
+					INamespaceMemberDeclaration member = ParseNamespaceMember(null);
 					if (member != null)
 					{
 						CodeModelNodes<INamespaceMemberDeclaration>.Append(ref members, member);
@@ -161,17 +176,22 @@ namespace App.Syntax
 		}
 
 		/// <summary>
-		/// A namespace or a type declaration. A member that only a type may hold is reported
-		/// (CS0116) and left out; any other token is reported (CS1518) and skipped.
+		/// A namespace or a type declaration, after the attribute section read already if any. A
+		/// member that only a type may hold is reported (CS0116) and left out; any other token is
+		/// reported (CS1518) and skipped.
 		/// </summary>
-		private INamespaceMemberDeclaration ParseNamespaceMember()
+		private INamespaceMemberDeclaration ParseNamespaceMember(IAttributeSection firstSection)
 		{
-			if (Is(TokenType.Namespace))
+			if (Is(TokenType.Namespace) && firstSection == null)
 			{
 				return ParseNamespaceDeclaration();
 			}
 			int start = position;
 			CodeModelNodes<IAttributeSection> attributes = ParseAttributesOpt();
+			if (firstSection != null)
+			{
+				CodeModelNodes<IAttributeSection>.Prepend(ref attributes, firstSection);
+			}
 			ee.CodeModelNodeList modifiers = ParseModifiers();
 			if (IsTypeDeclarationStart())
 			{

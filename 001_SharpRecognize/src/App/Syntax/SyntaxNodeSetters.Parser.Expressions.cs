@@ -430,6 +430,8 @@ namespace App.Syntax
 
 		/// <summary>
 		/// The tokens after (name) that make it a cast; in a query its words are not identifiers.
+		/// A parenthesis makes it one when an operand follows that parenthesis, as in (x)(y)z;
+		/// (x)(y) alone stays undecided.
 		/// </summary>
 		private bool IsCastFollower(int offset)
 		{
@@ -437,6 +439,17 @@ namespace App.Syntax
 			if (IsQueryWord(offset))
 			{
 				return false;
+			}
+			if (type == TokenType.LeftParenthesis)
+			{
+				int depth = 0;
+				do
+				{
+					type = PeekType(offset++);
+					depth += type == TokenType.LeftParenthesis ? 1 : type == TokenType.RightParenthesis ? -1 : 0;
+				}
+				while (depth > 0 && type != TokenType.EOF);
+				return depth == 0 && IsCastFollower(offset);
 			}
 			return type == TokenType.Not || type == TokenType.ConditionalNot || type == TokenType.Identifier || IsLiteral(type)
 				|| (IsKeyword(type) && type != TokenType.As && type != TokenType.Is);

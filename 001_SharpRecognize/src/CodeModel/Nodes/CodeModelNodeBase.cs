@@ -28,6 +28,17 @@ namespace s
 		/// </summary>
 		private static Dictionary<Type, bool> visitedInterfaces;
 
+		/// <summary>
+		/// The answer of GetConcreteInterfaceType for each node class, found once: reading a class's
+		/// interfaces is slow.
+		/// </summary>
+		private static readonly Dictionary<Type, Type> concreteInterfaceTypes = new Dictionary<Type, Type>();
+
+		/// <summary>
+		/// The result of GetChildProperties for each node class.
+		/// </summary>
+		private static readonly Dictionary<Type, PropertyInfo[]> childProperties = new Dictionary<Type, PropertyInfo[]>();
+
 		public abstract void Accept(ICodeModelVisitor visitor);
 
 		public abstract void VisitChildNodes(ICodeModelVisitor visitor);
@@ -169,13 +180,24 @@ namespace s
 				}
 				visitedInterfaces = types;
 			}
-			Type result = null;
+			Type result;
+			lock (concreteInterfaceTypes)
+			{
+				if (concreteInterfaceTypes.TryGetValue(this.GetType(), out result))
+				{
+					return result;
+				}
+			}
 			foreach (Type type in this.GetType().GetInterfaces())
 			{
 				if (visitedInterfaces.ContainsKey(type) && (result == null || result.IsAssignableFrom(type)))
 				{
 					result = type;
 				}
+			}
+			lock (concreteInterfaceTypes)
+			{
+				concreteInterfaceTypes[this.GetType()] = result;
 			}
 			return result;
 		}
@@ -204,14 +226,8 @@ namespace s
 			{
 				return null;
 			}
-			foreach (PropertyInfo property in this.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+			foreach (PropertyInfo property in this.GetChildProperties())
 			{
-				Type type = property.PropertyType;
-				if (property.GetIndexParameters().Length != 0 || type == typeof(string)
-					|| !(typeof(ICodeModelNode).IsAssignableFrom(type) || typeof(IToken).IsAssignableFrom(type) || typeof(IEnumerable).IsAssignableFrom(type)))
-				{
-					continue;
-				}
 				object value = property.GetValue(this, null);
 				if (value == child)
 				{
@@ -230,6 +246,38 @@ namespace s
 				}
 			}
 			return null;
+		}
+
+		/// <summary>
+		/// The public properties of this node's class that can hold a child node or token, or a
+		/// list of them; found once per class, since reading them is slow.
+		/// </summary>
+		private PropertyInfo[] GetChildProperties()
+		{
+			PropertyInfo[] result;
+			lock (childProperties)
+			{
+				if (childProperties.TryGetValue(this.GetType(), out result))
+				{
+					return result;
+				}
+			}
+			List<PropertyInfo> properties = new List<PropertyInfo>();
+			foreach (PropertyInfo property in this.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+			{
+				Type type = property.PropertyType;
+				if (property.GetIndexParameters().Length == 0 && type != typeof(string)
+					&& (typeof(ICodeModelNode).IsAssignableFrom(type) || typeof(IToken).IsAssignableFrom(type) || typeof(IEnumerable).IsAssignableFrom(type)))
+				{
+					properties.Add(property);
+				}
+			}
+			result = properties.ToArray();
+			lock (childProperties)
+			{
+				childProperties[this.GetType()] = result;
+			}
+			return result;
 		}
 
 		/// <summary>

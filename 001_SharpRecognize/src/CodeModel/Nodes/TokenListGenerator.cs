@@ -41,6 +41,17 @@ namespace s
 		internal void Generate(ICodeModelNode node, TextWriter writer)
 		{
 			this.GeneralVisit(node);
+			// The compilation unit stands for the whole file, so the text before its first token
+			// and after its last one belongs to it too.
+			bool wholeFile = node is ICompilationUnit && this.tokenList != null && this.tokenList.Content != null;
+			if (wholeFile && this.pieces.Count == 0)
+			{
+				writer.Write(this.tokenList.Content);
+			}
+			else if (wholeFile && this.pieces[0].Text == null)
+			{
+				writer.Write(this.GetContent(0, this.GetStart(this.pieces[0].First)));
+			}
 			for (int i = 0; i < this.pieces.Count; i++)
 			{
 				if (i > 0)
@@ -48,6 +59,10 @@ namespace s
 					writer.Write(this.GetSeparator(this.pieces[i - 1], this.pieces[i]));
 				}
 				writer.Write(this.GetText(this.pieces[i]));
+			}
+			if (wholeFile && this.pieces.Count > 0 && this.pieces[this.pieces.Count - 1].Text == null)
+			{
+				writer.Write(this.GetContent(this.GetEnd(this.pieces[this.pieces.Count - 1].Last), this.tokenList.Content.Length));
 			}
 		}
 
