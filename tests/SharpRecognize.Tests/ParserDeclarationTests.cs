@@ -151,9 +151,14 @@ namespace SharpRecognize.Tests
 			ITokenList tokens;
 			ICompilationUnit unit = Parse(Declarations, out messages, out tokens);
 			Assert.Equal(Declarations, unit.ToString(tokens));
+			Assert.False(unit.IsTreeModified);
 
 			INamespaceDeclaration ns = (INamespaceDeclaration)unit.NamespaceMemberDeclarations[0];
-			((IInterfaceDeclaration)ns.Body.NamespaceMemberDeclarations[1]).Identifier = "IFoo2";
+			IInterfaceDeclaration foo = (IInterfaceDeclaration)ns.Body.NamespaceMemberDeclarations[1];
+			foo.Identifier = "IFoo2";
+			Assert.True(foo.IsNodeModified);
+			Assert.False(unit.IsNodeModified);
+			Assert.True(unit.IsTreeModified);
 			Assert.Equal(Declarations.Replace("interface IFoo :", "interface IFoo2 :"), unit.ToString(tokens));
 		}
 
@@ -178,7 +183,11 @@ namespace SharpRecognize.Tests
 		{
 			MessageCollector messages;
 			ITokenList tokens;
-			ICompilationUnit unit = Parse("/// <summary>Doc.</summary>\npublic class C\n{\n\t/// <summary>Field.</summary>\n\tint x;\n}", out messages, out tokens);
+			const string text = "/// <summary>Doc.</summary>\npublic class C\n{\n\t/// <summary>Field.</summary>\n\t[A] int x;\n}\n";
+			ICompilationUnit unit = Parse(text, out messages, out tokens);
+			// The compilation unit stands for the whole file, the comment before it and the line
+			// break after it included.
+			Assert.Equal(text, unit.ToString(tokens));
 			IClassDeclaration c = (IClassDeclaration)unit.NamespaceMemberDeclarations[0];
 			Assert.Same(tokens[0], c.DocumentationCommentToken);
 			Assert.Equal(TokenType.DocumentationComment, c.DocumentationCommentToken.Type);

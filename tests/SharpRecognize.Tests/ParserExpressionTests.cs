@@ -143,8 +143,9 @@ namespace SharpRecognize.Tests
 				"Cast(QualifiedAliasMember(a,B,TypeArgumentList(C)),w)",
 				"Minus(Parenthesized(C),z)",
 				"InvocationOrCast(Parenthesized(D),Parenthesized(w))",
+				"Cast(D,Cast(object,w))",
 				"As(Parenthesized(x),y)",
-			}, "(int)-x", "(A.B)y", "(List<int>[])z", "(T?)v", "(int*)p", "(a::B<C>)w", "(C)-z", "(D)(w)", "(x) as y");
+			}, "(int)-x", "(A.B)y", "(List<int>[])z", "(T?)v", "(int*)p", "(a::B<C>)w", "(C)-z", "(D)(w)", "(D)(object)w", "(x) as y");
 		}
 
 		[Fact]
