@@ -277,6 +277,11 @@ namespace SharpRecognize.Tests
 			Assert.Same(sections[0].Target.TargetToken, tokens[sections[0].Target.TargetToken.Index]);
 			Assert.Equal(TokenType.Identifier, sections[1].Target.TargetToken.Type);
 			Assert.Equal(new[] { "W658@1:2", "W658@2:24" }, Codes(messages));
+
+			// Before a namespace such a section is reported and left out, and the namespace stays.
+			unit = Parse("[assembly: A]\nnamespace N { class C { } }", out messages, out tokens);
+			Assert.Equal(new[] { "W658@1:2", "1518@2:1" }, Codes(messages));
+			Assert.Equal("N", ((INamespaceDeclaration)unit.NamespaceMemberDeclarations[0]).Identifier.Items[0].Text);
 		}
 
 		[Fact]

@@ -182,10 +182,6 @@ namespace App.Syntax
 		/// </summary>
 		private INamespaceMemberDeclaration ParseNamespaceMember(IAttributeSection firstSection)
 		{
-			if (Is(TokenType.Namespace) && firstSection == null)
-			{
-				return ParseNamespaceDeclaration();
-			}
 			int start = position;
 			CodeModelNodes<IAttributeSection> attributes = ParseAttributesOpt();
 			if (firstSection != null)
@@ -193,6 +189,15 @@ namespace App.Syntax
 				CodeModelNodes<IAttributeSection>.Prepend(ref attributes, firstSection);
 			}
 			ee.CodeModelNodeList modifiers = ParseModifiers();
+			if (Is(TokenType.Namespace))
+			{
+				// A namespace takes no attributes or modifiers: they are reported and left out.
+				if ((attributes != null || modifiers != null) && MayReport())
+				{
+					Reporter.jcl(1518, ErrorToken, (string)LoadResourceInp(), new object[0]);
+				}
+				return ParseNamespaceDeclaration();
+			}
 			if (IsTypeDeclarationStart())
 			{
 				ITypeDeclaration type = ParseTypeDeclaration(attributes, modifiers);
