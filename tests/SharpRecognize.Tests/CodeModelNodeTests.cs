@@ -201,7 +201,7 @@ namespace SharpRecognize.Tests
 		/// a level being one hidden tab or TabSize hidden spaces. Blank lines and the first line
 		/// get no indentation.
 		/// </summary>
-		private static string Expand(string template, IGeneratorOptions options, int indent)
+		internal static string Expand(string template, IGeneratorOptions options, int indent)
 		{
 			string[] lines = template.Split('\n');
 			for (int i = 0; i < lines.Length; i++)

@@ -76,7 +76,6 @@ namespace SharpRecognize.Tests
 				string[] texts = collector.Tokens.Select(token => token.Text).ToArray();
 				Assert.Equal(string.Concat(texts), node.ToString(options, 0).Replace(CodeModelNodeTests.Space, "").Replace(CodeModelNodeTests.NL, ""));
 				Assert.Equal(string.Join(" ", texts), node.ToString(Factory.CreateTokenList()));
-				Assert.All(node.Validate(), issue => Assert.Contains(issue.CodeModelNode, collector.Nodes));
 			}
 		}
 

@@ -54,14 +54,6 @@ namespace SharpRecognize.Tests
 			return Source.Parse(text, messages, out tokens, version);
 		}
 
-		/// <summary>
-		/// The codes of the messages, each with its line and column ("1002@7:12"; warnings "W...").
-		/// </summary>
-		private static string[] Codes(MessageCollector messages)
-		{
-			return messages.Messages.Select(m => (m.IsError ? "" : "W") + m.Code + "@" + m.Range.Position.PhysicalLine + ":" + m.Range.Position.Column).ToArray();
-		}
-
 		private static string Kinds(IEnumerable<ICodeModelNode> nodes)
 		{
 			return string.Join(" ", nodes.Select(n => n.GetConcreteInterfaceType().Name.Substring(1)).ToArray());
@@ -168,14 +160,9 @@ namespace SharpRecognize.Tests
 			MessageCollector messages;
 			ITokenList tokens;
 			ICompilationUnit unit = Parse("namespace N { class C { int x; void M() { x = 1; } } }", out messages, out tokens);
-			string text = unit.ToString(Factory.CreateGeneratorOptions(), 0);
-			// The separators and some keyword texts of the formatter are hidden strings; the
-			// identifiers and punctuation come through as written, on lines of their own.
-			foreach (string part in new[] { "namespace", "N", "class", "C", "x;", "M()", "x", "1;" })
-			{
-				Assert.Contains(part, text);
-			}
-			Assert.True(text.Split('\n').Length >= 8);
+			IGeneratorOptions options = Factory.CreateGeneratorOptions();
+			Assert.Equal(CodeModelNodeTests.Expand("namespace N\n{\nclass C {\nint x;\n\nvoid M() {\nx=1;\n}\n}\n}", options, 0),
+				unit.ToString(options, 0));
 		}
 
 		[Fact]
@@ -194,7 +181,7 @@ namespace SharpRecognize.Tests
 			Assert.NotNull(((IHasDocumentationComment)c.Body.Declarations[0]).DocumentationCommentToken);
 			// The text is loaded as XML between a hidden prefix and suffix, which the stand-in
 			// decoder leaves unusable: each attached comment gets W1570 (level 1) on its token.
-			Assert.Equal(new[] { "W1570@1:1", "W1570@4:2" }, Codes(messages));
+			Assert.Equal(new[] { "W1570@1:1", "W1570@4:2" }, messages.Codes());
 			Assert.Equal(1, messages.Messages[0].Level);
 		}
 
@@ -206,7 +193,7 @@ namespace SharpRecognize.Tests
 			ICompilationUnit unit = Parse(
 				"namespace N\n{\n\tclass A\n\t{\n\t\tvoid M()\n\t\t{\n\t\t\tint x = ;\n\t\t\tx = 1\n\t\t\tM();\n\t\t}\n\t\tint F\n\t\tpublic void G() { }\n\t}\n\tclass B { }\n}",
 				out messages, out tokens);
-			Assert.Equal(new[] { "1525@7:12", "1002@9:4", "1002@12:3" }, Codes(messages));
+			Assert.Equal(new[] { "1525@7:12", "1002@9:4", "1002@12:3" }, messages.Codes());
 			INamespaceDeclaration ns = (INamespaceDeclaration)unit.NamespaceMemberDeclarations[0];
 			IClassDeclaration a = (IClassDeclaration)ns.Body.NamespaceMemberDeclarations[0];
 			Assert.Equal("MethodDeclaration FieldDeclaration MethodDeclaration", Kinds(a.Body.Declarations.Cast<ICodeModelNode>()));
@@ -216,7 +203,7 @@ namespace SharpRecognize.Tests
 
 			// A missing closing brace ends the body before the next type.
 			unit = Parse("class A { void M() { int x;\nclass B { }", out messages, out tokens);
-			Assert.Equal(new[] { "1513@2:1", "1513@2:11" }, Codes(messages));
+			Assert.Equal(new[] { "1513@2:1", "1513@2:11" }, messages.Codes());
 			Assert.Equal("B", ((IClassDeclaration)((IClassDeclaration)unit.NamespaceMemberDeclarations[0]).Body.Declarations[1]).Identifier);
 		}
 
@@ -242,7 +229,7 @@ namespace SharpRecognize.Tests
 				"80@6:10", "1534@6:50", "1018@6:67",
 				"525@8:19", "526@8:22", "531@8:27", "106@8:40",
 				"1527@9:1", "116@10:1", "1008@11:10",
-			}, Codes(messages));
+			}, messages.Codes());
 		}
 
 		[Fact]
@@ -252,12 +239,12 @@ namespace SharpRecognize.Tests
 			ITokenList tokens;
 			const string csharp3 = "static class A { int P { get; set; } partial void Q(); static void E(this int i) { var v = 1; } }";
 			ICompilationUnit unit = Parse(csharp3, out messages, out tokens, LanguageVersion.CSharp2);
-			Assert.Equal(new[] { "1644@1:26", "1644@1:38", "1644@1:70", "1644@1:84" }, Codes(messages));
+			Assert.Equal(new[] { "1644@1:26", "1644@1:38", "1644@1:70", "1644@1:84" }, messages.Codes());
 			Assert.NotNull(unit);
 			const string csharp2 = "extern alias X; static class A<T> { }\npartial class B { IEnumerable<int> M() { yield break; } int P { get; private set; } }";
 			Parse(csharp2, out messages, out tokens, LanguageVersion.CSharp1);
 			// The accessor modifier (C# 2) is reported where it stands, the automatic property (C# 3) once its accessors are read.
-			Assert.Equal(new[] { "1644@1:1", "1644@1:17", "1644@1:31", "1644@2:1", "1644@2:30", "1644@2:42", "1644@2:70", "1644@2:65" }, Codes(messages));
+			Assert.Equal(new[] { "1644@1:1", "1644@1:17", "1644@1:31", "1644@2:1", "1644@2:30", "1644@2:42", "1644@2:70", "1644@2:65" }, messages.Codes());
 		}
 
 		[Fact]
@@ -276,11 +263,11 @@ namespace SharpRecognize.Tests
 			Assert.Equal(TokenType.AttributeTargetReturn, sections[0].Target.TargetToken.Type);
 			Assert.Same(sections[0].Target.TargetToken, tokens[sections[0].Target.TargetToken.Index]);
 			Assert.Equal(TokenType.Identifier, sections[1].Target.TargetToken.Type);
-			Assert.Equal(new[] { "W658@1:2", "W658@2:24" }, Codes(messages));
+			Assert.Equal(new[] { "W658@1:2", "W658@2:24" }, messages.Codes());
 
 			// Before a namespace such a section is reported and left out, and the namespace stays.
 			unit = Parse("[assembly: A]\nnamespace N { class C { } }", out messages, out tokens);
-			Assert.Equal(new[] { "W658@1:2", "1518@2:1" }, Codes(messages));
+			Assert.Equal(new[] { "W658@1:2", "1518@2:1" }, messages.Codes());
 			Assert.Equal("N", ((INamespaceDeclaration)unit.NamespaceMemberDeclarations[0]).Identifier.Items[0].Text);
 		}
 
@@ -346,7 +333,7 @@ namespace SharpRecognize.Tests
 				"W1522@3:14", "1523@3:29",
 				"230@4:12", "210@4:34", "1524@5:1",
 				"160@5:19", "1627@5:45",
-			}, Codes(messages));
+			}, messages.Codes());
 		}
 	}
 }

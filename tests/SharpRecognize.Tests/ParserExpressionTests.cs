@@ -229,8 +229,8 @@ namespace SharpRecognize.Tests
 			MessageCollector messages = new MessageCollector();
 			ITokenList tokens;
 			ICompilationUnit unit = Source.Parse(source, messages, out tokens);
-			Assert.Equal(new[] { "1525 5:11", "1026 6:11", "1526 7:14", "1031 8:11", "746 9:13", "748 10:15" },
-				messages.Messages.Select(m => m.Code + " " + m.Range.Position.DefinedLine + ":" + m.Range.Position.Column).ToArray());
+			Assert.Equal(new[] { "1525@5:11", "1026@6:11", "1526@7:14", "1031@8:11", "746@9:13", "748@10:15" },
+				messages.Codes());
 			Assert.Equal("last", Shape.Of(((IAssign)((IExpressionStatement)Statements(unit).Last()).Expression).RightExpression));
 		}
 
@@ -244,7 +244,7 @@ namespace SharpRecognize.Tests
 				MessageCollector messages = new MessageCollector();
 				ITokenList tokens;
 				Assert.NotNull(Source.Parse(source, messages, out tokens, version));
-				codes[(int)version] = string.Join(" ", messages.Messages.Select(m => m.Code + "@" + m.Range.Position.DefinedLine + ":" + m.Range.Position.Column).ToArray());
+				codes[(int)version] = string.Join(" ", messages.Codes());
 			}
 			Assert.Equal("1644@5:9 1644@6:8 1644@6:17 1644@6:20 1644@7:9 1644@8:7 1644@9:7", codes[0]);
 			Assert.Equal("1644@7:9 1644@8:7 1644@9:7", codes[1]);

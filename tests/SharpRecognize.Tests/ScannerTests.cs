@@ -33,11 +33,6 @@ namespace SharpRecognize.Tests
 				new[] { range.Position.Offset, range.Position.PhysicalLine, range.Position.Column, range.Length });
 		}
 
-		private static string Codes(MessageCollector messages)
-		{
-			return string.Join(" ", messages.Messages.Select(m => m.Code + "@" + m.Range.Position.PhysicalLine + ":" + m.Range.Position.Column));
-		}
-
 		[Fact]
 		public void ScansEachTokenKindAndDirectiveWithTypesValuesAndRanges()
 		{
@@ -78,7 +73,7 @@ namespace SharpRecognize.Tests
 			IPosition x = t[39].Range.Position;
 			Assert.Equal(new object[] { "other.cs", 104, "test.cs", 16, 1 },
 				new object[] { x.DefinedFile, x.DefinedLine, x.PhysicalFile, x.PhysicalLine, x.Column });
-			Assert.Equal("1029@20:1 1030@21:1", Codes(messages));
+			Assert.Equal("1029@20:1 W1030@21:1", string.Join(" ", messages.Codes()));
 		}
 
 		[Fact]
@@ -132,7 +127,7 @@ namespace SharpRecognize.Tests
 				+ "  string e = \"\\q\";\n  ` @ $\n}\n/* never closed\n";
 			MessageCollector messages = new MessageCollector();
 			ITokenList tokens = Scan(text, messages);
-			Assert.Equal("1010@2:14 1011@3:12 1012@4:12 1010@5:12 1021@6:11 1013@6:34 1009@7:14 1056@8:3 1646@8:5 1056@8:7 1035@10:1", Codes(messages));
+			Assert.Equal("1010@2:14 1011@3:12 1012@4:12 1010@5:12 1021@6:11 1013@6:34 1009@7:14 1056@8:3 1646@8:5 1056@8:7 1035@10:1", string.Join(" ", messages.Codes()));
 			Assert.All(messages.Messages, m => Assert.True(m.IsError));
 			// The literals that are still scanned end where their errors end them.
 			IToken[] t = Significant(tokens);
@@ -142,7 +137,7 @@ namespace SharpRecognize.Tests
 			// An unterminated verbatim string runs to the end of the text.
 			messages.Messages.Clear();
 			Assert.Equal(TokenType.StringLiteral, Scan("x @\"open\n}", messages).Last().Type);
-			Assert.Equal("1039@1:3", Codes(messages));
+			Assert.Equal("1039@1:3", string.Join(" ", messages.Codes()));
 		}
 
 		[Fact]
@@ -152,8 +147,8 @@ namespace SharpRecognize.Tests
 				+ "#foo\n#else\n#line x\n#pragma foo\n; #pragma warning disable\n#region R\n#if Late\nz\n#endif\n#if X\n";
 			MessageCollector messages = new MessageCollector();
 			ITokenList tokens = Scan(text, messages);
-			Assert.Equal("1001@1:1 1025@2:1 1032@5:1 1026@6:1 1517@8:1 1028@10:1 1024@11:1 1028@12:1 1576@13:1 1633@14:1 1040@15:3 1027@20:1 1038@20:1",
-				Codes(messages));
+			Assert.Equal("1001@1:1 1025@2:1 1032@5:1 1026@6:1 1517@8:1 1028@10:1 1024@11:1 1028@12:1 1576@13:1 W1633@14:1 1040@15:3 1027@20:1 1038@20:1",
+				string.Join(" ", messages.Codes()));
 			Assert.Equal(new[] { false, true }, messages.Messages.Where(m => m.Code == 1633 || m.Code == 1040).Select(m => m.IsError).ToArray());
 			IToken[] t = Significant(tokens);
 			// #define after a token is an error but still defines; an unknown directive is skipped text.
@@ -194,7 +189,7 @@ namespace SharpRecognize.Tests
 			Assert.Equal(new[] { TokenType.IntegerLiteral, TokenType.Dot, TokenType.Identifier, TokenType.IntegerLiteral, TokenType.Identifier },
 				t.Skip(14).Select(x => x.Type).ToArray());
 			// A lower-case l suffix is a level-4 warning.
-			Assert.Equal("78@1:64", Codes(messages));
+			Assert.Equal("W78@1:64", string.Join(" ", messages.Codes()));
 		}
 
 		[Fact]

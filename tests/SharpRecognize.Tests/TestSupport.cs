@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using SharpRecognize;
 
 namespace SharpRecognize.Tests
@@ -22,6 +23,14 @@ namespace SharpRecognize.Tests
 		public void ReceiveMessage(int code, bool isError, int warningLevel, IRange range, string text)
 		{
 			Messages.Add(new Message { Code = code, IsError = isError, Level = warningLevel, Range = range, Text = text });
+		}
+
+		/// <summary>
+		/// The codes of the messages, each with its line and column ("1002@7:12"; warnings "W...").
+		/// </summary>
+		public string[] Codes()
+		{
+			return Messages.Select(m => (m.IsError ? "" : "W") + m.Code + "@" + m.Range.Position.PhysicalLine + ":" + m.Range.Position.Column).ToArray();
 		}
 	}
 

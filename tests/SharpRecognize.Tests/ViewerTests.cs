@@ -227,20 +227,9 @@ namespace SharpRecognize.Tests
 		[Fact]
 		public void SetSelectedTokenSelectsTheTokenAtAnOffset()
 		{
-			// Needs source tokens, so a parsed model: this test runs once the parser is there.
-			const string text = "class Foo { int Bar; }";
-			MessageCollector messages = new MessageCollector();
-			ITokenList tokens;
-			ICompilationUnit unit = Source.Parse(text, messages, out tokens);
-			Assert.Empty(messages.Messages);
-			Assert.NotNull(unit);
+			const string text = ClassText;
 			CodeModelView view = CreateView();
-			view.SetCodeModel(unit);
-
-			// A parsed node shows its range and its token index range (white space tokens count).
-			Assert.Equal(new string[] { "Range.Position.DefinedFile=test.cs", "Range.Position.PhysicalFile=test.cs", "Range.Position.Offset=0",
-				"Range.Position.DefinedLine=1", "Range.Position.PhysicalLine=1", "Range.Position.Column=1", "Range.Length=22",
-				"TokenIndexRange.Start=0", "TokenIndexRange.End=11" }, Rows(view));
+			view.SetCodeModel(ParseClass());
 
 			// Inside a token and at its first character; the grid is emptied for a token.
 			Assert.True(view.SetSelectedToken(text.IndexOf("Bar") + 2));

@@ -53,7 +53,6 @@ namespace w
 				reporter.jck(439, directive, Resources.LocalizedString027(), new object[0]);
 			}
 			CodeModelNodes<IExternAliasDirective>.Append(ref this.externAliasDirectives, directive);
-			this.externAliasDirectives.ParentNode = this;
 		}
 
 		/// <summary>
@@ -66,7 +65,6 @@ namespace w
 				reporter.jck(1529, directive, Resources.LocalizedString099(), new object[0]);
 			}
 			CodeModelNodes<IUsingDirective>.Append(ref this.usingDirectives, directive);
-			this.usingDirectives.ParentNode = this;
 		}
 
 		/// <summary>
@@ -80,7 +78,6 @@ namespace w
 				reporter.jck(1730, section, Resources.LocalizedString118(), new object[0]);
 			}
 			CodeModelNodes<IGlobalAttributeSection>.Append(ref this.globalAttributes, ToGlobalAttributeSection(section));
-			this.globalAttributes.ParentNode = this;
 		}
 
 		/// <summary>
@@ -89,7 +86,6 @@ namespace w
 		internal void btx(INamespaceMemberDeclaration member)
 		{
 			CodeModelNodes<INamespaceMemberDeclaration>.Append(ref this.namespaceMemberDeclarations, member);
-			this.namespaceMemberDeclarations.ParentNode = this;
 		}
 
 		/// <summary>

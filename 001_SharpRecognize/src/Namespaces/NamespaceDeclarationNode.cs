@@ -74,11 +74,6 @@ namespace hh
         {
             SeparatedTokenList list = null;
             AddNameParts(ref list, node, reporter);
-            if (list != null)
-            {
-                list.ParentNode = this;
-            }
-
             this.identifier = list;
         }
 
@@ -159,7 +154,6 @@ namespace hh
         {
             this.namespaceToken = this.SetToken(this.namespaceToken, new App.Tokens.TypedToken(TokenType.Namespace));
             this.identifier = new SeparatedTokenList(TokenType.Dot);
-            this.identifier.ParentNode = this;
         }
     }
 }

@@ -82,11 +82,6 @@ namespace jv
 			get { return position >= 0 && position < significant.Count ? tokens[significant[position]] : null; }
 		}
 
-		internal LanguageVersion LanguageVersion
-		{
-			get { return languageVersion; }
-		}
-
 		/// <summary>
 		/// Gives a token another type in the list and returns the token that now stands there.
 		/// </summary>
@@ -167,26 +162,6 @@ namespace jv
 		internal void ClearDeclarationFlags()
 		{
 			declaration = false;
-		}
-
-		internal bool ConstraintKeywords
-		{
-			get { return constraintKeywords; }
-		}
-
-		internal bool AccessorKeywords
-		{
-			get { return accessorKeywords; }
-		}
-
-		internal bool EventAccessorKeywords
-		{
-			get { return eventAccessorKeywords; }
-		}
-
-		internal bool Declaration
-		{
-			get { return declaration; }
 		}
 
 		/// <summary>

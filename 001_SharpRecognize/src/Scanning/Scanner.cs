@@ -21,6 +21,7 @@ namespace ec
 	internal class Scanner : IScanner
 	{
 		private static readonly Dictionary<string, TokenType> keywords = CreateKeywords();
+		private static readonly Dictionary<string, TokenType> punctuators = CreatePunctuators();
 
 		private readonly string[] defines;
 		private readonly IReporter reporter;
@@ -562,83 +563,33 @@ namespace ec
 		/// </summary>
 		private bool Punctuator(out TokenType type, out int length)
 		{
-			char next = this.Peek(1);
-			length = 1;
+			for (length = 3; length > 0; length--)
+			{
+				if (this.position + length <= this.text.Length
+					&& punctuators.TryGetValue(this.text.Substring(this.position, length), out type))
+				{
+					return true;
+				}
+			}
 			type = TokenType.EOF;
-			switch (this.Peek(0))
-			{
-				case '{': type = TokenType.LeftBrace; break;
-				case '}': type = TokenType.RightBrace; break;
-				case '[': type = TokenType.LeftBracket; break;
-				case ']': type = TokenType.RightBracket; break;
-				case '(': type = TokenType.LeftParenthesis; break;
-				case ')': type = TokenType.RightParenthesis; break;
-				case '.': type = TokenType.Dot; break;
-				case ',': type = TokenType.Comma; break;
-				case ';': type = TokenType.Semicolon; break;
-				case '~': type = TokenType.Not; break;
-				case ':': type = this.Pair(next, ':', TokenType.DoubleColon, TokenType.Colon, ref length); break;
-				case '*': type = this.Pair(next, '=', TokenType.MulAssign, TokenType.Mul, ref length); break;
-				case '/': type = this.Pair(next, '=', TokenType.DivAssign, TokenType.Div, ref length); break;
-				case '%': type = this.Pair(next, '=', TokenType.ModAssign, TokenType.Mod, ref length); break;
-				case '^': type = this.Pair(next, '=', TokenType.XorAssign, TokenType.Xor, ref length); break;
-				case '!': type = this.Pair(next, '=', TokenType.NotEqual, TokenType.ConditionalNot, ref length); break;
-				case '?': type = this.Pair(next, '?', TokenType.NullCoalescing, TokenType.Condition, ref length); break;
-				case '+':
-					type = next == '+' ? TokenType.Inc : this.Pair(next, '=', TokenType.PlusAssign, TokenType.Plus, ref length);
-					break;
-				case '-':
-					type = next == '-' ? TokenType.Dec : next == '>' ? TokenType.Pointer : this.Pair(next, '=', TokenType.MinusAssign, TokenType.Minus, ref length);
-					break;
-				case '&':
-					type = next == '&' ? TokenType.ConditionalAnd : this.Pair(next, '=', TokenType.AndAssign, TokenType.And, ref length);
-					break;
-				case '|':
-					type = next == '|' ? TokenType.ConditionalOr : this.Pair(next, '=', TokenType.OrAssign, TokenType.Or, ref length);
-					break;
-				case '=':
-					type = next == '>' ? TokenType.Arrow : this.Pair(next, '=', TokenType.Equal, TokenType.Assign, ref length);
-					break;
-				case '<':
-					if (next == '<')
-					{
-						length = this.Peek(2) == '=' ? 3 : 2;
-						type = length == 3 ? TokenType.ShiftLeftAssign : TokenType.ShiftLeft;
-						return true;
-					}
-					type = this.Pair(next, '=', TokenType.LessOrEqual, TokenType.LessThan, ref length);
-					break;
-				case '>':
-					if (next == '>' && this.Peek(2) == '=')
-					{
-						length = 3;
-						type = TokenType.ShiftRightAssign;
-						return true;
-					}
-					type = this.Pair(next, '=', TokenType.GreaterOrEqual, TokenType.GreaterThan, ref length);
-					break;
-				default:
-					return false;
-			}
-			if (type == TokenType.Inc || type == TokenType.Dec || type == TokenType.Pointer || type == TokenType.ConditionalAnd
-				|| type == TokenType.ConditionalOr || type == TokenType.Arrow)
-			{
-				length = 2;
-			}
-			return true;
+			return false;
 		}
 
 		/// <summary>
-		/// The two-character type when the next character is the second one, else the one-character type.
+		/// The operators and punctuators (left brace to right shift assignment) by their spellings in
+		/// App.Tokens.TypedToken, without the right shift.
 		/// </summary>
-		private TokenType Pair(char next, char second, TokenType pair, TokenType single, ref int length)
+		private static Dictionary<string, TokenType> CreatePunctuators()
 		{
-			if (next != second)
+			Dictionary<string, TokenType> table = new Dictionary<string, TokenType>(StringComparer.Ordinal);
+			for (TokenType type = TokenType.LeftBrace; type <= TokenType.ShiftRightAssign; type++)
 			{
-				return single;
+				if (type != TokenType.ShiftRight)
+				{
+					table.Add(App.Tokens.TypedToken.GetText(type), type);
+				}
 			}
-			length = 2;
-			return pair;
+			return table;
 		}
 
 		/// <summary>
@@ -1161,7 +1112,7 @@ namespace ec
 			return this.text[lineEnd] == '\r' && lineEnd + 1 < this.text.Length && this.text[lineEnd + 1] == '\n' ? lineEnd + 2 : lineEnd + 1;
 		}
 
-		private static bool IsNewLine(char character)
+		internal static bool IsNewLine(char character)
 		{
 			return character == '\r' || character == '\n' || character == '\u0085' || character == '\u2028' || character == '\u2029';
 		}

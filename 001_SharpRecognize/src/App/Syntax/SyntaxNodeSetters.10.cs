@@ -105,8 +105,6 @@ namespace App.Syntax
 		/// The array type: the element type and its rank specifiers.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetArrayElementType(object node, object value) { ((global::CodeModel2.ArrayTypeNode)node).Type = (SharpRecognize.IType)value; }
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static void SetArrayRankSpecifiers(object node, object value) { ((global::CodeModel2.ArrayTypeNode)node).RankSpecifiers = (SharpRecognize.ICodeModelNodes<SharpRecognize.IRankSpecifier>)value; }
 		/// <summary>
 		/// The generic dimension specifier of an unbound type name: &lt; ,... &gt;.

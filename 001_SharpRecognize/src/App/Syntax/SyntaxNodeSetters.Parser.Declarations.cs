@@ -82,7 +82,7 @@ namespace App.Syntax
 			RequireVersion(LanguageVersion.CSharp2, externToken);
 			SetExternAliasAliasToken(node, TakeAs(TokenType.Alias));
 			SetExternAliasIdentifierToken(node, ExpectIdentifier());
-			SetExternAliasSemicolonToken(node, ExpectSemicolon());
+			SetExternAliasSemicolonToken(node, Expect(TokenType.Semicolon));
 			return node;
 		}
 
@@ -96,13 +96,13 @@ namespace App.Syntax
 				SetUsingAliasIdentifierToken(alias, Take());
 				SetUsingAliasAssignToken(alias, Take());
 				SetUsingAliasName(alias, ParseNamespaceOrTypeName());
-				SetUsingAliasSemicolonToken(alias, ExpectSemicolon());
+				SetUsingAliasSemicolonToken(alias, Expect(TokenType.Semicolon));
 				return alias;
 			}
 			global::Parsing.Directives.UsingNamespaceDirective directive = new global::Parsing.Directives.UsingNamespaceDirective();
 			SetUsingNamespaceUsingToken(directive, usingToken);
 			SetUsingNamespaceName(directive, ParseNamespaceOrTypeName());
-			SetUsingNamespaceSemicolonToken(directive, ExpectSemicolon());
+			SetUsingNamespaceSemicolonToken(directive, Expect(TokenType.Semicolon));
 			return directive;
 		}
 
@@ -122,10 +122,9 @@ namespace App.Syntax
 		private INamespaceBody ParseNamespaceBody()
 		{
 			SharpRecognize.Syntax.NamespaceBodies.BraceBlockNode body = new SharpRecognize.Syntax.NamespaceBodies.BraceBlockNode();
-			IToken left = TakeIf(TokenType.LeftBrace);
+			IToken left = Expect(TokenType.LeftBrace);
 			if (left == null)
 			{
-				ReportAt(1514, LoadResourceInn());
 				return null;
 			}
 			SetBraceBlockLeftBraceToken(body, left);
@@ -166,12 +165,7 @@ namespace App.Syntax
 			body.ExternAliasDirectives = externs;
 			body.UsingDirectives = usings;
 			body.NamespaceMemberDeclarations = members;
-			IToken right = TakeIf(TokenType.RightBrace);
-			if (right == null)
-			{
-				ReportAt(1513, LoadResourceInm());
-			}
-			SetBraceBlockRightBraceToken(body, right);
+			SetBraceBlockRightBraceToken(body, Expect(TokenType.RightBrace));
 			return body;
 		}
 
@@ -182,7 +176,6 @@ namespace App.Syntax
 		/// </summary>
 		private INamespaceMemberDeclaration ParseNamespaceMember(IAttributeSection firstSection)
 		{
-			int start = position;
 			CodeModelNodes<IAttributeSection> attributes = ParseAttributesOpt();
 			if (firstSection != null)
 			{
@@ -224,10 +217,6 @@ namespace App.Syntax
 			if (MayReport())
 			{
 				Reporter.jcl(1518, ErrorToken, (string)LoadResourceInp(), new object[0]);
-			}
-			if (position == start)
-			{
-				Take();
 			}
 			return null;
 		}
@@ -393,7 +382,7 @@ namespace App.Syntax
 				}
 				arguments.PositionalArguments = positional;
 				arguments.NamedArguments = named;
-				SetAttributeArgumentsRightParenthesisToken(arguments, ExpectRightParenthesis());
+				SetAttributeArgumentsRightParenthesisToken(arguments, Expect(TokenType.RightParenthesis));
 				SetAttributeArguments(node, arguments);
 			}
 			return node;
@@ -401,26 +390,7 @@ namespace App.Syntax
 
 		private static bool IsModifier(TokenType type)
 		{
-			switch (type)
-			{
-				case TokenType.New:
-				case TokenType.Public:
-				case TokenType.Protected:
-				case TokenType.Internal:
-				case TokenType.Private:
-				case TokenType.Abstract:
-				case TokenType.Sealed:
-				case TokenType.Static:
-				case TokenType.Readonly:
-				case TokenType.Volatile:
-				case TokenType.Virtual:
-				case TokenType.Override:
-				case TokenType.Extern:
-				case TokenType.Unsafe:
-					return true;
-				default:
-					return false;
-			}
+			return GetModifierFromToken(type) != 0;
 		}
 
 		/// <summary>
@@ -508,7 +478,7 @@ namespace App.Syntax
 			node.ConstraintsClauses = ParseConstraintsClausesOpt(typeParameters);
 			EnterType(identifier, typeParameters);
 			global::ClassBodyModel.ClassBodyNode body = new global::ClassBodyModel.ClassBodyNode();
-			IToken left = ExpectLeftBrace();
+			IToken left = Expect(TokenType.LeftBrace);
 			if (left != null)
 			{
 				SetInitializerBlockLeftBraceToken(body, left);
@@ -521,7 +491,7 @@ namespace App.Syntax
 					}
 				}
 				body.Declarations = members;
-				SetInitializerBlockRightBraceToken(body, ExpectRightBrace());
+				SetInitializerBlockRightBraceToken(body, Expect(TokenType.RightBrace));
 				SetClassBody(node, body);
 			}
 			RemoveLastPart();
@@ -552,7 +522,7 @@ namespace App.Syntax
 			node.ConstraintsClauses = ParseConstraintsClausesOpt(typeParameters);
 			EnterType(identifier, typeParameters);
 			global::Structs.StructBody body = new global::Structs.StructBody();
-			IToken left = ExpectLeftBrace();
+			IToken left = Expect(TokenType.LeftBrace);
 			if (left != null)
 			{
 				SetStructBodyLeftBraceToken(body, left);
@@ -565,7 +535,7 @@ namespace App.Syntax
 					}
 				}
 				body.Declarations = members;
-				SetStructBodyRightBraceToken(body, ExpectRightBrace());
+				SetStructBodyRightBraceToken(body, Expect(TokenType.RightBrace));
 				SetStructBody(node, body);
 			}
 			RemoveLastPart();
@@ -596,7 +566,7 @@ namespace App.Syntax
 			node.ConstraintsClauses = ParseConstraintsClausesOpt(typeParameters);
 			EnterType(identifier, typeParameters);
 			global::InterfaceBodies.InterfaceBody body = new global::InterfaceBodies.InterfaceBody();
-			IToken left = ExpectLeftBrace();
+			IToken left = Expect(TokenType.LeftBrace);
 			if (left != null)
 			{
 				SetInterfaceBodyLeftBrace(body, left);
@@ -612,7 +582,7 @@ namespace App.Syntax
 					SkipOneIfStuck(start);
 				}
 				body.Declarations = members;
-				SetInterfaceBodyRightBrace(body, ExpectRightBrace());
+				SetInterfaceBodyRightBrace(body, Expect(TokenType.RightBrace));
 				SetInterfaceBody(node, body);
 			}
 			RemoveLastPart();
@@ -644,7 +614,7 @@ namespace App.Syntax
 				SetEnumBase(node, enumBase);
 			}
 			et.EnumBody body = new et.EnumBody();
-			IToken left = ExpectLeftBrace();
+			IToken left = Expect(TokenType.LeftBrace);
 			if (left != null)
 			{
 				SetEnumBodyLeftBraceToken(body, left);
@@ -676,7 +646,7 @@ namespace App.Syntax
 				}
 				body.Declarations = members;
 				SetEnumBodyCommaToken(body, comma);
-				IToken right = ExpectRightBrace();
+				IToken right = Expect(TokenType.RightBrace);
 				SetEnumBodyRightBraceToken(body, right);
 				SetEnumBody(node, body);
 			}
@@ -697,9 +667,9 @@ namespace App.Syntax
 			SetDelegateDeclarationTypeParameterList(node, typeParameters);
 			SetDelegateDeclarationLeftParenthesisToken(node, Expect(TokenType.LeftParenthesis));
 			SetDelegateDeclarationParameterList(node, ParseFormalParameterListOpt());
-			SetDelegateDeclarationRightParenthesisToken(node, ExpectRightParenthesis());
+			SetDelegateDeclarationRightParenthesisToken(node, Expect(TokenType.RightParenthesis));
 			node.ConstraintsClauses = ParseConstraintsClausesOpt(typeParameters);
-			SetDelegateDeclarationSemicolonToken(node, ExpectSemicolon());
+			SetDelegateDeclarationSemicolonToken(node, Expect(TokenType.Semicolon));
 			return node;
 		}
 
@@ -805,7 +775,6 @@ namespace App.Syntax
 		private ICodeModelNodes<ITypeParameterConstraintsClause> ParseConstraintsClausesOpt(ITypeParameterList typeParameters)
 		{
 			CodeModelNodes<ITypeParameterConstraintsClause> clauses = null;
-			SetTokenProcessorFlag(Adapter, true);
 			while (IsContextual("where") && PeekType(1) == TokenType.Identifier && PeekType(2) == TokenType.Colon)
 			{
 				global::ConstraintModel.TypeParameterConstraintsClauseNode clause = new global::ConstraintModel.TypeParameterConstraintsClauseNode();
@@ -862,7 +831,6 @@ namespace App.Syntax
 				}
 				CodeModelNodes<ITypeParameterConstraintsClause>.Append(ref clauses, clause);
 			}
-			SetTokenProcessorFlag(Adapter, false);
 			return clauses;
 		}
 
@@ -900,7 +868,7 @@ namespace App.Syntax
 				global::CodeModel.Constraints.NewConstraint constraint = new global::CodeModel.Constraints.NewConstraint();
 				SetNewToken(constraint, Take());
 				SetNewLeftParen(constraint, Expect(TokenType.LeftParenthesis));
-				SetNewRightParen(constraint, ExpectRightParenthesis());
+				SetNewRightParen(constraint, Expect(TokenType.RightParenthesis));
 				return constraint;
 			}
 			IType type = ParseType();
@@ -1103,7 +1071,7 @@ namespace App.Syntax
 			SetFieldConstToken(node, Take());
 			SetFieldType(node, ParseType());
 			node.Declarators = ParseConstantDeclarators();
-			SetFieldSemicolonToken(node, ExpectSemicolon());
+			SetFieldSemicolonToken(node, Expect(TokenType.Semicolon));
 			return node;
 		}
 
@@ -1152,16 +1120,9 @@ namespace App.Syntax
 			node.Attributes = attributes;
 			SetFieldModifierTokens2(node, modifiers);
 			ValidateModifiers(modifiers, AccessModifiers | Modifiers.New | Modifiers.Static | Modifiers.Readonly | Modifiers.Volatile | Modifiers.Unsafe);
-			if (type is IType)
-			{
-				SetFieldType2(node, type);
-			}
-			else
-			{
-				Reporter.jck(670, type, (string)GetResourceObjectB(), new object[0]);
-			}
+			SetFieldType2(node, AsType(type));
 			node.Declarators = ParseVariableDeclarators(inStruct);
-			SetFieldSemicolon(node, ExpectSemicolon());
+			SetFieldSemicolon(node, Expect(TokenType.Semicolon));
 			return node;
 		}
 
@@ -1267,7 +1228,7 @@ namespace App.Syntax
 			}
 			while (comma != null);
 			node.Declarators = declarators;
-			SetFixedFieldSemicolon(node, ExpectSemicolon());
+			SetFixedFieldSemicolon(node, Expect(TokenType.Semicolon));
 			return node;
 		}
 
@@ -1294,7 +1255,7 @@ namespace App.Syntax
 			SetMethodHeaderLeftParenthesis(header, Expect(TokenType.LeftParenthesis));
 			IFormalParameterList parameters = ParseFormalParameterListOpt();
 			SetMethodHeaderParameterList(header, parameters);
-			SetMethodHeaderRightParenthesis(header, ExpectRightParenthesis());
+			SetMethodHeaderRightParenthesis(header, Expect(TokenType.RightParenthesis));
 			header.ConstraintsClauses = ParseConstraintsClausesOpt(typeParameters);
 			SetMethodHeaderPartialToken(header, partialToken);
 			if (partialToken != null)
@@ -1413,12 +1374,10 @@ namespace App.Syntax
 				qualifiedName = ParseNamespaceOrTypeName();
 			}
 			SetPropertyExplicitBase(node, qualifiedName, Reporter);
-			SetWriterEwzFlag(Adapter, true);
 			SetPropertyLeftBrace(node, Take());
 			IAccessorDeclarations accessors = ParseAccessorDeclarations();
 			SetPropertyAccessors(node, accessors);
-			SetWriterEwzFlag(Adapter, false);
-			SetPropertyRightBrace(node, ExpectRightBrace());
+			SetPropertyRightBrace(node, Expect(TokenType.RightBrace));
 			if (accessors != null && IsAutomatic(accessors) && (GetModifiers(modifiers) & (Modifiers.Abstract | Modifiers.Extern)) == 0)
 			{
 				RequireVersion(LanguageVersion.CSharp3, accessors.Get != null ? accessors.Get.GetToken : accessors.Set.SetToken);
@@ -1562,11 +1521,9 @@ namespace App.Syntax
 					RecoverMember();
 					return node;
 				}
-				SetWriterExbFlag(Adapter, true);
 				SetEventLeftBraceToken(node, Take());
 				SetEventAccessors(node, ParseEventAccessorDeclarations());
-				SetWriterExbFlag(Adapter, false);
-				SetEventRightBraceToken(node, ExpectRightBrace());
+				SetEventRightBraceToken(node, Expect(TokenType.RightBrace));
 				object accessors = GetEventAccessors(node);
 				if (accessors == null || GetEventAddAccessor(accessors) == null || GetEventRemoveAccessor(accessors) == null)
 				{
@@ -1580,7 +1537,7 @@ namespace App.Syntax
 			SetEventFieldEventToken(field, eventToken);
 			SetEventFieldType(field, type);
 			field.Declarators = ParseVariableDeclarators(false);
-			SetEventFieldSemicolonToken(field, ExpectSemicolon());
+			SetEventFieldSemicolonToken(field, Expect(TokenType.Semicolon));
 			return field;
 		}
 
@@ -1674,11 +1631,9 @@ namespace App.Syntax
 				Reporter.jcl(1551, right ?? ErrorToken, (string)GetLocalizedString103(), new object[0]);
 			}
 			SetIndexerDeclarator(node, declarator);
-			SetWriterEwzFlag(Adapter, true);
-			SetIndexerLeftBraceToken(node, ExpectLeftBrace());
+			SetIndexerLeftBraceToken(node, Expect(TokenType.LeftBrace));
 			SetIndexerAccessors(node, ParseAccessorDeclarations());
-			SetWriterEwzFlag(Adapter, false);
-			SetIndexerRightBraceToken(node, ExpectRightBrace());
+			SetIndexerRightBraceToken(node, Expect(TokenType.RightBrace));
 			return node;
 		}
 
@@ -1739,7 +1694,7 @@ namespace App.Syntax
 			ValidateModifiers(modifiers, Modifiers.Public | Modifiers.Static | Modifiers.Extern | Modifiers.Unsafe);
 			IType type = AsType(returnType);
 			IToken operatorToken = Take();
-			if (Is(TokenType.GreaterThan) && PeekType(1) == TokenType.GreaterThan && Adjacent(0))
+			if (Is(TokenType.GreaterThan) && IsShiftRight())
 			{
 				Adapter.Join(position, 2, TokenType.ShiftRight);
 			}
@@ -1753,7 +1708,7 @@ namespace App.Syntax
 			Take();
 			IToken left = Expect(TokenType.LeftParenthesis);
 			IFormalParameterList parameters = ParseFormalParameterListOpt();
-			IToken right = ExpectRightParenthesis();
+			IToken right = Expect(TokenType.RightParenthesis);
 			int count = parameters == null || parameters.FixedParameters == null ? 0 : GetFixedParameterCount(parameters.FixedParameters.Items);
 			IOperatorDeclarator declarator = null;
 			if (count == 1 && IsOverloadableUnary(op.Type))
@@ -1834,7 +1789,7 @@ namespace App.Syntax
 			IType type = ParseType();
 			IToken left = Expect(TokenType.LeftParenthesis);
 			IFormalParameterList parameters = ParseFormalParameterListOpt();
-			IToken right = ExpectRightParenthesis();
+			IToken right = Expect(TokenType.RightParenthesis);
 			IFixedParameter operand = null;
 			if (parameters != null && parameters.FixedParameters != null && GetFixedParameterCount(parameters.FixedParameters.Items) == 1)
 			{
@@ -1896,7 +1851,7 @@ namespace App.Syntax
 					ReportExpected(TokenType.RightParenthesis);
 					ParseFormalParameterListOpt();
 				}
-				staticNode.RightParenthesisToken = ExpectRightParenthesis();
+				staticNode.RightParenthesisToken = Expect(TokenType.RightParenthesis);
 				staticNode.Body = ParseStatementListBody();
 				return staticNode;
 			}
@@ -1908,7 +1863,7 @@ namespace App.Syntax
 			SetConstructorDeclaratorIdentifierToken(declarator, Take());
 			SetConstructorDeclaratorLeftParenthesisToken(declarator, Take());
 			SetConstructorDeclaratorParameterList(declarator, ParseFormalParameterListOpt());
-			SetConstructorDeclaratorRightParenthesisToken(declarator, ExpectRightParenthesis());
+			SetConstructorDeclaratorRightParenthesisToken(declarator, Expect(TokenType.RightParenthesis));
 			if (Is(TokenType.Colon))
 			{
 				IToken colon = Take();
@@ -1919,7 +1874,7 @@ namespace App.Syntax
 					SetBaseInitializerBaseToken(initializer, Take());
 					SetBaseInitializerLeftParenthesisToken(initializer, Expect(TokenType.LeftParenthesis));
 					SetBaseInitializerArgumentList(initializer, ParseArgumentsOpt());
-					SetBaseInitializerRightParenthesisToken(initializer, ExpectRightParenthesis());
+					SetBaseInitializerRightParenthesisToken(initializer, Expect(TokenType.RightParenthesis));
 					SetConstructorDeclaratorInitializer(declarator, initializer);
 				}
 				else if (Is(TokenType.This))
@@ -1929,7 +1884,7 @@ namespace App.Syntax
 					SetThisInitializerThisToken(initializer, Take());
 					SetThisInitializerLeftParenthesisToken(initializer, Expect(TokenType.LeftParenthesis));
 					SetThisInitializerArgumentList(initializer, ParseArgumentsOpt());
-					SetThisInitializerRightParenthesisToken(initializer, ExpectRightParenthesis());
+					SetThisInitializerRightParenthesisToken(initializer, Expect(TokenType.RightParenthesis));
 					SetConstructorDeclaratorInitializer(declarator, initializer);
 				}
 				else
@@ -1958,7 +1913,7 @@ namespace App.Syntax
 			SetDestructorNotToken(node, Take());
 			SetDestructorIdentifierToken(node, ExpectIdentifier());
 			SetDestructorLeftParenthesisToken(node, Expect(TokenType.LeftParenthesis));
-			SetDestructorRightParenthesisToken(node, ExpectRightParenthesis());
+			SetDestructorRightParenthesisToken(node, Expect(TokenType.RightParenthesis));
 			SetDestructorBody(node, ParseStatementListBody());
 			return node;
 		}
@@ -1990,7 +1945,7 @@ namespace App.Syntax
 			IToken newToken = null;
 			if (modifiers != null)
 			{
-				ApplyModifiersAndToken(modifiers, Modifiers.New, Reporter, modifiers[0]);
+				ValidateModifiers(modifiers, Modifiers.New);
 				newToken = FindModifier(modifiers, TokenType.New);
 			}
 			if (Is(TokenType.Event))
@@ -2008,13 +1963,11 @@ namespace App.Syntax
 				}
 				else if (Is(TokenType.LeftBrace))
 				{
-					SetWriterExbFlag(Adapter, true);
 					Reporter.jcl(69, Current, (string)GetResourceObjectAB(), new object[] { FormatText("{0}.{1}", BuildQualifiedName(), GetEventIdentifier(node)) });
 					SkipBalanced();
-					SetWriterExbFlag(Adapter, false);
 					return node;
 				}
-				SetEventSemicolon(node, ExpectSemicolon());
+				SetEventSemicolon(node, Expect(TokenType.Semicolon));
 				return node;
 			}
 			if (Is(TokenType.Identifier) && PeekType(1) == TokenType.LeftParenthesis)
@@ -2046,11 +1999,9 @@ namespace App.Syntax
 				SetThisIndexerLeftBracket(node, Expect(TokenType.LeftBracket));
 				SetThisIndexerParameterList(node, ParseFormalParameterListOpt());
 				SetIndexerBodyRightBracketToken(node, Expect(TokenType.RightBracket));
-				SetWriterEwzFlag(Adapter, true);
-				SetIndexerBodyLeftBraceToken(node, ExpectLeftBrace());
+				SetIndexerBodyLeftBraceToken(node, Expect(TokenType.LeftBrace));
 				SetIndexerBodyAccessors(node, ParseAccessorDeclarations(), Reporter, BuildQualifiedName());
-				SetWriterEwzFlag(Adapter, false);
-				SetIndexerBodyRightBraceToken(node, ExpectRightBrace());
+				SetIndexerBodyRightBraceToken(node, Expect(TokenType.RightBrace));
 				return node;
 			}
 			IToken identifier = ExpectIdentifier();
@@ -2066,11 +2017,9 @@ namespace App.Syntax
 				SetIndexerNewToken(node, newToken);
 				SetIndexerType(node, AsType(type));
 				SetIndexerIdentifier(node, identifier);
-				SetWriterEwzFlag(Adapter, true);
 				SetIndexerLeftBrace(node, Take());
 				AddIndexerAccessors(node, ParseAccessorDeclarations(), Reporter, BuildQualifiedName());
-				SetWriterEwzFlag(Adapter, false);
-				SetIndexerRightBrace(node, ExpectRightBrace());
+				SetIndexerRightBrace(node, Expect(TokenType.RightBrace));
 				return node;
 			}
 			if (Is(TokenType.LeftParenthesis) || Is(TokenType.LessThan))
@@ -2083,7 +2032,7 @@ namespace App.Syntax
 				AddDelegateAttributes(node, new global::Flags.AttributeSection(identifier, typeParameters));
 				SetDelegateLeftParenthesis(node, Expect(TokenType.LeftParenthesis));
 				SetDelegateParameterList(node, ParseFormalParameterListOpt());
-				SetDelegateRightParenthesis(node, ExpectRightParenthesis());
+				SetDelegateRightParenthesis(node, Expect(TokenType.RightParenthesis));
 				node.ConstraintsClauses = ParseConstraintsClausesOpt(GetDelegateTypeParameterList(node) as ITypeParameterList);
 				if (Is(TokenType.LeftBrace))
 				{
@@ -2091,7 +2040,7 @@ namespace App.Syntax
 					SkipBalanced();
 					return node;
 				}
-				SetDelegateSemicolon(node, ExpectSemicolon());
+				SetDelegateSemicolon(node, Expect(TokenType.Semicolon));
 				return node;
 			}
 			Reporter.jcl(525, identifier, (string)GetResourceObjectX(), new object[0]);
@@ -2217,41 +2166,6 @@ namespace App.Syntax
 				ParseExpression();
 			}
 			return parameter;
-		}
-
-		#endregion
-
-		#region Tokens expected
-
-		private IToken ExpectSemicolon()
-		{
-			return Expect(TokenType.Semicolon);
-		}
-
-		private IToken ExpectRightParenthesis()
-		{
-			return Expect(TokenType.RightParenthesis);
-		}
-
-		private IToken ExpectLeftBrace()
-		{
-			return Expect(TokenType.LeftBrace);
-		}
-
-		private IToken ExpectRightBrace()
-		{
-			return Expect(TokenType.RightBrace);
-		}
-
-		/// <summary>
-		/// An error with a code and message at the current token, once per position.
-		/// </summary>
-		private void ReportAt(int code, object message)
-		{
-			if (MayReport())
-			{
-				Reporter.jcl(code, ErrorToken, (string)message, new object[0]);
-			}
 		}
 
 		#endregion

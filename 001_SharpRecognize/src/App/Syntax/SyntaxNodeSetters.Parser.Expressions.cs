@@ -101,7 +101,6 @@ namespace App.Syntax
 			RequireVersion(LanguageVersion.CSharp2, token);
 			SetNullCoalescingToken(node, token);
 			SetNullCoalescingRight(node, ParseNullCoalescing());
-			CompleteWrapper(input);
 			return node;
 		}
 
@@ -233,7 +232,6 @@ namespace App.Syntax
 				{
 					break;
 				}
-				ClearDeclarationFlags(input);
 			}
 			return left;
 		}
@@ -251,8 +249,7 @@ namespace App.Syntax
 			{
 				return false;
 			}
-			IRange first = Current.Range;
-			return first.Position.Offset + first.Length == Peek(1).Range.Position.Offset;
+			return Adjacent(0);
 		}
 
 		private IExpression ParseAdditive()
@@ -811,7 +808,6 @@ namespace App.Syntax
 		{
 			IToken keyword = Take();
 			IToken leftParenthesis = Expect(TokenType.LeftParenthesis);
-			SetDeclarationFlag(input, true);
 			global::fj.CodeModelNodeBase node;
 			if (Is(TokenType.Void) && PeekType(1) == TokenType.RightParenthesis)
 			{
@@ -833,7 +829,6 @@ namespace App.Syntax
 				SetTypeReference(typeReference, ParseType());
 				node = typeReference;
 			}
-			SetDeclarationFlag(input, false);
 			SetTypeofKeyword(node, keyword);
 			SetTypeofLeftParenthesis(node, leftParenthesis);
 			SetTypeofRightParenthesis(node, Expect(TokenType.RightParenthesis));
@@ -1183,10 +1178,7 @@ namespace App.Syntax
 			int offset = 0;
 			if (!ScanType(ref offset))
 			{
-				if (MayReport())
-				{
-					Reporter.jcl(1031, ErrorToken, (string)GetImxResource(), new object[0]);
-				}
+				ReportTypeExpected();
 				return creation;
 			}
 			IType type = ParseType(false, false);

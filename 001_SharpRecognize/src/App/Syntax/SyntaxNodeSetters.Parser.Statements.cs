@@ -17,16 +17,14 @@ namespace App.Syntax
 		private IBlock ParseBlock()
 		{
 			global::BlockModel.BlockNode node = new global::BlockModel.BlockNode();
-			IToken left = ExpectLeftBrace();
+			IToken left = Expect(TokenType.LeftBrace);
 			if (left == null)
 			{
 				return null;
 			}
-			ReleaseWrapper(Adapter);
 			SetBodyLeftBrace(node, left);
 			node.StatementList = ParseStatementList(false);
-			SetBodyRightBrace(node, ExpectRightBrace());
-			ClearWrapper(Adapter);
+			SetBodyRightBrace(node, Expect(TokenType.RightBrace));
 			return node;
 		}
 
@@ -230,7 +228,7 @@ namespace App.Syntax
 					SetLockKeyword(lockStatement, Take());
 					SetLockOpenParen(lockStatement, Expect(TokenType.LeftParenthesis));
 					SetLockExpression(lockStatement, ParseExpression());
-					SetLockCloseParen(lockStatement, ExpectRightParenthesis());
+					SetLockCloseParen(lockStatement, Expect(TokenType.RightParenthesis));
 					SetLockBody(lockStatement, ParseEmbeddedStatement());
 					return lockStatement;
 				case TokenType.Using:
@@ -448,7 +446,7 @@ namespace App.Syntax
 			SetIfStatementIf(node, Take());
 			SetIfStatementLeftParenthesis(node, Expect(TokenType.LeftParenthesis));
 			SetIfStatementExpression(node, ParseExpression());
-			SetIfStatementRightParenthesis(node, ExpectRightParenthesis());
+			SetIfStatementRightParenthesis(node, Expect(TokenType.RightParenthesis));
 			SetIfStatementTrueStatement(node, ParseEmbeddedStatement());
 			WarnEmptyStatement(GetIfStatementTrueStatement(node));
 			if (Is(TokenType.Else))
@@ -482,9 +480,9 @@ namespace App.Syntax
 			SetSwitchStatementSwitch(node, Take());
 			SetSwitchStatementLeftParenthesis(node, Expect(TokenType.LeftParenthesis));
 			SetSwitchStatementExpression(node, ParseExpression());
-			SetSwitchStatementRightParenthesis(node, ExpectRightParenthesis());
+			SetSwitchStatementRightParenthesis(node, Expect(TokenType.RightParenthesis));
 			global::CodeModel.SwitchBlocks.SwitchBlock block = new global::CodeModel.SwitchBlocks.SwitchBlock();
-			IToken left = ExpectLeftBrace();
+			IToken left = Expect(TokenType.LeftBrace);
 			if (left == null)
 			{
 				return node;
@@ -527,7 +525,7 @@ namespace App.Syntax
 				SkipOneIfStuck(start);
 			}
 			block.Sections = sections;
-			SetSwitchBlockRightBrace(block, ExpectRightBrace());
+			SetSwitchBlockRightBrace(block, Expect(TokenType.RightBrace));
 			if (sections == null || GetSwitchSectionCount(sections) == 0)
 			{
 				IToken right = (IToken)GetSwitchBlockRightBrace(block);
@@ -543,7 +541,7 @@ namespace App.Syntax
 			SetWhileStatementWhile(node, Take());
 			SetWhileStatementLeftParenthesis(node, Expect(TokenType.LeftParenthesis));
 			SetWhileStatementExpression(node, ParseExpression());
-			SetWhileStatementRightParenthesis(node, ExpectRightParenthesis());
+			SetWhileStatementRightParenthesis(node, Expect(TokenType.RightParenthesis));
 			SetWhileStatementStatement(node, ParseEmbeddedStatement());
 			return node;
 		}
@@ -556,7 +554,7 @@ namespace App.Syntax
 			SetDoStatementWhile(node, Expect(TokenType.While));
 			SetDoStatementLeftParenthesis(node, Expect(TokenType.LeftParenthesis));
 			SetDoStatementExpression(node, ParseExpression());
-			SetDoStatementRightParenthesis(node, ExpectRightParenthesis());
+			SetDoStatementRightParenthesis(node, Expect(TokenType.RightParenthesis));
 			SetDoStatementSemicolon(node, ExpectSemicolonOrRecover());
 			return node;
 		}
@@ -591,7 +589,7 @@ namespace App.Syntax
 			{
 				SetForStatementIterator(node, ParseStatementExpressionList());
 			}
-			SetForStatementRightParenthesis(node, ExpectRightParenthesis());
+			SetForStatementRightParenthesis(node, Expect(TokenType.RightParenthesis));
 			SetForStatementStatement(node, ParseEmbeddedStatement());
 			return node;
 		}
@@ -651,7 +649,7 @@ namespace App.Syntax
 			}
 			SetForeachStatementIn(node, Expect(TokenType.In));
 			SetForeachStatementExpression(node, ParseExpression());
-			SetForeachStatementRightParenthesis(node, ExpectRightParenthesis());
+			SetForeachStatementRightParenthesis(node, Expect(TokenType.RightParenthesis));
 			SetForeachStatementStatement(node, ParseEmbeddedStatement());
 			return node;
 		}
@@ -752,7 +750,7 @@ namespace App.Syntax
 					{
 						SetCatchDeclarationIdentifier(clause, Take());
 					}
-					SetCatchDeclarationCloseParen(clause, ExpectRightParenthesis());
+					SetCatchDeclarationCloseParen(clause, Expect(TokenType.RightParenthesis));
 					SetCatchClauseBlock(clause, ParseBlock());
 					if (catches.GeneralCatchClause == null)
 					{
@@ -832,7 +830,7 @@ namespace App.Syntax
 			}
 			while (comma != null);
 			node.Declarators = declarators;
-			SetFixedStatementCloseParen(node, ExpectRightParenthesis());
+			SetFixedStatementCloseParen(node, Expect(TokenType.RightParenthesis));
 			SetFixedStatementBody(node, ParseEmbeddedStatement());
 			return node;
 		}
@@ -850,7 +848,7 @@ namespace App.Syntax
 			{
 				SetUsingAcquisition(node, ParseExpression() as IResourceAcquisition);
 			}
-			SetUsingCloseParen(node, ExpectRightParenthesis());
+			SetUsingCloseParen(node, Expect(TokenType.RightParenthesis));
 			SetUsingBody(node, ParseEmbeddedStatement());
 			return node;
 		}

@@ -69,7 +69,7 @@ namespace App.Syntax
 				else if (withRanks && IsRankSpecifier(0))
 				{
 					CodeModel2.ArrayTypeNode array = new CodeModel2.ArrayTypeNode();
-					SetArrayElementType(array, type);
+					AssignNodeType(array, type);
 					SetArrayRankSpecifiers(array, ParseRankSpecifiers());
 					type = array;
 				}

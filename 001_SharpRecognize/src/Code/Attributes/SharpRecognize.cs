@@ -35,6 +35,7 @@ namespace Code.Attributes
             set
             {
                 mPositionalArguments = this.SetSeparatedNodes(mPositionalArguments, value, SharpRecognize.TokenType.Comma);
+                this.UpdateCommaToken();
             }
         }
 
@@ -50,7 +51,8 @@ namespace Code.Attributes
                 // When no comma was stored but the positional and named argument lists each hold
                 // at least one item, a comma must separate them in the source, so one is
                 // synthesized. A fresh TypedToken is built on every read, so two reads never
-                // return the same instance. VisitChildNodes visits it through this property.
+                // return the same instance. VisitChildNodes never visits it because mCommaToken
+                // stays null.
                 if (mPositionalArguments != null && ((SharpRecognize.Implementation.SeparatedCodeModelNodes<SharpRecognize.IExpression>)mPositionalArguments).Items != null 
                     && (((System.Collections.Generic.ICollection<SharpRecognize.IExpression>)((SharpRecognize.Implementation.SeparatedCodeModelNodes<SharpRecognize.IExpression>)mPositionalArguments).Items).Count > 0)
                     && mNamedArguments != null && ((SharpRecognize.Implementation.SeparatedCodeModelNodes<SharpRecognize.INamedArgument>)mNamedArguments).Items != null
@@ -80,6 +82,7 @@ namespace Code.Attributes
             set
             {
                 mNamedArguments = this.SetSeparatedNodes(mNamedArguments, value, SharpRecognize.TokenType.Comma);
+                this.UpdateCommaToken();
             }
         }
 
@@ -132,9 +135,9 @@ namespace Code.Attributes
                 ((SharpRecognize.Implementation.SeparatedCodeModelNodes<SharpRecognize.IExpression>)mPositionalArguments).Accept((SharpRecognize.ICodeModelVisitor)visitor);
             }
         
-            if (this.CommaToken != null)
+            if (mCommaToken != null)
             {
-                this.CommaToken.Accept((SharpRecognize.ICodeModelVisitor)visitor);
+                ((SharpRecognize.IToken)mCommaToken).Accept((SharpRecognize.ICodeModelVisitor)visitor);
             }
         
             if (mNamedArguments != null)
@@ -148,10 +151,78 @@ namespace Code.Attributes
             }
         }
 
+        /// <summary>
+        /// A comma separates the positional from the named arguments while both lists hold
+        /// items; the setters keep the stored comma in step with them.
+        /// </summary>
+        private void UpdateCommaToken()
+        {
+            bool both = this.PositionalArguments != null && this.PositionalArguments.Items != null && this.PositionalArguments.Items.Count > 0
+                && this.NamedArguments != null && this.NamedArguments.Items != null && this.NamedArguments.Items.Count > 0;
+            if (both != (mCommaToken != null))
+            {
+                mCommaToken = this.SetToken(mCommaToken, both ? new App.Tokens.TypedToken(SharpRecognize.TokenType.Comma) : null);
+            }
+        }
+
         internal override void ResetState()
         {
             mLeftParenthesisToken = this.SetToken(mLeftParenthesisToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.LeftParenthesis));
             mRightParenthesisToken = this.SetToken(mRightParenthesisToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.RightParenthesis));
+        }
+    }
+}
+
+namespace Code.Literals
+{
+    using Syntax.Tokens;
+    
+    using SharpRecognize;
+
+    /// <summary>
+    /// This token stands for a string literal. GetValue turns its source text into the value the
+    /// literal denotes.
+    /// </summary>
+    internal class StringLiteralToken : SourceToken
+    {
+        public StringLiteralToken(ITokenList tokenList, IRange range)
+            : base(tokenList, range)
+        {
+        }
+
+        public override TokenType Type
+        {
+            get
+            {
+                return TokenType.StringLiteral;
+            }
+        }
+
+        public override object GetValue()
+        {
+            string value = Text;
+
+            // A verbatim literal such as @"a""b" has 7 characters. Substring(2, 4) drops the @"
+            // prefix and the closing quote, leaving a""b, and collapsing the doubled quotes gives
+            // a"b. The text must hold at least the @ and both quotes, or Substring throws
+            // ArgumentOutOfRangeException.
+            if (value.StartsWith(@"@"))
+            {
+                value = ((string)((string)value).Substring(2, ((string)value).Length - 3)).Replace(@"""""", @"""");
+            }
+            else
+            {
+                // A regular literal loses only its enclosing quotes, so "ab" (4 characters)
+                // becomes Substring(1, 2) = ab. The text must hold both quotes, or Substring
+                // throws ArgumentOutOfRangeException.
+                value = ((string)((string)value).Substring(1, ((string)value).Length - 2));
+
+                // This branch returns the result of ivx as it is. The verbatim branch never passes
+                // through it.
+                return fl.IdentifierDecoder.ivx(value);
+            }
+
+            return value;
         }
     }
 }

@@ -84,7 +84,7 @@ namespace s
 		/// </summary>
 		internal void bvj()
 		{
-			this.isNodeModified = true;
+			this.bvi();
 		}
 
 		/// <summary>
@@ -288,11 +288,8 @@ namespace s
 		{
 		}
 
-		// The same slot under the names some node classes and callers use.
-		internal virtual void aaw() { this.ResetState(); }
-		internal virtual void ClearState() { this.ResetState(); }
-		internal virtual void Reset() { this.ResetState(); }
-		internal virtual void NeedsParentheses() { this.ResetState(); }
+		// The same step under the name PredefinedTypeMemberAccess calls.
+		internal void aaw() { this.ResetState(); }
 
 		/// <summary>
 		/// Second factory step: links the tokens and nodes the new node holds to it.

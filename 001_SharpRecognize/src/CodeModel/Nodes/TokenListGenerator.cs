@@ -166,7 +166,7 @@ namespace s
 			}
 			for (int index = left + 1; index < right; index++)
 			{
-				if (!IsTrivia(this.tokenList[index].Type))
+				if (!Parsing.TokenParser.IsTriviaToken(this.tokenList[index]))
 				{
 					return false;
 				}
@@ -180,7 +180,7 @@ namespace s
 		private string GetTrailing(int index)
 		{
 			int next = index + 1;
-			while (next < this.tokenList.Count && IsTrivia(this.tokenList[next].Type))
+			while (next < this.tokenList.Count && Parsing.TokenParser.IsTriviaToken(this.tokenList[next]))
 			{
 				next++;
 			}
@@ -207,7 +207,7 @@ namespace s
 		private string GetTriviaBefore(int index)
 		{
 			int previous = index - 1;
-			while (previous >= 0 && IsTrivia(this.tokenList[previous].Type))
+			while (previous >= 0 && Parsing.TokenParser.IsTriviaToken(this.tokenList[previous]))
 			{
 				previous--;
 			}
@@ -218,7 +218,7 @@ namespace s
 		{
 			for (int previous = index - 1; previous >= 0; previous--)
 			{
-				if (!IsTrivia(this.tokenList[previous].Type))
+				if (!Parsing.TokenParser.IsTriviaToken(this.tokenList[previous]))
 				{
 					return true;
 				}
@@ -236,7 +236,7 @@ namespace s
 			int lineStart = content.LastIndexOf('\n', this.GetStart(index)) + 1;
 			string indent = content.Substring(lineStart, CountIndent(content, lineStart));
 			int next = index + 1;
-			while (next < this.tokenList.Count && IsTrivia(this.tokenList[next].Type))
+			while (next < this.tokenList.Count && Parsing.TokenParser.IsTriviaToken(this.tokenList[next]))
 			{
 				next++;
 			}
@@ -301,34 +301,6 @@ namespace s
 		{
 			IRange range = this.tokenList[index].Range;
 			return range.Position.Offset + range.Length;
-		}
-
-		private static bool IsTrivia(TokenType type)
-		{
-			switch (type)
-			{
-				case TokenType.NewLine:
-				case TokenType.SingleLineComment:
-				case TokenType.DocumentationComment:
-				case TokenType.DelimitedComment:
-				case TokenType.Whitespace:
-				case TokenType.PPDefine:
-				case TokenType.PPUndef:
-				case TokenType.PPIf:
-				case TokenType.PPElif:
-				case TokenType.PPElse:
-				case TokenType.PPEndif:
-				case TokenType.PPError:
-				case TokenType.PPWarning:
-				case TokenType.PPRegion:
-				case TokenType.PPEndregion:
-				case TokenType.PPLine:
-				case TokenType.PPPragma:
-				case TokenType.PPSkippedSection:
-					return true;
-				default:
-					return false;
-			}
 		}
 
 		/// <summary>

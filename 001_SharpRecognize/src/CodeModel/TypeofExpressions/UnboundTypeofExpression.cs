@@ -80,7 +80,7 @@ namespace CodeModel.TypeofExpressions
 		public override void VisitChildNodes(ICodeModelVisitor visitor)
 		{
 			// typeofToken, leftParenthesisToken and rightParenthesisToken are not declared in this
-			// file; they must be fields of the class.
+			// file; they come from the typeof base class fj.CodeModelNodeBase.
 			if (typeofToken != null)
 			{
 				((IToken)typeofToken).Accept(visitor);

@@ -21,7 +21,7 @@ namespace Syntax.Tokens
             int index = 0;
             while (index < text.Length)
             {
-                while (index < text.Length && char.IsWhiteSpace(text[index]) && !IsNewLine(text[index]))
+                while (index < text.Length && char.IsWhiteSpace(text[index]) && !ec.Scanner.IsNewLine(text[index]))
                 {
                     index++;
                 }
@@ -30,7 +30,7 @@ namespace Syntax.Tokens
                     index += 3;
                 }
                 int end = index;
-                while (end < text.Length && !IsNewLine(text[end]))
+                while (end < text.Length && !ec.Scanner.IsNewLine(text[end]))
                 {
                     end++;
                 }
@@ -46,11 +46,6 @@ namespace Syntax.Tokens
                 index = end;
             }
             return builder.ToString();
-        }
-
-        private static bool IsNewLine(char character)
-        {
-            return character == '\r' || character == '\n' || character == '\u0085' || character == '\u2028' || character == '\u2029';
         }
 
         public override SharpRecognize.TokenType Type
