@@ -26,11 +26,6 @@ namespace ParseExample
 	{
 		private static int Main(string[] args)
 		{
-			if (args.Length != 1)
-			{
-				Console.Error.WriteLine("usage: ParseExample.exe FILE.cs");
-				return 2;
-			}
 			IReporter reporter = Factory.CreateReporter(new ConsoleMessageReceiver(), false, 4, null);
 			ITokenList tokens = Factory.CreateTokenList();
 			using (StreamReader reader = new StreamReader(args[0]))
