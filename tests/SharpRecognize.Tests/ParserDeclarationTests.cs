@@ -225,11 +225,29 @@ namespace SharpRecognize.Tests
 			{
 				"107@3:1", "504@3:23", "145@3:57", "650@3:65", "1004@3:76",
 				"231@4:29", "1100@4:56", "241@4:74",
-				"1007@5:14", "1014@5:29", "1551@5:45", "65@5:56",
+				"1007@5:14", "1014@5:29", "548@5:27", "1551@5:45", "65@5:56",
 				"80@6:10", "1534@6:50", "1018@6:67",
 				"525@8:19", "526@8:22", "531@8:27", "106@8:40",
 				"1527@9:1", "116@10:1", "1008@11:10",
 			}, messages.Codes());
+		}
+
+		[Fact]
+		public void StaticStructFieldMissingBraceBeforeAMemberAndMembersWithoutAccessors()
+		{
+			const string text = "struct Tally { public static int Created = 0; public const int Limit = 5; int value; }\n"
+				+ "class Meter\n{\n\tvoid Start()\n\t{\n\t\tint ticks = 1;\n\tstatic void Reset() { }\n\tvoid Stop() { }\n}\nclass Gauge { }\n"
+				+ "interface IGrid { string this[int row] { } }\nclass Board { int Width { } }\nclass After { }";
+			MessageCollector messages;
+			ITokenList tokens;
+			ICompilationUnit unit = Parse(text, out messages, out tokens);
+			// The interface indexer's builder reports at its accessor list, which holds no token.
+			Assert.Equal(new[] { "1513@7:2", "548@-", "548@12:25" }, messages.Codes());
+			Assert.Equal("StructDeclaration ClassDeclaration ClassDeclaration InterfaceDeclaration ClassDeclaration ClassDeclaration",
+				Kinds(unit.NamespaceMemberDeclarations.Cast<ICodeModelNode>()));
+			Assert.Equal("MethodDeclaration MethodDeclaration MethodDeclaration",
+				Kinds(((IClassDeclaration)unit.NamespaceMemberDeclarations[1]).Body.Declarations.Cast<ICodeModelNode>()));
+			Assert.Equal(text, unit.ToString(tokens));
 		}
 
 		[Fact]

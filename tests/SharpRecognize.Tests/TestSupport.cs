@@ -26,11 +26,11 @@ namespace SharpRecognize.Tests
 		}
 
 		/// <summary>
-		/// The codes of the messages, each with its line and column ("1002@7:12"; warnings "W...").
+		/// The codes of the messages, each with its line and column ("1002@7:12"; warnings "W..."; "@-" without a position).
 		/// </summary>
 		public string[] Codes()
 		{
-			return Messages.Select(m => (m.IsError ? "" : "W") + m.Code + "@" + m.Range.Position.PhysicalLine + ":" + m.Range.Position.Column).ToArray();
+			return Messages.Select(m => (m.IsError ? "" : "W") + m.Code + "@" + (m.Range == null ? "-" : m.Range.Position.PhysicalLine + ":" + m.Range.Position.Column)).ToArray();
 		}
 	}
 

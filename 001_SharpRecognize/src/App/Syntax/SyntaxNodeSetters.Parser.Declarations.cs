@@ -1121,14 +1121,14 @@ namespace App.Syntax
 			SetFieldModifierTokens2(node, modifiers);
 			ValidateModifiers(modifiers, AccessModifiers | Modifiers.New | Modifiers.Static | Modifiers.Readonly | Modifiers.Volatile | Modifiers.Unsafe);
 			SetFieldType2(node, AsType(type));
-			node.Declarators = ParseVariableDeclarators(inStruct);
+			node.Declarators = ParseVariableDeclarators(inStruct && (node.Modifiers & Modifiers.Static) == 0);
 			SetFieldSemicolon(node, Expect(TokenType.Semicolon));
 			return node;
 		}
 
 		/// <summary>
 		/// The declarators of a field or an event field. An array declarator after the name
-		/// (CS0650) and an initializer in a struct field (CS0573) are reported.
+		/// (CS0650) and an initializer in an instance field of a struct (CS0573) are reported.
 		/// </summary>
 		private ISeparatedCodeModelNodes<IVariableDeclarator> ParseVariableDeclarators(bool inStruct)
 		{
@@ -1374,15 +1374,29 @@ namespace App.Syntax
 				qualifiedName = ParseNamespaceOrTypeName();
 			}
 			SetPropertyExplicitBase(node, qualifiedName, Reporter);
-			SetPropertyLeftBrace(node, Take());
+			IToken left = Take();
+			SetPropertyLeftBrace(node, left);
 			IAccessorDeclarations accessors = ParseAccessorDeclarations();
+			ReportNoAccessor(accessors, left, node.Construct);
 			SetPropertyAccessors(node, accessors);
 			SetPropertyRightBrace(node, Expect(TokenType.RightBrace));
-			if (accessors != null && IsAutomatic(accessors) && (GetModifiers(modifiers) & (Modifiers.Abstract | Modifiers.Extern)) == 0)
+			if (IsAutomatic(accessors) && (GetModifiers(modifiers) & (Modifiers.Abstract | Modifiers.Extern)) == 0)
 			{
 				RequireVersion(LanguageVersion.CSharp3, accessors.Get != null ? accessors.Get.GetToken : accessors.Set.SetToken);
 			}
 			return node;
+		}
+
+		/// <summary>
+		/// A property or indexer of a class or struct with neither get nor set (CS0548); the
+		/// builders of the interface members report their own.
+		/// </summary>
+		private void ReportNoAccessor(IAccessorDeclarations accessors, IToken leftBrace, string member)
+		{
+			if (accessors.Get == null && accessors.Set == null)
+			{
+				Reporter.jcl(548, leftBrace, Resources.LocalizedString035(), new object[] { member });
+			}
 		}
 
 		private static bool IsAutomatic(IAccessorDeclarations accessors)
@@ -1411,7 +1425,6 @@ namespace App.Syntax
 		private IAccessorDeclarations ParseAccessorDeclarations()
 		{
 			global::AccessorModel.AccessorDeclarations node = new global::AccessorModel.AccessorDeclarations();
-			bool any = false;
 			while (Current != null && !Is(TokenType.RightBrace))
 			{
 				int start = position;
@@ -1468,10 +1481,9 @@ namespace App.Syntax
 					}
 					RecoverAccessor();
 				}
-				any = true;
 				SkipOneIfStuck(start);
 			}
-			return any ? node : null;
+			return node;
 		}
 
 		/// <summary>
@@ -1631,8 +1643,11 @@ namespace App.Syntax
 				Reporter.jcl(1551, right ?? ErrorToken, (string)GetLocalizedString103(), new object[0]);
 			}
 			SetIndexerDeclarator(node, declarator);
-			SetIndexerLeftBraceToken(node, Expect(TokenType.LeftBrace));
-			SetIndexerAccessors(node, ParseAccessorDeclarations());
+			IToken left = Expect(TokenType.LeftBrace);
+			SetIndexerLeftBraceToken(node, left);
+			IAccessorDeclarations accessors = ParseAccessorDeclarations();
+			ReportNoAccessor(accessors, left, "this");
+			SetIndexerAccessors(node, accessors);
 			SetIndexerRightBraceToken(node, Expect(TokenType.RightBrace));
 			return node;
 		}

@@ -75,7 +75,10 @@ namespace App.Syntax
 				case TokenType.Interface:
 				case TokenType.Enum:
 				case TokenType.Namespace:
+				case TokenType.Static:
 					return true;
+				case TokenType.Void:
+					return !IsPointerStar(1);
 				default:
 					return false;
 			}
