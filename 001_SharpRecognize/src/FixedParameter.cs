@@ -111,7 +111,7 @@ internal class FixedParameter:CodeModelNodeBase, ICodeModelNode, ICodeModelNodeO
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
     set{
-      identifierToken = SetToken(identifierToken, new App.Tokens.TypedToken(TokenType.Identifier, value));
+      identifierToken = SetToken(identifierToken, value == null ? null : new App.Tokens.TypedToken(TokenType.Identifier, value));
     }
   }
 

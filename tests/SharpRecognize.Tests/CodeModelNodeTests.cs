@@ -308,6 +308,41 @@ namespace SharpRecognize.Tests
 		}
 
 		[Fact]
+		public void LiteralTakesAValueAndANameSetToNullIsCleared()
+		{
+			// int Count() { return 42; }
+			ILiteral literal = F.CreateLiteral();
+			literal.Value = 42;
+			IReturnStatement ret = F.CreateReturnStatement();
+			ret.Expression = literal;
+			IMethodDeclaration method = F.CreateMethodDeclaration();
+			method.Header = F.CreateMethodHeader();
+			method.Header.Type = F.CreateInt();
+			method.Header.Name = F.CreateMemberName();
+			method.Header.Name.Identifier = "Count";
+			method.Body = F.CreateBlock();
+			((IBlock)method.Body).StatementList = Model.List<IStatement>(ret);
+			Assert.Equal(42, literal.Value);
+			IGeneratorOptions options = Factory.CreateGeneratorOptions();
+			Assert.Equal(Expand("int Count() {\nreturn 42;\n}", options, 0), method.ToString(options, 0));
+			Assert.Empty(method.Validate());
+			literal.Value = ulong.MaxValue;
+			Assert.Equal(ulong.MaxValue, literal.Value);
+			Assert.Equal("18446744073709551615", literal.LiteralToken.Text);
+			literal.Value = "done";
+			Assert.Equal("done", literal.Value);
+			literal.Value = null;
+			Assert.Equal(TokenType.Null, literal.LiteralToken.Type);
+
+			Model model = new Model();
+			model.Class.Identifier = null;
+			Assert.Null(model.Class.Identifier);
+			IValidationIssue issue = Assert.Single(model.Namespace.Validate());
+			Assert.Same(model.Class, issue.CodeModelNode);
+			Assert.Equal("", issue.Item);
+		}
+
+		[Fact]
 		public void NodesBuiltInCodeAreLinkedNamedAndVisited()
 		{
 			Model model = new Model();

@@ -96,9 +96,9 @@ namespace SharpRecognize.Tests
 				Type type = property.PropertyType;
 				Type item = type.IsGenericType ? type.GetGenericArguments()[0] : null;
 				object value = null;
-				if (type == typeof(string) || type == typeof(bool) || type == typeof(int) || type.IsEnum)
+				if (type == typeof(string) || type == typeof(bool) || type == typeof(int) || type == typeof(object) || type.IsEnum)
 				{
-					value = type == typeof(string) ? "s" + property.Name : type == typeof(bool) ? true : type == typeof(int) ? (object)2 : Enum.GetValues(type).GetValue(1);
+					value = type == typeof(string) ? "s" + property.Name : type == typeof(bool) ? true : type == typeof(int) || type == typeof(object) ? (object)2 : Enum.GetValues(type).GetValue(1);
 				}
 				else if (typeof(ICodeModelNode).IsAssignableFrom(type))
 				{

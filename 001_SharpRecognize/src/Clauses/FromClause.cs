@@ -99,7 +99,7 @@ namespace kg
 
             set
             {
-                this.identifierToken = SetToken(this.identifierToken, new App.Tokens.TypedToken(TokenType.Identifier, value));
+                this.identifierToken = SetToken(this.identifierToken, value == null ? null : new App.Tokens.TypedToken(TokenType.Identifier, value));
             }
         }
 

@@ -178,7 +178,7 @@ namespace Clauses
         	[MethodImpl(MethodImplOptions.NoInlining)]
         	set
         	{
-        		identifierToken = SetToken(identifierToken, new App.Tokens.TypedToken(TokenType.Identifier, value));
+        		identifierToken = SetToken(identifierToken, value == null ? null : new App.Tokens.TypedToken(TokenType.Identifier, value));
         	}
         }
         

@@ -67,13 +67,11 @@ namespace CodeModel3
         {
             get
             {
-                // IdentifierToken must be set before this is read. Unlike VisitChildNodes, this
-                // path does not check for null.
-                return identifierTokenField.GetValue().ToString();
+                return identifierTokenField == null ? null : identifierTokenField.GetValue().ToString();
             }
             set
             {
-                identifierTokenField = this.SetToken(identifierTokenField, new App.Tokens.TypedToken(TokenType.Identifier, value));
+                identifierTokenField = this.SetToken(identifierTokenField, value == null ? null : new App.Tokens.TypedToken(TokenType.Identifier, value));
             }
         }
         

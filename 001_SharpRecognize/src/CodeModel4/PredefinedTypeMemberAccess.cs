@@ -175,7 +175,7 @@ namespace CodeModel4
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                identifierToken = SetToken(identifierToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.Identifier, value));
+                identifierToken = SetToken(identifierToken, value == null ? null : new App.Tokens.TypedToken(SharpRecognize.TokenType.Identifier, value));
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -43,7 +43,7 @@ namespace Constructors {
 		/// <summary>
 		/// Null when the identifier token is missing.
 		/// </summary>
-		public string Identifier { get { return this.identifierToken == null ? null : this.identifierToken.GetValue().ToString(); } set { this.identifierToken = this.SetToken(this.identifierToken, new App.Tokens.TypedToken(TokenType.Identifier, value)); } }
+		public string Identifier { get { return this.identifierToken == null ? null : this.identifierToken.GetValue().ToString(); } set { this.identifierToken = this.SetToken(this.identifierToken, value == null ? null : new App.Tokens.TypedToken(TokenType.Identifier, value)); } }
 		#endregion
 
 		#region ICodeModelNode implementation

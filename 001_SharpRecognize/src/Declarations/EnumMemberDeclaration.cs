@@ -134,7 +134,7 @@ public string Identifier
 	}
 	set
 	{
-		_IdentifierToken = SetToken(_IdentifierToken, new App.Tokens.TypedToken(TokenType.Identifier, value));
+		_IdentifierToken = SetToken(_IdentifierToken, value == null ? null : new App.Tokens.TypedToken(TokenType.Identifier, value));
 	}
 }
 

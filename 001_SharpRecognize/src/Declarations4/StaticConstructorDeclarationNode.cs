@@ -125,7 +125,7 @@ namespace Declarations4 {
 		/// </summary>
 		public string Identifier {
 			get { return this.identifierToken == null ? null : this.identifierToken.GetValue().ToString(); }
-			set { this.identifierToken = this.SetToken(this.identifierToken, new App.Tokens.TypedToken(TokenType.Identifier, value)); }
+			set { this.identifierToken = this.SetToken(this.identifierToken, value == null ? null : new App.Tokens.TypedToken(TokenType.Identifier, value)); }
 		}
 		#endregion Instance Properties Hiding Base Class Properties
 

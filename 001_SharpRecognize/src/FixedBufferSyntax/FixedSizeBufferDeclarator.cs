@@ -106,7 +106,7 @@ namespace FixedBufferSyntax
                 if (this.IdentifierToken == null) {return null;}
                 return this.IdentifierToken.GetValue().ToString(); }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set { _identifierToken = SetToken(_identifierToken, new TypedToken(TokenType.Identifier, value)); }
+            set { _identifierToken = SetToken(_identifierToken, value == null ? null : new TypedToken(TokenType.Identifier, value)); }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -143,7 +143,7 @@ namespace ep
 			}
 			set
 			{
-				_identifierToken = SetToken(_identifierToken, new TypedToken(TokenType.Identifier, value));
+				_identifierToken = SetToken(_identifierToken, value == null ? null : new TypedToken(TokenType.Identifier, value));
 			}
 		}
 

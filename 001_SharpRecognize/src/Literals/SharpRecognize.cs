@@ -313,7 +313,7 @@ namespace Queries
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.identifierToken = SetToken(this.identifierToken, new global::App.Tokens.TypedToken(global::SharpRecognize.TokenType.Identifier, value));
+                this.identifierToken = SetToken(this.identifierToken, value == null ? null : new global::App.Tokens.TypedToken(global::SharpRecognize.TokenType.Identifier, value));
             }
         }
 
@@ -655,7 +655,7 @@ namespace QueryJoins
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.identifierToken = SetToken(this.identifierToken, new global::App.Tokens.TypedToken(global::SharpRecognize.TokenType.Identifier, value));
+                this.identifierToken = SetToken(this.identifierToken, value == null ? null : new global::App.Tokens.TypedToken(global::SharpRecognize.TokenType.Identifier, value));
             }
         }
         

@@ -92,7 +92,7 @@ namespace MemberAccessSyntax
             }
             set
             {
-                this.identifierToken = this.SetToken(this.identifierToken, new App.Tokens.TypedToken(TokenType.Identifier, value));
+                this.identifierToken = this.SetToken(this.identifierToken, value == null ? null : new App.Tokens.TypedToken(TokenType.Identifier, value));
             }
         }
 

@@ -57,7 +57,7 @@ namespace kx
 				return this.identifierToken.GetValue().ToString();
 			}
 			set {
-				this.identifierToken = this.SetToken(this.identifierToken, new TypedToken(TokenType.Identifier, value));
+				this.identifierToken = this.SetToken(this.identifierToken, value == null ? null : new TypedToken(TokenType.Identifier, value));
 			}
 		}
 

@@ -81,7 +81,7 @@ namespace PropertyDeclarations {
       }
       set {
         _identifierToken = SetToken(_identifierToken,
-          new App.Tokens.TypedToken(TokenType.Identifier, value));
+          value == null ? null : new App.Tokens.TypedToken(TokenType.Identifier, value));
       }
     }
     public IToken IdentifierToken {

@@ -219,7 +219,7 @@ namespace TypeDeclarationSyntax
             }
             set
             {
-                this.identifierToken = this.SetToken(this.identifierToken, new TypedToken(TokenType.Identifier, value));
+                this.identifierToken = this.SetToken(this.identifierToken, value == null ? null : new TypedToken(TokenType.Identifier, value));
             }
         }
 

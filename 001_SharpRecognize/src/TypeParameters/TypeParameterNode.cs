@@ -47,7 +47,7 @@ namespace dt
             }
             set
             {
-                this.identifierToken = SetToken(this.identifierToken, new TypedToken(SharpRecognize.TokenType.Identifier, value));
+                this.identifierToken = SetToken(this.identifierToken, value == null ? null : new TypedToken(SharpRecognize.TokenType.Identifier, value));
             }
         }
 

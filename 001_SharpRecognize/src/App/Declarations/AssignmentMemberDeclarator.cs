@@ -48,7 +48,7 @@ namespace App.Declarations
 				return this.IdentifierToken.GetValue().ToString();
 			}
 			set {
-				this.identifierToken = this.SetToken (this.identifierToken, new global::App.Tokens.TypedToken (TokenType.Identifier, value));
+				this.identifierToken = this.SetToken (this.identifierToken, value == null ? null : new global::App.Tokens.TypedToken (TokenType.Identifier, value));
 			}
 		}
 

@@ -5,13 +5,15 @@ namespace App.Tokens
 	/// <summary>
 	/// A constructed token: one that was made in code, not read from a document. Its text is the
 	/// fixed spelling of its type (a keyword or punctuator), or the text it was given for a type
-	/// without one, such as an identifier.
+	/// without one, such as an identifier. Its value is the value it was given, else its text.
 	/// </summary>
 	internal class TypedToken : global::Tokens.BaseToken
 	{
 		private TokenType type;
 
 		private string text;
+
+		private object value;
 
 		internal TypedToken(TokenType type)
 		{
@@ -22,6 +24,11 @@ namespace App.Tokens
 		{
 			this.type = type;
 			this.text = text;
+		}
+
+		internal TypedToken(TokenType type, string text, object value) : this(type, text)
+		{
+			this.value = value;
 		}
 
 		public override TokenType Type
@@ -39,7 +46,7 @@ namespace App.Tokens
 
 		public override object GetValue()
 		{
-			return this.Text;
+			return this.value ?? this.Text;
 		}
 
 		/// <summary>

@@ -70,7 +70,7 @@ namespace hn
 
             set
             {
-                mIdentifierToken = SetToken(mIdentifierToken, new App.Tokens.TypedToken(TokenType.Identifier, value));
+                mIdentifierToken = SetToken(mIdentifierToken, value == null ? null : new App.Tokens.TypedToken(TokenType.Identifier, value));
             }
         }
 

@@ -114,7 +114,7 @@ namespace CodeModel.AnonymousParameters
             }
             set
             {
-                identifierToken = SetToken(identifierToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.Identifier, value));
+                identifierToken = SetToken(identifierToken, value == null ? null : new App.Tokens.TypedToken(SharpRecognize.TokenType.Identifier, value));
             }
         }
 

@@ -70,7 +70,7 @@ namespace CodeModel.MemberInitializers
             }
             set
             {
-                identifierToken = SetToken(identifierToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.Identifier, value));
+                identifierToken = SetToken(identifierToken, value == null ? null : new App.Tokens.TypedToken(SharpRecognize.TokenType.Identifier, value));
             }
         }
 

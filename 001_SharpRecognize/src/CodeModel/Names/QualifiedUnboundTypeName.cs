@@ -73,7 +73,7 @@ namespace CodeModel.Names
             }
             set
             {
-                this.identifierToken = this.SetToken(this.identifierToken, new global::App.Tokens.TypedToken(SharpRecognize.TokenType.Identifier, value));
+                this.identifierToken = this.SetToken(this.identifierToken, value == null ? null : new global::App.Tokens.TypedToken(SharpRecognize.TokenType.Identifier, value));
             }
         }
         

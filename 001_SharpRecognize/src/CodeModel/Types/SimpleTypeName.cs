@@ -46,7 +46,7 @@ namespace CodeModel.Types
             }
             set
             {
-                this.identifierToken = SetToken(this.identifierToken, new TypedToken(SharpRecognize.TokenType.Identifier, value));
+                this.identifierToken = SetToken(this.identifierToken, value == null ? null : new TypedToken(SharpRecognize.TokenType.Identifier, value));
             }
         }
         

@@ -60,7 +60,7 @@ namespace ld
             }
             set
             {
-                this.identifierToken = SetToken(this.identifierToken, new TypedToken(TokenType.Identifier, value));
+                this.identifierToken = SetToken(this.identifierToken, value == null ? null : new TypedToken(TokenType.Identifier, value));
             }
         }
 

@@ -71,7 +71,7 @@ namespace dr
             }
             set
             {
-                this.identifierToken = SetToken(this.identifierToken, new TypedToken(TokenType.Identifier, value));
+                this.identifierToken = SetToken(this.identifierToken, value == null ? null : new TypedToken(TokenType.Identifier, value));
             }
         }
 

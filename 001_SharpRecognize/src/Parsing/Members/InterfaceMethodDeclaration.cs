@@ -206,7 +206,7 @@ namespace Parsing.Members
 			}
 			set
 			{
-				_identifierToken = SetToken(_identifierToken, new TypedToken(TokenType.Identifier, value));
+				_identifierToken = SetToken(_identifierToken, value == null ? null : new TypedToken(TokenType.Identifier, value));
 			}
 		}
 

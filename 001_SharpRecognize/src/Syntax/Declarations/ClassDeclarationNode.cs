@@ -147,7 +147,7 @@ namespace Syntax.Declarations
 			}
 			set
 			{
-				IdentifierToken = SetToken(IdentifierToken, new TypedToken(TokenType.Identifier, value));
+				IdentifierToken = SetToken(IdentifierToken, value == null ? null : new TypedToken(TokenType.Identifier, value));
 			}
 		}
 

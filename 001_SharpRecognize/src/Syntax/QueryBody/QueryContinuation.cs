@@ -51,7 +51,7 @@ namespace ks {
                 return this.identifierToken.GetValue().ToString();
             }
             set {
-                this.identifierToken = SetToken(this.identifierToken, new App.Tokens.TypedToken(TokenType.Identifier, value));
+                this.identifierToken = SetToken(this.identifierToken, value == null ? null : new App.Tokens.TypedToken(TokenType.Identifier, value));
             }
         }
 

@@ -514,7 +514,7 @@ namespace SyntaxModel.Declarators
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.identifierToken = SetToken(this.identifierToken, new App.Tokens.TypedToken(TokenType.Identifier, value));
+                this.identifierToken = SetToken(this.identifierToken, value == null ? null : new App.Tokens.TypedToken(TokenType.Identifier, value));
             }
         }
 

@@ -55,7 +55,7 @@ namespace App.Syntax.Declarators
 				return this.IdentifierToken.GetValue().ToString();
 			}
 			set {
-				this.identifierToken = this.SetToken(this.identifierToken, new App.Tokens.TypedToken(TokenType.Identifier, value));
+				this.identifierToken = this.SetToken(this.identifierToken, value == null ? null : new App.Tokens.TypedToken(TokenType.Identifier, value));
 			}
 		}
 

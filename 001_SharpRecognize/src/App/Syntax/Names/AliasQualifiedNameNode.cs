@@ -143,7 +143,7 @@ namespace App.Syntax.Names
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				identifierToken = SetToken(identifierToken, new global::App.Tokens.TypedToken(SharpRecognize.TokenType.Identifier, value));
+				identifierToken = SetToken(identifierToken, value == null ? null : new global::App.Tokens.TypedToken(SharpRecognize.TokenType.Identifier, value));
 			}
 		}
 

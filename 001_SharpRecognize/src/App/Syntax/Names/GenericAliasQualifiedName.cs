@@ -137,7 +137,7 @@ namespace ad
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				identifierToken = SetToken(identifierToken, new TypedToken(SharpRecognize.TokenType.Identifier, value));
+				identifierToken = SetToken(identifierToken, value == null ? null : new TypedToken(SharpRecognize.TokenType.Identifier, value));
 			}
 		}
 

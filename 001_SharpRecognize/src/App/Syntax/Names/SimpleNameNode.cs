@@ -79,7 +79,7 @@ namespace bu
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				identifierToken = SetToken(identifierToken, new global::App.Tokens.TypedToken(SharpRecognize.TokenType.Identifier, value));
+				identifierToken = SetToken(identifierToken, value == null ? null : new global::App.Tokens.TypedToken(SharpRecognize.TokenType.Identifier, value));
 			}
 		}
 

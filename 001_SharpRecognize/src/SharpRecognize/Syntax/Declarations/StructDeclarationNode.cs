@@ -163,7 +163,7 @@ namespace SharpRecognize.Syntax.Declarations {
 
 				return identifierToken.GetValue().ToString();
 			}
-			set { this.identifierToken = this.SetToken(this.identifierToken, new global::App.Tokens.TypedToken(TokenType.Identifier, value)); }
+			set { this.identifierToken = this.SetToken(this.identifierToken, value == null ? null : new global::App.Tokens.TypedToken(TokenType.Identifier, value)); }
 		}
 
 		#region ICodeModelNode
