@@ -219,7 +219,7 @@ namespace SharpRecognize.Tests
 				+ "void S() where T : class { } static int operator *(A a) { } A() : foo() { }\n"
 				+ "}\n"
 				+ "interface I { int f; I(); void M() { } public void N(); }\n"
-				+ "private class P { }\nint Q;\nenum E : string { }",
+				+ "private class P { }\nint Q;\nenum E : string { }\nstruct S { event E F = null; }",
 				out messages, out tokens);
 			Assert.Equal(new[]
 			{
@@ -228,7 +228,7 @@ namespace SharpRecognize.Tests
 				"1007@5:14", "1014@5:29", "548@5:27", "1551@5:45", "65@5:56",
 				"80@6:10", "1534@6:50", "1018@6:67",
 				"525@8:19", "526@8:22", "531@8:27", "106@8:40",
-				"1527@9:1", "116@10:1", "1008@11:10",
+				"1527@9:1", "116@10:1", "1008@11:10", "573@12:20",
 			}, messages.Codes());
 		}
 
@@ -300,7 +300,7 @@ namespace SharpRecognize.Tests
 				+ "\t\tfor (int i = 0, j = 1; i < 10; i++, j++) continue; for (x = 0; ; ) break;\n"
 				+ "\t\tforeach (var e in a) goto label; goto default;\n"
 				+ "\t\ttry { throw new E(); } catch (E ex) { throw; } catch { } finally { }\n"
-				+ "\t\tchecked { } unchecked { } unsafe { int* p = &x; } fixed (int* p = &a[0], q = a) { }\n"
+				+ "\t\tchecked { } unchecked { } unsafe { int* p = &x; void* w = p; } fixed (int* p = &a[0], q = a) { }\n"
 				+ "\t\tlock (o) { } using (var d = new D()) { } using (o as D) ;\n"
 				+ "\t\tyield return x; yield break; return null;\n"
 				+ "\t}\n}";

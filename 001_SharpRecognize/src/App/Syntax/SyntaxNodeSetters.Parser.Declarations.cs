@@ -933,7 +933,7 @@ namespace App.Syntax
 				case TokenType.Const:
 					return ParseConstantDeclaration(attributes, modifiers);
 				case TokenType.Event:
-					return ParseEventDeclaration(attributes, modifiers);
+					return ParseEventDeclaration(attributes, modifiers, inStruct);
 				case TokenType.Fixed:
 					return ParseFixedSizeBufferDeclaration(attributes, modifiers, inStruct);
 				case TokenType.Not:
@@ -1509,7 +1509,7 @@ namespace App.Syntax
 			}
 		}
 
-		private ICodeModelNode ParseEventDeclaration(CodeModelNodes<IAttributeSection> attributes, ee.CodeModelNodeList modifiers)
+		private ICodeModelNode ParseEventDeclaration(CodeModelNodes<IAttributeSection> attributes, ee.CodeModelNodeList modifiers, bool inStruct)
 		{
 			ValidateModifiers(modifiers, AccessModifiers | Modifiers.New | Modifiers.Static | Modifiers.Virtual | Modifiers.Sealed | Modifiers.Override | Modifiers.Abstract | Modifiers.Extern | Modifiers.Unsafe);
 			IToken eventToken = Take();
@@ -1548,7 +1548,7 @@ namespace App.Syntax
 			SetEventFieldModifierTokens(field, modifiers);
 			SetEventFieldEventToken(field, eventToken);
 			SetEventFieldType(field, type);
-			field.Declarators = ParseVariableDeclarators(false);
+			field.Declarators = ParseVariableDeclarators(inStruct && (field.Modifiers & Modifiers.Static) == 0);
 			SetEventFieldSemicolonToken(field, Expect(TokenType.Semicolon));
 			return field;
 		}

@@ -335,7 +335,7 @@ namespace App.Syntax
 				return true;
 			}
 			int offset = 0;
-			if (!Is(TokenType.Identifier) && !IsPredefinedTypeKeyword(CurrentType))
+			if (!Is(TokenType.Identifier) && !Is(TokenType.Void) && !IsPredefinedTypeKeyword(CurrentType))
 			{
 				return false;
 			}
