@@ -1,7 +1,7 @@
 using System.Runtime.CompilerServices;
 using SharpRecognize;
 using SharpRecognize.Implementation;
-using s;
+using CodeModel.Nodes;
 
 internal class FixedParameter:CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IFixedParameter, ITokenOwner{
   private object attributes;

@@ -1,7 +1,7 @@
 using System.Runtime.CompilerServices;
 using SharpRecognize;
-using ee;
-using s;
+using Tokens.Lists;
+using CodeModel.Nodes;
 
 internal class GenericDimensionSpecifier:CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IGenericDimensionSpecifier, ITokenOwner{
   private object leftAngleToken;

@@ -1,6 +1,6 @@
 using System.Runtime.CompilerServices;
 using SharpRecognize;
-using s;
+using CodeModel.Nodes;
 
 internal class Ordering:CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IOrdering, ITokenOwner{
   private object expression;

@@ -1,6 +1,6 @@
 using System.Runtime.CompilerServices;
 using SharpRecognize;
-using s;
+using CodeModel.Nodes;
 using App.Tokens;
 
 internal class ParenthesizedExpression:CodeModelNodeBase, IAdditiveExpression, IAndExpression, IAnonymousFunctionBody, SharpRecognize.IArgument, ICodeModelNode, ICodeModelNodeOwner, IConditionalAndExpression, IConditionalExpression, IConditionalOrExpression, IElementInitializer, IEqualityExpression, IExclusiveOrExpression, IExpression, IInclusiveOrExpression, IInitializerValue, ILocalVariableInitializer, IMultiplicativeExpression, INonAssignmentExpression, INullCoalescingExpression, IParenthesizedExpression, IPrimaryExpression, IPrimaryNoArrayCreationExpression, IRelationalExpression, IResourceAcquisition, IShiftExpression, ITokenOwner, IUnaryExpression, IVariableInitializer{

@@ -1,7 +1,7 @@
 using System.Runtime.CompilerServices;
 using SharpRecognize;
-using cr;
-using s;
+using CodeModel.Expressions;
+using CodeModel.Nodes;
 
 internal class XorExpression:CodeModelNodeBase, ICodeElement, IAnonymousFunctionBody, SharpRecognize.IArgument, ICodeModelNode, ICodeModelNodeOwner, IConditionalAndExpression, IConditionalExpression, IConditionalOrExpression, IElementInitializer, IExclusiveOrExpression, IExpression, IInclusiveOrExpression, IInitializerValue, ILocalVariableInitializer, INonAssignmentExpression, INullCoalescingExpression, IResourceAcquisition, ITokenOwner, IVariableInitializer, IXorExpression{
   private object leftExpression;

@@ -7,7 +7,7 @@ namespace AccessorModel
 	/// <summary>
 	/// Get and set accessors of a property or indexer. Either may be null.
 	/// </summary>
-	class AccessorDeclarations : s.CodeModelNodeBase, IAccessorDeclarations, ICodeModelNode, ICodeModelNodeOwner, ITokenOwner
+	class AccessorDeclarations : CodeModel.Nodes.CodeModelNodeBase, IAccessorDeclarations, ICodeModelNode, ICodeModelNodeOwner, ITokenOwner
 	{
 		private object getAccessor;
 

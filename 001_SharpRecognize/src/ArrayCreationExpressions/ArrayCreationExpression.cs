@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using SharpRecognize;
 using SharpRecognize.Implementation;
-using s;
+using CodeModel.Nodes;
 
 namespace ArrayCreationExpressions
 {

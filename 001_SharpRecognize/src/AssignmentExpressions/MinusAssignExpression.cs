@@ -2,7 +2,7 @@ namespace AssignmentExpressions
 {
 	using SharpRecognize;
 
-	internal class MinusAssignExpression : s.CodeModelNodeBase, IMinusAssign
+	internal class MinusAssignExpression : CodeModel.Nodes.CodeModelNodeBase, IMinusAssign
 	{
 		private object _leftExpression;
 		private object _minusAssignToken;

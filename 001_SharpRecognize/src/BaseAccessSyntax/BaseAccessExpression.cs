@@ -1,7 +1,7 @@
 namespace BaseAccessSyntax
 {
     using System.Runtime.CompilerServices;
-    using s;
+    using CodeModel.Nodes;
     using SharpRecognize;
 
     /// <summary>

@@ -1,7 +1,7 @@
-namespace he
+namespace BaseAccessSyntax
 {
     using System.Runtime.CompilerServices;
-    using s;
+    using CodeModel.Nodes;
     using SharpRecognize;
     using SharpRecognize.Implementation;
 

@@ -1,5 +1,5 @@
-using cr;
-using s;
+using CodeModel.Expressions;
+using CodeModel.Nodes;
 using SharpRecognize;
 
 

@@ -8,7 +8,7 @@ namespace BlockModel
 	/// <summary>
 	/// Node for a braced statement block. Any part may be null, and visiting skips the null parts.
 	/// </summary>
-	class BlockNode : s.CodeModelNodeBase, IAnonymousFunctionBody, IBlock, ICodeModelNode, ICodeModelNodeOwner, IEmbeddedStatement, IStatement, IStatementListBody, ITokenOwner
+	class BlockNode : CodeModel.Nodes.CodeModelNodeBase, IAnonymousFunctionBody, IBlock, ICodeModelNode, ICodeModelNodeOwner, IEmbeddedStatement, IStatement, IStatementListBody, ITokenOwner
 	{
 		private object leftBraceToken;
 

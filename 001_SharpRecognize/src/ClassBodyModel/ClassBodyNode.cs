@@ -3,7 +3,7 @@ namespace ClassBodyModel
     using SharpRecognize;
     using SharpRecognize.Implementation;
 
-    internal class ClassBodyNode : s.CodeModelNodeBase, IClassBody, ICodeModelNode, ICodeModelNodeOwner, ITokenOwner
+    internal class ClassBodyNode : CodeModel.Nodes.CodeModelNodeBase, IClassBody, ICodeModelNode, ICodeModelNodeOwner, ITokenOwner
     {
         private IToken leftBraceToken;
         private ICodeModelNodes<IClassMemberDeclaration> declarations;

@@ -1,11 +1,11 @@
-namespace kg
+namespace Clauses
 {
     using SharpRecognize;
 
     /// <summary>
     /// Node for "from [type] identifier in expression", the clause that starts a query.
     /// </summary>
-    internal class FromClause : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IFromClause, IQueryBodyClause, ITokenOwner
+    internal class FromClause : CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IFromClause, IQueryBodyClause, ITokenOwner
     {
         private IToken fromToken;
         private IType type;

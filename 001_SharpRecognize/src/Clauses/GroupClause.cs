@@ -1,11 +1,11 @@
-namespace ke
+namespace Clauses
 {
     using SharpRecognize;
 
     /// <summary>
     /// Node for "group expression by expression", one of the two clauses that can end a query body.
     /// </summary>
-    internal class GroupClause : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IGroupClause, ISelectOrGroupClause, ITokenOwner
+    internal class GroupClause : CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IGroupClause, ISelectOrGroupClause, ITokenOwner
     {
         private IToken groupToken;
         private IExpression groupExpression;

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using SharpRecognize;
-using s;
+using CodeModel.Nodes;
 
 namespace Clauses
 {

@@ -1,4 +1,4 @@
-namespace km
+namespace Clauses
 {
     using SharpRecognize;
     using SharpRecognize.Implementation;
@@ -6,7 +6,7 @@ namespace km
     /// <summary>
     /// Node for "orderby" followed by its comma-separated orderings.
     /// </summary>
-    internal class OrderByClause : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IOrderbyClause, IQueryBodyClause, ITokenOwner
+    internal class OrderByClause : CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IOrderbyClause, IQueryBodyClause, ITokenOwner
     {
         private IToken orderbyToken;
         private ISeparatedCodeModelNodes<IOrdering> orderings;

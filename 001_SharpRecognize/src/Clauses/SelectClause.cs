@@ -1,8 +1,8 @@
-namespace ed
+namespace Clauses
 {
     using SharpRecognize;
 
-    internal class SelectClause : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, ISelectClause, ISelectOrGroupClause, ITokenOwner
+    internal class SelectClause : CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, ISelectClause, ISelectOrGroupClause, ITokenOwner
     {
         private IToken selectToken;
         private IExpression expression;

@@ -3,7 +3,7 @@ namespace Clauses2
 	/// <summary>
 	/// Finally clause.
 	/// </summary>
-	internal class FinallyClause: s.CodeModelNodeBase, SharpRecognize.ICodeModelNode, SharpRecognize.ICodeModelNodeOwner, SharpRecognize.IFinallyClause, SharpRecognize.ITokenOwner
+	internal class FinallyClause: CodeModel.Nodes.CodeModelNodeBase, SharpRecognize.ICodeModelNode, SharpRecognize.ICodeModelNodeOwner, SharpRecognize.IFinallyClause, SharpRecognize.ITokenOwner
 	{
 		/// <summary>
 		/// Token della keyword 'finally'.

@@ -3,7 +3,7 @@ namespace CodeModel
     using SharpRecognize;
     using System.Runtime.CompilerServices;
 
-    internal class VoidPointerTypeNode : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, ILocalVariableType, IPointerType, IReturnType, ITokenOwner, IType, IVoidPointerType
+    internal class VoidPointerTypeNode : CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, ILocalVariableType, IPointerType, IReturnType, ITokenOwner, IType, IVoidPointerType
     {
         private object voidToken;
         private object asteriskToken;

@@ -1,12 +1,12 @@
 using App.Tokens;
 
-namespace kb
+namespace CodeModel2
 {
     /// <summary>
     /// Node for one rank specifier of an array type, such as [] or [,,]: the brackets and the
     /// commas between the dimensions.
     /// </summary>
-    internal class ArrayRankSpecifierNode : s.CodeModelNodeBase, SharpRecognize.ICodeModelNode, SharpRecognize.ICodeModelNodeOwner, SharpRecognize.IRankSpecifier, SharpRecognize.ITokenOwner
+    internal class ArrayRankSpecifierNode : CodeModel.Nodes.CodeModelNodeBase, SharpRecognize.ICodeModelNode, SharpRecognize.ICodeModelNodeOwner, SharpRecognize.IRankSpecifier, SharpRecognize.ITokenOwner
     {
         private object m_LeftBracketToken;
         private object m_DimSeparators;
@@ -59,10 +59,10 @@ namespace kb
             }
             set
             {
-                ee.CodeModelNodeList separators = null;
+                Tokens.Lists.CodeModelNodeList separators = null;
                 for (int i = 0; i < value; i++)
                 {
-                    ee.CodeModelNodeList.hmz(ref separators, new TypedToken(SharpRecognize.TokenType.Comma));
+                    Tokens.Lists.CodeModelNodeList.hmz(ref separators, new TypedToken(SharpRecognize.TokenType.Comma));
                 }
                 this.m_DimSeparators = SetTokens(this.m_DimSeparators, separators);
             }

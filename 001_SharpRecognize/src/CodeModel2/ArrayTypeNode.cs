@@ -2,7 +2,7 @@ using System;
 
 namespace CodeModel2
 {
-    internal class ArrayTypeNode : s.CodeModelNodeBase, SharpRecognize.IArrayType, SharpRecognize.ICodeModelNode, SharpRecognize.ICodeModelNodeOwner, SharpRecognize.ILocalVariableType, SharpRecognize.IReferenceType, SharpRecognize.IReturnType, SharpRecognize.ITokenOwner, SharpRecognize.IType
+    internal class ArrayTypeNode : CodeModel.Nodes.CodeModelNodeBase, SharpRecognize.IArrayType, SharpRecognize.ICodeModelNode, SharpRecognize.ICodeModelNodeOwner, SharpRecognize.ILocalVariableType, SharpRecognize.IReferenceType, SharpRecognize.IReturnType, SharpRecognize.ITokenOwner, SharpRecognize.IType
     {
         private object m_Type;
         private object m_RankSpecifiers;

@@ -8,7 +8,7 @@ namespace CodeModel3
     /// Code-model node for a variable-length array parameter. It holds the attributes, the params
     /// keyword token, an array type and the parameter name token.
     /// </summary>
-    internal class ParameterArray : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IParameterArray, ITokenOwner
+    internal class ParameterArray : CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IParameterArray, ITokenOwner
     {
         private CodeModelNodes<IAttributeSection> attributesField;
         private IToken paramsTokenField;

@@ -1,6 +1,6 @@
 namespace CodeModel4
 {
-    internal class PredefinedTypeMemberAccess : s.CodeModelNodeBase, SharpRecognize.IAdditiveExpression, SharpRecognize.IAndExpression, SharpRecognize.IAnonymousFunctionBody, SharpRecognize.IArgument, SharpRecognize.ICodeModelNode, SharpRecognize.ICodeModelNodeOwner, SharpRecognize.IConditionalAndExpression, SharpRecognize.IConditionalExpression, SharpRecognize.IConditionalOrExpression, SharpRecognize.IElementInitializer, SharpRecognize.IEqualityExpression, SharpRecognize.IExclusiveOrExpression, SharpRecognize.IExpression, SharpRecognize.IInclusiveOrExpression, SharpRecognize.IInitializerValue, SharpRecognize.ILocalVariableInitializer, SharpRecognize.IMemberAccess, SharpRecognize.IMemberDeclarator, SharpRecognize.IMultiplicativeExpression, SharpRecognize.INonAssignmentExpression, SharpRecognize.INullCoalescingExpression, SharpRecognize.IPredefinedTypeMemberAccess, SharpRecognize.IPrimaryExpression, SharpRecognize.IPrimaryNoArrayCreationExpression, SharpRecognize.IRelationalExpression, SharpRecognize.IResourceAcquisition, SharpRecognize.IShiftExpression, SharpRecognize.ITokenOwner, SharpRecognize.IUnaryExpression, SharpRecognize.IVariableInitializer
+    internal class PredefinedTypeMemberAccess : CodeModel.Nodes.CodeModelNodeBase, SharpRecognize.IAdditiveExpression, SharpRecognize.IAndExpression, SharpRecognize.IAnonymousFunctionBody, SharpRecognize.IArgument, SharpRecognize.ICodeModelNode, SharpRecognize.ICodeModelNodeOwner, SharpRecognize.IConditionalAndExpression, SharpRecognize.IConditionalExpression, SharpRecognize.IConditionalOrExpression, SharpRecognize.IElementInitializer, SharpRecognize.IEqualityExpression, SharpRecognize.IExclusiveOrExpression, SharpRecognize.IExpression, SharpRecognize.IInclusiveOrExpression, SharpRecognize.IInitializerValue, SharpRecognize.ILocalVariableInitializer, SharpRecognize.IMemberAccess, SharpRecognize.IMemberDeclarator, SharpRecognize.IMultiplicativeExpression, SharpRecognize.INonAssignmentExpression, SharpRecognize.INullCoalescingExpression, SharpRecognize.IPredefinedTypeMemberAccess, SharpRecognize.IPrimaryExpression, SharpRecognize.IPrimaryNoArrayCreationExpression, SharpRecognize.IRelationalExpression, SharpRecognize.IResourceAcquisition, SharpRecognize.IShiftExpression, SharpRecognize.ITokenOwner, SharpRecognize.IUnaryExpression, SharpRecognize.IVariableInitializer
     {
         private object predefinedTypeNode;
         private object dotToken;
@@ -26,14 +26,14 @@ namespace CodeModel4
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void BindPredefinedTypeToken(PredefinedTypes.IPredefinedTypeNode node, gc.ErrorReporter errors)
+        internal void BindPredefinedTypeToken(PredefinedTypes.IPredefinedTypeNode node, Reporting.ErrorReporter errors)
         {
             predefinedTypeNode = node;
             if (predefinedTypeNode == null)
             {
                 return;
             }
-            if (predefinedTypeNode is ab.NodeBuilder)
+            if (predefinedTypeNode is PredefinedTypes.NodeBuilder)
             {
                 object[] arguments = new object[1];
                 arguments[0] = StringDecoder.DecodeBase64Text("");
@@ -97,56 +97,56 @@ namespace CodeModel4
                 {
                     return;
                 }
-                s.CodeModelNodeBase node;
+                CodeModel.Nodes.CodeModelNodeBase node;
                 switch (value)
                 {
                     case SharpRecognize.PredefinedType.Bool:
-                        node = new fz.BoolNode();
+                        node = new PredefinedTypes.BoolNode();
                         break;
                     case SharpRecognize.PredefinedType.Byte:
-                        node = new cg.ByteNode();
+                        node = new PredefinedTypes.ByteNode();
                         break;
                     case SharpRecognize.PredefinedType.Char:
-                        node = new kl.CharNode();
+                        node = new PredefinedTypes.CharNode();
                         break;
                     case SharpRecognize.PredefinedType.Decimal:
-                        node = new ac.DecimalNode();
+                        node = new PredefinedTypes.DecimalNode();
                         break;
                     case SharpRecognize.PredefinedType.Double:
-                        node = new ir.DoubleNode();
+                        node = new PredefinedTypes.DoubleNode();
                         break;
                     case SharpRecognize.PredefinedType.Float:
-                        node = new jl.FloatNode();
+                        node = new PredefinedTypes.FloatNode();
                         break;
                     case SharpRecognize.PredefinedType.Int:
-                        node = new dp.IntNode();
+                        node = new PredefinedTypes.IntNode();
                         break;
                     case SharpRecognize.PredefinedType.Long:
-                        node = new ht.LongNode();
+                        node = new PredefinedTypes.LongNode();
                         break;
                     case SharpRecognize.PredefinedType.Object:
-                        node = new b.ObjectNode();
+                        node = new PredefinedTypes.ObjectNode();
                         break;
                     case SharpRecognize.PredefinedType.Sbyte:
-                        node = new cl.SbyteNode();
+                        node = new PredefinedTypes.SbyteNode();
                         break;
                     case SharpRecognize.PredefinedType.Short:
-                        node = new eb.ShortNode();
+                        node = new PredefinedTypes.ShortNode();
                         break;
                     case SharpRecognize.PredefinedType.String:
-                        node = new fp.StringNode();
+                        node = new PredefinedTypes.StringNode();
                         break;
                     case SharpRecognize.PredefinedType.Uint:
-                        node = new jc.UintNode();
+                        node = new PredefinedTypes.UintNode();
                         break;
                     case SharpRecognize.PredefinedType.Ulong:
-                        node = new jw.UlongNode();
+                        node = new PredefinedTypes.UlongNode();
                         break;
                     case SharpRecognize.PredefinedType.Ushort:
-                        node = new kv.UshortNode();
+                        node = new PredefinedTypes.UshortNode();
                         break;
                     case SharpRecognize.PredefinedType.Void:
-                        node = new ab.NodeBuilder();
+                        node = new PredefinedTypes.NodeBuilder();
                         break;
                     default:
                         node = null;
@@ -230,12 +230,12 @@ namespace CodeModel4
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void DetachNode(object node)
         {
-            ((s.CodeModelNodeBase)node).aaw();
+            ((CodeModel.Nodes.CodeModelNodeBase)node).aaw();
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetParentNode(object node, object parent)
         {
-            ((s.CodeModelNodeBase)node).ParentNode = (SharpRecognize.ICodeModelNodeOwner)parent;
+            ((CodeModel.Nodes.CodeModelNodeBase)node).ParentNode = (SharpRecognize.ICodeModelNodeOwner)parent;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object GetTokenValue(object token)

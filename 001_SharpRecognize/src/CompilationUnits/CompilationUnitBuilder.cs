@@ -1,6 +1,6 @@
-namespace w
+namespace CompilationUnits
 {
-	using gc;
+	using Reporting;
 	using SharpRecognize;
 	using SharpRecognize.Implementation;
 	using SharpRecognize.Properties;
@@ -11,7 +11,7 @@ namespace w
 	/// sections, then the members. A part that comes after a later group is reported, and is still
 	/// added to its own list.
 	/// </summary>
-	internal class CompilationUnitBuilder : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, ICompilationUnit, ITokenOwner
+	internal class CompilationUnitBuilder : CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, ICompilationUnit, ITokenOwner
 	{
 		private CodeModelNodes<IExternAliasDirective> externAliasDirectives;
 		private CodeModelNodes<IUsingDirective> usingDirectives;
@@ -94,7 +94,7 @@ namespace w
 		/// </summary>
 		private static IGlobalAttributeSection ToGlobalAttributeSection(IAttributeSection section)
 		{
-			el.GlobalAttributeSectionNode globalSection = new el.GlobalAttributeSectionNode();
+			CodeModel.GlobalAttributes.GlobalAttributeSectionNode globalSection = new CodeModel.GlobalAttributes.GlobalAttributeSectionNode();
 			globalSection.LeftBracketToken = section.LeftBracketToken;
 			if (section.Target != null)
 			{

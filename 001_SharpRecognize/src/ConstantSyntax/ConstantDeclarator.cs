@@ -12,7 +12,7 @@ namespace ConstantSyntax
     /// Node for one constant declarator: the name, the assign token and the value expression.
     /// Missing parts stay null and are skipped on visit.
     /// </summary>
-    internal class ConstantDeclarator : s.CodeModelNodeBase,
+    internal class ConstantDeclarator : CodeModel.Nodes.CodeModelNodeBase,
         ICodeModelNode,
         ICodeModelNodeOwner,
         IConstantDeclarator,

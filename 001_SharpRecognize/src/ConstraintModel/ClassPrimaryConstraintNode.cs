@@ -1,12 +1,12 @@
 using System.Runtime.CompilerServices;
 using SharpRecognize;
 
-namespace ko
+namespace ConstraintModel
 {
 	/// <summary>
 	/// Node for the "class" primary constraint in a clause such as "where T : class".
 	/// </summary>
-	class ClassPrimaryConstraintNode : s.CodeModelNodeBase, IClassPrimaryConstraint, ICodeModelNode, ICodeModelNodeOwner, IPrimaryConstraint, ITokenOwner, ITypeParameterConstraint
+	class ClassPrimaryConstraintNode : CodeModel.Nodes.CodeModelNodeBase, IClassPrimaryConstraint, ICodeModelNode, ICodeModelNodeOwner, IPrimaryConstraint, ITokenOwner, ITypeParameterConstraint
 	{
 		private object classToken;
 

@@ -1,12 +1,12 @@
 using System.Runtime.CompilerServices;
 using SharpRecognize;
 
-namespace kk
+namespace ConstraintModel
 {
 	/// <summary>
 	/// Node for the "struct" primary constraint in a clause such as "where T : struct".
 	/// </summary>
-	class StructPrimaryConstraintNode : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IPrimaryConstraint, IStructPrimaryConstraint, ITokenOwner, ITypeParameterConstraint
+	class StructPrimaryConstraintNode : CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IPrimaryConstraint, IStructPrimaryConstraint, ITokenOwner, ITypeParameterConstraint
 	{
 		private object structToken;
 

@@ -8,7 +8,7 @@ namespace ConstraintModel
 	/// Node for a clause such as "where T : class, new()". Here T is the parameter, and "class" and
 	/// "new()" are the comma-separated constraints.
 	/// </summary>
-	class TypeParameterConstraintsClauseNode : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, ITokenOwner, ITypeParameterConstraintsClause
+	class TypeParameterConstraintsClauseNode : CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, ITokenOwner, ITypeParameterConstraintsClause
 	{
 		private object whereToken;
 
@@ -43,7 +43,7 @@ namespace ConstraintModel
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal void CreateTypeParameter(IToken value)
 		{
-			parameter = new dt.TypeParameterNode(value);
+			parameter = new TypeParameters.TypeParameterNode(value);
 		}
 
 		public IToken ColonToken

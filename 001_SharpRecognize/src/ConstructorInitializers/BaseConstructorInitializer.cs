@@ -1,4 +1,4 @@
-using s;
+using CodeModel.Nodes;
 using SharpRecognize;
 using SharpRecognize.Implementation;
 

@@ -1,9 +1,9 @@
 using SharpRecognize;
 using SharpRecognize.Implementation;
-using ee;
-using s;
+using Tokens.Lists;
+using CodeModel.Nodes;
 
-namespace jb {
+namespace Constructors {
 	/// <summary>
 	/// Node for an instance constructor declaration. Its children are attributes, modifiers, the
 	/// declarator (name, parameters and initializer) and the body, walked in that source order.

@@ -8,7 +8,7 @@ namespace DeclarationModel
 	/// <summary>
 	/// Node for a constant member declaration such as "const int A = 1, B = 2;".
 	/// </summary>
-	class ConstantDeclarationNode : s.CodeModelNodeBase, Documentation.IDocumentedConstruct, IClassMemberDeclaration, ICodeModelNode, ICodeModelNodeOwner, IConstantDeclaration, IHasDocumentationComment, IStructMemberDeclaration, ITokenOwner
+	class ConstantDeclarationNode : CodeModel.Nodes.CodeModelNodeBase, Documentation.IDocumentedConstruct, IClassMemberDeclaration, ICodeModelNode, ICodeModelNodeOwner, IConstantDeclaration, IHasDocumentationComment, IStructMemberDeclaration, ITokenOwner
 	{
 		private object documentationCommentToken;
 
@@ -119,7 +119,7 @@ namespace DeclarationModel
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				ee.CodeModelNodeList tokens = null;
+				Tokens.Lists.CodeModelNodeList tokens = null;
 				Parsing2.ModifierHelper.AddModifierItems(ref tokens, value);
 				modifierTokens = SetTokens(modifierTokens, tokens);
 			}
@@ -196,13 +196,13 @@ namespace DeclarationModel
 		}
 
 		/// <summary>
-		/// The modifier tokens must hold an ee.CodeModelNodeList, not only an ITokens, or this cast
+		/// The modifier tokens must hold a CodeModelNodeList, not only an ITokens, or this cast
 		/// throws.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		static internal void AcceptModifiers(object tokens, object visitor)
 		{
-			((ee.CodeModelNodeList)tokens).Accept((ICodeModelVisitor)visitor);
+			((Tokens.Lists.CodeModelNodeList)tokens).Accept((ICodeModelVisitor)visitor);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -2,12 +2,12 @@ using System.Runtime.CompilerServices;
 using SharpRecognize;
 using SharpRecognize.Implementation;
 
-namespace co
+namespace DeclarationModel
 {
 	/// <summary>
 	/// Node for a field member declaration such as "private int a = 1, b;".
 	/// </summary>
-	class FieldDeclaration : s.CodeModelNodeBase, Documentation.IDocumentedConstruct, IClassMemberDeclaration, ICodeModelNode, ICodeModelNodeOwner, IFieldDeclaration, IHasDocumentationComment, IStructMemberDeclaration, ITokenOwner
+	class FieldDeclaration : CodeModel.Nodes.CodeModelNodeBase, Documentation.IDocumentedConstruct, IClassMemberDeclaration, ICodeModelNode, ICodeModelNodeOwner, IFieldDeclaration, IHasDocumentationComment, IStructMemberDeclaration, ITokenOwner
 	{
 		private object documentationCommentToken;
 
@@ -107,7 +107,7 @@ namespace co
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				ee.CodeModelNodeList tokens = null;
+				Tokens.Lists.CodeModelNodeList tokens = null;
 				Parsing2.ModifierHelper.AddModifierItems(ref tokens, value);
 				modifierTokens = SetTokens(modifierTokens, tokens);
 			}
@@ -128,7 +128,7 @@ namespace co
 				((CodeModelNodes<IAttributeSection>)attributes).Accept(visitor);
 
 			if (modifierTokens != null)
-				((ee.CodeModelNodeList)modifierTokens).Accept(visitor);
+				((Tokens.Lists.CodeModelNodeList)modifierTokens).Accept(visitor);
 
 			if (type != null)
 				((ICodeModelNode)type).Accept(visitor);

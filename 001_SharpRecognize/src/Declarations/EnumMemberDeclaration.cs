@@ -5,7 +5,7 @@ namespace Declarations
 using SharpRecognize;
 using SharpRecognize.Implementation;
 using Documentation;
-using s;
+using CodeModel.Nodes;
 #endregion using
 
 #region EnumMemberDeclaration class

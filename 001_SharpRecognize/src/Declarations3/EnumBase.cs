@@ -1,11 +1,11 @@
 using SharpRecognize;
 
-namespace lk
+namespace Declarations3
 {
     /// <summary>
     /// The underlying type of an enumeration: ":" and an integral type.
     /// </summary>
-    internal class EnumBase : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IEnumBase, ITokenOwner
+    internal class EnumBase : CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IEnumBase, ITokenOwner
     {
         private IToken _colonToken;
         private IIntegralType _type;

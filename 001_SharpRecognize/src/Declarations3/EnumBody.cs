@@ -1,13 +1,13 @@
 using SharpRecognize;
 using SharpRecognize.Implementation;
 
-namespace et
+namespace Declarations3
 {
     /// <summary>
     /// The body of an enumeration: "{", the members separated by commas, an optional trailing
     /// comma, "}".
     /// </summary>
-    internal class EnumBody : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IEnumBody, ITokenOwner
+    internal class EnumBody : CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IEnumBody, ITokenOwner
     {
         private IToken _leftBraceToken;
         private SeparatedCodeModelNodes<IEnumMemberDeclaration> _declarations;

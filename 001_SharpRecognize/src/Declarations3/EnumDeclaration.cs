@@ -5,7 +5,7 @@ namespace Declarations3
 	/// <summary>
 	/// Dichiarazione di un'enumerazione.
 	/// </summary>
-	internal class EnumDeclaration: gb.TerminatorNode, Documentation.IDocumentedConstruct, SharpRecognize.IClassMemberDeclaration, SharpRecognize.ICodeModelNode, SharpRecognize.ICodeModelNodeOwner, SharpRecognize.IEnumDeclaration, SharpRecognize.IHasDocumentationComment, SharpRecognize.INamespaceMemberDeclaration, SharpRecognize.IStructMemberDeclaration, SharpRecognize.ITokenOwner, SharpRecognize.ITypeDeclaration
+	internal class EnumDeclaration: CodeModel.Declarations.TerminatorNode, Documentation.IDocumentedConstruct, SharpRecognize.IClassMemberDeclaration, SharpRecognize.ICodeModelNode, SharpRecognize.ICodeModelNodeOwner, SharpRecognize.IEnumDeclaration, SharpRecognize.IHasDocumentationComment, SharpRecognize.INamespaceMemberDeclaration, SharpRecognize.IStructMemberDeclaration, SharpRecognize.ITokenOwner, SharpRecognize.ITypeDeclaration
 	{
 		/// <summary>
 		/// Documentazione del membro (commento standard).
@@ -185,7 +185,7 @@ namespace Declarations3
 			}
 			set
 			{
-				ee.CodeModelNodeList tokens = null;
+				Tokens.Lists.CodeModelNodeList tokens = null;
 				Parsing2.ModifierHelper.AddModifierItems( ref tokens, value );
 				this._modifierTokens = this.SetTokens( this._modifierTokens, tokens );
 			}
@@ -233,7 +233,7 @@ namespace Declarations3
 			if ( this.jer != null ) this.jer.Accept( visitor );
 
 			// ModifierTokens
-			if ( this._modifierTokens != null ) ( (ee.CodeModelNodeList)this._modifierTokens ).Accept( visitor );
+			if ( this._modifierTokens != null ) ( (Tokens.Lists.CodeModelNodeList)this._modifierTokens ).Accept( visitor );
 
 			// EnumToken
 			if ( this._enumToken != null ) this._enumToken.Accept( visitor );

@@ -1,7 +1,7 @@
 using SharpRecognize;
 using SharpRecognize.Implementation;
-using ee;
-using s;
+using Tokens.Lists;
+using CodeModel.Nodes;
 
 namespace Declarations4 {
 	/// <summary>

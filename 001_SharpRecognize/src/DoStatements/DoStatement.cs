@@ -3,7 +3,7 @@ using SharpRecognize;
 
 namespace DoStatements
 {
-    internal class DoStatement : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IDoStatement,
+    internal class DoStatement : CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IDoStatement,
         IEmbeddedStatement, IIterationStatement, IStatement, ITokenOwner
     {
         private IToken _doToken;

@@ -2,12 +2,12 @@ using System.Runtime.CompilerServices;
 using SharpRecognize;
 using SharpRecognize.Implementation;
 
-namespace dc
+namespace EventAccessorSyntax
 {
 	/// <summary>
 	/// Add and remove accessors of an event declared with accessors. Either may be null.
 	/// </summary>
-	class EventAccessorDeclarationsNode : s.CodeModelNodeBase, IEventAccessorDeclarations, ICodeModelNode, ICodeModelNodeOwner, ITokenOwner
+	class EventAccessorDeclarationsNode : CodeModel.Nodes.CodeModelNodeBase, IEventAccessorDeclarations, ICodeModelNode, ICodeModelNodeOwner, ITokenOwner
 	{
 		private object addAccessor;
 

@@ -11,7 +11,7 @@ namespace EventAccessorSyntax
 	/// Node for a remove accessor of an event: its attribute sections, the remove keyword and its
 	/// block.
 	/// </summary>
-	internal class RemoveAccessorDeclaration : s.CodeModelNodeBase,
+	internal class RemoveAccessorDeclaration : CodeModel.Nodes.CodeModelNodeBase,
 		ICodeModelNode,
 		ICodeModelNodeOwner,
 		IRemoveAccessorDeclaration, 

@@ -1,13 +1,13 @@
 using System.Runtime.CompilerServices;
 using SharpRecognize;
 
-namespace gy
+namespace Expressions
 {
 	/// <summary>
 	/// An anonymous object creation expression in the code model: "new" followed by an anonymous
 	/// object initializer.
 	/// </summary>
-	internal class AnonymousObjectCreationExpressionNode : s.CodeModelNodeBase, IAdditiveExpression, IAndExpression, IAnonymousFunctionBody, IAnonymousObjectCreationExpression, IArgument, ICodeModelNode, ICodeModelNodeOwner, IConditionalAndExpression, IConditionalExpression, IConditionalOrExpression, IElementInitializer, IEqualityExpression, IExclusiveOrExpression, IExpression, IInclusiveOrExpression, IInitializerValue, ILocalVariableInitializer, IMultiplicativeExpression, INonAssignmentExpression, INullCoalescingExpression, IPrimaryExpression, IPrimaryNoArrayCreationExpression, IRelationalExpression, IResourceAcquisition, IShiftExpression, ITokenOwner, IUnaryExpression, IVariableInitializer
+	internal class AnonymousObjectCreationExpressionNode : CodeModel.Nodes.CodeModelNodeBase, IAdditiveExpression, IAndExpression, IAnonymousFunctionBody, IAnonymousObjectCreationExpression, IArgument, ICodeModelNode, ICodeModelNodeOwner, IConditionalAndExpression, IConditionalExpression, IConditionalOrExpression, IElementInitializer, IEqualityExpression, IExclusiveOrExpression, IExpression, IInclusiveOrExpression, IInitializerValue, ILocalVariableInitializer, IMultiplicativeExpression, INonAssignmentExpression, INullCoalescingExpression, IPrimaryExpression, IPrimaryNoArrayCreationExpression, IRelationalExpression, IResourceAcquisition, IShiftExpression, ITokenOwner, IUnaryExpression, IVariableInitializer
 	{
 		/// <summary>
 		/// Gets the "new" token.

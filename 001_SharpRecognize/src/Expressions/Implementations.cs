@@ -7,7 +7,7 @@ namespace Expressions
 	/// <summary>
 	/// An object creation expression in the code model.
 	/// </summary>
-	internal class ObjectCreationExpression : s.CodeModelNodeBase, IAdditiveExpression, IAndExpression, IAnonymousFunctionBody, IArgument, ICodeModelNode, ICodeModelNodeOwner, IConditionalAndExpression, IConditionalExpression, IConditionalOrExpression, IElementInitializer, IEqualityExpression, IExclusiveOrExpression, IExpression, IInclusiveOrExpression, IInitializerValue, ILocalVariableInitializer, IMultiplicativeExpression, INonAssignmentExpression, INullCoalescingExpression, IObjectCreationExpression, IPrimaryExpression, IPrimaryNoArrayCreationExpression, IRelationalExpression, IResourceAcquisition, IShiftExpression, IStatementExpression, ITokenOwner, IUnaryExpression, IVariableInitializer
+	internal class ObjectCreationExpression : CodeModel.Nodes.CodeModelNodeBase, IAdditiveExpression, IAndExpression, IAnonymousFunctionBody, IArgument, ICodeModelNode, ICodeModelNodeOwner, IConditionalAndExpression, IConditionalExpression, IConditionalOrExpression, IElementInitializer, IEqualityExpression, IExclusiveOrExpression, IExpression, IInclusiveOrExpression, IInitializerValue, ILocalVariableInitializer, IMultiplicativeExpression, INonAssignmentExpression, INullCoalescingExpression, IObjectCreationExpression, IPrimaryExpression, IPrimaryNoArrayCreationExpression, IRelationalExpression, IResourceAcquisition, IShiftExpression, IStatementExpression, ITokenOwner, IUnaryExpression, IVariableInitializer
 	{
 		/// <summary>
 		/// Gets the token preceeding a new type being constructed with a new construct.
@@ -130,7 +130,7 @@ namespace Declarations2
 	/// <summary>
 	/// A binary operator declarator in the code model.
 	/// </summary>
-	internal class BinaryOperatorDeclaration : s.CodeModelNodeBase, IBinaryOperatorDeclarator, ICodeModelNode, ICodeModelNodeOwner, IOperatorDeclarator, ITokenOwner
+	internal class BinaryOperatorDeclaration : CodeModel.Nodes.CodeModelNodeBase, IBinaryOperatorDeclarator, ICodeModelNode, ICodeModelNodeOwner, IOperatorDeclarator, ITokenOwner
 	{
 		/// <summary>
 		/// Gets the type returned by the operator.

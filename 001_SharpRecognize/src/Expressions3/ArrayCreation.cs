@@ -1,6 +1,6 @@
 using System.Runtime.CompilerServices;
 using SharpRecognize;
-using s;
+using CodeModel.Nodes;
 
 namespace Expressions3
 {

@@ -1,7 +1,7 @@
 using SharpRecognize;
 using SharpRecognize.Implementation;
-using cr;
-using s;
+using CodeModel.Expressions;
+using CodeModel.Nodes;
 
 namespace Expressions4 {
 	/// <summary>

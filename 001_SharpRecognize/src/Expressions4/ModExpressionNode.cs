@@ -1,9 +1,9 @@
 using SharpRecognize;
 using SharpRecognize.Implementation;
-using cr;
-using s;
+using CodeModel.Expressions;
+using CodeModel.Nodes;
 
-namespace lh {
+namespace Expressions4 {
 	/// <summary>
 	/// Node for "left % right". The left side is multiplicative and the right side unary, so "a % b
 	/// % c" nests as "(a % b) % c".

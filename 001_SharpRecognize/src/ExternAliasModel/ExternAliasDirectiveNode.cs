@@ -2,7 +2,7 @@ namespace ExternAliasModel
 {
     using SharpRecognize;
 
-    internal class ExternAliasDirectiveNode : s.CodeModelNodeBase, df.IUsingNode, ICodeModelNode, ICodeModelNodeOwner, IExternAliasDirective, ITokenOwner
+    internal class ExternAliasDirectiveNode : CodeModel.Nodes.CodeModelNodeBase, ExternAliasModel.IUsingNode, ICodeModelNode, ICodeModelNodeOwner, IExternAliasDirective, ITokenOwner
     {
         private IToken externToken;
         private IToken aliasToken;

@@ -1,4 +1,4 @@
-namespace df
+namespace ExternAliasModel
 {
 	/// <summary>
 	/// Marks the directives that stand before the members of a compilation unit or namespace body:

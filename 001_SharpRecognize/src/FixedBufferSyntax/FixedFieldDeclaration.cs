@@ -4,12 +4,12 @@ using App.Tokens;
 using SharpRecognize;
 using SharpRecognize.Implementation;
 
-namespace fy
+namespace FixedBufferSyntax
 {
 	/// <summary>
 	/// Node for a fixed-size buffer declaration such as "public fixed int A[4], B[8];".
 	/// </summary>
-	class FixedFieldDeclaration : s.CodeModelNodeBase, Documentation.IDocumentedConstruct, ICodeModelNode, ICodeModelNodeOwner, IFixedSizeBufferDeclaration, IHasDocumentationComment, IStructMemberDeclaration, ITokenOwner
+	class FixedFieldDeclaration : CodeModel.Nodes.CodeModelNodeBase, Documentation.IDocumentedConstruct, ICodeModelNode, ICodeModelNodeOwner, IFixedSizeBufferDeclaration, IHasDocumentationComment, IStructMemberDeclaration, ITokenOwner
 	{
 		private object documentationCommentToken;
 
@@ -124,7 +124,7 @@ namespace fy
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				ee.CodeModelNodeList tokens = null;
+				Tokens.Lists.CodeModelNodeList tokens = null;
 				Parsing2.ModifierHelper.AddModifierItems(ref tokens, value);
 				modifierTokens = SetTokens(modifierTokens, tokens);
 			}
@@ -145,7 +145,7 @@ namespace fy
 				((CodeModelNodes<IAttributeSection>)attributes).Accept(visitor);
 
 			if (modifierTokens != null)
-				((ee.CodeModelNodeList)modifierTokens).Accept(visitor);
+				((Tokens.Lists.CodeModelNodeList)modifierTokens).Accept(visitor);
 
 			if (fixedToken != null)
 				((IToken)fixedToken).Accept(visitor);

@@ -11,7 +11,7 @@ namespace FixedBufferSyntax
     /// Node for one declarator of a fixed-size buffer: the name, the brackets and the size
     /// expression between them. Any part may be null, and the visit skips those that are.
     /// </summary>
-    internal class FixedSizeBufferDeclarator : s.CodeModelNodeBase,
+    internal class FixedSizeBufferDeclarator : CodeModel.Nodes.CodeModelNodeBase,
         ICodeModelNode,
         ICodeModelNodeOwner,
         IFixedSizeBufferDeclarator,

@@ -1,6 +1,6 @@
 using SharpRecognize;
 
-namespace ji
+namespace GeneratorOptions
 {
     /// <summary>
     /// The options that Factory.CreateGeneratorOptions hands out. Each instance has its own

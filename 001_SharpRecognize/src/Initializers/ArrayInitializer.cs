@@ -1,8 +1,8 @@
-namespace la
+namespace Initializers
 {
 	using SharpRecognize;
 	using SharpRecognize.Implementation;
-	using s;
+	using CodeModel.Nodes;
 
 	/// <summary>
 	/// CollectionInitializer: '{' elementInitializerList clasp(',') '}'

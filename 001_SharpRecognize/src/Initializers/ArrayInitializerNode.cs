@@ -1,4 +1,4 @@
-namespace bz
+namespace Initializers
 {
 	using App.Tokens;
 	using SharpRecognize;
@@ -7,7 +7,7 @@ namespace bz
 	/// <summary>
 	/// Node for an array initializer: "{ a, b, c }", with an optional comma after the last element.
 	/// </summary>
-	internal class ArrayInitializerNode : s.CodeModelNodeBase, IArrayInitializer, ICodeModelNode, ICodeModelNodeOwner, ILocalVariableInitializer, ITokenOwner, IVariableInitializer
+	internal class ArrayInitializerNode : CodeModel.Nodes.CodeModelNodeBase, IArrayInitializer, ICodeModelNode, ICodeModelNodeOwner, ILocalVariableInitializer, ITokenOwner, IVariableInitializer
 	{
 		private IToken leftBraceToken;
 		private SeparatedCodeModelNodes<IVariableInitializer> initializerList;

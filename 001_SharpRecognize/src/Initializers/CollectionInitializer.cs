@@ -3,7 +3,7 @@ namespace Initializers
 #region using
 using SharpRecognize;
 using SharpRecognize.Implementation;
-using s;
+using CodeModel.Nodes;
 #endregion using
 
 #region CollectionInitializer class

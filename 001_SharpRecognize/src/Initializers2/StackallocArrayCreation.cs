@@ -5,7 +5,7 @@ namespace Initializers2
 	/// <summary>
 	/// Espressione stackalloc.
 	/// </summary>
-	internal class StackallocArrayCreation: s.CodeModelNodeBase, SharpRecognize.ICodeModelNode, SharpRecognize.ICodeModelNodeOwner, SharpRecognize.ILocalVariableInitializer, SharpRecognize.IStackallocInitializer, SharpRecognize.ITokenOwner
+	internal class StackallocArrayCreation: CodeModel.Nodes.CodeModelNodeBase, SharpRecognize.ICodeModelNode, SharpRecognize.ICodeModelNodeOwner, SharpRecognize.ILocalVariableInitializer, SharpRecognize.IStackallocInitializer, SharpRecognize.ITokenOwner
 	{
 		/// <summary>
 		/// Token della keyword 'stackalloc'.

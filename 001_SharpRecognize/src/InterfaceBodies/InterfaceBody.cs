@@ -2,7 +2,7 @@ using SharpRecognize;
 
 namespace InterfaceBodies
 {
-    internal class InterfaceBody : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IInterfaceBody, ITokenOwner
+    internal class InterfaceBody : CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IInterfaceBody, ITokenOwner
     {
         private IToken _leftBraceToken;
         private ICodeModelNodes<IInterfaceMemberDeclaration> _declarations;

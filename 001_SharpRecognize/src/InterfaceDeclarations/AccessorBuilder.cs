@@ -3,14 +3,14 @@ using App.Tokens;
 using SharpRecognize;
 using SharpRecognize.Implementation;
 
-namespace eo
+namespace InterfaceDeclarations
 {
 	/// <summary>
 	/// Accessors of an interface property or indexer: "get;" and "set;", each with its own
 	/// attributes and semicolon. InterfacePropertyNode and InterfaceIndexerDeclaration build it
 	/// from the parsed accessor declarations.
 	/// </summary>
-	class AccessorBuilder : s.CodeModelNodeBase, IInterfaceAccessors, ICodeModelNode, ICodeModelNodeOwner, ITokenOwner
+	class AccessorBuilder : CodeModel.Nodes.CodeModelNodeBase, IInterfaceAccessors, ICodeModelNode, ICodeModelNodeOwner, ITokenOwner
 	{
 		private CodeModelNodes<IAttributeSection> getAttributes;
 

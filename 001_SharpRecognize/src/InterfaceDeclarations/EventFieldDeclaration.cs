@@ -1,4 +1,4 @@
-namespace ep
+namespace InterfaceDeclarations
 {
 	using System;
 	using SharpRecognize;
@@ -8,7 +8,7 @@ namespace ep
 	/// <summary>
 	/// An event member of an interface: "new? event Type Name;".
 	/// </summary>
-	internal class EventFieldDeclaration : s.CodeModelNodeBase, Documentation.IDocumentedConstruct, IInterfaceEventDeclaration
+	internal class EventFieldDeclaration : CodeModel.Nodes.CodeModelNodeBase, Documentation.IDocumentedConstruct, IInterfaceEventDeclaration
 	{
 		private object _documentationCommentToken;
 		private object _attributes;

@@ -5,7 +5,7 @@ namespace InterfaceDeclarations
 	using SharpRecognize.Implementation;
 	using SharpRecognize.Properties;
 
-	internal class InterfaceIndexerDeclaration : s.CodeModelNodeBase, Documentation.IDocumentedConstruct, IInterfaceIndexerDeclaration
+	internal class InterfaceIndexerDeclaration : CodeModel.Nodes.CodeModelNodeBase, Documentation.IDocumentedConstruct, IInterfaceIndexerDeclaration
 	{
 		private object _documentationCommentToken;
 		private object _attributes;
@@ -164,7 +164,7 @@ namespace InterfaceDeclarations
 			}
 		}
 
-		internal void BuildAccessors(IAccessorDeclarations accessors, gc.ErrorReporter errorReporter, string fileName)
+		internal void BuildAccessors(IAccessorDeclarations accessors, Reporting.ErrorReporter errorReporter, string fileName)
 		{
 			if (accessors.Get == null && accessors.Set == null)
 			{
@@ -178,7 +178,7 @@ namespace InterfaceDeclarations
 			{
 				errorReporter.jck(531, accessors, Resources.LocalizedString034(), new object[] { string.Format("", fileName) });
 			}
-			eo.AccessorBuilder builder = new eo.AccessorBuilder();
+			InterfaceDeclarations.AccessorBuilder builder = new InterfaceDeclarations.AccessorBuilder();
 			if (accessors.Get != null)
 			{
 				builder.GetAttributes = accessors.Get.Attributes;

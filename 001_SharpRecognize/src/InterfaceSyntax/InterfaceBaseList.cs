@@ -13,7 +13,7 @@ namespace InterfaceSyntax
     /// Base list after a colon, for an interface or for a struct. The same node serves both, and
     /// _isStruct selects which one it reports.
     /// </summary>
-    internal class InterfaceBaseList : s.CodeModelNodeBase,
+    internal class InterfaceBaseList : CodeModel.Nodes.CodeModelNodeBase,
         ICodeModelNode,
         ICodeModelNodeOwner,
         IInterfaceBase,
@@ -60,7 +60,7 @@ namespace InterfaceSyntax
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void BuildInterfaceTypeList(ISeparatedCodeModelNodes<IType>
-                args, gc.ErrorReporter context)
+                args, Reporting.ErrorReporter context)
         {
             SeparatedCodeModelNodes<INamespaceOrTypeName> list = null;
             // A null argument or a null item list leaves the list null, and it still replaces any

@@ -1,9 +1,9 @@
 using SharpRecognize;
 using System.Runtime.CompilerServices;
-using cr;
-using s;
+using CodeModel.Expressions;
+using CodeModel.Nodes;
 
-namespace cx
+namespace LessThanExpressions
 {
     /// <summary>
     /// The node implements every interface from IRelationalExpression outward, so it can appear

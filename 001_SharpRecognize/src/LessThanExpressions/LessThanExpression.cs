@@ -1,7 +1,7 @@
 using SharpRecognize;
 using System.Runtime.CompilerServices;
-using cr;
-using s;
+using CodeModel.Expressions;
+using CodeModel.Nodes;
 
 namespace LessThanExpressions
 {

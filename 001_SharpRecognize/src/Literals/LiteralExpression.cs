@@ -1,7 +1,7 @@
-namespace gn
+namespace Literals
 {
     using System.Runtime.CompilerServices;
-    using s;
+    using CodeModel.Nodes;
     using SharpRecognize;
 
     /// <summary>

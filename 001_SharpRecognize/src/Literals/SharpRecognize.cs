@@ -85,7 +85,7 @@ namespace Classes
     /// The base list of a class declaration: the colon token followed by the comma-separated base
     /// types.
     /// </summary>
-    internal class ClassHeader : global::s.CodeModelNodeBase, global::SharpRecognize.IClassBase
+    internal class ClassHeader : global::CodeModel.Nodes.CodeModelNodeBase, global::SharpRecognize.IClassBase
     {
         
         object colonToken;
@@ -126,7 +126,7 @@ namespace Classes
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SetBaseList(global::SharpRecognize.ISeparatedCodeModelNodes<SharpRecognize.IType> baseList, global::gc.ErrorReporter parser)
+        internal void SetBaseList(global::SharpRecognize.ISeparatedCodeModelNodes<SharpRecognize.IType> baseList, global::Reporting.ErrorReporter parser)
         {
             // This stays null when the input is null or has no items, so BaseList then returns
             // null and VisitChildNodes skips the list.
@@ -221,7 +221,7 @@ namespace Queries
     /// A query "let" clause in the form let identifier = expression. It keeps each token so
     /// visitors can see the exact source.
     /// </summary>
-    internal class LetClause : global::s.CodeModelNodeBase, global::SharpRecognize.ILetClause
+    internal class LetClause : global::CodeModel.Nodes.CodeModelNodeBase, global::SharpRecognize.ILetClause
     {
         
         object letToken;
@@ -384,7 +384,7 @@ namespace Expressions2
     /// <summary>
     /// A prefix decrement expression: the decrement token followed by its unary operand.
     /// </summary>
-    internal class PreDecrementExpression : global::s.CodeModelNodeBase, global::SharpRecognize.IPreDecrementExpression
+    internal class PreDecrementExpression : global::CodeModel.Nodes.CodeModelNodeBase, global::SharpRecognize.IPreDecrementExpression
     {
         
         object decToken;
@@ -477,7 +477,7 @@ namespace QueryJoins
     /// A query "join … into" clause. It holds the join, optional type, identifier, in, on and
     /// equals parts, then "into" and the group identifier.
     /// </summary>
-    internal class JoinIntoClause : global::s.CodeModelNodeBase, global::SharpRecognize.IJoinIntoClause
+    internal class JoinIntoClause : global::CodeModel.Nodes.CodeModelNodeBase, global::SharpRecognize.IJoinIntoClause
     {
         
         object joinToken;

@@ -1,5 +1,5 @@
 using App.Tokens;
-using s;
+using CodeModel.Nodes;
 using SharpRecognize;
 
 

@@ -1,9 +1,9 @@
-namespace eq
+namespace MemberAccessSyntax
 {
     using System.Runtime.CompilerServices;
-    using ad;
-    using gc;
-    using s;
+    using App.Syntax.Names;
+    using Reporting;
+    using CodeModel.Nodes;
     using SharpRecognize;
 
     /// <summary>

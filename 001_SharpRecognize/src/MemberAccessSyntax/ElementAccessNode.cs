@@ -1,10 +1,10 @@
 namespace MemberAccessSyntax
 {
     using System.Runtime.CompilerServices;
-    using eq;
-    using gc;
-    using ld;
-    using s;
+    using MemberAccessSyntax;
+    using Reporting;
+    using Expressions.SimpleNames;
+    using CodeModel.Nodes;
     using SharpRecognize;
     using TypeNameSyntax;
 

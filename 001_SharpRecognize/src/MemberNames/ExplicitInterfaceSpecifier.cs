@@ -1,8 +1,8 @@
 using SharpRecognize;
 using App.Tokens;
-using s;
+using CodeModel.Nodes;
 
-namespace kx
+namespace MemberNames
 {
 	/// <summary>
 	/// Node for the name of a member, optionally qualified by the interface it implements

@@ -1,11 +1,11 @@
 using SharpRecognize;
 
-namespace r {
+namespace MethodDeclarations {
 	/// <summary>
 	/// Node for the body of a member that has no statements, such as an abstract or extern method:
 	/// a lone semicolon.
 	/// </summary>
-	internal class EmptyStatement : global::s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IEmptyStatementListBody, IStatementListBody, ITokenOwner {
+	internal class EmptyStatement : global::CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IEmptyStatementListBody, IStatementListBody, ITokenOwner {
 		private IToken semicolonToken;
 
 		/// <summary>

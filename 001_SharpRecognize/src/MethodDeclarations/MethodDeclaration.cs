@@ -1,5 +1,5 @@
 using Documentation;
-using s;
+using CodeModel.Nodes;
 using SharpRecognize;
 using App.Tokens;
 

@@ -1,10 +1,10 @@
 using SharpRecognize;
 
-namespace db {
+namespace MethodDeclarations {
 	/// <summary>
 	/// Node for the 'void' return type of a method or delegate.
 	/// </summary>
-	internal class VoidReturnTypeNode : global::s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IReturnType, ITokenOwner, IVoidReturnType {
+	internal class VoidReturnTypeNode : global::CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IReturnType, ITokenOwner, IVoidReturnType {
 		private IToken voidToken;
 
 		/// <summary>

@@ -1,9 +1,9 @@
-namespace hh
+namespace Namespaces
 {
     using System.Collections.Generic;
 
-    using gc;
-    using jj;
+    using Reporting;
+    using Tokens.Lists;
     using SharpRecognize;
     using SharpRecognize.Properties;
 
@@ -11,7 +11,7 @@ namespace hh
     /// Node for a namespace declaration: the keyword, the dotted name as identifier tokens
     /// separated by dots, the body and an optional semicolon.
     /// </summary>
-    internal class NamespaceDeclarationNode : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, INamespaceDeclaration, INamespaceMemberDeclaration, ITokenOwner
+    internal class NamespaceDeclarationNode : CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, INamespaceDeclaration, INamespaceMemberDeclaration, ITokenOwner
     {
         private IToken namespaceToken;
         private SeparatedTokenList identifier;

@@ -2,7 +2,7 @@ using SharpRecognize;
 
 namespace NotEqualExpressions
 {
-    internal class NotEqualExpression : s.CodeModelNodeBase, cr.ICodeElement, IAndExpression, IAnonymousFunctionBody, IArgument,
+    internal class NotEqualExpression : CodeModel.Nodes.CodeModelNodeBase, CodeModel.Expressions.ICodeElement, IAndExpression, IAnonymousFunctionBody, IArgument,
         ICodeModelNode, ICodeModelNodeOwner, IConditionalAndExpression, IConditionalExpression, IConditionalOrExpression,
         IElementInitializer, IEqualityExpression, IExclusiveOrExpression, IExpression, IInclusiveOrExpression,
         IInitializerValue, ILocalVariableInitializer, INonAssignmentExpression, INotEqualExpression,

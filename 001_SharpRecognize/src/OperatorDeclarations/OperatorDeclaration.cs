@@ -1,4 +1,4 @@
-namespace lb
+namespace OperatorDeclarations
 {
 	using System.Runtime.CompilerServices;
 
@@ -7,7 +7,7 @@ namespace lb
 	/// Node for an operator declaration: attributes, modifiers, the declarator (unary, binary or
 	/// conversion) and the body.
 	/// </summary>
-	internal class OperatorDeclaration : s.CodeModelNodeBase, Documentation.IDocumentedConstruct, SharpRecognize.IOperatorDeclaration
+	internal class OperatorDeclaration : CodeModel.Nodes.CodeModelNodeBase, Documentation.IDocumentedConstruct, SharpRecognize.IOperatorDeclaration
 	{
 		private object documentationCommentToken;
 		private object attributes;
@@ -136,7 +136,7 @@ namespace lb
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				ee.CodeModelNodeList tokens = null;
+				Tokens.Lists.CodeModelNodeList tokens = null;
 				Parsing2.ModifierHelper.AddModifierItems(ref tokens, value);
 				modifierTokens = SetTokens(modifierTokens, tokens);
 			}
@@ -154,7 +154,7 @@ namespace lb
 			}
 			if (modifierTokens != null)
 			{
-				((ee.CodeModelNodeList) modifierTokens).Accept(visitor);
+				((Tokens.Lists.CodeModelNodeList) modifierTokens).Accept(visitor);
 			}
 			if (declarator != null)
 			{

@@ -1,8 +1,8 @@
-namespace hk
+namespace Parameters
 {
 	using SharpRecognize;
 	using SharpRecognize.Implementation;
-	using s;
+	using CodeModel.Nodes;
 
 	/// <summary>
 	/// FormalParameterList: fixedParameters? (',' parameterArray)? — the comma stands between the

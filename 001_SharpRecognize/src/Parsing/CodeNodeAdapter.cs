@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using SharpRecognize;
 
-namespace jv
+namespace Parsing
 {
 	/// <summary>
 	/// The parser's view of a token list: the tokens without trivia, in order. A token that the
@@ -11,8 +11,8 @@ namespace jv
 	/// </summary>
 	internal class CodeNodeAdapter : Sources.IValueSource
 	{
-		private readonly bq.TokenList tokens;
-		private readonly gc.ErrorReporter reporter;
+		private readonly Tokens.TokenList tokens;
+		private readonly Reporting.ErrorReporter reporter;
 		private readonly LanguageVersion languageVersion;
 
 		/// <summary>
@@ -32,7 +32,7 @@ namespace jv
 		private int blockDepth;
 		private int queryDepth;
 
-		internal CodeNodeAdapter(bq.TokenList tokens, gc.ErrorReporter reporter, LanguageVersion languageVersion)
+		internal CodeNodeAdapter(Tokens.TokenList tokens, Reporting.ErrorReporter reporter, LanguageVersion languageVersion)
 		{
 			this.tokens = tokens;
 			this.reporter = reporter;

@@ -40,7 +40,7 @@ namespace Parsing
         /// <param name="tokens">The list of tokens to be parsed.</param>
         /// <returns>The code model corresponding to the list of tokens.</returns>
         /// <exception cref="System.ArgumentNullException"><paramref name="tokens"/> is null.</exception>
-        /// <exception cref="System.ArgumentException"><paramref name="tokens"/> was not created by a <see cref="bq.TokenList"/> instance.</exception>
+        /// <exception cref="System.ArgumentException"><paramref name="tokens"/> was not created by a <see cref="Tokens.TokenList"/> instance.</exception>
         public SharpRecognize.ICompilationUnit Execute(SharpRecognize.ITokenList tokens)
         {
             return this.ExecuteCore(tokens, null);
@@ -56,13 +56,13 @@ namespace Parsing
                 throw new ArgumentNullException(StringDecoder.DecodeBase64Text("cwBjAGEAbgBuAGUAcgA="));
             }
 
-            if (!(tokens is bq.TokenList))
+            if (!(tokens is Tokens.TokenList))
             {
                 throw new ArgumentException(StringDecoder.DecodeBase64Text("VABoAGUAIABzAHAAZQBjAGkAZgBpAGUAZAAgAEkAVABvAGsAZQBuAEwAaQBzAHQAIABpAG4AcwB0AGEAbgBjAGUAIAB3AGEAcwAgAG4AbwB0ACAAYwByAGUAYQB0AGUAZAAgAGIAeQAgAEYAYQBjAHQAbwByAHkALgBDAHIAZQBhAHQAZQBUAG8AawBlAG4ATABpAHMAdAAoACkA"));
             }
 
-            jv.CodeNodeAdapter adapter = new jv.CodeNodeAdapter((bq.TokenList)tokens, (gc.ErrorReporter)m_Reporter, m_LanguageVersion);
-            App.Syntax.SyntaxNodeSetters setters = new App.Syntax.SyntaxNodeSetters(adapter, (gc.ErrorReporter)m_Reporter, m_LanguageVersion);
+            Parsing.CodeNodeAdapter adapter = new Parsing.CodeNodeAdapter((Tokens.TokenList)tokens, (Reporting.ErrorReporter)m_Reporter, m_LanguageVersion);
+            App.Syntax.SyntaxNodeSetters setters = new App.Syntax.SyntaxNodeSetters(adapter, (Reporting.ErrorReporter)m_Reporter, m_LanguageVersion);
             SharpRecognize.ICompilationUnit compilationUnit = null;
             try
             {
@@ -128,7 +128,7 @@ namespace Parsing
 
                 if (GetTokenType(GetTokenAt(tokens, index)) == SharpRecognize.TokenType.DocumentationComment)
                 {
-                    ((gc.ErrorReporter)m_Reporter).jcn(1587, 2, token, (string)GetInvalidPlacementMessage(), new object[0]);
+                    ((Reporting.ErrorReporter)m_Reporter).jcn(1587, 2, token, (string)GetInvalidPlacementMessage(), new object[0]);
                     return;
                 }
 
@@ -157,7 +157,7 @@ namespace Parsing
 
             if (!(node is Documentation.IDocumentedConstruct))
             {
-                ((gc.ErrorReporter)m_Reporter).jcn(1587, 2, token, (string)GetInvalidPlacementMessage(), new object[0]);
+                ((Reporting.ErrorReporter)m_Reporter).jcn(1587, 2, token, (string)GetInvalidPlacementMessage(), new object[0]);
                 return;
             }
 
@@ -173,7 +173,7 @@ namespace Parsing
                 object[] arguments = new object[2];
                 arguments[0] = GetConstructName(node);
                 arguments[1] = GetExceptionMessage(ex);
-                ((gc.ErrorReporter)m_Reporter).jcn(1570, 1, token, (string)GetMalformedXmlMessage(), arguments);
+                ((Reporting.ErrorReporter)m_Reporter).jcn(1570, 1, token, (string)GetMalformedXmlMessage(), arguments);
             }
         }
 
@@ -252,12 +252,12 @@ namespace Parsing
 
         internal static int GetErrorCount(object reporter)
         {
-            return ((gc.ErrorReporter)reporter).ErrorCount;
+            return ((Reporting.ErrorReporter)reporter).ErrorCount;
         }
 
         internal static void CompleteReporting(object reporter)
         {
-            ((gc.ErrorReporter)reporter).jco();
+            ((Reporting.ErrorReporter)reporter).jco();
         }
 
         internal static SharpRecognize.TokenType GetTokenType(object token)

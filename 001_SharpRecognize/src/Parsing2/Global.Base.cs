@@ -14,7 +14,7 @@ namespace Parsing2
         /// checked only when every modifier was allowed. A null list means there is nothing to
         /// check.
         /// </summary>
-        internal static void ValidateModifiers(ee.CodeModelNodeList modifierTokens, Modifiers allowedModifiers, gc.ErrorReporter errorHandler, IToken modifiersToken)
+        internal static void ValidateModifiers(Tokens.Lists.CodeModelNodeList modifierTokens, Modifiers allowedModifiers, Reporting.ErrorReporter errorHandler, IToken modifiersToken)
         {
             if ((modifierTokens == null))
             {
@@ -71,7 +71,7 @@ namespace Parsing2
             return modifiers;
         }
         
-        internal static void AddModifierItems(ref ee.CodeModelNodeList modifiers, Modifiers modifierFlags)
+        internal static void AddModifierItems(ref Tokens.Lists.CodeModelNodeList modifiers, Modifiers modifierFlags)
         {
             // The list is rebuilt from scratch rather than appended to, and it stays null when no
             // flag is set. Tokens come out in the enum's declaration order, not in the order they
@@ -82,7 +82,7 @@ namespace Parsing2
                 if ((modifierFlags & modifier) != 0)
                 {
                     IToken token = new TypedToken(ToTokenType(modifier));
-                    ee.CodeModelNodeList.hmz(ref modifiers, token);
+                    Tokens.Lists.CodeModelNodeList.hmz(ref modifiers, token);
                 }
             }
         }

@@ -24,7 +24,7 @@ internal static class PositionFactory {
                 (ushort) startLine, (byte) startColumn);
         }
         
-        return new ig.PositionError(filePath, fileId, startOffset, endOffset, 
+        return new CodeModel.Positions.PositionError(filePath, fileId, startOffset, endOffset, 
             startLine, startColumn);
     }
     

@@ -1,6 +1,6 @@
 using SharpRecognize;
 using System.Runtime.CompilerServices;
-using s;
+using CodeModel.Nodes;
 
 namespace PostDecrementExpressions
 {

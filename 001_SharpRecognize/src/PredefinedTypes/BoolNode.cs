@@ -2,12 +2,12 @@ using System.Runtime.CompilerServices;
 using App.Tokens;
 using SharpRecognize;
 
-namespace fz
+namespace PredefinedTypes
 {
 	/// <summary>
 	/// Node for the predefined type "bool": its keyword token only.
 	/// </summary>
-	internal class BoolNode : s.CodeModelNodeBase, IBool, PredefinedTypes.IPredefinedTypeNode
+	internal class BoolNode : CodeModel.Nodes.CodeModelNodeBase, IBool, PredefinedTypes.IPredefinedTypeNode
 	{
 		private object boolToken;
 

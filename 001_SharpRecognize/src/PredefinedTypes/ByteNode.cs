@@ -2,12 +2,12 @@ using System.Runtime.CompilerServices;
 using App.Tokens;
 using SharpRecognize;
 
-namespace cg
+namespace PredefinedTypes
 {
 	/// <summary>
 	/// Node for the predefined type "byte": its keyword token only.
 	/// </summary>
-	internal class ByteNode : s.CodeModelNodeBase, IByte, PredefinedTypes.IPredefinedTypeNode
+	internal class ByteNode : CodeModel.Nodes.CodeModelNodeBase, IByte, PredefinedTypes.IPredefinedTypeNode
 	{
 		private object byteToken;
 

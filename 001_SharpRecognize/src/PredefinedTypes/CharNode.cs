@@ -2,12 +2,12 @@ using System.Runtime.CompilerServices;
 using App.Tokens;
 using SharpRecognize;
 
-namespace kl
+namespace PredefinedTypes
 {
 	/// <summary>
 	/// Node for the predefined type "char": its keyword token only.
 	/// </summary>
-	internal class CharNode : s.CodeModelNodeBase, IChar, PredefinedTypes.IPredefinedTypeNode
+	internal class CharNode : CodeModel.Nodes.CodeModelNodeBase, IChar, PredefinedTypes.IPredefinedTypeNode
 	{
 		private object charToken;
 

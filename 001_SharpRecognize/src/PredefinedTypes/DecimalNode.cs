@@ -2,12 +2,12 @@ using System.Runtime.CompilerServices;
 using App.Tokens;
 using SharpRecognize;
 
-namespace ac
+namespace PredefinedTypes
 {
 	/// <summary>
 	/// Node for the predefined type "decimal": its keyword token only.
 	/// </summary>
-	internal class DecimalNode : s.CodeModelNodeBase, IDecimal, PredefinedTypes.IPredefinedTypeNode
+	internal class DecimalNode : CodeModel.Nodes.CodeModelNodeBase, IDecimal, PredefinedTypes.IPredefinedTypeNode
 	{
 		private object decimalToken;
 

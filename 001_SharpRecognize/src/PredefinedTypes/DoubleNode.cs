@@ -2,12 +2,12 @@ using System.Runtime.CompilerServices;
 using App.Tokens;
 using SharpRecognize;
 
-namespace ir
+namespace PredefinedTypes
 {
 	/// <summary>
 	/// Node for the predefined type "double": its keyword token only.
 	/// </summary>
-	internal class DoubleNode : s.CodeModelNodeBase, IDouble, PredefinedTypes.IPredefinedTypeNode
+	internal class DoubleNode : CodeModel.Nodes.CodeModelNodeBase, IDouble, PredefinedTypes.IPredefinedTypeNode
 	{
 		private object doubleToken;
 

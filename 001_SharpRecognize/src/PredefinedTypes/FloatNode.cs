@@ -2,12 +2,12 @@ using System.Runtime.CompilerServices;
 using App.Tokens;
 using SharpRecognize;
 
-namespace jl
+namespace PredefinedTypes
 {
 	/// <summary>
 	/// Node for the predefined type "float": its keyword token only.
 	/// </summary>
-	internal class FloatNode : s.CodeModelNodeBase, IFloat, PredefinedTypes.IPredefinedTypeNode
+	internal class FloatNode : CodeModel.Nodes.CodeModelNodeBase, IFloat, PredefinedTypes.IPredefinedTypeNode
 	{
 		private object floatToken;
 

@@ -2,12 +2,12 @@ using System.Runtime.CompilerServices;
 using App.Tokens;
 using SharpRecognize;
 
-namespace dp
+namespace PredefinedTypes
 {
 	/// <summary>
 	/// Node for the predefined type "int": its keyword token only.
 	/// </summary>
-	internal class IntNode : s.CodeModelNodeBase, IInt, PredefinedTypes.IPredefinedTypeNode
+	internal class IntNode : CodeModel.Nodes.CodeModelNodeBase, IInt, PredefinedTypes.IPredefinedTypeNode
 	{
 		private object intToken;
 

@@ -2,12 +2,12 @@ using System.Runtime.CompilerServices;
 using App.Tokens;
 using SharpRecognize;
 
-namespace ht
+namespace PredefinedTypes
 {
 	/// <summary>
 	/// Node for the predefined type "long": its keyword token only.
 	/// </summary>
-	internal class LongNode : s.CodeModelNodeBase, ILong, PredefinedTypes.IPredefinedTypeNode
+	internal class LongNode : CodeModel.Nodes.CodeModelNodeBase, ILong, PredefinedTypes.IPredefinedTypeNode
 	{
 		private object longToken;
 

@@ -1,14 +1,14 @@
 using System.Runtime.CompilerServices;
 using SharpRecognize;
 
-namespace ab
+namespace PredefinedTypes
 {
 	/// <summary>
 	/// Node for the keyword "void" where a predefined type stands in an expression (a member
 	/// access on void, which is an error, or typeof(void)): the void keyword node, seen as a
 	/// predefined type.
 	/// </summary>
-	internal class NodeBuilder : db.VoidReturnTypeNode, PredefinedTypes.IPredefinedTypeNode
+	internal class NodeBuilder : MethodDeclarations.VoidReturnTypeNode, PredefinedTypes.IPredefinedTypeNode
 	{
 		IToken PredefinedTypes.IPredefinedTypeNode.Token
 		{

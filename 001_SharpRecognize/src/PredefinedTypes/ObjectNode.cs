@@ -2,12 +2,12 @@ using System.Runtime.CompilerServices;
 using App.Tokens;
 using SharpRecognize;
 
-namespace b
+namespace PredefinedTypes
 {
 	/// <summary>
 	/// Node for the predefined type "object": its keyword token only.
 	/// </summary>
-	internal class ObjectNode : s.CodeModelNodeBase, IObject, PredefinedTypes.IPredefinedTypeNode
+	internal class ObjectNode : CodeModel.Nodes.CodeModelNodeBase, IObject, PredefinedTypes.IPredefinedTypeNode
 	{
 		private object objectToken;
 

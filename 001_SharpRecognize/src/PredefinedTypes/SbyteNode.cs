@@ -2,12 +2,12 @@ using System.Runtime.CompilerServices;
 using App.Tokens;
 using SharpRecognize;
 
-namespace cl
+namespace PredefinedTypes
 {
 	/// <summary>
 	/// Node for the predefined type "sbyte": its keyword token only.
 	/// </summary>
-	internal class SbyteNode : s.CodeModelNodeBase, ISbyte, PredefinedTypes.IPredefinedTypeNode
+	internal class SbyteNode : CodeModel.Nodes.CodeModelNodeBase, ISbyte, PredefinedTypes.IPredefinedTypeNode
 	{
 		private object sbyteToken;
 

@@ -2,12 +2,12 @@ using System.Runtime.CompilerServices;
 using App.Tokens;
 using SharpRecognize;
 
-namespace eb
+namespace PredefinedTypes
 {
 	/// <summary>
 	/// Node for the predefined type "short": its keyword token only.
 	/// </summary>
-	internal class ShortNode : s.CodeModelNodeBase, IShort, PredefinedTypes.IPredefinedTypeNode
+	internal class ShortNode : CodeModel.Nodes.CodeModelNodeBase, IShort, PredefinedTypes.IPredefinedTypeNode
 	{
 		private object shortToken;
 

@@ -2,12 +2,12 @@ using System.Runtime.CompilerServices;
 using App.Tokens;
 using SharpRecognize;
 
-namespace fp
+namespace PredefinedTypes
 {
 	/// <summary>
 	/// Node for the predefined type "string": its keyword token only.
 	/// </summary>
-	internal class StringNode : s.CodeModelNodeBase, IString, PredefinedTypes.IPredefinedTypeNode
+	internal class StringNode : CodeModel.Nodes.CodeModelNodeBase, IString, PredefinedTypes.IPredefinedTypeNode
 	{
 		private object stringToken;
 

@@ -2,12 +2,12 @@ using System.Runtime.CompilerServices;
 using App.Tokens;
 using SharpRecognize;
 
-namespace jc
+namespace PredefinedTypes
 {
 	/// <summary>
 	/// Node for the predefined type "uint": its keyword token only.
 	/// </summary>
-	internal class UintNode : s.CodeModelNodeBase, IUint, PredefinedTypes.IPredefinedTypeNode
+	internal class UintNode : CodeModel.Nodes.CodeModelNodeBase, IUint, PredefinedTypes.IPredefinedTypeNode
 	{
 		private object uintToken;
 

@@ -2,12 +2,12 @@ using System.Runtime.CompilerServices;
 using App.Tokens;
 using SharpRecognize;
 
-namespace jw
+namespace PredefinedTypes
 {
 	/// <summary>
 	/// Node for the predefined type "ulong": its keyword token only.
 	/// </summary>
-	internal class UlongNode : s.CodeModelNodeBase, IUlong, PredefinedTypes.IPredefinedTypeNode
+	internal class UlongNode : CodeModel.Nodes.CodeModelNodeBase, IUlong, PredefinedTypes.IPredefinedTypeNode
 	{
 		private object ulongToken;
 

@@ -2,12 +2,12 @@ using System.Runtime.CompilerServices;
 using App.Tokens;
 using SharpRecognize;
 
-namespace kv
+namespace PredefinedTypes
 {
 	/// <summary>
 	/// Node for the predefined type "ushort": its keyword token only.
 	/// </summary>
-	internal class UshortNode : s.CodeModelNodeBase, IUshort, PredefinedTypes.IPredefinedTypeNode
+	internal class UshortNode : CodeModel.Nodes.CodeModelNodeBase, IUshort, PredefinedTypes.IPredefinedTypeNode
 	{
 		private object ushortToken;
 

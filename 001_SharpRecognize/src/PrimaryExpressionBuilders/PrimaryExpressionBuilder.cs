@@ -1,5 +1,5 @@
-using gc;
-using ld;
+using Reporting;
+using Expressions.SimpleNames;
 using SharpRecognize;
 
 

@@ -1,8 +1,8 @@
 using System;
 using Documentation;
-using eo;
-using gc;
-using s;
+using InterfaceDeclarations;
+using Reporting;
+using CodeModel.Nodes;
 using SharpRecognize;
 using SharpRecognize.Implementation;
 using SharpRecognize.Properties;

@@ -4,15 +4,15 @@ namespace PropertyModel
 
     using App.Tokens;
     using Documentation;
-    using ee;
-    using gc;
-    using kx;
+    using Tokens.Lists;
+    using Reporting;
+    using MemberNames;
     using Parsing2;
     using SharpRecognize;
     using SharpRecognize.Implementation;
     using SharpRecognize.Properties;
 
-    internal class PropertyDeclaration : s.CodeModelNodeBase, IDocumentedConstruct, IClassMemberDeclaration, ICodeModelNode, ICodeModelNodeOwner, IHasDocumentationComment, IPropertyDeclaration, IStructMemberDeclaration, ITokenOwner
+    internal class PropertyDeclaration : CodeModel.Nodes.CodeModelNodeBase, IDocumentedConstruct, IClassMemberDeclaration, ICodeModelNode, ICodeModelNodeOwner, IHasDocumentationComment, IPropertyDeclaration, IStructMemberDeclaration, ITokenOwner
     {
         private ICodeModelNodes<IAttributeSection> attributes;
         private ITokens modifierTokens;

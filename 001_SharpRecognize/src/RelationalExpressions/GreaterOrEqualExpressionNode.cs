@@ -1,9 +1,9 @@
 using System.Runtime.CompilerServices;
 using SharpRecognize;
-using s;
-using cr;
+using CodeModel.Nodes;
+using CodeModel.Expressions;
 
-namespace bi
+namespace RelationalExpressions
 {
 	/// <summary>
 	/// Node for "left &gt;= right". The left operand is itself relational, so "a &gt;= b &gt;= c"

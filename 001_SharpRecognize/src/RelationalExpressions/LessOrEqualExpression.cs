@@ -1,7 +1,7 @@
 using System.Runtime.CompilerServices;
 using SharpRecognize;
-using s;
-using cr;
+using CodeModel.Nodes;
+using CodeModel.Expressions;
 
 namespace RelationalExpressions
 {

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using SharpRecognize;
 
-namespace gc {
+namespace Reporting {
 	/// <summary>
 	/// Counts the errors and warnings of a scan or parse and hands each message over to the
 	/// <see cref="IMessageReceiver" /> as it is reported.

@@ -6,7 +6,7 @@ using SharpRecognize;
 using SharpRecognize.Properties;
 using Syntax.Tokens;
 
-namespace ec
+namespace Scanning
 {
 	/// <summary>
 	/// Turns a source text into its tokens, trivia and preprocessing directives included, so that
@@ -16,7 +16,7 @@ namespace ec
 	/// Contextual keywords are scanned as identifiers, and &lt; &gt; ? * &amp; as LessThan,
 	/// GreaterThan, Condition, Mul and And; the parser retypes them by context. &gt;&gt; is scanned
 	/// as two GreaterThan tokens (so that nested type argument lists close); the parser joins them
-	/// into one ShiftRight token with bq.TokenList.Replace(index, 2, token). No EOF token is added.
+	/// into one ShiftRight token with TokenList.Replace(index, 2, token). No EOF token is added.
 	/// </remarks>
 	internal class Scanner : IScanner
 	{
@@ -27,7 +27,7 @@ namespace ec
 		private readonly IReporter reporter;
 		private readonly LanguageVersion languageVersion;
 
-		private bq.TokenList list;
+		private Tokens.TokenList list;
 		private string text;
 		private string physicalFile;
 		private int position;
@@ -81,11 +81,11 @@ namespace ec
 			{
 				throw new ArgumentNullException("output");
 			}
-			if (!(output is bq.TokenList))
+			if (!(output is Tokens.TokenList))
 			{
 				throw new ArgumentException(null, "output");
 			}
-			this.list = (bq.TokenList)output;
+			this.list = (Tokens.TokenList)output;
 			this.text = input.ReadToEnd();
 			this.physicalFile = physicalFile;
 			this.list.Clear();
@@ -448,7 +448,7 @@ namespace ec
 				return false;
 			}
 			int length;
-			int value = fl.IdentifierDecoder.EscapeValue(this.text, this.position, out length);
+			int value = Tokens.IdentifierDecoder.EscapeValue(this.text, this.position, out length);
 			this.position += length;
 			return value >= 0;
 		}
@@ -517,7 +517,7 @@ namespace ec
 				{
 					return false;
 				}
-				int value = fl.IdentifierDecoder.EscapeValue(this.text, offset, out length);
+				int value = Tokens.IdentifierDecoder.EscapeValue(this.text, offset, out length);
 				if (value < 0)
 				{
 					return false;
@@ -1066,7 +1066,7 @@ namespace ec
 		{
 			if (this.reporter != null)
 			{
-				((gc.ErrorReporter)this.reporter).jcl(code, token, format, args);
+				((Reporting.ErrorReporter)this.reporter).jcl(code, token, format, args);
 			}
 		}
 
@@ -1074,7 +1074,7 @@ namespace ec
 		{
 			if (this.reporter != null)
 			{
-				((gc.ErrorReporter)this.reporter).jcn(code, level, token, format, args);
+				((Reporting.ErrorReporter)this.reporter).jcn(code, level, token, format, args);
 			}
 		}
 

@@ -31,12 +31,12 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IQualifiedAliasMember CreateQualifiedAliasMember()
         {
-            return factory<global::ad.GenericAliasQualifiedName>(new global::ad.GenericAliasQualifiedName());
+            return factory<global::App.Syntax.Names.GenericAliasQualifiedName>(new global::App.Syntax.Names.GenericAliasQualifiedName());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ITypeParameter CreateTypeParameter()
         {
-            return factory<global::dt.TypeParameterNode>(new global::dt.TypeParameterNode());
+            return factory<global::TypeParameters.TypeParameterNode>(new global::TypeParameters.TypeParameterNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static INullableType CreateNullableType()
@@ -46,67 +46,67 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IBool CreateBool()
         {
-            return factory<global::fz.BoolNode>(new global::fz.BoolNode());
+            return factory<global::PredefinedTypes.BoolNode>(new global::PredefinedTypes.BoolNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IDecimal CreateDecimal()
         {
-            return factory<global::ac.DecimalNode>(new global::ac.DecimalNode());
+            return factory<global::PredefinedTypes.DecimalNode>(new global::PredefinedTypes.DecimalNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ISbyte CreateSbyte()
         {
-            return factory<global::cl.SbyteNode>(new global::cl.SbyteNode());
+            return factory<global::PredefinedTypes.SbyteNode>(new global::PredefinedTypes.SbyteNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IByte CreateByte()
         {
-            return factory<global::cg.ByteNode>(new global::cg.ByteNode());
+            return factory<global::PredefinedTypes.ByteNode>(new global::PredefinedTypes.ByteNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IShort CreateShort()
         {
-            return factory<global::eb.ShortNode>(new global::eb.ShortNode());
+            return factory<global::PredefinedTypes.ShortNode>(new global::PredefinedTypes.ShortNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IUshort CreateUshort()
         {
-            return factory<global::kv.UshortNode>(new global::kv.UshortNode());
+            return factory<global::PredefinedTypes.UshortNode>(new global::PredefinedTypes.UshortNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IInt CreateInt()
         {
-            return factory<global::dp.IntNode>(new global::dp.IntNode());
+            return factory<global::PredefinedTypes.IntNode>(new global::PredefinedTypes.IntNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IUint CreateUint()
         {
-            return factory<global::jc.UintNode>(new global::jc.UintNode());
+            return factory<global::PredefinedTypes.UintNode>(new global::PredefinedTypes.UintNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ILong CreateLong()
         {
-            return factory<global::ht.LongNode>(new global::ht.LongNode());
+            return factory<global::PredefinedTypes.LongNode>(new global::PredefinedTypes.LongNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IUlong CreateUlong()
         {
-            return factory<global::jw.UlongNode>(new global::jw.UlongNode());
+            return factory<global::PredefinedTypes.UlongNode>(new global::PredefinedTypes.UlongNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IChar CreateChar()
         {
-            return factory<global::kl.CharNode>(new global::kl.CharNode());
+            return factory<global::PredefinedTypes.CharNode>(new global::PredefinedTypes.CharNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IFloat CreateFloat()
         {
-            return factory<global::jl.FloatNode>(new global::jl.FloatNode());
+            return factory<global::PredefinedTypes.FloatNode>(new global::PredefinedTypes.FloatNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IDouble CreateDouble()
         {
-            return factory<global::ir.DoubleNode>(new global::ir.DoubleNode());
+            return factory<global::PredefinedTypes.DoubleNode>(new global::PredefinedTypes.DoubleNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IArrayType CreateArrayType()
@@ -116,22 +116,22 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IObject CreateObject()
         {
-            return factory<global::b.ObjectNode>(new global::b.ObjectNode());
+            return factory<global::PredefinedTypes.ObjectNode>(new global::PredefinedTypes.ObjectNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IString CreateString()
         {
-            return factory<global::fp.StringNode>(new global::fp.StringNode());
+            return factory<global::PredefinedTypes.StringNode>(new global::PredefinedTypes.StringNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IRankSpecifier CreateRankSpecifier()
         {
-            return factory<global::kb.ArrayRankSpecifierNode>(new global::kb.ArrayRankSpecifierNode());
+            return factory<global::CodeModel2.ArrayRankSpecifierNode>(new global::CodeModel2.ArrayRankSpecifierNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ITypeArgumentList CreateTypeArgumentList()
         {
-            return factory<global::io.TypeArgumentListNode>(new global::io.TypeArgumentListNode());
+            return factory<global::TypeNameSyntax.TypeArgumentListNode>(new global::TypeNameSyntax.TypeArgumentListNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IRefArgument CreateRefArgument()
@@ -141,17 +141,17 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IOutArgument CreateOutArgument()
         {
-            return factory<global::jt.OutArgument>(new global::jt.OutArgument());
+            return factory<global::App.Syntax.References.OutArgument>(new global::App.Syntax.References.OutArgument());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ILiteral CreateLiteral()
         {
-            return factory<global::gn.LiteralExpression>(new global::gn.LiteralExpression());
+            return factory<global::Literals.LiteralExpression>(new global::Literals.LiteralExpression());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ISimpleName CreateSimpleName()
         {
-            return factory<global::ld.IdentifierDeclaratorNode>(new global::ld.IdentifierDeclaratorNode());
+            return factory<global::Expressions.SimpleNames.IdentifierDeclaratorNode>(new global::Expressions.SimpleNames.IdentifierDeclaratorNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IParenthesizedExpression CreateParenthesizedExpression()
@@ -166,12 +166,12 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IElementAccess CreateElementAccess()
         {
-            return factory<global::cc.ElementAccessExpression>(new global::cc.ElementAccessExpression());
+            return factory<global::Expressions.ElementAccess.ElementAccessExpression>(new global::Expressions.ElementAccess.ElementAccessExpression());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IThisAccess CreateThisAccess()
         {
-            return factory<global::cw.ThisAccessNode>(new global::cw.ThisAccessNode());
+            return factory<global::Expressions.ThisAccess.ThisAccessNode>(new global::Expressions.ThisAccess.ThisAccessNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IPostIncrementExpression CreatePostIncrementExpression()
@@ -191,7 +191,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IAnonymousObjectCreationExpression CreateAnonymousObjectCreationExpression()
         {
-            return factory<global::gy.AnonymousObjectCreationExpressionNode>(new global::gy.AnonymousObjectCreationExpressionNode());
+            return factory<global::Expressions.AnonymousObjectCreationExpressionNode>(new global::Expressions.AnonymousObjectCreationExpressionNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ICheckedExpression CreateCheckedExpression()
@@ -229,7 +229,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IQualifiedAliasMemberAccess CreateQualifiedAliasMemberAccess()
         {
-            return factory<global::eq.AliasQualifiedName>(new global::eq.AliasQualifiedName());
+            return factory<global::MemberAccessSyntax.AliasQualifiedName>(new global::MemberAccessSyntax.AliasQualifiedName());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IBaseMemberAccess CreateBaseMemberAccess()
@@ -239,7 +239,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IBaseElementAccess CreateBaseElementAccess()
         {
-            return factory<global::he.BaseElementAccessExpression>(new global::he.BaseElementAccessExpression());
+            return factory<global::BaseAccessSyntax.BaseElementAccessExpression>(new global::BaseAccessSyntax.BaseElementAccessExpression());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IObjectInitializer CreateObjectInitializer()
@@ -249,7 +249,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ICollectionInitializer CreateCollectionInitializer()
         {
-            return factory<global::la.ArrayInitializer>(new global::la.ArrayInitializer());
+            return factory<global::Initializers.ArrayInitializer>(new global::Initializers.ArrayInitializer());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IEmptyInitializer CreateEmptyInitializer()
@@ -289,7 +289,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IAnonymousObjectInitializer CreateAnonymousObjectInitializer()
         {
-            return factory<global::ho.AnonymousObjectInitializerNode>(new global::ho.AnonymousObjectInitializerNode());
+            return factory<global::CodeModel.ObjectInitializers.AnonymousObjectInitializerNode>(new global::CodeModel.ObjectInitializers.AnonymousObjectInitializerNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IAssignmentMemberDeclarator CreateAssignmentMemberDeclarator()
@@ -309,12 +309,12 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ITypeofVoidExpression CreateTypeofVoidExpression()
         {
-            return factory<global::u.TypeofVoidExpressionNode>(new global::u.TypeofVoidExpressionNode());
+            return factory<global::CodeModel.TypeofExpressions.TypeofVoidExpressionNode>(new global::CodeModel.TypeofExpressions.TypeofVoidExpressionNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ISimpleUnboundTypeName CreateSimpleUnboundTypeName()
         {
-            return factory<global::bu.SimpleNameNode>(new global::bu.SimpleNameNode());
+            return factory<global::App.Syntax.Names.SimpleNameNode>(new global::App.Syntax.Names.SimpleNameNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IScopeUnboundTypeName CreateScopeUnboundTypeName()
@@ -344,7 +344,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IUnaryMinusExpression CreateUnaryMinusExpression()
         {
-            return factory<global::lw.UnaryMinusExpressionNode>(new global::lw.UnaryMinusExpressionNode());
+            return factory<global::UnaryExpressions.UnaryMinusExpressionNode>(new global::UnaryExpressions.UnaryMinusExpressionNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IConditionalNotExpression CreateConditionalNotExpression()
@@ -354,12 +354,12 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static INotExpression CreateNotExpression()
         {
-            return factory<global::hv.BitwiseNotNode>(new global::hv.BitwiseNotNode());
+            return factory<global::UnaryExpressions.BitwiseNotNode>(new global::UnaryExpressions.BitwiseNotNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IPreIncrementExpression CreatePreIncrementExpression()
         {
-            return factory<global::iu.PreIncrementExpressionNode>(new global::iu.PreIncrementExpressionNode());
+            return factory<global::UnaryExpressions.PreIncrementExpressionNode>(new global::UnaryExpressions.PreIncrementExpressionNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IPreDecrementExpression CreatePreDecrementExpression()
@@ -379,7 +379,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IMulExpression CreateMulExpression()
         {
-            return factory<global::f.MulExpressionNode>(new global::f.MulExpressionNode());
+            return factory<global::Expressions4.MulExpressionNode>(new global::Expressions4.MulExpressionNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IDivExpression CreateDivExpression()
@@ -389,7 +389,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IModExpression CreateModExpression()
         {
-            return factory<global::lh.ModExpressionNode>(new global::lh.ModExpressionNode());
+            return factory<global::Expressions4.ModExpressionNode>(new global::Expressions4.ModExpressionNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IPlusExpression CreatePlusExpression()
@@ -399,17 +399,17 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IMinusExpression CreateMinusExpression()
         {
-            return factory<global::ik.MinusExpressionNode>(new global::ik.MinusExpressionNode());
+            return factory<global::Syntax.Operators.MinusExpressionNode>(new global::Syntax.Operators.MinusExpressionNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IShiftLeftExpression CreateShiftLeftExpression()
         {
-            return factory<global::ch.LeftShiftNode>(new global::ch.LeftShiftNode());
+            return factory<global::ShiftExpressions.LeftShiftNode>(new global::ShiftExpressions.LeftShiftNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IShiftRightExpression CreateShiftRightExpression()
         {
-            return factory<global::hm.RightShiftNode>(new global::hm.RightShiftNode());
+            return factory<global::ShiftExpressions.RightShiftNode>(new global::ShiftExpressions.RightShiftNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ILessThanExpression CreateLessThanExpression()
@@ -419,12 +419,12 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IGreaterThanExpression CreateGreaterThanExpression()
         {
-            return factory<global::cx.GreaterThanExpressionNode>(new global::cx.GreaterThanExpressionNode());
+            return factory<global::LessThanExpressions.GreaterThanExpressionNode>(new global::LessThanExpressions.GreaterThanExpressionNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IGreaterOrEqualExpression CreateGreaterOrEqualExpression()
         {
-            return factory<global::bi.GreaterOrEqualExpressionNode>(new global::bi.GreaterOrEqualExpressionNode());
+            return factory<global::RelationalExpressions.GreaterOrEqualExpressionNode>(new global::RelationalExpressions.GreaterOrEqualExpressionNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ILessOrEqualExpression CreateLessOrEqualExpression()
@@ -474,12 +474,12 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IBinaryConditionalOrExpression CreateBinaryConditionalOrExpression()
         {
-            return factory<global::ly.BinaryConditionalOrExpressionNode>(new global::ly.BinaryConditionalOrExpressionNode());
+            return factory<global::SharpRecognize.Syntax.Expressions.BinaryConditionalOrExpressionNode>(new global::SharpRecognize.Syntax.Expressions.BinaryConditionalOrExpressionNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IBinaryNullCoalescingExpression CreateBinaryNullCoalescingExpression()
         {
-            return factory<global::ef.BinaryNullCoalescingExpressionNode>(new global::ef.BinaryNullCoalescingExpressionNode());
+            return factory<global::SharpRecognize.Syntax.Expressions.BinaryNullCoalescingExpressionNode>(new global::SharpRecognize.Syntax.Expressions.BinaryNullCoalescingExpressionNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ITernaryConditionalExpression CreateTernaryConditionalExpression()
@@ -504,12 +504,12 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IParenthesizedImplicitAnonymousFunctionSignature CreateParenthesizedImplicitAnonymousFunctionSignature()
         {
-            return factory<global::bj.ParenthesizedImplicitAnonymousFunctionSignatureNode>(new global::bj.ParenthesizedImplicitAnonymousFunctionSignatureNode());
+            return factory<global::CodeModel.AnonymousSignatures.ParenthesizedImplicitAnonymousFunctionSignatureNode>(new global::CodeModel.AnonymousSignatures.ParenthesizedImplicitAnonymousFunctionSignatureNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IImplicitAnonymousFunctionParameter CreateImplicitAnonymousFunctionParameter()
         {
-            return factory<global::cd.ImplicitAnonymousFunctionParameterNode>(new global::cd.ImplicitAnonymousFunctionParameterNode());
+            return factory<global::CodeModel.AnonymousParameters.ImplicitAnonymousFunctionParameterNode>(new global::CodeModel.AnonymousParameters.ImplicitAnonymousFunctionParameterNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IBlock CreateBlock()
@@ -519,12 +519,12 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IQueryExpression CreateQueryExpression()
         {
-            return factory<global::ew.QueryExpression>(new global::ew.QueryExpression());
+            return factory<global::Syntax.QueryBody.QueryExpression>(new global::Syntax.QueryBody.QueryExpression());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IFromClause CreateFromClause()
         {
-            return factory<global::kg.FromClause>(new global::kg.FromClause());
+            return factory<global::Clauses.FromClause>(new global::Clauses.FromClause());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IQueryBody CreateQueryBody()
@@ -554,7 +554,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IOrderbyClause CreateOrderbyClause()
         {
-            return factory<global::km.OrderByClause>(new global::km.OrderByClause());
+            return factory<global::Clauses.OrderByClause>(new global::Clauses.OrderByClause());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IOrdering CreateOrdering()
@@ -564,17 +564,17 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ISelectClause CreateSelectClause()
         {
-            return factory<global::ed.SelectClause>(new global::ed.SelectClause());
+            return factory<global::Clauses.SelectClause>(new global::Clauses.SelectClause());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IGroupClause CreateGroupClause()
         {
-            return factory<global::ke.GroupClause>(new global::ke.GroupClause());
+            return factory<global::Clauses.GroupClause>(new global::Clauses.GroupClause());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IQueryContinuation CreateQueryContinuation()
         {
-            return factory<global::ks.QueryContinuation>(new global::ks.QueryContinuation());
+            return factory<global::Syntax.QueryBody.QueryContinuation>(new global::Syntax.QueryBody.QueryContinuation());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IAssign CreateAssign()
@@ -609,12 +609,12 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IAndAssign CreateAndAssign()
         {
-            return factory<global::al.AndAssignNode>(new global::al.AndAssignNode());
+            return factory<global::Expressions.Compound.And.AndAssignNode>(new global::Expressions.Compound.And.AndAssignNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IOrAssign CreateOrAssign()
         {
-            return factory<global::fd.OrAssignNode>(new global::fd.OrAssignNode());
+            return factory<global::Expressions.Compound.Or.OrAssignNode>(new global::Expressions.Compound.Or.OrAssignNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IXorAssign CreateXorAssign()
@@ -624,7 +624,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IShiftLeftAssign CreateShiftLeftAssign()
         {
-            return factory<global::cu.ShiftLeftAssignNode>(new global::cu.ShiftLeftAssignNode());
+            return factory<global::ShiftExpressions.ShiftLeftAssignNode>(new global::ShiftExpressions.ShiftLeftAssignNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IShiftRightAssign CreateShiftRightAssign()
@@ -634,32 +634,32 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ILabeledStatement CreateLabeledStatement()
         {
-            return factory<global::kp.LabeledStatement>(new global::kp.LabeledStatement());
+            return factory<global::Statements.LabeledStatement>(new global::Statements.LabeledStatement());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IEmptyStatement CreateEmptyStatement()
         {
-            return factory<global::ap.EmptyStatement>(new global::ap.EmptyStatement());
+            return factory<global::Statements.EmptyStatement>(new global::Statements.EmptyStatement());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IExpressionStatement CreateExpressionStatement()
         {
-            return factory<global::ae.ExpressionStatement>(new global::ae.ExpressionStatement());
+            return factory<global::Statements.ExpressionStatement>(new global::Statements.ExpressionStatement());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ITryStatement CreateTryStatement()
         {
-            return factory<global::hz.TryStatement>(new global::hz.TryStatement());
+            return factory<global::Statements.Catching.TryStatement>(new global::Statements.Catching.TryStatement());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ICheckedStatement CreateCheckedStatement()
         {
-            return factory<global::iy.CheckedStatement>(new global::iy.CheckedStatement());
+            return factory<global::Statements.CheckedStatement>(new global::Statements.CheckedStatement());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IUncheckedStatement CreateUncheckedStatement()
         {
-            return factory<global::e.UncheckedStatement>(new global::e.UncheckedStatement());
+            return factory<global::Statements.UncheckedStatement>(new global::Statements.UncheckedStatement());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ILockStatement CreateLockStatement()
@@ -684,22 +684,22 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ILocalVariableDeclaration CreateLocalVariableDeclaration()
         {
-            return factory<global::cm.LocalVariableDeclarationNode>(new global::cm.LocalVariableDeclarationNode());
+            return factory<global::Statements.Declarations.LocalVariableDeclarationNode>(new global::Statements.Declarations.LocalVariableDeclarationNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IVar CreateVar()
         {
-            return factory<global::ci.VarKeywordNode>(new global::ci.VarKeywordNode());
+            return factory<global::Statements.Declarations.VarKeywordNode>(new global::Statements.Declarations.VarKeywordNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ILocalVariableDeclarator CreateLocalVariableDeclarator()
         {
-            return factory<global::ev.LocalVariableDeclarator>(new global::ev.LocalVariableDeclarator());
+            return factory<global::Statements.Declarations.LocalVariableDeclarator>(new global::Statements.Declarations.LocalVariableDeclarator());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IArrayInitializer CreateArrayInitializer()
         {
-            return factory<global::bz.ArrayInitializerNode>(new global::bz.ArrayInitializerNode());
+            return factory<global::Initializers.ArrayInitializerNode>(new global::Initializers.ArrayInitializerNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ILocalConstantDeclaration CreateLocalConstantDeclaration()
@@ -719,7 +719,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ISwitchStatement CreateSwitchStatement()
         {
-            return factory<global::jp.SwitchStatement>(new global::jp.SwitchStatement());
+            return factory<global::Statements.Switch.SwitchStatement>(new global::Statements.Switch.SwitchStatement());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ISwitchBlock CreateSwitchBlock()
@@ -729,22 +729,22 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ISwitchSection CreateSwitchSection()
         {
-            return factory<global::er.SwitchSectionNode>(new global::er.SwitchSectionNode());
+            return factory<global::Statements.Switch.SwitchSectionNode>(new global::Statements.Switch.SwitchSectionNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ICaseSwitchLabel CreateCaseSwitchLabel()
         {
-            return factory<global::br.CaseLabel>(new global::br.CaseLabel());
+            return factory<global::Statements.Switch.CaseLabel>(new global::Statements.Switch.CaseLabel());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IDefaultSwitchLabel CreateDefaultSwitchLabel()
         {
-            return factory<global::fx.DefaultLabel>(new global::fx.DefaultLabel());
+            return factory<global::Statements.Switch.DefaultLabel>(new global::Statements.Switch.DefaultLabel());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IWhileStatement CreateWhileStatement()
         {
-            return factory<global::lt.WhileStatement>(new global::lt.WhileStatement());
+            return factory<global::Statements.Loops.WhileStatement>(new global::Statements.Loops.WhileStatement());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IDoStatement CreateDoStatement()
@@ -759,12 +759,12 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IForeachStatement CreateForeachStatement()
         {
-            return factory<global::gp.ForeachStatement>(new global::gp.ForeachStatement());
+            return factory<global::Statements.Loops.ForeachStatement>(new global::Statements.Loops.ForeachStatement());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IBreakStatement CreateBreakStatement()
         {
-            return factory<global::eu.BreakStatement>(new global::eu.BreakStatement());
+            return factory<global::Statements.Jumps.BreakStatement>(new global::Statements.Jumps.BreakStatement());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IContinueStatement CreateContinueStatement()
@@ -774,12 +774,12 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IReturnStatement CreateReturnStatement()
         {
-            return factory<global::ds.ReturnStatement>(new global::ds.ReturnStatement());
+            return factory<global::Statements.Jumps.ReturnStatement>(new global::Statements.Jumps.ReturnStatement());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IThrowStatement CreateThrowStatement()
         {
-            return factory<global::du.ThrowStatement>(new global::du.ThrowStatement());
+            return factory<global::Statements.Jumps.ThrowStatement>(new global::Statements.Jumps.ThrowStatement());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IGotoLabelStatement CreateGotoLabelStatement()
@@ -789,12 +789,12 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IGotoCaseStatement CreateGotoCaseStatement()
         {
-            return factory<global::hj.GotoCaseStatement>(new global::hj.GotoCaseStatement());
+            return factory<global::Statements.Jumps.GotoCaseStatement>(new global::Statements.Jumps.GotoCaseStatement());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IGotoDefaultStatement CreateGotoDefaultStatement()
         {
-            return factory<global::hp.GotoDefaultStatement>(new global::hp.GotoDefaultStatement());
+            return factory<global::Statements.Jumps.GotoDefaultStatement>(new global::Statements.Jumps.GotoDefaultStatement());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ICatchClauses CreateCatchClauses()
@@ -819,7 +819,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IYieldReturnStatement CreateYieldReturnStatement()
         {
-            return factory<global::cs.YieldReturnStatement>(new global::cs.YieldReturnStatement());
+            return factory<global::Statements.Jumps.YieldReturnStatement>(new global::Statements.Jumps.YieldReturnStatement());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IYieldBreakStatement CreateYieldBreakStatement()
@@ -829,12 +829,12 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ICompilationUnit CreateCompilationUnit()
         {
-            return factory<global::w.CompilationUnitBuilder>(new global::w.CompilationUnitBuilder());
+            return factory<global::CompilationUnits.CompilationUnitBuilder>(new global::CompilationUnits.CompilationUnitBuilder());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static INamespaceDeclaration CreateNamespaceDeclaration()
         {
-            return factory<global::hh.NamespaceDeclarationNode>(new global::hh.NamespaceDeclarationNode());
+            return factory<global::Namespaces.NamespaceDeclarationNode>(new global::Namespaces.NamespaceDeclarationNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static INamespaceBody CreateNamespaceBody()
@@ -849,7 +849,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IUsingAliasDirective CreateUsingAliasDirective()
         {
-            return factory<global::ki.UsingAliasDirectiveNode>(new global::ki.UsingAliasDirectiveNode());
+            return factory<global::UsingDirectives.UsingAliasDirectiveNode>(new global::UsingDirectives.UsingAliasDirectiveNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IUsingNamespaceDirective CreateUsingNamespaceDirective()
@@ -884,7 +884,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ITypeParameterList CreateTypeParameterList()
         {
-            return factory<global::cp.TypeParameterListNode>(new global::cp.TypeParameterListNode());
+            return factory<global::TypeParameters.TypeParameterListNode>(new global::TypeParameters.TypeParameterListNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IAttributedTypeParameter CreateAttributedTypeParameter()
@@ -904,12 +904,12 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IClassPrimaryConstraint CreateClassPrimaryConstraint()
         {
-            return factory<global::ko.ClassPrimaryConstraintNode>(new global::ko.ClassPrimaryConstraintNode());
+            return factory<global::ConstraintModel.ClassPrimaryConstraintNode>(new global::ConstraintModel.ClassPrimaryConstraintNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IStructPrimaryConstraint CreateStructPrimaryConstraint()
         {
-            return factory<global::kk.StructPrimaryConstraintNode>(new global::kk.StructPrimaryConstraintNode());
+            return factory<global::ConstraintModel.StructPrimaryConstraintNode>(new global::ConstraintModel.StructPrimaryConstraintNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IConstructorConstraint CreateConstructorConstraint()
@@ -929,7 +929,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IFieldDeclaration CreateFieldDeclaration()
         {
-            return factory<global::co.FieldDeclaration>(new global::co.FieldDeclaration());
+            return factory<global::DeclarationModel.FieldDeclaration>(new global::DeclarationModel.FieldDeclaration());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IMethodDeclaration CreateMethodDeclaration()
@@ -949,12 +949,12 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IOperatorDeclaration CreateOperatorDeclaration()
         {
-            return factory<global::lb.OperatorDeclaration>(new global::lb.OperatorDeclaration());
+            return factory<global::OperatorDeclarations.OperatorDeclaration>(new global::OperatorDeclarations.OperatorDeclaration());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IConstructorDeclaration CreateConstructorDeclaration()
         {
-            return factory<global::jb.ConstructorDeclaration>(new global::jb.ConstructorDeclaration());
+            return factory<global::Constructors.ConstructorDeclaration>(new global::Constructors.ConstructorDeclaration());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IDestructorDeclaration CreateDestructorDeclaration()
@@ -979,24 +979,24 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IVoidReturnType CreateVoidReturnType()
         {
-            return factory<global::db.VoidReturnTypeNode>(new global::db.VoidReturnTypeNode());
+            return factory<global::MethodDeclarations.VoidReturnTypeNode>(new global::MethodDeclarations.VoidReturnTypeNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IMemberName CreateMemberName()
         {
-            return factory<global::kx.ExplicitInterfaceSpecifier>(new global::kx.ExplicitInterfaceSpecifier());
+            return factory<global::MemberNames.ExplicitInterfaceSpecifier>(new global::MemberNames.ExplicitInterfaceSpecifier());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IEmptyStatementListBody CreateEmptyStatementListBody()
         {
             // The empty statement built here comes from a different namespace than the one built
             // by CreateEmptyStatement. They are separate types with the same simple name.
-            return factory<global::r.EmptyStatement>(new global::r.EmptyStatement());
+            return factory<global::MethodDeclarations.EmptyStatement>(new global::MethodDeclarations.EmptyStatement());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IFormalParameterList CreateFormalParameterList()
         {
-            return factory<global::hk.FormalParameterList>(new global::hk.FormalParameterList());
+            return factory<global::Parameters.FormalParameterList>(new global::Parameters.FormalParameterList());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IFixedParameter CreateFixedParameter()
@@ -1016,7 +1016,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IGetAccessorDeclaration CreateGetAccessorDeclaration()
         {
-            return factory<global::fk.GetAccessorDeclaration>(new global::fk.GetAccessorDeclaration());
+            return factory<global::Syntax.Accessors.GetAccessorDeclaration>(new global::Syntax.Accessors.GetAccessorDeclaration());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ISetAccessorDeclaration CreateSetAccessorDeclaration()
@@ -1026,7 +1026,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IImplicitEventDeclaration CreateImplicitEventDeclaration()
         {
-            return factory<global::cq.EventFieldDeclaration>(new global::cq.EventFieldDeclaration());
+            return factory<global::SyntaxModel.Events.EventFieldDeclaration>(new global::SyntaxModel.Events.EventFieldDeclaration());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IExplicitEventDeclaration CreateExplicitEventDeclaration()
@@ -1036,7 +1036,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IEventAccessorDeclarations CreateEventAccessorDeclarations()
         {
-            return factory<global::dc.EventAccessorDeclarationsNode>(new global::dc.EventAccessorDeclarationsNode());
+            return factory<global::EventAccessorSyntax.EventAccessorDeclarationsNode>(new global::EventAccessorSyntax.EventAccessorDeclarationsNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IAddAccessorDeclaration CreateAddAccessorDeclaration()
@@ -1130,7 +1130,7 @@ namespace SharpRecognize
             // This event field type comes from a different namespace than the one built in
             // CreateImplicitEventDeclaration. The two are separate classes despite the shared
             // name.
-            return factory<global::ep.EventFieldDeclaration>(new global::ep.EventFieldDeclaration());
+            return factory<global::InterfaceDeclarations.EventFieldDeclaration>(new global::InterfaceDeclarations.EventFieldDeclaration());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IInterfaceIndexerDeclaration CreateInterfaceIndexerDeclaration()
@@ -1140,17 +1140,17 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IInterfaceAccessors CreateInterfaceAccessors()
         {
-            return factory<global::eo.AccessorBuilder>(new global::eo.AccessorBuilder());
+            return factory<global::InterfaceDeclarations.AccessorBuilder>(new global::InterfaceDeclarations.AccessorBuilder());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IEnumBase CreateEnumBase()
         {
-            return factory<global::lk.EnumBase>(new global::lk.EnumBase());
+            return factory<global::Declarations3.EnumBase>(new global::Declarations3.EnumBase());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IEnumBody CreateEnumBody()
         {
-            return factory<global::et.EnumBody>(new global::et.EnumBody());
+            return factory<global::Declarations3.EnumBody>(new global::Declarations3.EnumBody());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IEnumMemberDeclaration CreateEnumMemberDeclaration()
@@ -1160,7 +1160,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IGlobalAttributeSection CreateGlobalAttributeSection()
         {
-            return factory<global::el.GlobalAttributeSectionNode>(new global::el.GlobalAttributeSectionNode());
+            return factory<global::CodeModel.GlobalAttributes.GlobalAttributeSectionNode>(new global::CodeModel.GlobalAttributes.GlobalAttributeSectionNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IGlobalAttributeTargetSpecifier CreateGlobalAttributeTargetSpecifier()
@@ -1170,17 +1170,17 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IAttributeSection CreateAttributeSection()
         {
-            return factory<global::fo.AttributeSectionNode>(new global::fo.AttributeSectionNode());
+            return factory<global::Code.Attributes.AttributeSectionNode>(new global::Code.Attributes.AttributeSectionNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IAttributeTargetSpecifier CreateAttributeTargetSpecifier()
         {
-            return factory<global::eh.AttributeTargetNode>(new global::eh.AttributeTargetNode());
+            return factory<global::Code.Attributes.AttributeTargetNode>(new global::Code.Attributes.AttributeTargetNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IAttribute CreateAttribute()
         {
-            return factory<global::jx.AttributeNode>(new global::jx.AttributeNode());
+            return factory<global::Code.Attributes.AttributeNode>(new global::Code.Attributes.AttributeNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IAttributeArguments CreateAttributeArguments()
@@ -1190,7 +1190,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static INamedArgument CreateNamedArgument()
         {
-            return factory<global::hn.FieldInitializerNode>(new global::hn.FieldInitializerNode());
+            return factory<global::Code.Attributes.FieldInitializerNode>(new global::Code.Attributes.FieldInitializerNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IUnsafeStatement CreateUnsafeStatement()
@@ -1210,27 +1210,27 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IPointerMemberAccess CreatePointerMemberAccess()
         {
-            return factory<global::dr.PointerMemberAccessNode>(new global::dr.PointerMemberAccessNode());
+            return factory<global::Expressions.Unsafe.PointerMemberAccessNode>(new global::Expressions.Unsafe.PointerMemberAccessNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ISizeofExpression CreateSizeofExpression()
         {
-            return factory<global::hx.SizeofExpressionNode>(new global::hx.SizeofExpressionNode());
+            return factory<global::Expressions.Unsafe.SizeofExpressionNode>(new global::Expressions.Unsafe.SizeofExpressionNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IPointerIndirectionExpression CreatePointerIndirectionExpression()
         {
-            return factory<global::cn.PointerIndirectionExpressionNode>(new global::cn.PointerIndirectionExpressionNode());
+            return factory<global::Expressions.Unsafe.PointerIndirectionExpressionNode>(new global::Expressions.Unsafe.PointerIndirectionExpressionNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IAddressofExpression CreateAddressofExpression()
         {
-            return factory<global::go.AddressOfNode>(new global::go.AddressOfNode());
+            return factory<global::Expressions.Unsafe.AddressOfNode>(new global::Expressions.Unsafe.AddressOfNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IFixedStatement CreateFixedStatement()
         {
-            return factory<global::gs.FixedStatement>(new global::gs.FixedStatement());
+            return factory<global::Statements.Unsafe.FixedStatement>(new global::Statements.Unsafe.FixedStatement());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IFixedPointerDeclarator CreateFixedPointerDeclarator()
@@ -1240,7 +1240,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IFixedSizeBufferDeclaration CreateFixedSizeBufferDeclaration()
         {
-            return factory<global::fy.FixedFieldDeclaration>(new global::fy.FixedFieldDeclaration());
+            return factory<global::FixedBufferSyntax.FixedFieldDeclaration>(new global::FixedBufferSyntax.FixedFieldDeclaration());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IFixedSizeBufferDeclarator CreateFixedSizeBufferDeclarator()
@@ -1257,7 +1257,7 @@ namespace SharpRecognize
         /// state of every node the analysis tool receives.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private static T factory<T>(T t) where T : global::s.CodeModelNodeBase
+        private static T factory<T>(T t) where T : global::CodeModel.Nodes.CodeModelNodeBase
         {
             // The reset runs first, so the later setup steps always start from the node's reset
             // state rather than from whatever the constructor left.

@@ -1,6 +1,6 @@
 using System.Runtime.CompilerServices;
-using ee;
-using jj;
+using Tokens.Lists;
+using Tokens.Lists;
 
 namespace SharpRecognize
 {

@@ -11,7 +11,7 @@ namespace SharpRecognize {
 		public static ITokenList CreateTokenList() {
 			// Every call allocates a new list, so callers never share token state through this
 			// factory.
-			return new bq.TokenList();
+			return new Tokens.TokenList();
 		}
 		#endregion
 
@@ -29,7 +29,7 @@ namespace SharpRecognize {
 			int warningLevel, IEnumerable<int> ignoredWarnings) {
 			// Only forwards the four arguments in order; how the level, the ignored codes and the
 			// error promotion interact is decided by the reporter, not here.
-			return new gc.ErrorReporter(messageReceiver, warningsAreErrors, warningLevel, ignoredWarnings);
+			return new Reporting.ErrorReporter(messageReceiver, warningsAreErrors, warningLevel, ignoredWarnings);
 		}
 		#endregion
 
@@ -43,7 +43,7 @@ namespace SharpRecognize {
 		public static IScanner CreateScanner(IEnumerable<string> defines, IReporter reporter, LanguageVersion languageVersion) {
 			// The same reporter and language version are usually passed to CreateParser too, so
 			// scanner and parser log to one list and agree on the syntax.
-			return new ec.Scanner(defines, reporter, languageVersion);
+			return new Scanning.Scanner(defines, reporter, languageVersion);
 		}
 		#endregion
 
@@ -66,7 +66,7 @@ namespace SharpRecognize {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static IGeneratorOptions CreateGeneratorOptions() {
 			// Each call yields separate options, so changes to one instance do not reach others.
-			return new ji.GeneratorOptions2();
+			return new GeneratorOptions.GeneratorOptions2();
 		}
 		#endregion
 

@@ -1,7 +1,7 @@
-namespace ch
+namespace ShiftExpressions
 {
-    using cr;
-    using s;
+    using CodeModel.Expressions;
+    using CodeModel.Nodes;
     using SharpRecognize;
 
     internal class LeftShiftNode : CodeModelNodeBase, ICodeElement, IAndExpression, IAnonymousFunctionBody, IArgument, ICodeModelNode, ICodeModelNodeOwner, IConditionalAndExpression, IConditionalExpression, IConditionalOrExpression, IElementInitializer, IEqualityExpression, IExclusiveOrExpression, IExpression, IInclusiveOrExpression, IInitializerValue, ILocalVariableInitializer, INonAssignmentExpression, INullCoalescingExpression, IRelationalExpression, IResourceAcquisition, IShiftExpression, IShiftLeftExpression, ITokenOwner, IVariableInitializer

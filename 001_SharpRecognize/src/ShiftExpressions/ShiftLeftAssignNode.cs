@@ -1,8 +1,8 @@
-namespace cu
+namespace ShiftExpressions
 {
 	using SharpRecognize;
 
-	internal class ShiftLeftAssignNode : s.CodeModelNodeBase, IShiftLeftAssign
+	internal class ShiftLeftAssignNode : CodeModel.Nodes.CodeModelNodeBase, IShiftLeftAssign
 	{
 		private object _leftExpression;
 		private object _shiftLeftAssignToken;

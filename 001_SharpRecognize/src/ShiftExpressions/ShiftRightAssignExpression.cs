@@ -2,7 +2,7 @@ namespace ShiftExpressions
 {
 	using SharpRecognize;
 
-	internal class ShiftRightAssignExpression : s.CodeModelNodeBase, IShiftRightAssign
+	internal class ShiftRightAssignExpression : CodeModel.Nodes.CodeModelNodeBase, IShiftRightAssign
 	{
 		private object _leftExpression;
 		private object _shiftRightAssignToken;

@@ -1,4 +1,4 @@
-namespace iy
+namespace Statements
 {
 	using App.Tokens;
 	using SharpRecognize;
@@ -6,7 +6,7 @@ namespace iy
 	/// <summary>
 	/// Node for a checked block statement: "checked { ... }".
 	/// </summary>
-	internal class CheckedStatement : s.CodeModelNodeBase, ICheckedStatement, ICodeModelNode, ICodeModelNodeOwner, IEmbeddedStatement, IStatement, ITokenOwner
+	internal class CheckedStatement : CodeModel.Nodes.CodeModelNodeBase, ICheckedStatement, ICodeModelNode, ICodeModelNodeOwner, IEmbeddedStatement, IStatement, ITokenOwner
 	{
 		private IToken checkedToken;
 		private IBlock block;

@@ -1,4 +1,4 @@
-namespace ap
+namespace Statements
 {
 	using App.Tokens;
 	using SharpRecognize;
@@ -6,7 +6,7 @@ namespace ap
 	/// <summary>
 	/// Node for an empty statement: a lone semicolon.
 	/// </summary>
-	internal class EmptyStatement : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IEmbeddedStatement, IEmptyStatement, IStatement, ITokenOwner
+	internal class EmptyStatement : CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IEmbeddedStatement, IEmptyStatement, IStatement, ITokenOwner
 	{
 		private IToken semicolonToken;
 

@@ -1,4 +1,4 @@
-namespace ae
+namespace Statements
 {
 	using App.Tokens;
 	using SharpRecognize;
@@ -6,7 +6,7 @@ namespace ae
 	/// <summary>
 	/// Node for an expression statement: a statement expression and its semicolon.
 	/// </summary>
-	internal class ExpressionStatement : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IEmbeddedStatement, IExpressionStatement, IStatement, ITokenOwner
+	internal class ExpressionStatement : CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IEmbeddedStatement, IExpressionStatement, IStatement, ITokenOwner
 	{
 		private IStatementExpression expression;
 		private IToken semicolonToken;

@@ -1,4 +1,4 @@
-namespace kp
+namespace Statements
 {
 	using App.Tokens;
 	using SharpRecognize;
@@ -6,7 +6,7 @@ namespace kp
 	/// <summary>
 	/// Node for a labeled statement: "label: statement".
 	/// </summary>
-	internal class LabeledStatement : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, ILabeledStatement, IStatement, ITokenOwner
+	internal class LabeledStatement : CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, ILabeledStatement, IStatement, ITokenOwner
 	{
 		private IToken identifierToken;
 		private IToken colonToken;

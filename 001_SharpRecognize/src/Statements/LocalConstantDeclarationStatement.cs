@@ -1,7 +1,7 @@
 using App.Tokens;
 using SharpRecognize;
 using SharpRecognize.Implementation;
-using s;
+using CodeModel.Nodes;
 
 namespace Statements {
 	/// <summary>

@@ -1,4 +1,4 @@
-namespace e
+namespace Statements
 {
 	using App.Tokens;
 	using SharpRecognize;
@@ -6,7 +6,7 @@ namespace e
 	/// <summary>
 	/// Node for an unchecked block statement: "unchecked { ... }".
 	/// </summary>
-	internal class UncheckedStatement : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IEmbeddedStatement, IStatement, ITokenOwner, IUncheckedStatement
+	internal class UncheckedStatement : CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IEmbeddedStatement, IStatement, ITokenOwner, IUncheckedStatement
 	{
 		private IToken uncheckedToken;
 		private IBlock block;

@@ -2,7 +2,7 @@ using System;
 using System.Globalization;
 using System.Text;
 
-namespace fl
+namespace Tokens
 {
 	/// <summary>
 	/// Escape sequences of character and string literals (and of identifiers, which know only

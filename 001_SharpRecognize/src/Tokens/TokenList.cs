@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using SharpRecognize;
 
-namespace bq
+namespace Tokens
 {
 	/// <summary>
 	/// The tokens of one source text in order, trivia included, as the scanner made them.

@@ -4,9 +4,9 @@ using SharpRecognize.Implementation;
 using Visiting;
 using Tokens;
 using Syntax.Tokens;
-using s;
-using ee;
-using jj;
+using CodeModel.Nodes;
+using Tokens.Lists;
+using Tokens.Lists;
 
 namespace Traversal
 {

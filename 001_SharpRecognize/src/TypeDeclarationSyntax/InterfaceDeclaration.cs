@@ -2,8 +2,8 @@ namespace TypeDeclarationSyntax
 {
     using System.Runtime.CompilerServices;
     using Parsing2;
-    using ee;
-    using gb;
+    using Tokens.Lists;
+    using CodeModel.Declarations;
     using Documentation;
     using App.Tokens;
     using SharpRecognize;

@@ -4,13 +4,13 @@ using SharpRecognize;
 using SharpRecognize.Implementation;
 using App.Tokens;
 
-namespace io
+namespace TypeNameSyntax
 {
     /// <summary>
     /// Node for the type arguments of a generic name, such as &lt;int, string&gt;: the angle
     /// brackets and the comma-separated types between them.
     /// </summary>
-    internal class TypeArgumentListNode : s.CodeModelNodeBase,
+    internal class TypeArgumentListNode : CodeModel.Nodes.CodeModelNodeBase,
         ICodeModelNode,
         ICodeModelNodeOwner,
         ITokenOwner,

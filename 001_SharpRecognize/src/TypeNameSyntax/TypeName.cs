@@ -11,7 +11,7 @@ namespace TypeNameSyntax
     /// Node for a namespace or type name, either simple or qualified, such as A.B&lt;T&gt;. A
     /// qualified name holds its left part as Qualifier, then a dot token and the last identifier.
     /// </summary>
-    internal class TypeName : s.CodeModelNodeBase,
+    internal class TypeName : CodeModel.Nodes.CodeModelNodeBase,
         IClassType,
         ICodeModelNode,
         ICodeModelNodeOwner,

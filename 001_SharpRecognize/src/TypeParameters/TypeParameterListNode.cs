@@ -1,8 +1,8 @@
-using s;
+using CodeModel.Nodes;
 using SharpRecognize;
 using SharpRecognize.Implementation;
 
-namespace cp
+namespace TypeParameters
 {
 	/// <summary>
 	/// Node for the type parameter list of a generic declaration, such as "&lt;T, [A] U&gt;".

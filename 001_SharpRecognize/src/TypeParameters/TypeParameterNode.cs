@@ -1,6 +1,6 @@
-namespace dt
+namespace TypeParameters
 {
-    using s;
+    using CodeModel.Nodes;
     using App.Tokens;
 
     /// <summary>

@@ -1,8 +1,8 @@
 using SharpRecognize;
 using SharpRecognize.Implementation;
-using s;
+using CodeModel.Nodes;
 
-namespace hv {
+namespace UnaryExpressions {
 	/// <summary>
 	/// Node for "~operand". The operand is itself a unary expression, so "~~x" nests one not node
 	/// inside another.

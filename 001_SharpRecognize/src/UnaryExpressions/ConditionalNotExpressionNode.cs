@@ -1,6 +1,6 @@
 using SharpRecognize;
 using SharpRecognize.Implementation;
-using s;
+using CodeModel.Nodes;
 
 namespace UnaryExpressions {
 	/// <summary>

@@ -1,9 +1,9 @@
-namespace iu
+namespace UnaryExpressions
 {
     /// <summary>
     /// A prefix increment expression: the increment token followed by its unary operand.
     /// </summary>
-    internal class PreIncrementExpressionNode : global::s.CodeModelNodeBase, global::SharpRecognize.IPreIncrementExpression
+    internal class PreIncrementExpressionNode : global::CodeModel.Nodes.CodeModelNodeBase, global::SharpRecognize.IPreIncrementExpression
     {
         
         object incToken;

@@ -1,7 +1,7 @@
-namespace lw {
+namespace UnaryExpressions {
     using SharpRecognize;
     using SharpRecognize.Implementation;
-    using s;
+    using CodeModel.Nodes;
     
     
     /// <summary>Expression - Unary Expression - Unary Minus Expression</summary>

@@ -1,11 +1,11 @@
-namespace ki
+namespace UsingDirectives
 {
     using SharpRecognize;
 
     /// <summary>
     /// Node for a using alias directive such as "using Alias = Some.Name;".
     /// </summary>
-    internal class UsingAliasDirectiveNode : s.CodeModelNodeBase, df.IUsingNode, ICodeModelNode, ICodeModelNodeOwner, ITokenOwner, IUsingAliasDirective, IUsingDirective
+    internal class UsingAliasDirectiveNode : CodeModel.Nodes.CodeModelNodeBase, ExternAliasModel.IUsingNode, ICodeModelNode, ICodeModelNodeOwner, ITokenOwner, IUsingAliasDirective, IUsingDirective
     {
         private IToken usingToken;
         private IToken identifierToken;

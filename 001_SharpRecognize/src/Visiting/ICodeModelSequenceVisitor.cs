@@ -11,7 +11,7 @@ namespace Visiting
 	{
 		void Visit<T>(CodeModelNodes<T> nodes) where T : ICodeModelNode;
 		void Visit<T>(SeparatedCodeModelNodes<T> nodes) where T : ICodeModelNode;
-		void Visit(ee.CodeModelNodeList tokens);
-		void Visit(jj.SeparatedTokenList tokens);
+		void Visit(Tokens.Lists.CodeModelNodeList tokens);
+		void Visit(Tokens.Lists.SeparatedTokenList tokens);
 	}
 }

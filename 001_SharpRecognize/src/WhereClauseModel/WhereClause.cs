@@ -2,7 +2,7 @@ namespace WhereClauseModel
 {
     using SharpRecognize;
 
-    internal class WhereClause : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IQueryBodyClause, ITokenOwner, IWhereClause
+    internal class WhereClause : CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IQueryBodyClause, ITokenOwner, IWhereClause
     {
         private IToken whereToken;
         private IExpression expression;

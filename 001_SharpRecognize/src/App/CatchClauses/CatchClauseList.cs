@@ -7,7 +7,7 @@ namespace App.CatchClauses
 	/// The catch clauses of a try statement: the specific (typed) clauses, then at most one
 	/// general clause.
 	/// </summary>
-	internal class CatchClauseList : s.CodeModelNodeBase, ICatchClauses, ICodeModelNode
+	internal class CatchClauseList : global::CodeModel.Nodes.CodeModelNodeBase, ICatchClauses, ICodeModelNode
 	{
 		private CodeModelNodes<ISpecificCatchClause> specificCatchClauses;
 		private IGeneralCatchClause generalCatchClause;

@@ -7,7 +7,7 @@ namespace App.ConstantDeclarations
 	/// <summary>
 	/// Node for a local constant declaration without its semicolon: "const type declarators".
 	/// </summary>
-	internal class LocalConstantDeclaration : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, ILocalConstantDeclaration, ITokenOwner
+	internal class LocalConstantDeclaration : global::CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, ILocalConstantDeclaration, ITokenOwner
 	{
 		private IToken constToken;
 		private IType type;

@@ -29,60 +29,60 @@ namespace App.Syntax
 		/// The alias qualified type name alias::identifier with its type arguments.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetGenericAliasQualifier(object node, object value) { ((global::ad.GenericAliasQualifiedName)node).QualifierToken = (SharpRecognize.IToken)value; }
+		internal static void SetGenericAliasQualifier(object node, object value) { ((global::App.Syntax.Names.GenericAliasQualifiedName)node).QualifierToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetGenericAliasDoubleColon(object node, object value) { ((global::ad.GenericAliasQualifiedName)node).DoubleColonToken = (SharpRecognize.IToken)value; }
+		internal static void SetGenericAliasDoubleColon(object node, object value) { ((global::App.Syntax.Names.GenericAliasQualifiedName)node).DoubleColonToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetGenericAliasIdentifier(object node, object value) { ((global::ad.GenericAliasQualifiedName)node).IdentifierToken = (SharpRecognize.IToken)value; }
+		internal static void SetGenericAliasIdentifier(object node, object value) { ((global::App.Syntax.Names.GenericAliasQualifiedName)node).IdentifierToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetGenericAliasTypeArguments(object node, object value) { ((global::ad.GenericAliasQualifiedName)node).TypeArgumentList = (SharpRecognize.ITypeArgumentList)value; }
+		internal static void SetGenericAliasTypeArguments(object node, object value) { ((global::App.Syntax.Names.GenericAliasQualifiedName)node).TypeArgumentList = (SharpRecognize.ITypeArgumentList)value; }
 		/// <summary>
 		/// The type argument list: the angle brackets (LeftAngle, RightAngle) and the types between them.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetTypeArgumentListLeftAngle(object node, object value) { ((global::io.TypeArgumentListNode)node).LeftAngleToken = (SharpRecognize.IToken)value; }
+		internal static void SetTypeArgumentListLeftAngle(object node, object value) { ((global::TypeNameSyntax.TypeArgumentListNode)node).LeftAngleToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetTypeArgumentListTypes(object node, object value) { ((global::io.TypeArgumentListNode)node).TypeArguments = (SharpRecognize.ISeparatedCodeModelNodes<SharpRecognize.IType>)value; }
+		internal static void SetTypeArgumentListTypes(object node, object value) { ((global::TypeNameSyntax.TypeArgumentListNode)node).TypeArguments = (SharpRecognize.ISeparatedCodeModelNodes<SharpRecognize.IType>)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetTypeArgumentListRightAngle(object node, object value) { ((global::io.TypeArgumentListNode)node).RightAngleToken = (SharpRecognize.IToken)value; }
+		internal static void SetTypeArgumentListRightAngle(object node, object value) { ((global::TypeNameSyntax.TypeArgumentListNode)node).RightAngleToken = (SharpRecognize.IToken)value; }
 		/// <summary>
 		/// The predefined types, one keyword token each.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetBoolTypeToken(object node, object value) { ((global::fz.BoolNode)node).BoolToken = (SharpRecognize.IToken)value; }
+		internal static void SetBoolTypeToken(object node, object value) { ((global::PredefinedTypes.BoolNode)node).BoolToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetDecimalTypeToken(object node, object value) { ((global::ac.DecimalNode)node).DecimalToken = (SharpRecognize.IToken)value; }
+		internal static void SetDecimalTypeToken(object node, object value) { ((global::PredefinedTypes.DecimalNode)node).DecimalToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetSbyteTypeToken(object node, object value) { ((global::cl.SbyteNode)node).SbyteToken = (SharpRecognize.IToken)value; }
+		internal static void SetSbyteTypeToken(object node, object value) { ((global::PredefinedTypes.SbyteNode)node).SbyteToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetByteTypeToken(object node, object value) { ((global::cg.ByteNode)node).ByteToken = (SharpRecognize.IToken)value; }
+		internal static void SetByteTypeToken(object node, object value) { ((global::PredefinedTypes.ByteNode)node).ByteToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetShortTypeToken(object node, object value) { ((global::eb.ShortNode)node).ShortToken = (SharpRecognize.IToken)value; }
+		internal static void SetShortTypeToken(object node, object value) { ((global::PredefinedTypes.ShortNode)node).ShortToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetUshortTypeToken(object node, object value) { ((global::kv.UshortNode)node).UshortToken = (SharpRecognize.IToken)value; }
+		internal static void SetUshortTypeToken(object node, object value) { ((global::PredefinedTypes.UshortNode)node).UshortToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetIntTypeToken(object node, object value) { ((global::dp.IntNode)node).IntToken = (SharpRecognize.IToken)value; }
+		internal static void SetIntTypeToken(object node, object value) { ((global::PredefinedTypes.IntNode)node).IntToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetUintTypeToken(object node, object value) { ((global::jc.UintNode)node).UintToken = (SharpRecognize.IToken)value; }
+		internal static void SetUintTypeToken(object node, object value) { ((global::PredefinedTypes.UintNode)node).UintToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetLongTypeToken(object node, object value) { ((global::ht.LongNode)node).LongToken = (SharpRecognize.IToken)value; }
+		internal static void SetLongTypeToken(object node, object value) { ((global::PredefinedTypes.LongNode)node).LongToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetUlongTypeToken(object node, object value) { ((global::jw.UlongNode)node).UlongToken = (SharpRecognize.IToken)value; }
+		internal static void SetUlongTypeToken(object node, object value) { ((global::PredefinedTypes.UlongNode)node).UlongToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetCharTypeToken(object node, object value) { ((global::kl.CharNode)node).CharToken = (SharpRecognize.IToken)value; }
+		internal static void SetCharTypeToken(object node, object value) { ((global::PredefinedTypes.CharNode)node).CharToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetFloatTypeToken(object node, object value) { ((global::jl.FloatNode)node).FloatToken = (SharpRecognize.IToken)value; }
+		internal static void SetFloatTypeToken(object node, object value) { ((global::PredefinedTypes.FloatNode)node).FloatToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetDoubleTypeToken(object node, object value) { ((global::ir.DoubleNode)node).DoubleToken = (SharpRecognize.IToken)value; }
+		internal static void SetDoubleTypeToken(object node, object value) { ((global::PredefinedTypes.DoubleNode)node).DoubleToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetObjectTypeToken(object node, object value) { ((global::b.ObjectNode)node).ObjectToken = (SharpRecognize.IToken)value; }
+		internal static void SetObjectTypeToken(object node, object value) { ((global::PredefinedTypes.ObjectNode)node).ObjectToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetStringTypeToken(object node, object value) { ((global::fp.StringNode)node).StringToken = (SharpRecognize.IToken)value; }
+		internal static void SetStringTypeToken(object node, object value) { ((global::PredefinedTypes.StringNode)node).StringToken = (SharpRecognize.IToken)value; }
 		/// <summary>
 		/// The void keyword read as a predefined type (member access on void, typeof(void)).
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetVoidNodeToken(object node, object value) { ((global::ab.NodeBuilder)node).VoidToken = (SharpRecognize.IToken)value; }
+		internal static void SetVoidNodeToken(object node, object value) { ((global::PredefinedTypes.NodeBuilder)node).VoidToken = (SharpRecognize.IToken)value; }
 		/// <summary>
 		/// The nullable type: the underlying type and the ? retyped as Nullable.
 		/// </summary>
@@ -119,13 +119,13 @@ namespace App.Syntax
 		/// A literal: true, false, null, a number, a character or a string.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetLiteralToken(object node, object value) { ((global::gn.LiteralExpression)node).LiteralToken = (SharpRecognize.IToken)value; }
+		internal static void SetLiteralToken(object node, object value) { ((global::Literals.LiteralExpression)node).LiteralToken = (SharpRecognize.IToken)value; }
 		/// <summary>
 		/// A simple name takes its identifier through SetIdentifierDeclaratorToken; this sets its type
 		/// arguments.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetSimpleNameTypeArguments(object node, object value) { ((global::ld.IdentifierDeclaratorNode)node).TypeArgumentList = (SharpRecognize.ITypeArgumentList)value; }
+		internal static void SetSimpleNameTypeArguments(object node, object value) { ((global::Expressions.SimpleNames.IdentifierDeclaratorNode)node).TypeArgumentList = (SharpRecognize.ITypeArgumentList)value; }
 		/// <summary>
 		/// A parenthesis and the expression after it, held until the closing parenthesis tells whether
 		/// they make a parenthesized expression or a cast.
@@ -164,7 +164,7 @@ namespace App.Syntax
 		/// reports a member access on void.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void BindPredefinedMemberType(object node, object typeNode, object errorReporter) { ((global::CodeModel4.PredefinedTypeMemberAccess)node).BindPredefinedTypeToken((global::PredefinedTypes.IPredefinedTypeNode)typeNode, (gc.ErrorReporter)errorReporter); }
+		internal static void BindPredefinedMemberType(object node, object typeNode, object errorReporter) { ((global::CodeModel4.PredefinedTypeMemberAccess)node).BindPredefinedTypeToken((global::PredefinedTypes.IPredefinedTypeNode)typeNode, (Reporting.ErrorReporter)errorReporter); }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static void SetPredefinedMemberDot(object node, object value) { ((global::CodeModel4.PredefinedTypeMemberAccess)node).DotToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -175,11 +175,11 @@ namespace App.Syntax
 		/// The alias qualified name alias::identifier in an expression.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetAliasMemberQualifier(object node, object value) { ((global::eq.AliasQualifiedName)node).QualifierToken = (SharpRecognize.IToken)value; }
+		internal static void SetAliasMemberQualifier(object node, object value) { ((global::MemberAccessSyntax.AliasQualifiedName)node).QualifierToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetAliasMemberDoubleColon(object node, object value) { ((global::eq.AliasQualifiedName)node).DoubleColonToken = (SharpRecognize.IToken)value; }
+		internal static void SetAliasMemberDoubleColon(object node, object value) { ((global::MemberAccessSyntax.AliasQualifiedName)node).DoubleColonToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetAliasMemberIdentifier(object node, object value) { ((global::eq.AliasQualifiedName)node).IdentifierToken = (SharpRecognize.IToken)value; }
+		internal static void SetAliasMemberIdentifier(object node, object value) { ((global::MemberAccessSyntax.AliasQualifiedName)node).IdentifierToken = (SharpRecognize.IToken)value; }
 		/// <summary>
 		/// The invocation: the expression and the arguments between parentheses.
 		/// </summary>
@@ -199,25 +199,25 @@ namespace App.Syntax
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static void SetRefArgumentVariable(object node, object value) { ((global::App.Syntax.References.RefArgumentNode)node).VariableReference = (SharpRecognize.IExpression)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetOutArgumentToken(object node, object value) { ((global::jt.OutArgument)node).OutToken = (SharpRecognize.IToken)value; }
+		internal static void SetOutArgumentToken(object node, object value) { ((global::App.Syntax.References.OutArgument)node).OutToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetOutArgumentVariable(object node, object value) { ((global::jt.OutArgument)node).VariableReference = (SharpRecognize.IExpression)value; }
+		internal static void SetOutArgumentVariable(object node, object value) { ((global::App.Syntax.References.OutArgument)node).VariableReference = (SharpRecognize.IExpression)value; }
 		/// <summary>
 		/// The element access e[expressions].
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetElementAccessTarget(object node, object value) { ((global::cc.ElementAccessExpression)node).Expression = (SharpRecognize.IPrimaryNoArrayCreationExpression)value; }
+		internal static void SetElementAccessTarget(object node, object value) { ((global::Expressions.ElementAccess.ElementAccessExpression)node).Expression = (SharpRecognize.IPrimaryNoArrayCreationExpression)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetElementAccessOpenBracket(object node, object value) { ((global::cc.ElementAccessExpression)node).LeftBracketToken = (SharpRecognize.IToken)value; }
+		internal static void SetElementAccessOpenBracket(object node, object value) { ((global::Expressions.ElementAccess.ElementAccessExpression)node).LeftBracketToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetElementAccessExpressions(object node, object value) { ((global::cc.ElementAccessExpression)node).ExpressionList = (SharpRecognize.ISeparatedCodeModelNodes<SharpRecognize.IExpression>)value; }
+		internal static void SetElementAccessExpressions(object node, object value) { ((global::Expressions.ElementAccess.ElementAccessExpression)node).ExpressionList = (SharpRecognize.ISeparatedCodeModelNodes<SharpRecognize.IExpression>)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetElementAccessCloseBracket(object node, object value) { ((global::cc.ElementAccessExpression)node).RightBracketToken = (SharpRecognize.IToken)value; }
+		internal static void SetElementAccessCloseBracket(object node, object value) { ((global::Expressions.ElementAccess.ElementAccessExpression)node).RightBracketToken = (SharpRecognize.IToken)value; }
 		/// <summary>
 		/// this, base.identifier and base[expressions].
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetThisToken(object node, object value) { ((global::cw.ThisAccessNode)node).ThisToken = (SharpRecognize.IToken)value; }
+		internal static void SetThisToken(object node, object value) { ((global::Expressions.ThisAccess.ThisAccessNode)node).ThisToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static void SetBaseMemberBase(object node, object value) { ((global::BaseAccessSyntax.BaseAccessExpression)node).BaseToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -227,13 +227,13 @@ namespace App.Syntax
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static void SetBaseMemberTypeArguments(object node, object value) { ((global::BaseAccessSyntax.BaseAccessExpression)node).TypeArgumentList = (SharpRecognize.ITypeArgumentList)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetBaseElementBase(object node, object value) { ((global::he.BaseElementAccessExpression)node).BaseToken = (SharpRecognize.IToken)value; }
+		internal static void SetBaseElementBase(object node, object value) { ((global::BaseAccessSyntax.BaseElementAccessExpression)node).BaseToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetBaseElementLeftBracket(object node, object value) { ((global::he.BaseElementAccessExpression)node).LeftBracketToken = (SharpRecognize.IToken)value; }
+		internal static void SetBaseElementLeftBracket(object node, object value) { ((global::BaseAccessSyntax.BaseElementAccessExpression)node).LeftBracketToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetBaseElementExpressions(object node, object value) { ((global::he.BaseElementAccessExpression)node).ExpressionList = (SharpRecognize.ISeparatedCodeModelNodes<SharpRecognize.IExpression>)value; }
+		internal static void SetBaseElementExpressions(object node, object value) { ((global::BaseAccessSyntax.BaseElementAccessExpression)node).ExpressionList = (SharpRecognize.ISeparatedCodeModelNodes<SharpRecognize.IExpression>)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetBaseElementRightBracket(object node, object value) { ((global::he.BaseElementAccessExpression)node).RightBracketToken = (SharpRecognize.IToken)value; }
+		internal static void SetBaseElementRightBracket(object node, object value) { ((global::BaseAccessSyntax.BaseElementAccessExpression)node).RightBracketToken = (SharpRecognize.IToken)value; }
 		/// <summary>
 		/// The postfix increment and decrement.
 		/// </summary>
@@ -281,13 +281,13 @@ namespace App.Syntax
 		/// The collection initializer { element, { expressions }, ... } and the empty initializer { }.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetCollectionInitializerLeftBrace(object node, object value) { ((global::la.ArrayInitializer)node).LeftBraceToken = (SharpRecognize.IToken)value; }
+		internal static void SetCollectionInitializerLeftBrace(object node, object value) { ((global::Initializers.ArrayInitializer)node).LeftBraceToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetCollectionInitializerElements(object node, object value) { ((global::la.ArrayInitializer)node).ElementInitializerList = (SharpRecognize.ISeparatedCodeModelNodes<SharpRecognize.IElementInitializer>)value; }
+		internal static void SetCollectionInitializerElements(object node, object value) { ((global::Initializers.ArrayInitializer)node).ElementInitializerList = (SharpRecognize.ISeparatedCodeModelNodes<SharpRecognize.IElementInitializer>)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetCollectionInitializerComma(object node, object value) { ((global::la.ArrayInitializer)node).CommaToken = (SharpRecognize.IToken)value; }
+		internal static void SetCollectionInitializerComma(object node, object value) { ((global::Initializers.ArrayInitializer)node).CommaToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetCollectionInitializerRightBrace(object node, object value) { ((global::la.ArrayInitializer)node).RightBraceToken = (SharpRecognize.IToken)value; }
+		internal static void SetCollectionInitializerRightBrace(object node, object value) { ((global::Initializers.ArrayInitializer)node).RightBraceToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static void SetNestedElementLeftBrace(object node, object value) { ((global::Initializers.CollectionInitializer)node).LeftBraceToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -324,18 +324,18 @@ namespace App.Syntax
 		/// The variable initializers of an array initializer.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetInitializerListItems(object node, object value) { ((global::bz.ArrayInitializerNode)node).InitializerList = (SharpRecognize.ISeparatedCodeModelNodes<SharpRecognize.IVariableInitializer>)value; }
+		internal static void SetInitializerListItems(object node, object value) { ((global::Initializers.ArrayInitializerNode)node).InitializerList = (SharpRecognize.ISeparatedCodeModelNodes<SharpRecognize.IVariableInitializer>)value; }
 		/// <summary>
 		/// The parameters of a parenthesized implicitly typed lambda signature.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetImplicitSignatureParameters(object node, object value) { ((global::bj.ParenthesizedImplicitAnonymousFunctionSignatureNode)node).ParameterList = (SharpRecognize.ISeparatedCodeModelNodes<SharpRecognize.IImplicitAnonymousFunctionParameter>)value; }
+		internal static void SetImplicitSignatureParameters(object node, object value) { ((global::CodeModel.AnonymousSignatures.ParenthesizedImplicitAnonymousFunctionSignatureNode)node).ParameterList = (SharpRecognize.ISeparatedCodeModelNodes<SharpRecognize.IImplicitAnonymousFunctionParameter>)value; }
 		/// <summary>
 		/// The parameters of an explicitly typed lambda signature; an implicit one among them is
 		/// reported (CS0748).
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetExplicitSignatureParameters(object node, object parameters, object errorReporter) { ((global::CodeModel.AnonymousSignatures.ExplicitAnonymousFunctionSignature)node).SetParameters((SharpRecognize.ISeparatedCodeModelNodes<global::CodeModel.AnonymousParameters.AnonymousFunctionParameter>)parameters, (gc.ErrorReporter)errorReporter); }
+		internal static void SetExplicitSignatureParameters(object node, object parameters, object errorReporter) { ((global::CodeModel.AnonymousSignatures.ExplicitAnonymousFunctionSignature)node).SetParameters((SharpRecognize.ISeparatedCodeModelNodes<global::CodeModel.AnonymousParameters.AnonymousFunctionParameter>)parameters, (Reporting.ErrorReporter)errorReporter); }
 		/// <summary>
 		/// The clauses of a query body before its select or group clause, and the orderings of an
 		/// orderby clause.
@@ -343,6 +343,6 @@ namespace App.Syntax
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static void SetQueryBodyClauseList(object node, object value) { ((global::Syntax.QueryBody.QueryBody2)node).QueryBodyClauses = (SharpRecognize.ICodeModelNodes<SharpRecognize.IQueryBodyClause>)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetOrderByOrderings(object node, object value) { ((global::km.OrderByClause)node).Orderings = (SharpRecognize.ISeparatedCodeModelNodes<SharpRecognize.IOrdering>)value; }
+		internal static void SetOrderByOrderings(object node, object value) { ((global::Clauses.OrderByClause)node).Orderings = (SharpRecognize.ISeparatedCodeModelNodes<SharpRecognize.IOrdering>)value; }
 	}
 }

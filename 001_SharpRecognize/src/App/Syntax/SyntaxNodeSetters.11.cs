@@ -80,13 +80,13 @@ namespace App.Syntax
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetTypeParameterListLeftAngleToken(object node, object value)
         {
-            ((global::cp.TypeParameterListNode)(node)).LeftAngleToken = ((IToken)(value));
+            ((global::TypeParameters.TypeParameterListNode)(node)).LeftAngleToken = ((IToken)(value));
         }
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetTypeParameterListRightAngleToken(object node, object value)
         {
-            ((global::cp.TypeParameterListNode)(node)).RightAngleToken = ((IToken)(value));
+            ((global::TypeParameters.TypeParameterListNode)(node)).RightAngleToken = ((IToken)(value));
         }
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -98,19 +98,19 @@ namespace App.Syntax
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetTypeParameterIdentifierToken(object node, object value)
         {
-            ((global::dt.TypeParameterNode)(node)).IdentifierToken = ((IToken)(value));
+            ((global::TypeParameters.TypeParameterNode)(node)).IdentifierToken = ((IToken)(value));
         }
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetMemberNameDotToken(object node, object value)
         {
-            ((global::kx.ExplicitInterfaceSpecifier)(node)).DotToken = ((IToken)(value));
+            ((global::MemberNames.ExplicitInterfaceSpecifier)(node)).DotToken = ((IToken)(value));
         }
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetMemberNameIdentifierToken(object node, object value)
         {
-            ((global::kx.ExplicitInterfaceSpecifier)(node)).IdentifierToken = ((IToken)(value));
+            ((global::MemberNames.ExplicitInterfaceSpecifier)(node)).IdentifierToken = ((IToken)(value));
         }
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)]

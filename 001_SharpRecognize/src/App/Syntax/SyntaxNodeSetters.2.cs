@@ -15,11 +15,11 @@ namespace App.Syntax
 		{
 			if (code < 260 || code > 361)
 			{
-				((gc.ErrorReporter)diagnostics).ReportTokenError(1001, token, (string)LoadResourceIlw(), new object[0]);
+				((Reporting.ErrorReporter)diagnostics).ReportTokenError(1001, token, (string)LoadResourceIlw(), new object[0]);
 			}
 			else
 			{
-				((gc.ErrorReporter)diagnostics).ReportTokenError(1041, token, (string)LoadResourceInd(), new object[] { ToLowerString(((object[])SharedLock)[code]) });
+				((Reporting.ErrorReporter)diagnostics).ReportTokenError(1041, token, (string)LoadResourceInd(), new object[] { ToLowerString(((object[])SharedLock)[code]) });
 			}
 		}
 
@@ -28,11 +28,11 @@ namespace App.Syntax
 		{
 			if (!(expression is IInvocationExpression))
 			{
-				((gc.ErrorReporter)diagnostics).ReportExpressionError(201, expression, (string)LoadResourceIkt(), new object[0]);
+				((Reporting.ErrorReporter)diagnostics).ReportExpressionError(201, expression, (string)LoadResourceIkt(), new object[0]);
 			}
 			else
 			{
-				((gc.ErrorReporter)diagnostics).ReportExpressionError(1002, expression, (string)LoadResourceIlx(), new object[0]);
+				((Reporting.ErrorReporter)diagnostics).ReportExpressionError(1002, expression, (string)LoadResourceIlx(), new object[0]);
 			}
 		}
 
@@ -91,7 +91,7 @@ namespace App.Syntax
 				return (IToken)InvokeTokenOperation(input, token, TokenType.AttributeTargetReturn);
 			}
 
-			((gc.ErrorReporter)diagnostics).ReportWarning(658, 1, token, (string)LoadResourceIox(), new object[] { GetTokenText(token) });
+			((Reporting.ErrorReporter)diagnostics).ReportWarning(658, 1, token, (string)LoadResourceIox(), new object[] { GetTokenText(token) });
 			return token;
 		}
 
@@ -201,11 +201,11 @@ namespace App.Syntax
 			{
 				type = (IType)ResolveMemberInContext(expression, diagnostics);
 			}
-			else if (expression is eq.AliasQualifiedName)
+			else if (expression is MemberAccessSyntax.AliasQualifiedName)
 			{
 				type = (IType)ResolveSymbolInContext(expression, diagnostics);
 			}
-			else if (expression is ld.IdentifierDeclaratorNode)
+			else if (expression is Expressions.SimpleNames.IdentifierDeclaratorNode)
 			{
 				type = (IType)ResolveNodeInContext(expression, diagnostics);
 			}

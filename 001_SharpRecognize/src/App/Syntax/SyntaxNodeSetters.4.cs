@@ -30,17 +30,17 @@ namespace App.Syntax
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetFieldModifierTokens2(object target, object value)
         {
-            ((global::co.FieldDeclaration)target).ModifierTokens = (SharpRecognize.ITokens)value;
+            ((global::DeclarationModel.FieldDeclaration)target).ModifierTokens = (SharpRecognize.ITokens)value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetFieldType2(object target, object value)
         {
-            ((global::co.FieldDeclaration)target).Type = (SharpRecognize.IType)value;
+            ((global::DeclarationModel.FieldDeclaration)target).Type = (SharpRecognize.IType)value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetFieldSemicolon(object target, object value)
         {
-            ((global::co.FieldDeclaration)target).SemicolonToken = (SharpRecognize.IToken)value;
+            ((global::DeclarationModel.FieldDeclaration)target).SemicolonToken = (SharpRecognize.IToken)value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object GetResourceObjectB()
@@ -50,7 +50,7 @@ namespace App.Syntax
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetFixedFieldModifierTokens(object target, object value)
         {
-            ((global::fy.FixedFieldDeclaration)target).ModifierTokens = (SharpRecognize.ITokens)value;
+            ((global::FixedBufferSyntax.FixedFieldDeclaration)target).ModifierTokens = (SharpRecognize.ITokens)value;
         }
         /// <summary>
         /// Stores the fixed keyword token. The other fixed-field setters fill the modifiers, type
@@ -59,17 +59,17 @@ namespace App.Syntax
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetFixedFieldToken(object target, object value)
         {
-            ((global::fy.FixedFieldDeclaration)target).FixedToken = (SharpRecognize.IToken)value;
+            ((global::FixedBufferSyntax.FixedFieldDeclaration)target).FixedToken = (SharpRecognize.IToken)value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetFixedFieldType(object target, object value)
         {
-            ((global::fy.FixedFieldDeclaration)target).Type = (SharpRecognize.IType)value;
+            ((global::FixedBufferSyntax.FixedFieldDeclaration)target).Type = (SharpRecognize.IType)value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetFixedFieldSemicolon(object target, object value)
         {
-            ((global::fy.FixedFieldDeclaration)target).SemicolonToken = (SharpRecognize.IToken)value;
+            ((global::FixedBufferSyntax.FixedFieldDeclaration)target).SemicolonToken = (SharpRecognize.IToken)value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object GetResourceObjectC()
@@ -224,7 +224,7 @@ namespace App.Syntax
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetVoidTypeToken(object target, object value)
         {
-            ((global::db.VoidReturnTypeNode)target).VoidToken = (SharpRecognize.IToken)value;
+            ((global::MethodDeclarations.VoidReturnTypeNode)target).VoidToken = (SharpRecognize.IToken)value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetMethodHeaderPartialToken(object target, object value)
@@ -256,7 +256,7 @@ namespace App.Syntax
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetEmptyStatementSemicolon(object target, object value)
         {
-            ((global::r.EmptyStatement)target).SemicolonToken = (SharpRecognize.IToken)value;
+            ((global::MethodDeclarations.EmptyStatement)target).SemicolonToken = (SharpRecognize.IToken)value;
         }
         /// <summary>
         /// Stores a single comma token on the list, not one per separator.
@@ -264,7 +264,7 @@ namespace App.Syntax
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetParameterListComma(object target, object value)
         {
-            ((global::hk.FormalParameterList)target).CommaToken = (SharpRecognize.IToken)value;
+            ((global::Parameters.FormalParameterList)target).CommaToken = (SharpRecognize.IToken)value;
         }
         /// <summary>
         /// Stores the trailing params array separately from the comma token that goes before it.
@@ -272,7 +272,7 @@ namespace App.Syntax
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetParameterListArray(object target, object value)
         {
-            ((global::hk.FormalParameterList)target).ParameterArray = (SharpRecognize.IParameterArray)value;
+            ((global::Parameters.FormalParameterList)target).ParameterArray = (SharpRecognize.IParameterArray)value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object GetResourceObjectJ()
@@ -411,7 +411,7 @@ namespace App.Syntax
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetWriterEwzFlag(object target, bool value)
         {
-            ((global::jv.CodeNodeAdapter)target).ewz(value);
+            ((global::Parsing.CodeNodeAdapter)target).ewz(value);
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetPropertyModifierTokens(object target, object value)
@@ -431,7 +431,7 @@ namespace App.Syntax
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetPropertyExplicitBase(object target, object value, object errorReporter)
         {
-            ((global::PropertyModel.PropertyDeclaration)target).ValidateTypeName((SharpRecognize.INamespaceOrTypeName)value, (global::gc.ErrorReporter)errorReporter);
+            ((global::PropertyModel.PropertyDeclaration)target).ValidateTypeName((SharpRecognize.INamespaceOrTypeName)value, (global::Reporting.ErrorReporter)errorReporter);
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetPropertyLeftBrace(object target, object value)
@@ -500,17 +500,17 @@ namespace App.Syntax
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetGetAccessorModifierTokens(object target, object value)
         {
-            ((global::fk.GetAccessorDeclaration)target).ModifierTokens = (SharpRecognize.ITokens)value;
+            ((global::Syntax.Accessors.GetAccessorDeclaration)target).ModifierTokens = (SharpRecognize.ITokens)value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetGetAccessorToken(object target, object value)
         {
-            ((global::fk.GetAccessorDeclaration)target).GetToken = (SharpRecognize.IToken)value;
+            ((global::Syntax.Accessors.GetAccessorDeclaration)target).GetToken = (SharpRecognize.IToken)value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetGetAccessorBody(object target, object value)
         {
-            ((global::fk.GetAccessorDeclaration)target).Body = (SharpRecognize.IStatementListBody)value;
+            ((global::Syntax.Accessors.GetAccessorDeclaration)target).Body = (SharpRecognize.IStatementListBody)value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetSetAccessorModifierTokens(object target, object value)
@@ -591,7 +591,7 @@ namespace App.Syntax
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static int CountNodes(object list)
         {
-            return ((global::ee.CodeModelNodeList)list).Count;
+            return ((global::Tokens.Lists.CodeModelNodeList)list).Count;
         }
         /// <summary>
         /// Indexes the concrete CodeModelNodeList. Which indexes are valid, and what happens
@@ -600,7 +600,7 @@ namespace App.Syntax
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object GetNodeAt(object list, int index)
         {
-            return ((global::ee.CodeModelNodeList)list)[index];
+            return ((global::Tokens.Lists.CodeModelNodeList)list)[index];
         }
         /// <summary>
         /// Only forwards to ModifierHelper.ValidateModifiers. This helper adds no checks of its
@@ -612,7 +612,7 @@ namespace App.Syntax
         {
             // The error reporter and token are cast before the call, so a wrong type for either
             // fails here rather than inside the validator.
-            global::Parsing2.ModifierHelper.ValidateModifiers((global::ee.CodeModelNodeList)list, modifiers, (global::gc.ErrorReporter)errorReporter, (SharpRecognize.IToken)token);
+            global::Parsing2.ModifierHelper.ValidateModifiers((global::Tokens.Lists.CodeModelNodeList)list, modifiers, (global::Reporting.ErrorReporter)errorReporter, (SharpRecognize.IToken)token);
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object GetResourceObjectZ()
@@ -700,7 +700,7 @@ namespace App.Syntax
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void AddIndexerAccessors(object target, object accessors, object errorReporter, object name)
         {
-            ((global::PropertyDeclarations.InterfacePropertyNode)target).BuildAccessorDeclarations((SharpRecognize.IAccessorDeclarations)accessors, (global::gc.ErrorReporter)errorReporter, (string)name);
+            ((global::PropertyDeclarations.InterfacePropertyNode)target).BuildAccessorDeclarations((SharpRecognize.IAccessorDeclarations)accessors, (global::Reporting.ErrorReporter)errorReporter, (string)name);
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetIndexerRightBrace(object target, object value)
@@ -710,27 +710,27 @@ namespace App.Syntax
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetEventNewToken(object target, object value)
         {
-            ((global::ep.EventFieldDeclaration)target).NewToken = (SharpRecognize.IToken)value;
+            ((global::InterfaceDeclarations.EventFieldDeclaration)target).NewToken = (SharpRecognize.IToken)value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetEventKeywordToken(object target, object value)
         {
-            ((global::ep.EventFieldDeclaration)target).EventToken = (SharpRecognize.IToken)value;
+            ((global::InterfaceDeclarations.EventFieldDeclaration)target).EventToken = (SharpRecognize.IToken)value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetInterfaceEventType(object target, object value)
         {
-            ((global::ep.EventFieldDeclaration)target).Type = (SharpRecognize.IType)value;
+            ((global::InterfaceDeclarations.EventFieldDeclaration)target).Type = (SharpRecognize.IType)value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetEventIdentifier(object target, object value)
         {
-            ((global::ep.EventFieldDeclaration)target).IdentifierToken = (SharpRecognize.IToken)value;
+            ((global::InterfaceDeclarations.EventFieldDeclaration)target).IdentifierToken = (SharpRecognize.IToken)value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetEventSemicolon(object target, object value)
         {
-            ((global::ep.EventFieldDeclaration)target).SemicolonToken = (SharpRecognize.IToken)value;
+            ((global::InterfaceDeclarations.EventFieldDeclaration)target).SemicolonToken = (SharpRecognize.IToken)value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object GetResourceObjectAA()
@@ -744,7 +744,7 @@ namespace App.Syntax
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object GetEventIdentifier(object target)
         {
-            return ((global::ep.EventFieldDeclaration)target).Identifier;
+            return ((global::InterfaceDeclarations.EventFieldDeclaration)target).Identifier;
         }
         /// <summary>
         /// The format argument must be a string at run time, or the cast throws before any
@@ -765,7 +765,7 @@ namespace App.Syntax
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetWriterExbFlag(object target, bool value)
         {
-            ((global::jv.CodeNodeAdapter)target).exb(value);
+            ((global::Parsing.CodeNodeAdapter)target).exb(value);
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object GetResourceObjectAB()

@@ -36,7 +36,7 @@ using System.Runtime.CompilerServices;
                 object text)
         {
             ((InterfaceDeclarations.InterfaceIndexerDeclaration)(node)).BuildAccessors(((SharpRecognize.IAccessorDeclarations)(accessors)), 
-                    ((gc.ErrorReporter)(errorReporter)), ((string)(text)));
+                    ((Reporting.ErrorReporter)(errorReporter)), ((string)(text)));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -52,19 +52,19 @@ using System.Runtime.CompilerServices;
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetOperatorModifierTokens(object node, object value)
         {
-            ((lb.OperatorDeclaration)(node)).ModifierTokens = ((ITokens)(value));
+            ((OperatorDeclarations.OperatorDeclaration)(node)).ModifierTokens = ((ITokens)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetOperatorDeclarator(object node, object value)
         {
-            ((lb.OperatorDeclaration)(node)).Declarator = ((IOperatorDeclarator)(value));
+            ((OperatorDeclarations.OperatorDeclaration)(node)).Declarator = ((IOperatorDeclarator)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetOperatorBody(object node, object value)
         {
-            ((lb.OperatorDeclaration)(node)).Body = ((IStatementListBody)(value));
+            ((OperatorDeclarations.OperatorDeclaration)(node)).Body = ((IStatementListBody)(value));
         }
         
         /// <summary>
@@ -240,7 +240,7 @@ using System.Runtime.CompilerServices;
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static object GetAdaptedNode(object adapter)
         {
-            return ((jv.CodeNodeAdapter)(adapter)).exu();
+            return ((Parsing.CodeNodeAdapter)(adapter)).exu();
         }
         
         /// <summary>
@@ -340,19 +340,19 @@ using System.Runtime.CompilerServices;
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetConstructorModifierTokens(object node, object value)
         {
-            ((jb.ConstructorDeclaration)(node)).ModifierTokens = ((ITokens)(value));
+            ((Constructors.ConstructorDeclaration)(node)).ModifierTokens = ((ITokens)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetConstructorDeclarator(object node, object value)
         {
-            ((jb.ConstructorDeclaration)(node)).Declarator = ((IConstructorDeclarator)(value));
+            ((Constructors.ConstructorDeclaration)(node)).Declarator = ((IConstructorDeclarator)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetConstructorBody(object node, object value)
         {
-            ((jb.ConstructorDeclaration)(node)).Body = ((IStatementListBody)(value));
+            ((Constructors.ConstructorDeclaration)(node)).Body = ((IStatementListBody)(value));
         }
         
         /// <summary>
@@ -362,7 +362,7 @@ using System.Runtime.CompilerServices;
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static SharpRecognize.Modifiers GetConstructorModifiers(object node)
         {
-            return ((jb.ConstructorDeclaration)(node)).Modifiers;
+            return ((Constructors.ConstructorDeclaration)(node)).Modifiers;
         }
         
         /// <summary>
@@ -496,25 +496,25 @@ using System.Runtime.CompilerServices;
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetEventFieldModifierTokens(object node, object value)
         {
-            ((cq.EventFieldDeclaration)(node)).ModifierTokens = ((ITokens)(value));
+            ((SyntaxModel.Events.EventFieldDeclaration)(node)).ModifierTokens = ((ITokens)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetEventFieldEventToken(object node, object value)
         {
-            ((cq.EventFieldDeclaration)(node)).EventToken = ((IToken)(value));
+            ((SyntaxModel.Events.EventFieldDeclaration)(node)).EventToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetEventFieldType(object node, object value)
         {
-            ((cq.EventFieldDeclaration)(node)).Type = ((IType)(value));
+            ((SyntaxModel.Events.EventFieldDeclaration)(node)).Type = ((IType)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetEventFieldSemicolonToken(object node, object value)
         {
-            ((cq.EventFieldDeclaration)(node)).SemicolonToken = ((IToken)(value));
+            ((SyntaxModel.Events.EventFieldDeclaration)(node)).SemicolonToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -542,7 +542,7 @@ using System.Runtime.CompilerServices;
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetEventMemberName(object node, object name, object errorReporter)
         {
-            ((global::SyntaxModel.Events.EventDeclaration)(node)).CheckNamespaceOrTypeName(((SharpRecognize.INamespaceOrTypeName)(name)), ((gc.ErrorReporter)(errorReporter)));
+            ((global::SyntaxModel.Events.EventDeclaration)(node)).CheckNamespaceOrTypeName(((SharpRecognize.INamespaceOrTypeName)(name)), ((Reporting.ErrorReporter)(errorReporter)));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -608,13 +608,13 @@ using System.Runtime.CompilerServices;
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetEventAccessorsAdd(object node, object value)
         {
-            ((dc.EventAccessorDeclarationsNode)(node)).Add = ((IAddAccessorDeclaration)(value));
+            ((EventAccessorSyntax.EventAccessorDeclarationsNode)(node)).Add = ((IAddAccessorDeclaration)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetEventAccessorsRemove(object node, object value)
         {
-            ((dc.EventAccessorDeclarationsNode)(node)).Remove = ((IRemoveAccessorDeclaration)(value));
+            ((EventAccessorSyntax.EventAccessorDeclarationsNode)(node)).Remove = ((IRemoveAccessorDeclaration)(value));
         }
         
         /// <summary>
@@ -624,7 +624,7 @@ using System.Runtime.CompilerServices;
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetEventAccessorsReverseOrder(object node, bool value)
         {
-            ((dc.EventAccessorDeclarationsNode)(node)).ReverseOrder = value;
+            ((EventAccessorSyntax.EventAccessorDeclarationsNode)(node)).ReverseOrder = value;
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -800,7 +800,7 @@ using System.Runtime.CompilerServices;
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetEnumBaseColonToken(object node, object value)
         {
-            ((lk.EnumBase)(node)).ColonToken = ((IToken)(value));
+            ((Declarations3.EnumBase)(node)).ColonToken = ((IToken)(value));
         }
         
         /// <summary>
@@ -809,19 +809,19 @@ using System.Runtime.CompilerServices;
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetEnumBaseType(object node, object value)
         {
-            ((lk.EnumBase)(node)).Type = ((IIntegralType)(value));
+            ((Declarations3.EnumBase)(node)).Type = ((IIntegralType)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetEnumBodyLeftBraceToken(object node, object value)
         {
-            ((et.EnumBody)(node)).LeftBraceToken = ((IToken)(value));
+            ((Declarations3.EnumBody)(node)).LeftBraceToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetEnumBodyRightBraceToken(object node, object value)
         {
-            ((et.EnumBody)(node)).RightBraceToken = ((IToken)(value));
+            ((Declarations3.EnumBody)(node)).RightBraceToken = ((IToken)(value));
         }
         
         /// <summary>
@@ -830,7 +830,7 @@ using System.Runtime.CompilerServices;
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetEnumBodyCommaToken(object node, object value)
         {
-            ((et.EnumBody)(node)).CommaToken = ((IToken)(value));
+            ((Declarations3.EnumBody)(node)).CommaToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]

@@ -59,44 +59,44 @@ namespace App.Syntax
 		/// Each one must be set through its own helper.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetAnonymousInitializerLeftBrace(object node, object value) { ((ho.AnonymousObjectInitializerNode)node).LeftBraceToken = (SharpRecognize.IToken)value; }
+		internal static void SetAnonymousInitializerLeftBrace(object node, object value) { ((global::CodeModel.ObjectInitializers.AnonymousObjectInitializerNode)node).LeftBraceToken = (SharpRecognize.IToken)value; }
 		/// <summary>
 		/// This writes the closing brace token. Nothing here checks that a left brace was set
 		/// first.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetAnonymousInitializerRightBrace(object node, object value) { ((ho.AnonymousObjectInitializerNode)node).RightBraceToken = (SharpRecognize.IToken)value; }
+		internal static void SetAnonymousInitializerRightBrace(object node, object value) { ((global::CodeModel.ObjectInitializers.AnonymousObjectInitializerNode)node).RightBraceToken = (SharpRecognize.IToken)value; }
 		/// <summary>
-		/// The node must be gy.AnonymousObjectCreationExpressionNode. The initializer it holds is
-		/// the ho.AnonymousObjectInitializerNode type filled by the helpers around it.
+		/// The node must be AnonymousObjectCreationExpressionNode. The initializer it holds is
+		/// the AnonymousObjectInitializerNode type filled by the helpers around it.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetAnonymousCreationNewToken(object node, object value) { ((gy.AnonymousObjectCreationExpressionNode)node).NewToken = (SharpRecognize.IToken)value; }
+		internal static void SetAnonymousCreationNewToken(object node, object value) { ((Expressions.AnonymousObjectCreationExpressionNode)node).NewToken = (SharpRecognize.IToken)value; }
 		/// <summary>
 		/// The value must implement IAnonymousObjectInitializer. It is stored as the initializer of
 		/// the creation expression.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetAnonymousCreationInitializer(object node, object value) { ((gy.AnonymousObjectCreationExpressionNode)node).Initializer = (SharpRecognize.IAnonymousObjectInitializer)value; }
+		internal static void SetAnonymousCreationInitializer(object node, object value) { ((Expressions.AnonymousObjectCreationExpressionNode)node).Initializer = (SharpRecognize.IAnonymousObjectInitializer)value; }
 		/// <summary>
 		/// This calls AddDeclarator on the node instead of assigning a property, so calling it
 		/// again adds another declarator. It does not replace the one already there.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void AddAnonymousMemberDeclarator(object node, object value) { ((ho.AnonymousObjectInitializerNode)node).AddDeclarator((SharpRecognize.IMemberDeclarator)value); }
+		internal static void AddAnonymousMemberDeclarator(object node, object value) { ((global::CodeModel.ObjectInitializers.AnonymousObjectInitializerNode)node).AddDeclarator((SharpRecognize.IMemberDeclarator)value); }
 		/// <summary>
 		/// This assigns the single CommaToken property. Commas between several declarators go
 		/// through AddAnonymousMemberDeclaratorWithComma instead.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetAnonymousInitializerComma(object node, object value) { ((ho.AnonymousObjectInitializerNode)node).CommaToken = (SharpRecognize.IToken)value; }
+		internal static void SetAnonymousInitializerComma(object node, object value) { ((global::CodeModel.ObjectInitializers.AnonymousObjectInitializerNode)node).CommaToken = (SharpRecognize.IToken)value; }
 		/// <summary>
 		/// Arguments are the node, then the comma token, then the declarator, and they pass to
 		/// AddDeclaratorWithComma in that order. Swapping token and declarator fails one of the two
 		/// casts.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void AddAnonymousMemberDeclaratorWithComma(object node, object token, object declarator) { ((ho.AnonymousObjectInitializerNode)node).AddDeclaratorWithComma((SharpRecognize.IToken)token, (SharpRecognize.IMemberDeclarator)declarator); }
+		internal static void AddAnonymousMemberDeclaratorWithComma(object node, object token, object declarator) { ((global::CodeModel.ObjectInitializers.AnonymousObjectInitializerNode)node).AddDeclaratorWithComma((SharpRecognize.IToken)token, (SharpRecognize.IMemberDeclarator)declarator); }
 		/// <summary>
 		/// The identifier, assign token and initializer of an AssignmentMemberDeclarator are set by
 		/// three separate helpers. Each writes one property only.
@@ -114,11 +114,11 @@ namespace App.Syntax
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static void SetVariableDeclaratorInitializer(object node, object value) { ((App.Declarations.AssignmentMemberDeclarator)node).Initializer = (SharpRecognize.IVariableInitializer)value; }
 		/// <summary>
-		/// This sets only IdentifierToken on ld.IdentifierDeclaratorNode. That type has no assign
+		/// This sets only IdentifierToken on IdentifierDeclaratorNode. That type has no assign
 		/// or initializer helper here.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetIdentifierDeclaratorToken(object node, object value) { ((ld.IdentifierDeclaratorNode)node).IdentifierToken = (SharpRecognize.IToken)value; }
+		internal static void SetIdentifierDeclaratorToken(object node, object value) { ((Expressions.SimpleNames.IdentifierDeclaratorNode)node).IdentifierToken = (SharpRecognize.IToken)value; }
 		/// <summary>
 		/// This returns the result of LocalizedString043 as object, with no conversion.
 		/// </summary>
@@ -138,75 +138,75 @@ namespace App.Syntax
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static void AddModifierListSeparator(object node, object value) { ((Parsing.Arrays.ArrayRankSpecifiers)node).SetRightBracketToken((SharpRecognize.IToken)value); }
 		/// <summary>
-		/// The node is kb.ArrayRankSpecifierNode, singular. The bracket helpers just above act on a
+		/// The node is ArrayRankSpecifierNode, singular. The bracket helpers just above act on a
 		/// different class.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetArrayRankLeftBracket(object node, object value) { ((kb.ArrayRankSpecifierNode)node).LeftBracketToken = (SharpRecognize.IToken)value; }
+		internal static void SetArrayRankLeftBracket(object node, object value) { ((CodeModel2.ArrayRankSpecifierNode)node).LeftBracketToken = (SharpRecognize.IToken)value; }
 		/// <summary>
 		/// The value must implement ITokens, a token collection. A single IToken fails the cast.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetArrayRankDimSeparators(object node, object value) { ((kb.ArrayRankSpecifierNode)node).DimSeparators = (SharpRecognize.ITokens)value; }
+		internal static void SetArrayRankDimSeparators(object node, object value) { ((CodeModel2.ArrayRankSpecifierNode)node).DimSeparators = (SharpRecognize.ITokens)value; }
 		/// <summary>
 		/// This writes the closing bracket on the same node type as SetArrayRankLeftBracket.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetArrayRankRightBracket(object node, object value) { ((kb.ArrayRankSpecifierNode)node).RightBracketToken = (SharpRecognize.IToken)value; }
+		internal static void SetArrayRankRightBracket(object node, object value) { ((CodeModel2.ArrayRankSpecifierNode)node).RightBracketToken = (SharpRecognize.IToken)value; }
 		/// <summary>
-		/// This calls Add on ee.CodeModelNodeList. Each call appends one token, and repeated calls
+		/// This calls Add on CodeModelNodeList. Each call appends one token, and repeated calls
 		/// keep adding.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void AddTokenToList(object node, object value) { ((ee.CodeModelNodeList)node).Add((SharpRecognize.IToken)value); }
+		internal static void AddTokenToList(object node, object value) { ((global::Tokens.Lists.CodeModelNodeList)node).Add((SharpRecognize.IToken)value); }
 		/// <summary>
-		/// This writes the opening brace of bz.ArrayInitializerNode.
+		/// This writes the opening brace of ArrayInitializerNode.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetInitializerListLeftBrace(object node, object value) { ((bz.ArrayInitializerNode)node).LeftBraceToken = (SharpRecognize.IToken)value; }
+		internal static void SetInitializerListLeftBrace(object node, object value) { ((global::Initializers.ArrayInitializerNode)node).LeftBraceToken = (SharpRecognize.IToken)value; }
 		/// <summary>
-		/// This writes the closing brace of bz.ArrayInitializerNode.
+		/// This writes the closing brace of ArrayInitializerNode.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetInitializerListRightBrace(object node, object value) { ((bz.ArrayInitializerNode)node).RightBraceToken = (SharpRecognize.IToken)value; }
+		internal static void SetInitializerListRightBrace(object node, object value) { ((global::Initializers.ArrayInitializerNode)node).RightBraceToken = (SharpRecognize.IToken)value; }
 		/// <summary>
 		/// This writes the single CommaToken property on the array initializer node.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetInitializerListComma(object node, object value) { ((bz.ArrayInitializerNode)node).CommaToken = (SharpRecognize.IToken)value; }
+		internal static void SetInitializerListComma(object node, object value) { ((global::Initializers.ArrayInitializerNode)node).CommaToken = (SharpRecognize.IToken)value; }
 		/// <summary>
 		/// The flag is a bool, not object, so it goes to SetDeclarationFlag with no cast. Only the
-		/// node is cast to jv.CodeNodeAdapter.
+		/// node is cast to CodeNodeAdapter.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetDeclarationFlag(object node, bool flag) { ((jv.CodeNodeAdapter)node).SetDeclarationFlag(flag); }
+		internal static void SetDeclarationFlag(object node, bool flag) { ((Parsing.CodeNodeAdapter)node).SetDeclarationFlag(flag); }
 		/// <summary>
-		/// The node is cast to fj.CodeModelNodeBase, not to a typeof-specific class. The keyword
+		/// The node is cast to CodeModel.TypeofExpressions.CodeModelNodeBase, not to a typeof-specific class. The keyword
 		/// and both parentheses are stored on that base type.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetTypeofKeyword(object node, object value) { ((fj.CodeModelNodeBase)node).TypeofToken = (SharpRecognize.IToken)value; }
+		internal static void SetTypeofKeyword(object node, object value) { ((global::CodeModel.TypeofExpressions.CodeModelNodeBase)node).TypeofToken = (SharpRecognize.IToken)value; }
 		/// <summary>
-		/// This sets LeftParenthesisToken on fj.CodeModelNodeBase.
+		/// This sets LeftParenthesisToken on CodeModel.TypeofExpressions.CodeModelNodeBase.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetTypeofLeftParenthesis(object node, object value) { ((fj.CodeModelNodeBase)node).LeftParenthesisToken = (SharpRecognize.IToken)value; }
+		internal static void SetTypeofLeftParenthesis(object node, object value) { ((global::CodeModel.TypeofExpressions.CodeModelNodeBase)node).LeftParenthesisToken = (SharpRecognize.IToken)value; }
 		/// <summary>
-		/// This sets RightParenthesisToken on fj.CodeModelNodeBase.
+		/// This sets RightParenthesisToken on CodeModel.TypeofExpressions.CodeModelNodeBase.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetTypeofRightParenthesis(object node, object value) { ((fj.CodeModelNodeBase)node).RightParenthesisToken = (SharpRecognize.IToken)value; }
+		internal static void SetTypeofRightParenthesis(object node, object value) { ((global::CodeModel.TypeofExpressions.CodeModelNodeBase)node).RightParenthesisToken = (SharpRecognize.IToken)value; }
 		/// <summary>
 		/// This is the only helper that returns a node. It passes back whatever Build produces on
-		/// ab.NodeBuilder.
+		/// NodeBuilder.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static object BuildNode(object node) { return ((ab.NodeBuilder)node).Build(); }
+		internal static object BuildNode(object node) { return ((PredefinedTypes.NodeBuilder)node).Build(); }
 		/// <summary>
-		/// This writes VoidToken on u.TypeofVoidExpressionNode.
+		/// This writes VoidToken on TypeofVoidExpressionNode.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetVoidKeyword(object node, object value) { ((u.TypeofVoidExpressionNode)node).VoidToken = (SharpRecognize.IToken)value; }
+		internal static void SetVoidKeyword(object node, object value) { ((global::CodeModel.TypeofExpressions.TypeofVoidExpressionNode)node).VoidToken = (SharpRecognize.IToken)value; }
 		/// <summary>
 		/// The value must implement IType.
 		/// </summary>
@@ -221,12 +221,12 @@ namespace App.Syntax
 		/// The generic dimension specifier is set apart from the identifier by the next helper.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetSimpleNameIdentifier(object node, object value) { ((bu.SimpleNameNode)node).IdentifierToken = (SharpRecognize.IToken)value; }
+		internal static void SetSimpleNameIdentifier(object node, object value) { ((App.Syntax.Names.SimpleNameNode)node).IdentifierToken = (SharpRecognize.IToken)value; }
 		/// <summary>
 		/// The value must implement IGenericDimensionSpecifier.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetSimpleNameGenericSpecifier(object node, object value) { ((bu.SimpleNameNode)node).GenericDimensionSpecifier = (SharpRecognize.IGenericDimensionSpecifier)value; }
+		internal static void SetSimpleNameGenericSpecifier(object node, object value) { ((App.Syntax.Names.SimpleNameNode)node).GenericDimensionSpecifier = (SharpRecognize.IGenericDimensionSpecifier)value; }
 		/// <summary>
 		/// Qualifier, double colon, identifier and generic specifier of an alias-qualified name
 		/// each have their own helper. They are listed in source order.
@@ -292,19 +292,19 @@ namespace App.Syntax
 		internal static void SetQualifiedNameGenericSpecifier(object node, object value) { ((global::CodeModel.Names.QualifiedUnboundTypeName)node).GenericDimensionSpecifier = (SharpRecognize.IGenericDimensionSpecifier)value; }
 		/// <summary>
 		/// The sizeof keyword, parentheses and type are four separate setters on
-		/// hx.SizeofExpressionNode.
+		/// SizeofExpressionNode.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetSizeofKeyword(object node, object value) { ((hx.SizeofExpressionNode)node).SizeofToken = (SharpRecognize.IToken)value; }
+		internal static void SetSizeofKeyword(object node, object value) { ((Expressions.Unsafe.SizeofExpressionNode)node).SizeofToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetSizeofLeftParenthesis(object node, object value) { ((hx.SizeofExpressionNode)node).LeftParenthesisToken = (SharpRecognize.IToken)value; }
+		internal static void SetSizeofLeftParenthesis(object node, object value) { ((Expressions.Unsafe.SizeofExpressionNode)node).LeftParenthesisToken = (SharpRecognize.IToken)value; }
 		/// <summary>
 		/// The operand must implement IType, not IExpression.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetSizeofType(object node, object value) { ((hx.SizeofExpressionNode)node).Type = (SharpRecognize.IType)value; }
+		internal static void SetSizeofType(object node, object value) { ((Expressions.Unsafe.SizeofExpressionNode)node).Type = (SharpRecognize.IType)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetSizeofRightParenthesis(object node, object value) { ((hx.SizeofExpressionNode)node).RightParenthesisToken = (SharpRecognize.IToken)value; }
+		internal static void SetSizeofRightParenthesis(object node, object value) { ((Expressions.Unsafe.SizeofExpressionNode)node).RightParenthesisToken = (SharpRecognize.IToken)value; }
 		/// <summary>
 		/// The checked helpers target Expressions.Parenthesized.ParenthesizedExpression, which has
 		/// its own CheckedToken. The unchecked helpers below use a separate node class.
@@ -339,14 +339,14 @@ namespace App.Syntax
 		/// operand types used elsewhere.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetPointerMemberExpression(object node, object value) { ((dr.PointerMemberAccessNode)node).Expression = (SharpRecognize.IPrimaryExpression)value; }
+		internal static void SetPointerMemberExpression(object node, object value) { ((Expressions.Unsafe.PointerMemberAccessNode)node).Expression = (SharpRecognize.IPrimaryExpression)value; }
 		/// <summary>
 		/// This writes the pointer member-access operator token.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetPointerMemberOperator(object node, object value) { ((dr.PointerMemberAccessNode)node).PointerToken = (SharpRecognize.IToken)value; }
+		internal static void SetPointerMemberOperator(object node, object value) { ((Expressions.Unsafe.PointerMemberAccessNode)node).PointerToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetPointerMemberIdentifier(object node, object value) { ((dr.PointerMemberAccessNode)node).IdentifierToken = (SharpRecognize.IToken)value; }
+		internal static void SetPointerMemberIdentifier(object node, object value) { ((Expressions.Unsafe.PointerMemberAccessNode)node).IdentifierToken = (SharpRecognize.IToken)value; }
 		/// <summary>
 		/// The delegate keyword, signature and block are set one at a time on
 		/// AnonymousMethodExpression.
@@ -396,19 +396,19 @@ namespace App.Syntax
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static void SetLogicalNotExpression(object node, object value) { ((global::UnaryExpressions.ConditionalNotExpressionNode)node).Expression = (SharpRecognize.IUnaryExpression)value; }
 		/// <summary>
-		/// This writes the ~ token on hv.BitwiseNotNode.
+		/// This writes the ~ token on BitwiseNotNode.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetBitwiseNotToken(object node, object value) { ((hv.BitwiseNotNode)node).NotToken = (SharpRecognize.IToken)value; }
+		internal static void SetBitwiseNotToken(object node, object value) { ((UnaryExpressions.BitwiseNotNode)node).NotToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetBitwiseNotExpression(object node, object value) { ((hv.BitwiseNotNode)node).Expression = (SharpRecognize.IUnaryExpression)value; }
+		internal static void SetBitwiseNotExpression(object node, object value) { ((UnaryExpressions.BitwiseNotNode)node).Expression = (SharpRecognize.IUnaryExpression)value; }
 		/// <summary>
 		/// The four parts after the node go to SetParts in a fixed order: argument list, rank
 		/// holder, right-parenthesis node, error reporter. Each has its own concrete cast, so a
 		/// wrong order throws.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetCastExpressionParts(object node, object argumentList, object rankHolder, object rightParenthesis, object errorReporter) { ((global::CodeModel.Casts.CastExpressionNode)node).PopulateFromSource((global::Pairs.ArgumentList)argumentList, (ArrayRankHolders.ArrayRankHolder)rankHolder, (ct.RightParenthesisTokenNode)rightParenthesis, (gc.ErrorReporter)errorReporter); }
+		internal static void SetCastExpressionParts(object node, object argumentList, object rankHolder, object rightParenthesis, object errorReporter) { ((global::CodeModel.Casts.CastExpressionNode)node).PopulateFromSource((global::Pairs.ArgumentList)argumentList, (ArrayRankHolders.ArrayRankHolder)rankHolder, (global::CodeModel.Casts.RightParenthesisTokenNode)rightParenthesis, (Reporting.ErrorReporter)errorReporter); }
 		/// <summary>
 		/// This assigns RightParenthesisToken directly. SetCastExpressionParts instead takes a
 		/// right-parenthesis node.
@@ -433,16 +433,16 @@ namespace App.Syntax
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static void SetUnaryPlusExpression(object node, object value) { ((global::Syntax.UnaryPlus.UnaryPlusExpression)node).Expression = (SharpRecognize.IUnaryExpression)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetUnaryMinusToken(object node, object value) { ((lw.UnaryMinusExpressionNode)node).MinusToken = (SharpRecognize.IToken)value; }
+		internal static void SetUnaryMinusToken(object node, object value) { ((UnaryExpressions.UnaryMinusExpressionNode)node).MinusToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetUnaryMinusExpression(object node, object value) { ((lw.UnaryMinusExpressionNode)node).Expression = (SharpRecognize.IUnaryExpression)value; }
+		internal static void SetUnaryMinusExpression(object node, object value) { ((UnaryExpressions.UnaryMinusExpressionNode)node).Expression = (SharpRecognize.IUnaryExpression)value; }
 		/// <summary>
-		/// This writes IncToken on iu.PreIncrementExpressionNode.
+		/// This writes IncToken on PreIncrementExpressionNode.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetPreIncrementToken(object node, object value) { ((iu.PreIncrementExpressionNode)node).IncToken = (SharpRecognize.IToken)value; }
+		internal static void SetPreIncrementToken(object node, object value) { ((UnaryExpressions.PreIncrementExpressionNode)node).IncToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetPreIncrementExpression(object node, object value) { ((iu.PreIncrementExpressionNode)node).Expression = (SharpRecognize.IUnaryExpression)value; }
+		internal static void SetPreIncrementExpression(object node, object value) { ((UnaryExpressions.PreIncrementExpressionNode)node).Expression = (SharpRecognize.IUnaryExpression)value; }
 		/// <summary>
 		/// This writes DecToken on Expressions2.PreDecrementExpression.
 		/// </summary>
@@ -454,26 +454,26 @@ namespace App.Syntax
 		/// The * token goes to AsteriskToken.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetPointerIndirectionToken(object node, object value) { ((cn.PointerIndirectionExpressionNode)node).AsteriskToken = (SharpRecognize.IToken)value; }
+		internal static void SetPointerIndirectionToken(object node, object value) { ((Expressions.Unsafe.PointerIndirectionExpressionNode)node).AsteriskToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetPointerIndirectionExpression(object node, object value) { ((cn.PointerIndirectionExpressionNode)node).Expression = (SharpRecognize.IUnaryExpression)value; }
+		internal static void SetPointerIndirectionExpression(object node, object value) { ((Expressions.Unsafe.PointerIndirectionExpressionNode)node).Expression = (SharpRecognize.IUnaryExpression)value; }
 		/// <summary>
-		/// This writes AddressofToken on go.AddressOfNode.
+		/// This writes AddressofToken on AddressOfNode.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetAddressOfToken(object node, object value) { ((go.AddressOfNode)node).AddressofToken = (SharpRecognize.IToken)value; }
+		internal static void SetAddressOfToken(object node, object value) { ((Expressions.Unsafe.AddressOfNode)node).AddressofToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetAddressOfExpression(object node, object value) { ((go.AddressOfNode)node).Expression = (SharpRecognize.IUnaryExpression)value; }
+		internal static void SetAddressOfExpression(object node, object value) { ((Expressions.Unsafe.AddressOfNode)node).Expression = (SharpRecognize.IUnaryExpression)value; }
 		/// <summary>
 		/// For *, / and %, the left operand takes IMultiplicativeExpression and the right takes
 		/// IUnaryExpression. Passing operands in the wrong slots fails a cast.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetMultiplicationLeft(object node, object value) { ((f.MulExpressionNode)node).LeftExpression = (SharpRecognize.IMultiplicativeExpression)value; }
+		internal static void SetMultiplicationLeft(object node, object value) { ((Expressions4.MulExpressionNode)node).LeftExpression = (SharpRecognize.IMultiplicativeExpression)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetMultiplicationToken(object node, object value) { ((f.MulExpressionNode)node).MulToken = (SharpRecognize.IToken)value; }
+		internal static void SetMultiplicationToken(object node, object value) { ((Expressions4.MulExpressionNode)node).MulToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetMultiplicationRight(object node, object value) { ((f.MulExpressionNode)node).RightExpression = (SharpRecognize.IUnaryExpression)value; }
+		internal static void SetMultiplicationRight(object node, object value) { ((Expressions4.MulExpressionNode)node).RightExpression = (SharpRecognize.IUnaryExpression)value; }
 		/// <summary>
 		/// This uses the same operand types as multiplication: IMultiplicativeExpression on the
 		/// left and IUnaryExpression on the right.
@@ -489,11 +489,11 @@ namespace App.Syntax
 		/// left and IUnaryExpression on the right.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetRemainderLeft(object node, object value) { ((lh.ModExpressionNode)node).LeftExpression = (SharpRecognize.IMultiplicativeExpression)value; }
+		internal static void SetRemainderLeft(object node, object value) { ((Expressions4.ModExpressionNode)node).LeftExpression = (SharpRecognize.IMultiplicativeExpression)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetRemainderToken(object node, object value) { ((lh.ModExpressionNode)node).ModToken = (SharpRecognize.IToken)value; }
+		internal static void SetRemainderToken(object node, object value) { ((Expressions4.ModExpressionNode)node).ModToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetRemainderRight(object node, object value) { ((lh.ModExpressionNode)node).RightExpression = (SharpRecognize.IUnaryExpression)value; }
+		internal static void SetRemainderRight(object node, object value) { ((Expressions4.ModExpressionNode)node).RightExpression = (SharpRecognize.IUnaryExpression)value; }
 		/// <summary>
 		/// For + and -, the left operand takes IAdditiveExpression and the right takes
 		/// IMultiplicativeExpression.
@@ -508,35 +508,35 @@ namespace App.Syntax
 		/// This uses the same operand types as addition.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetSubtractionLeft(object node, object value) { ((ik.MinusExpressionNode)node).LeftExpression = (SharpRecognize.IAdditiveExpression)value; }
+		internal static void SetSubtractionLeft(object node, object value) { ((global::Syntax.Operators.MinusExpressionNode)node).LeftExpression = (SharpRecognize.IAdditiveExpression)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetSubtractionToken(object node, object value) { ((ik.MinusExpressionNode)node).MinusToken = (SharpRecognize.IToken)value; }
+		internal static void SetSubtractionToken(object node, object value) { ((global::Syntax.Operators.MinusExpressionNode)node).MinusToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetSubtractionRight(object node, object value) { ((ik.MinusExpressionNode)node).RightExpression = (SharpRecognize.IMultiplicativeExpression)value; }
+		internal static void SetSubtractionRight(object node, object value) { ((global::Syntax.Operators.MinusExpressionNode)node).RightExpression = (SharpRecognize.IMultiplicativeExpression)value; }
 		/// <summary>
 		/// For shifts, the left operand takes IShiftExpression and the right takes
 		/// IAdditiveExpression.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetLeftShiftLeft(object node, object value) { ((ch.LeftShiftNode)node).LeftExpression = (SharpRecognize.IShiftExpression)value; }
+		internal static void SetLeftShiftLeft(object node, object value) { ((ShiftExpressions.LeftShiftNode)node).LeftExpression = (SharpRecognize.IShiftExpression)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetLeftShiftToken(object node, object value) { ((ch.LeftShiftNode)node).ShiftLeftToken = (SharpRecognize.IToken)value; }
+		internal static void SetLeftShiftToken(object node, object value) { ((ShiftExpressions.LeftShiftNode)node).ShiftLeftToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetLeftShiftRight(object node, object value) { ((ch.LeftShiftNode)node).RightExpression = (SharpRecognize.IAdditiveExpression)value; }
+		internal static void SetLeftShiftRight(object node, object value) { ((ShiftExpressions.LeftShiftNode)node).RightExpression = (SharpRecognize.IAdditiveExpression)value; }
 		/// <summary>
 		/// This uses the same operand types as the left shift.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetRightShiftLeft(object node, object value) { ((hm.RightShiftNode)node).LeftExpression = (SharpRecognize.IShiftExpression)value; }
+		internal static void SetRightShiftLeft(object node, object value) { ((ShiftExpressions.RightShiftNode)node).LeftExpression = (SharpRecognize.IShiftExpression)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetRightShiftToken(object node, object value) { ((hm.RightShiftNode)node).ShiftRightToken = (SharpRecognize.IToken)value; }
+		internal static void SetRightShiftToken(object node, object value) { ((ShiftExpressions.RightShiftNode)node).ShiftRightToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetRightShiftRight(object node, object value) { ((hm.RightShiftNode)node).RightExpression = (SharpRecognize.IAdditiveExpression)value; }
+		internal static void SetRightShiftRight(object node, object value) { ((ShiftExpressions.RightShiftNode)node).RightExpression = (SharpRecognize.IAdditiveExpression)value; }
 		/// <summary>
 		/// This takes no value and calls ClearDeclarationFlags on the adapter. It is the
 		/// counterpart of SetDeclarationFlag.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void ClearDeclarationFlags(object node) { ((jv.CodeNodeAdapter)node).ClearDeclarationFlags(); }
+		internal static void ClearDeclarationFlags(object node) { ((Parsing.CodeNodeAdapter)node).ClearDeclarationFlags(); }
 	}
 }

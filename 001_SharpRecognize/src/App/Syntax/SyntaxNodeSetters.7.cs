@@ -26,11 +26,11 @@ namespace App.Syntax
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetLessThanRight(object target, object value) { ((global::LessThanExpressions.LessThanExpression)target).RightExpression = (SharpRecognize.IShiftExpression)value; }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetGreaterThanLeft(object target, object value) { ((cx.GreaterThanExpressionNode)target).LeftExpression = (SharpRecognize.IRelationalExpression)value; }
+        internal static void SetGreaterThanLeft(object target, object value) { ((LessThanExpressions.GreaterThanExpressionNode)target).LeftExpression = (SharpRecognize.IRelationalExpression)value; }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetGreaterThanToken(object target, object value) { ((cx.GreaterThanExpressionNode)target).GreaterThanToken = (SharpRecognize.IToken)value; }
+        internal static void SetGreaterThanToken(object target, object value) { ((LessThanExpressions.GreaterThanExpressionNode)target).GreaterThanToken = (SharpRecognize.IToken)value; }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetGreaterThanRight(object target, object value) { ((cx.GreaterThanExpressionNode)target).RightExpression = (SharpRecognize.IShiftExpression)value; }
+        internal static void SetGreaterThanRight(object target, object value) { ((LessThanExpressions.GreaterThanExpressionNode)target).RightExpression = (SharpRecognize.IShiftExpression)value; }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetLessOrEqualLeft(object target, object value) { ((global::RelationalExpressions.LessOrEqualExpression)target).LeftExpression = (SharpRecognize.IRelationalExpression)value; }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -38,11 +38,11 @@ namespace App.Syntax
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetLessOrEqualRight(object target, object value) { ((global::RelationalExpressions.LessOrEqualExpression)target).RightExpression = (SharpRecognize.IShiftExpression)value; }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetGreaterOrEqualLeft(object target, object value) { ((bi.GreaterOrEqualExpressionNode)target).LeftExpression = (SharpRecognize.IRelationalExpression)value; }
+        internal static void SetGreaterOrEqualLeft(object target, object value) { ((RelationalExpressions.GreaterOrEqualExpressionNode)target).LeftExpression = (SharpRecognize.IRelationalExpression)value; }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetGreaterOrEqualToken(object target, object value) { ((bi.GreaterOrEqualExpressionNode)target).GreaterOrEqualToken = (SharpRecognize.IToken)value; }
+        internal static void SetGreaterOrEqualToken(object target, object value) { ((RelationalExpressions.GreaterOrEqualExpressionNode)target).GreaterOrEqualToken = (SharpRecognize.IToken)value; }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetGreaterOrEqualRight(object target, object value) { ((bi.GreaterOrEqualExpressionNode)target).RightExpression = (SharpRecognize.IShiftExpression)value; }
+        internal static void SetGreaterOrEqualRight(object target, object value) { ((RelationalExpressions.GreaterOrEqualExpressionNode)target).RightExpression = (SharpRecognize.IShiftExpression)value; }
         /// <summary>
         /// "is" and "as" take a type on the right, not an expression. A value that does not
         /// implement IType throws InvalidCastException.
@@ -117,11 +117,11 @@ namespace App.Syntax
         /// Left may be another ||, right must be an &amp;&amp; level expression or tighter.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetConditionalOrLeft(object target, object value) { ((ly.BinaryConditionalOrExpressionNode)target).LeftExpression = (SharpRecognize.IConditionalOrExpression)value; }
+        internal static void SetConditionalOrLeft(object target, object value) { ((SharpRecognize.Syntax.Expressions.BinaryConditionalOrExpressionNode)target).LeftExpression = (SharpRecognize.IConditionalOrExpression)value; }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetConditionalOrToken(object target, object value) { ((ly.BinaryConditionalOrExpressionNode)target).ConditionalOrToken = (SharpRecognize.IToken)value; }
+        internal static void SetConditionalOrToken(object target, object value) { ((SharpRecognize.Syntax.Expressions.BinaryConditionalOrExpressionNode)target).ConditionalOrToken = (SharpRecognize.IToken)value; }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetConditionalOrRight(object target, object value) { ((ly.BinaryConditionalOrExpressionNode)target).RightExpression = (SharpRecognize.IConditionalAndExpression)value; }
+        internal static void SetConditionalOrRight(object target, object value) { ((SharpRecognize.Syntax.Expressions.BinaryConditionalOrExpressionNode)target).RightExpression = (SharpRecognize.IConditionalAndExpression)value; }
         /// <summary>
         /// The condition binds no looser than ??, while both branches take any expression. So "a ??
         /// b ? c : d" has a ?? b as its ConditionExpression.
@@ -141,16 +141,16 @@ namespace App.Syntax
         /// makes ?? right-associative: "a ?? b ?? c" nests as a ?? (b ?? c).
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetNullCoalescingLeft(object target, object value) { ((ef.BinaryNullCoalescingExpressionNode)target).LeftExpression = (SharpRecognize.IConditionalOrExpression)value; }
+        internal static void SetNullCoalescingLeft(object target, object value) { ((SharpRecognize.Syntax.Expressions.BinaryNullCoalescingExpressionNode)target).LeftExpression = (SharpRecognize.IConditionalOrExpression)value; }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetNullCoalescingToken(object target, object value) { ((ef.BinaryNullCoalescingExpressionNode)target).NullCoalescingToken = (SharpRecognize.IToken)value; }
+        internal static void SetNullCoalescingToken(object target, object value) { ((SharpRecognize.Syntax.Expressions.BinaryNullCoalescingExpressionNode)target).NullCoalescingToken = (SharpRecognize.IToken)value; }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetNullCoalescingRight(object target, object value) { ((ef.BinaryNullCoalescingExpressionNode)target).RightExpression = (SharpRecognize.INullCoalescingExpression)value; }
+        internal static void SetNullCoalescingRight(object target, object value) { ((SharpRecognize.Syntax.Expressions.BinaryNullCoalescingExpressionNode)target).RightExpression = (SharpRecognize.INullCoalescingExpression)value; }
         /// <summary>
         /// The target must be a CodeNodeAdapter. The call goes to its exl method.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void CompleteWrapper(object target) { ((jv.CodeNodeAdapter)target).exl(); }
+        internal static void CompleteWrapper(object target) { ((Parsing.CodeNodeAdapter)target).exl(); }
         /// <summary>
         /// Assignment is right-associative. The left side is only a unary expression while the
         /// right is any IExpression, so "a = b = c" becomes a = (b = c), with the inner assignment
@@ -197,11 +197,11 @@ namespace App.Syntax
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetSubtractAssignRight(object target, object value) { ((global::AssignmentExpressions.MinusAssignExpression)target).RightExpression = (SharpRecognize.IExpression)value; }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetLeftShiftAssignLeft(object target, object value) { ((cu.ShiftLeftAssignNode)target).LeftExpression = (SharpRecognize.IUnaryExpression)value; }
+        internal static void SetLeftShiftAssignLeft(object target, object value) { ((ShiftExpressions.ShiftLeftAssignNode)target).LeftExpression = (SharpRecognize.IUnaryExpression)value; }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetLeftShiftAssignToken(object target, object value) { ((cu.ShiftLeftAssignNode)target).ShiftLeftAssignToken = (SharpRecognize.IToken)value; }
+        internal static void SetLeftShiftAssignToken(object target, object value) { ((ShiftExpressions.ShiftLeftAssignNode)target).ShiftLeftAssignToken = (SharpRecognize.IToken)value; }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetLeftShiftAssignRight(object target, object value) { ((cu.ShiftLeftAssignNode)target).RightExpression = (SharpRecognize.IExpression)value; }
+        internal static void SetLeftShiftAssignRight(object target, object value) { ((ShiftExpressions.ShiftLeftAssignNode)target).RightExpression = (SharpRecognize.IExpression)value; }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetRightShiftAssignLeft(object target, object value) { ((global::ShiftExpressions.ShiftRightAssignExpression)target).LeftExpression = (SharpRecognize.IUnaryExpression)value; }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -209,17 +209,17 @@ namespace App.Syntax
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetRightShiftAssignRight(object target, object value) { ((global::ShiftExpressions.ShiftRightAssignExpression)target).RightExpression = (SharpRecognize.IExpression)value; }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetAndAssignLeft(object target, object value) { ((al.AndAssignNode)target).LeftExpression = (SharpRecognize.IUnaryExpression)value; }
+        internal static void SetAndAssignLeft(object target, object value) { ((Expressions.Compound.And.AndAssignNode)target).LeftExpression = (SharpRecognize.IUnaryExpression)value; }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetAndAssignToken(object target, object value) { ((al.AndAssignNode)target).AndAssignToken = (SharpRecognize.IToken)value; }
+        internal static void SetAndAssignToken(object target, object value) { ((Expressions.Compound.And.AndAssignNode)target).AndAssignToken = (SharpRecognize.IToken)value; }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetAndAssignRight(object target, object value) { ((al.AndAssignNode)target).RightExpression = (SharpRecognize.IExpression)value; }
+        internal static void SetAndAssignRight(object target, object value) { ((Expressions.Compound.And.AndAssignNode)target).RightExpression = (SharpRecognize.IExpression)value; }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetOrAssignLeft(object target, object value) { ((fd.OrAssignNode)target).LeftExpression = (SharpRecognize.IUnaryExpression)value; }
+        internal static void SetOrAssignLeft(object target, object value) { ((Expressions.Compound.Or.OrAssignNode)target).LeftExpression = (SharpRecognize.IUnaryExpression)value; }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetOrAssignToken(object target, object value) { ((fd.OrAssignNode)target).OrAssignToken = (SharpRecognize.IToken)value; }
+        internal static void SetOrAssignToken(object target, object value) { ((Expressions.Compound.Or.OrAssignNode)target).OrAssignToken = (SharpRecognize.IToken)value; }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetOrAssignRight(object target, object value) { ((fd.OrAssignNode)target).RightExpression = (SharpRecognize.IExpression)value; }
+        internal static void SetOrAssignRight(object target, object value) { ((Expressions.Compound.Or.OrAssignNode)target).RightExpression = (SharpRecognize.IExpression)value; }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetExclusiveOrAssignLeft(object target, object value) { ((global::Expressions.Compound.Xor.XorAssignExpression)target).LeftExpression = (SharpRecognize.IUnaryExpression)value; }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -258,9 +258,9 @@ namespace App.Syntax
         /// Only the two parenthesis tokens of the signature are set here.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetParameterListOpen(object target, object value) { ((bj.ParenthesizedImplicitAnonymousFunctionSignatureNode)target).LeftParenthesisToken = (SharpRecognize.IToken)value; }
+        internal static void SetParameterListOpen(object target, object value) { ((global::CodeModel.AnonymousSignatures.ParenthesizedImplicitAnonymousFunctionSignatureNode)target).LeftParenthesisToken = (SharpRecognize.IToken)value; }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetParameterListClose(object target, object value) { ((bj.ParenthesizedImplicitAnonymousFunctionSignatureNode)target).RightParenthesisToken = (SharpRecognize.IToken)value; }
+        internal static void SetParameterListClose(object target, object value) { ((global::CodeModel.AnonymousSignatures.ParenthesizedImplicitAnonymousFunctionSignatureNode)target).RightParenthesisToken = (SharpRecognize.IToken)value; }
         /// <summary>
         /// The class keeps its modifier tokens as one list. Partial has its own PartialToken slot
         /// apart from ModifierTokens.
@@ -357,19 +357,19 @@ namespace App.Syntax
         /// keyword token.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetClassKeywordToken(object target, object value) { ((ko.ClassPrimaryConstraintNode)target).ClassToken = (SharpRecognize.IToken)value; }
+        internal static void SetClassKeywordToken(object target, object value) { ((ConstraintModel.ClassPrimaryConstraintNode)target).ClassToken = (SharpRecognize.IToken)value; }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetStructKeywordToken(object target, object value) { ((kk.StructPrimaryConstraintNode)target).StructToken = (SharpRecognize.IToken)value; }
+        internal static void SetStructKeywordToken(object target, object value) { ((ConstraintModel.StructPrimaryConstraintNode)target).StructToken = (SharpRecognize.IToken)value; }
         /// <summary>
         /// Same adapter type as CompleteWrapper, but this calls exe.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void ReleaseWrapper(object target) { ((jv.CodeNodeAdapter)target).exe(); }
+        internal static void ReleaseWrapper(object target) { ((Parsing.CodeNodeAdapter)target).exe(); }
         /// <summary>
         /// Same adapter type as CompleteWrapper, but this calls exf.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void ClearWrapper(object target) { ((jv.CodeNodeAdapter)target).exf(); }
+        internal static void ClearWrapper(object target) { ((Parsing.CodeNodeAdapter)target).exf(); }
         /// <summary>
         /// A block's braces are set as tokens here. Nothing between them is set by these two.
         /// </summary>

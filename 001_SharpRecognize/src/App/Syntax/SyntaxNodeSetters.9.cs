@@ -30,25 +30,25 @@ namespace App.Syntax
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetCheckedStatementKeyword ( object node, object value )
         {
-            ( ( global::iy.CheckedStatement ) node ).CheckedToken = ( SharpRecognize.IToken ) value ;
+            ( ( global::Statements.CheckedStatement ) node ).CheckedToken = ( SharpRecognize.IToken ) value ;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetCheckedStatementBlock ( object node, object value )
         {
-            ( ( global::iy.CheckedStatement ) node ).Block = ( SharpRecognize.IBlock ) value ;
+            ( ( global::Statements.CheckedStatement ) node ).Block = ( SharpRecognize.IBlock ) value ;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetUncheckedStatementKeyword ( object node, object value )
         {
-            ( ( global::e.UncheckedStatement ) node ).UncheckedToken = ( SharpRecognize.IToken ) value ;
+            ( ( global::Statements.UncheckedStatement ) node ).UncheckedToken = ( SharpRecognize.IToken ) value ;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetUncheckedStatementBlock ( object node, object value )
         {
-            ( ( global::e.UncheckedStatement ) node ).Block = ( SharpRecognize.IBlock ) value ;
+            ( ( global::Statements.UncheckedStatement ) node ).Block = ( SharpRecognize.IBlock ) value ;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -66,13 +66,13 @@ namespace App.Syntax
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetFixedStatementKeyword ( object node, object value )
         {
-            ( ( global::gs.FixedStatement ) node ).FixedToken = ( SharpRecognize.IToken ) value ;
+            ( ( global::Statements.Unsafe.FixedStatement ) node ).FixedToken = ( SharpRecognize.IToken ) value ;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetFixedStatementOpenParen ( object node, object value )
         {
-            ( ( global::gs.FixedStatement ) node ).LeftParenthesisToken = ( SharpRecognize.IToken ) value ;
+            ( ( global::Statements.Unsafe.FixedStatement ) node ).LeftParenthesisToken = ( SharpRecognize.IToken ) value ;
         }
 
         /// <summary>
@@ -82,13 +82,13 @@ namespace App.Syntax
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetFixedStatementType ( object node, object value )
         {
-            ( ( global::gs.FixedStatement ) node ).Type = ( SharpRecognize.IPointerType ) value ;
+            ( ( global::Statements.Unsafe.FixedStatement ) node ).Type = ( SharpRecognize.IPointerType ) value ;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetFixedStatementCloseParen ( object node, object value )
         {
-            ( ( global::gs.FixedStatement ) node ).RightParenthesisToken = ( SharpRecognize.IToken ) value ;
+            ( ( global::Statements.Unsafe.FixedStatement ) node ).RightParenthesisToken = ( SharpRecognize.IToken ) value ;
         }
 
         /// <summary>
@@ -98,7 +98,7 @@ namespace App.Syntax
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetFixedStatementBody ( object node, object value )
         {
-            ( ( global::gs.FixedStatement ) node ).Statement = ( SharpRecognize.IEmbeddedStatement ) value ;
+            ( ( global::Statements.Unsafe.FixedStatement ) node ).Statement = ( SharpRecognize.IEmbeddedStatement ) value ;
         }
 
         /// <summary>
@@ -203,56 +203,56 @@ namespace App.Syntax
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void ClearEntries ( object node )
         {
-            ( ( global::jv.CodeNodeAdapter ) node ).exg ( ) ;
+            ( ( global::Parsing.CodeNodeAdapter ) node ).exg ( ) ;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static int GetEntryCount ( object node )
         {
             // The count comes straight from the adapter, with no check or change made here.
-            return ( ( global::jv.CodeNodeAdapter ) node ).exh ( ) ;
+            return ( ( global::Parsing.CodeNodeAdapter ) node ).exh ( ) ;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void ReleaseEntries ( object node )
         {
-            ( ( global::jv.CodeNodeAdapter ) node ).exi ( ) ;
+            ( ( global::Parsing.CodeNodeAdapter ) node ).exi ( ) ;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetQueryFrom ( object node, object value )
         {
-            ( ( global::ew.QueryExpression ) node ).From = ( SharpRecognize.IFromClause ) value ;
+            ( ( global::Syntax.QueryBody.QueryExpression ) node ).From = ( SharpRecognize.IFromClause ) value ;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetQueryBody ( object node, object value )
         {
-            ( ( global::ew.QueryExpression ) node ).Body = ( SharpRecognize.IQueryBody ) value ;
+            ( ( global::Syntax.QueryBody.QueryExpression ) node ).Body = ( SharpRecognize.IQueryBody ) value ;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetFromClauseKeyword ( object node, object value )
         {
-            ( ( global::kg.FromClause ) node ).FromToken = ( SharpRecognize.IToken ) value ;
+            ( ( global::Clauses.FromClause ) node ).FromToken = ( SharpRecognize.IToken ) value ;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetFromClauseIdentifier ( object node, object value )
         {
-            ( ( global::kg.FromClause ) node ).IdentifierToken = ( SharpRecognize.IToken ) value ;
+            ( ( global::Clauses.FromClause ) node ).IdentifierToken = ( SharpRecognize.IToken ) value ;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetFromClauseInToken ( object node, object value )
         {
-            ( ( global::kg.FromClause ) node ).InToken = ( SharpRecognize.IToken ) value ;
+            ( ( global::Clauses.FromClause ) node ).InToken = ( SharpRecognize.IToken ) value ;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetFromClauseExpression ( object node, object value )
         {
-            ( ( global::kg.FromClause ) node ).Expression = ( SharpRecognize.IExpression ) value ;
+            ( ( global::Clauses.FromClause ) node ).Expression = ( SharpRecognize.IExpression ) value ;
         }
 
         /// <summary>
@@ -262,7 +262,7 @@ namespace App.Syntax
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetFromClauseType ( object node, object value )
         {
-            ( ( global::kg.FromClause ) node ).Type = ( SharpRecognize.IType ) value ;
+            ( ( global::Clauses.FromClause ) node ).Type = ( SharpRecognize.IType ) value ;
         }
 
         /// <summary>
@@ -284,37 +284,37 @@ namespace App.Syntax
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetSelectKeyword ( object node, object value )
         {
-            ( ( global::ed.SelectClause ) node ).SelectToken = ( SharpRecognize.IToken ) value ;
+            ( ( global::Clauses.SelectClause ) node ).SelectToken = ( SharpRecognize.IToken ) value ;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetSelectExpression ( object node, object value )
         {
-            ( ( global::ed.SelectClause ) node ).Expression = ( SharpRecognize.IExpression ) value ;
+            ( ( global::Clauses.SelectClause ) node ).Expression = ( SharpRecognize.IExpression ) value ;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetGroupKeyword ( object node, object value )
         {
-            ( ( global::ke.GroupClause ) node ).GroupToken = ( SharpRecognize.IToken ) value ;
+            ( ( global::Clauses.GroupClause ) node ).GroupToken = ( SharpRecognize.IToken ) value ;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetGroupExpression ( object node, object value )
         {
-            ( ( global::ke.GroupClause ) node ).GroupExpression = ( SharpRecognize.IExpression ) value ;
+            ( ( global::Clauses.GroupClause ) node ).GroupExpression = ( SharpRecognize.IExpression ) value ;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetGroupByKeyword ( object node, object value )
         {
-            ( ( global::ke.GroupClause ) node ).ByToken = ( SharpRecognize.IToken ) value ;
+            ( ( global::Clauses.GroupClause ) node ).ByToken = ( SharpRecognize.IToken ) value ;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetGroupByExpression ( object node, object value )
         {
-            ( ( global::ke.GroupClause ) node ).ByExpression = ( SharpRecognize.IExpression ) value ;
+            ( ( global::Clauses.GroupClause ) node ).ByExpression = ( SharpRecognize.IExpression ) value ;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -495,7 +495,7 @@ namespace App.Syntax
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetOrderByKeyword ( object node, object value )
         {
-            ( ( global::km.OrderByClause ) node ).OrderbyToken = ( SharpRecognize.IToken ) value ;
+            ( ( global::Clauses.OrderByClause ) node ).OrderbyToken = ( SharpRecognize.IToken ) value ;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -516,13 +516,13 @@ namespace App.Syntax
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetQueryContinuationInto ( object node, object value )
         {
-            ( ( global::ks.QueryContinuation ) node ).IntoToken = ( SharpRecognize.IToken ) value ;
+            ( ( global::Syntax.QueryBody.QueryContinuation ) node ).IntoToken = ( SharpRecognize.IToken ) value ;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetQueryContinuationIdentifier ( object node, object value )
         {
-            ( ( global::ks.QueryContinuation ) node ).IdentifierToken = ( SharpRecognize.IToken ) value ;
+            ( ( global::Syntax.QueryBody.QueryContinuation ) node ).IdentifierToken = ( SharpRecognize.IToken ) value ;
         }
 
         /// <summary>
@@ -531,7 +531,7 @@ namespace App.Syntax
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetQueryContinuationBody ( object node, object value )
         {
-            ( ( global::ks.QueryContinuation ) node ).Body = ( SharpRecognize.IQueryBody ) value ;
+            ( ( global::Syntax.QueryBody.QueryContinuation ) node ).Body = ( SharpRecognize.IQueryBody ) value ;
         }
 
         /// <summary>

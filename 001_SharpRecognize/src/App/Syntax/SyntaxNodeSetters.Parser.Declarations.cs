@@ -14,7 +14,7 @@ namespace App.Syntax
 
 		private ICompilationUnit ParseCompilationUnit()
 		{
-			w.CompilationUnitBuilder unit = new w.CompilationUnitBuilder();
+			CompilationUnits.CompilationUnitBuilder unit = new CompilationUnits.CompilationUnitBuilder();
 			while (Current != null)
 			{
 				int start = position;
@@ -91,7 +91,7 @@ namespace App.Syntax
 			IToken usingToken = Take();
 			if (Is(TokenType.Identifier) && PeekType(1) == TokenType.Assign)
 			{
-				ki.UsingAliasDirectiveNode alias = new ki.UsingAliasDirectiveNode();
+				UsingDirectives.UsingAliasDirectiveNode alias = new UsingDirectives.UsingAliasDirectiveNode();
 				SetUsingAliasUsingToken(alias, usingToken);
 				SetUsingAliasIdentifierToken(alias, Take());
 				SetUsingAliasAssignToken(alias, Take());
@@ -108,7 +108,7 @@ namespace App.Syntax
 
 		private INamespaceDeclaration ParseNamespaceDeclaration()
 		{
-			hh.NamespaceDeclarationNode node = new hh.NamespaceDeclarationNode();
+			Namespaces.NamespaceDeclarationNode node = new Namespaces.NamespaceDeclarationNode();
 			SetNamespaceNamespaceToken(node, Take());
 			INamespaceOrTypeName name = ParseNamespaceOrTypeName();
 			SetNamespaceName(node, name, Reporter);
@@ -181,7 +181,7 @@ namespace App.Syntax
 			{
 				CodeModelNodes<IAttributeSection>.Prepend(ref attributes, firstSection);
 			}
-			ee.CodeModelNodeList modifiers = ParseModifiers();
+			global::Tokens.Lists.CodeModelNodeList modifiers = ParseModifiers();
 			if (Is(TokenType.Namespace))
 			{
 				// A namespace takes no attributes or modifiers: they are reported and left out.
@@ -280,11 +280,11 @@ namespace App.Syntax
 
 		private IAttributeSection ParseAttributeSection()
 		{
-			fo.AttributeSectionNode node = new fo.AttributeSectionNode();
+			Code.Attributes.AttributeSectionNode node = new Code.Attributes.AttributeSectionNode();
 			SetAttributeSectionLeftBracketToken(node, Take());
 			if ((Is(TokenType.Identifier) || IsKeyword(CurrentType)) && PeekType(1) == TokenType.Colon)
 			{
-				eh.AttributeTargetNode target = new eh.AttributeTargetNode();
+				Code.Attributes.AttributeTargetNode target = new Code.Attributes.AttributeTargetNode();
 				SetAttributeTargetToken(target, ResolveAttributeTarget(Current));
 				Take();
 				SetAttributeTargetColonToken(target, Take());
@@ -327,7 +327,7 @@ namespace App.Syntax
 
 		private IAttribute ParseAttribute()
 		{
-			jx.AttributeNode node = new jx.AttributeNode();
+			Code.Attributes.AttributeNode node = new Code.Attributes.AttributeNode();
 			SetAttributeName(node, ParseNamespaceOrTypeName());
 			if (Is(TokenType.LeftParenthesis))
 			{
@@ -340,7 +340,7 @@ namespace App.Syntax
 				{
 					if (Is(TokenType.Identifier) && PeekType(1) == TokenType.Assign)
 					{
-						hn.FieldInitializerNode argument = new hn.FieldInitializerNode();
+						Code.Attributes.FieldInitializerNode argument = new Code.Attributes.FieldInitializerNode();
 						SetFieldInitializerIdentifierToken(argument, Take());
 						SetFieldInitializerAssignToken(argument, Take());
 						SetFieldInitializerExpression(argument, ParseExpression());
@@ -396,9 +396,9 @@ namespace App.Syntax
 		/// <summary>
 		/// The modifier tokens of a declaration; a repeated one is reported (CS1004).
 		/// </summary>
-		private ee.CodeModelNodeList ParseModifiers()
+		private global::Tokens.Lists.CodeModelNodeList ParseModifiers()
 		{
-			ee.CodeModelNodeList modifiers = null;
+			global::Tokens.Lists.CodeModelNodeList modifiers = null;
 			while (IsModifier(CurrentType) && !(Is(TokenType.Extern) && IsContextual(1, "alias")))
 			{
 				IToken token = Take();
@@ -406,12 +406,12 @@ namespace App.Syntax
 				{
 					Reporter.jcl(1004, token, (string)LoadImageResource(), new object[] { token.Text });
 				}
-				ee.CodeModelNodeList.hmz(ref modifiers, token);
+				global::Tokens.Lists.CodeModelNodeList.hmz(ref modifiers, token);
 			}
 			return modifiers;
 		}
 
-		private void ValidateModifiers(ee.CodeModelNodeList modifiers, Modifiers allowed)
+		private void ValidateModifiers(global::Tokens.Lists.CodeModelNodeList modifiers, Modifiers allowed)
 		{
 			if (modifiers != null)
 			{
@@ -429,7 +429,7 @@ namespace App.Syntax
 		/// A class, struct, interface, enum or delegate declaration after its attributes and
 		/// modifiers.
 		/// </summary>
-		private ITypeDeclaration ParseTypeDeclaration(CodeModelNodes<IAttributeSection> attributes, ee.CodeModelNodeList modifiers)
+		private ITypeDeclaration ParseTypeDeclaration(CodeModelNodes<IAttributeSection> attributes, global::Tokens.Lists.CodeModelNodeList modifiers)
 		{
 			IToken partialToken = null;
 			if (IsContextual("partial"))
@@ -452,7 +452,7 @@ namespace App.Syntax
 			}
 		}
 
-		private IClassDeclaration ParseClassDeclaration(CodeModelNodes<IAttributeSection> attributes, ee.CodeModelNodeList modifiers, IToken partialToken)
+		private IClassDeclaration ParseClassDeclaration(CodeModelNodes<IAttributeSection> attributes, global::Tokens.Lists.CodeModelNodeList modifiers, IToken partialToken)
 		{
 			global::Syntax.Declarations.ClassDeclarationNode node = new global::Syntax.Declarations.ClassDeclarationNode();
 			node.Attributes = attributes;
@@ -499,7 +499,7 @@ namespace App.Syntax
 			return node;
 		}
 
-		private IStructDeclaration ParseStructDeclaration(CodeModelNodes<IAttributeSection> attributes, ee.CodeModelNodeList modifiers, IToken partialToken)
+		private IStructDeclaration ParseStructDeclaration(CodeModelNodes<IAttributeSection> attributes, global::Tokens.Lists.CodeModelNodeList modifiers, IToken partialToken)
 		{
 			SharpRecognize.Syntax.Declarations.StructDeclarationNode node = new SharpRecognize.Syntax.Declarations.StructDeclarationNode();
 			node.Attributes = attributes;
@@ -543,7 +543,7 @@ namespace App.Syntax
 			return node;
 		}
 
-		private IInterfaceDeclaration ParseInterfaceDeclaration(CodeModelNodes<IAttributeSection> attributes, ee.CodeModelNodeList modifiers, IToken partialToken)
+		private IInterfaceDeclaration ParseInterfaceDeclaration(CodeModelNodes<IAttributeSection> attributes, global::Tokens.Lists.CodeModelNodeList modifiers, IToken partialToken)
 		{
 			global::TypeDeclarationSyntax.InterfaceDeclaration node = new global::TypeDeclarationSyntax.InterfaceDeclaration();
 			node.Attributes = attributes;
@@ -590,7 +590,7 @@ namespace App.Syntax
 			return node;
 		}
 
-		private IEnumDeclaration ParseEnumDeclaration(CodeModelNodes<IAttributeSection> attributes, ee.CodeModelNodeList modifiers)
+		private IEnumDeclaration ParseEnumDeclaration(CodeModelNodes<IAttributeSection> attributes, global::Tokens.Lists.CodeModelNodeList modifiers)
 		{
 			global::Declarations3.EnumDeclaration node = new global::Declarations3.EnumDeclaration();
 			node.Attributes = attributes;
@@ -600,7 +600,7 @@ namespace App.Syntax
 			SetEnumIdentifierToken(node, ExpectIdentifier());
 			if (Is(TokenType.Colon))
 			{
-				lk.EnumBase enumBase = new lk.EnumBase();
+				Declarations3.EnumBase enumBase = new Declarations3.EnumBase();
 				SetEnumBaseColonToken(enumBase, Take());
 				IType type = ParseType();
 				if (type is IIntegralType)
@@ -613,7 +613,7 @@ namespace App.Syntax
 				}
 				SetEnumBase(node, enumBase);
 			}
-			et.EnumBody body = new et.EnumBody();
+			Declarations3.EnumBody body = new Declarations3.EnumBody();
 			IToken left = Expect(TokenType.LeftBrace);
 			if (left != null)
 			{
@@ -654,7 +654,7 @@ namespace App.Syntax
 			return node;
 		}
 
-		private IDelegateDeclaration ParseDelegateDeclaration(CodeModelNodes<IAttributeSection> attributes, ee.CodeModelNodeList modifiers)
+		private IDelegateDeclaration ParseDelegateDeclaration(CodeModelNodes<IAttributeSection> attributes, global::Tokens.Lists.CodeModelNodeList modifiers)
 		{
 			global::CodeModel.Declarations.DelegateDeclaration node = new global::CodeModel.Declarations.DelegateDeclaration();
 			node.Attributes = attributes;
@@ -726,7 +726,7 @@ namespace App.Syntax
 			{
 				return null;
 			}
-			cp.TypeParameterListNode node = new cp.TypeParameterListNode();
+			TypeParameters.TypeParameterListNode node = new TypeParameters.TypeParameterListNode();
 			IToken left = TakeAs(TokenType.LeftAngle);
 			RequireVersion(LanguageVersion.CSharp2, left);
 			SetTypeParameterListLeftAngleToken(node, left);
@@ -741,7 +741,7 @@ namespace App.Syntax
 				{
 					break;
 				}
-				dt.TypeParameterNode typeParameter = new dt.TypeParameterNode();
+				TypeParameters.TypeParameterNode typeParameter = new TypeParameters.TypeParameterNode();
 				SetTypeParameterIdentifierToken(typeParameter, identifier);
 				SetAttributedTypeParameterParameter(parameter, typeParameter);
 				if (parameters == null)
@@ -853,13 +853,13 @@ namespace App.Syntax
 		{
 			if (Is(TokenType.Class))
 			{
-				ko.ClassPrimaryConstraintNode constraint = new ko.ClassPrimaryConstraintNode();
+				ConstraintModel.ClassPrimaryConstraintNode constraint = new ConstraintModel.ClassPrimaryConstraintNode();
 				SetClassKeywordToken(constraint, Take());
 				return constraint;
 			}
 			if (Is(TokenType.Struct))
 			{
-				kk.StructPrimaryConstraintNode constraint = new kk.StructPrimaryConstraintNode();
+				ConstraintModel.StructPrimaryConstraintNode constraint = new ConstraintModel.StructPrimaryConstraintNode();
 				SetStructKeywordToken(constraint, Take());
 				return constraint;
 			}
@@ -894,7 +894,7 @@ namespace App.Syntax
 			{
 				int start = position;
 				CodeModelNodes<IAttributeSection> attributes = ParseAttributesOpt();
-				ee.CodeModelNodeList modifiers = ParseModifiers();
+				global::Tokens.Lists.CodeModelNodeList modifiers = ParseModifiers();
 				ICodeModelNode member;
 				if (IsTypeDeclarationStart())
 				{
@@ -926,7 +926,7 @@ namespace App.Syntax
 		/// One member of a class or struct, after its attributes and modifiers; null after an
 		/// error that leaves nothing to build (the tokens up to the next member are skipped).
 		/// </summary>
-		private ICodeModelNode ParseClassMember(CodeModelNodes<IAttributeSection> attributes, ee.CodeModelNodeList modifiers, bool inStruct)
+		private ICodeModelNode ParseClassMember(CodeModelNodes<IAttributeSection> attributes, global::Tokens.Lists.CodeModelNodeList modifiers, bool inStruct)
 		{
 			switch (CurrentType)
 			{
@@ -991,7 +991,7 @@ namespace App.Syntax
 		/// <summary>
 		/// A member with an explicit interface name (I.M, I.P, I.this).
 		/// </summary>
-		private ICodeModelNode ParseQualifiedMember(CodeModelNodes<IAttributeSection> attributes, ee.CodeModelNodeList modifiers, IToken partialToken, IReturnType type)
+		private ICodeModelNode ParseQualifiedMember(CodeModelNodes<IAttributeSection> attributes, global::Tokens.Lists.CodeModelNodeList modifiers, IToken partialToken, IReturnType type)
 		{
 			INamespaceOrTypeName name = ParseNamespaceOrTypeName();
 			if (Is(TokenType.Dot) && PeekType(1) == TokenType.This)
@@ -1058,7 +1058,7 @@ namespace App.Syntax
 			}
 		}
 
-		private IConstantDeclaration ParseConstantDeclaration(CodeModelNodes<IAttributeSection> attributes, ee.CodeModelNodeList modifiers)
+		private IConstantDeclaration ParseConstantDeclaration(CodeModelNodes<IAttributeSection> attributes, global::Tokens.Lists.CodeModelNodeList modifiers)
 		{
 			global::DeclarationModel.ConstantDeclarationNode node = new global::DeclarationModel.ConstantDeclarationNode();
 			node.Attributes = attributes;
@@ -1114,9 +1114,9 @@ namespace App.Syntax
 			return declarators;
 		}
 
-		private IFieldDeclaration ParseFieldDeclaration(CodeModelNodes<IAttributeSection> attributes, ee.CodeModelNodeList modifiers, IReturnType type, bool inStruct)
+		private IFieldDeclaration ParseFieldDeclaration(CodeModelNodes<IAttributeSection> attributes, global::Tokens.Lists.CodeModelNodeList modifiers, IReturnType type, bool inStruct)
 		{
-			co.FieldDeclaration node = new co.FieldDeclaration();
+			DeclarationModel.FieldDeclaration node = new DeclarationModel.FieldDeclaration();
 			node.Attributes = attributes;
 			SetFieldModifierTokens2(node, modifiers);
 			ValidateModifiers(modifiers, AccessModifiers | Modifiers.New | Modifiers.Static | Modifiers.Readonly | Modifiers.Volatile | Modifiers.Unsafe);
@@ -1176,9 +1176,9 @@ namespace App.Syntax
 		/// <summary>
 		/// fixed type name[size], ...; a C# 2 unsafe construct of structs (CS1642 in a class).
 		/// </summary>
-		private IFixedSizeBufferDeclaration ParseFixedSizeBufferDeclaration(CodeModelNodes<IAttributeSection> attributes, ee.CodeModelNodeList modifiers, bool inStruct)
+		private IFixedSizeBufferDeclaration ParseFixedSizeBufferDeclaration(CodeModelNodes<IAttributeSection> attributes, global::Tokens.Lists.CodeModelNodeList modifiers, bool inStruct)
 		{
-			fy.FixedFieldDeclaration node = new fy.FixedFieldDeclaration();
+			FixedBufferSyntax.FixedFieldDeclaration node = new FixedBufferSyntax.FixedFieldDeclaration();
 			node.Attributes = attributes;
 			SetFixedFieldModifierTokens(node, modifiers);
 			ValidateModifiers(modifiers, AccessModifiers | Modifiers.New | Modifiers.Unsafe);
@@ -1232,7 +1232,7 @@ namespace App.Syntax
 			return node;
 		}
 
-		private IMethodDeclaration ParseMethodDeclaration(CodeModelNodes<IAttributeSection> attributes, ee.CodeModelNodeList modifiers, IToken partialToken, IReturnType type, INamespaceOrTypeName qualifiedName)
+		private IMethodDeclaration ParseMethodDeclaration(CodeModelNodes<IAttributeSection> attributes, global::Tokens.Lists.CodeModelNodeList modifiers, IToken partialToken, IReturnType type, INamespaceOrTypeName qualifiedName)
 		{
 			global::MethodDeclarations.MethodDeclaration node = new global::MethodDeclarations.MethodDeclaration();
 			Code.Members.MethodHeader header = new Code.Members.MethodHeader();
@@ -1240,7 +1240,7 @@ namespace App.Syntax
 			SetMethodHeaderModifierTokens(header, modifiers);
 			ValidateModifiers(modifiers, AccessModifiers | Modifiers.New | Modifiers.Static | Modifiers.Virtual | Modifiers.Sealed | Modifiers.Override | Modifiers.Abstract | Modifiers.Extern | Modifiers.Unsafe);
 			SetMethodHeaderReturnType(header, type);
-			kx.ExplicitInterfaceSpecifier name = new kx.ExplicitInterfaceSpecifier();
+			MemberNames.ExplicitInterfaceSpecifier name = new MemberNames.ExplicitInterfaceSpecifier();
 			ITypeParameterList typeParameters;
 			if (qualifiedName == null)
 			{
@@ -1283,7 +1283,7 @@ namespace App.Syntax
 		/// Takes the member name of a qualified name apart: its qualifier becomes the interface
 		/// type; the type arguments of its last part become the type parameters of the member.
 		/// </summary>
-		private ITypeParameterList SplitMemberName(kx.ExplicitInterfaceSpecifier name, INamespaceOrTypeName qualifiedName)
+		private ITypeParameterList SplitMemberName(MemberNames.ExplicitInterfaceSpecifier name, INamespaceOrTypeName qualifiedName)
 		{
 			ITypeArgumentList typeArguments = null;
 			IQualifiedNamespaceOrTypeName qualified = qualifiedName as IQualifiedNamespaceOrTypeName;
@@ -1307,7 +1307,7 @@ namespace App.Syntax
 			{
 				return null;
 			}
-			cp.TypeParameterListNode typeParameters = new cp.TypeParameterListNode();
+			TypeParameters.TypeParameterListNode typeParameters = new TypeParameters.TypeParameterListNode();
 			SetTypeParameterListLeftAngleToken(typeParameters, typeArguments.LeftAngleToken);
 			SeparatedCodeModelNodes<IAttributedTypeParameter> parameters = null;
 			ISeparatedCodeModelNodes<IType> arguments = typeArguments.TypeArguments;
@@ -1320,7 +1320,7 @@ namespace App.Syntax
 					continue;
 				}
 				global::TypeParameters.AttributedTypeParameterNode parameter = new global::TypeParameters.AttributedTypeParameterNode();
-				dt.TypeParameterNode typeParameter = new dt.TypeParameterNode();
+				TypeParameters.TypeParameterNode typeParameter = new TypeParameters.TypeParameterNode();
 				SetTypeParameterIdentifierToken(typeParameter, argument.IdentifierToken);
 				SetAttributedTypeParameterParameter(parameter, typeParameter);
 				if (parameters == null)
@@ -1349,7 +1349,7 @@ namespace App.Syntax
 		{
 			if (Is(TokenType.Semicolon))
 			{
-				r.EmptyStatement empty = new r.EmptyStatement();
+				MethodDeclarations.EmptyStatement empty = new MethodDeclarations.EmptyStatement();
 				SetEmptyStatementSemicolon(empty, Take());
 				return empty;
 			}
@@ -1362,7 +1362,7 @@ namespace App.Syntax
 			return (IStatementListBody)ParseBlock();
 		}
 
-		private IPropertyDeclaration ParsePropertyDeclaration(CodeModelNodes<IAttributeSection> attributes, ee.CodeModelNodeList modifiers, IReturnType type, INamespaceOrTypeName qualifiedName)
+		private IPropertyDeclaration ParsePropertyDeclaration(CodeModelNodes<IAttributeSection> attributes, global::Tokens.Lists.CodeModelNodeList modifiers, IReturnType type, INamespaceOrTypeName qualifiedName)
 		{
 			global::PropertyModel.PropertyDeclaration node = new global::PropertyModel.PropertyDeclaration();
 			node.Attributes = attributes;
@@ -1429,7 +1429,7 @@ namespace App.Syntax
 			{
 				int start = position;
 				CodeModelNodes<IAttributeSection> attributes = ParseAttributesOpt();
-				ee.CodeModelNodeList modifiers = ParseModifiers();
+				global::Tokens.Lists.CodeModelNodeList modifiers = ParseModifiers();
 				if (modifiers != null)
 				{
 					RequireVersion(LanguageVersion.CSharp2, modifiers[0]);
@@ -1437,7 +1437,7 @@ namespace App.Syntax
 				}
 				if (IsContextual("get"))
 				{
-					fk.GetAccessorDeclaration accessor = new fk.GetAccessorDeclaration();
+					global::Syntax.Accessors.GetAccessorDeclaration accessor = new global::Syntax.Accessors.GetAccessorDeclaration();
 					accessor.Attributes = attributes;
 					SetGetAccessorModifierTokens(accessor, modifiers);
 					IToken getToken = TakeAs(TokenType.Get);
@@ -1509,7 +1509,7 @@ namespace App.Syntax
 			}
 		}
 
-		private ICodeModelNode ParseEventDeclaration(CodeModelNodes<IAttributeSection> attributes, ee.CodeModelNodeList modifiers, bool inStruct)
+		private ICodeModelNode ParseEventDeclaration(CodeModelNodes<IAttributeSection> attributes, global::Tokens.Lists.CodeModelNodeList modifiers, bool inStruct)
 		{
 			ValidateModifiers(modifiers, AccessModifiers | Modifiers.New | Modifiers.Static | Modifiers.Virtual | Modifiers.Sealed | Modifiers.Override | Modifiers.Abstract | Modifiers.Extern | Modifiers.Unsafe);
 			IToken eventToken = Take();
@@ -1543,7 +1543,7 @@ namespace App.Syntax
 				}
 				return node;
 			}
-			cq.EventFieldDeclaration field = new cq.EventFieldDeclaration();
+			SyntaxModel.Events.EventFieldDeclaration field = new SyntaxModel.Events.EventFieldDeclaration();
 			field.Attributes = attributes;
 			SetEventFieldModifierTokens(field, modifiers);
 			SetEventFieldEventToken(field, eventToken);
@@ -1559,13 +1559,13 @@ namespace App.Syntax
 		/// </summary>
 		private IEventAccessorDeclarations ParseEventAccessorDeclarations()
 		{
-			dc.EventAccessorDeclarationsNode node = new dc.EventAccessorDeclarationsNode();
+			EventAccessorSyntax.EventAccessorDeclarationsNode node = new EventAccessorSyntax.EventAccessorDeclarationsNode();
 			bool any = false;
 			while (Current != null && !Is(TokenType.RightBrace))
 			{
 				int start = position;
 				CodeModelNodes<IAttributeSection> attributes = ParseAttributesOpt();
-				ee.CodeModelNodeList modifiers = ParseModifiers();
+				global::Tokens.Lists.CodeModelNodeList modifiers = ParseModifiers();
 				if (modifiers != null)
 				{
 					Reporter.jcl(1609, modifiers[0], (string)GetLocalizedString108(), new object[0]);
@@ -1619,7 +1619,7 @@ namespace App.Syntax
 			return any ? node : null;
 		}
 
-		private IIndexerDeclaration ParseIndexerDeclaration(CodeModelNodes<IAttributeSection> attributes, ee.CodeModelNodeList modifiers, IReturnType type, INamespaceOrTypeName interfaceType, IToken dotToken)
+		private IIndexerDeclaration ParseIndexerDeclaration(CodeModelNodes<IAttributeSection> attributes, global::Tokens.Lists.CodeModelNodeList modifiers, IReturnType type, INamespaceOrTypeName interfaceType, IToken dotToken)
 		{
 			global::App.Syntax.Members.IndexerDeclaration node = new global::App.Syntax.Members.IndexerDeclaration();
 			node.Attributes = attributes;
@@ -1701,9 +1701,9 @@ namespace App.Syntax
 		/// for two. A token that is no overloadable operator (CS1019/CS1020) and a wrong number
 		/// of parameters (CS1535/CS1534) are reported.
 		/// </summary>
-		private IOperatorDeclaration ParseOperatorDeclaration(CodeModelNodes<IAttributeSection> attributes, ee.CodeModelNodeList modifiers, IReturnType returnType)
+		private IOperatorDeclaration ParseOperatorDeclaration(CodeModelNodes<IAttributeSection> attributes, global::Tokens.Lists.CodeModelNodeList modifiers, IReturnType returnType)
 		{
-			lb.OperatorDeclaration node = new lb.OperatorDeclaration();
+			OperatorDeclarations.OperatorDeclaration node = new OperatorDeclarations.OperatorDeclaration();
 			node.Attributes = attributes;
 			SetOperatorModifierTokens(node, modifiers);
 			ValidateModifiers(modifiers, Modifiers.Public | Modifiers.Static | Modifiers.Extern | Modifiers.Unsafe);
@@ -1793,9 +1793,9 @@ namespace App.Syntax
 			return type;
 		}
 
-		private IOperatorDeclaration ParseConversionOperatorDeclaration(CodeModelNodes<IAttributeSection> attributes, ee.CodeModelNodeList modifiers)
+		private IOperatorDeclaration ParseConversionOperatorDeclaration(CodeModelNodes<IAttributeSection> attributes, global::Tokens.Lists.CodeModelNodeList modifiers)
 		{
-			lb.OperatorDeclaration node = new lb.OperatorDeclaration();
+			OperatorDeclarations.OperatorDeclaration node = new OperatorDeclarations.OperatorDeclaration();
 			node.Attributes = attributes;
 			SetOperatorModifierTokens(node, modifiers);
 			ValidateModifiers(modifiers, Modifiers.Public | Modifiers.Static | Modifiers.Extern | Modifiers.Unsafe);
@@ -1851,7 +1851,7 @@ namespace App.Syntax
 		/// <summary>
 		/// name (parameters) initializer? body; with static, a static constructor.
 		/// </summary>
-		private ICodeModelNode ParseConstructorDeclaration(CodeModelNodes<IAttributeSection> attributes, ee.CodeModelNodeList modifiers)
+		private ICodeModelNode ParseConstructorDeclaration(CodeModelNodes<IAttributeSection> attributes, global::Tokens.Lists.CodeModelNodeList modifiers)
 		{
 			if (modifiers != null && (GetModifiers(modifiers) & Modifiers.Static) != 0)
 			{
@@ -1870,7 +1870,7 @@ namespace App.Syntax
 				staticNode.Body = ParseStatementListBody();
 				return staticNode;
 			}
-			jb.ConstructorDeclaration node = new jb.ConstructorDeclaration();
+			Constructors.ConstructorDeclaration node = new Constructors.ConstructorDeclaration();
 			node.Attributes = attributes;
 			SetConstructorModifierTokens(node, modifiers);
 			ValidateModifiers(modifiers, AccessModifiers | Modifiers.Extern | Modifiers.Unsafe);
@@ -1913,7 +1913,7 @@ namespace App.Syntax
 			return node;
 		}
 
-		private IDestructorDeclaration ParseDestructorDeclaration(CodeModelNodes<IAttributeSection> attributes, ee.CodeModelNodeList modifiers)
+		private IDestructorDeclaration ParseDestructorDeclaration(CodeModelNodes<IAttributeSection> attributes, global::Tokens.Lists.CodeModelNodeList modifiers)
 		{
 			global::CodeModel.Destructors.DestructorDeclaration node = new global::CodeModel.Destructors.DestructorDeclaration();
 			node.Attributes = attributes;
@@ -1933,7 +1933,7 @@ namespace App.Syntax
 			return node;
 		}
 
-		private static IToken FindModifier(ee.CodeModelNodeList modifiers, TokenType type)
+		private static IToken FindModifier(global::Tokens.Lists.CodeModelNodeList modifiers, TokenType type)
 		{
 			foreach (IToken token in modifiers)
 			{
@@ -1956,7 +1956,7 @@ namespace App.Syntax
 		private IInterfaceMemberDeclaration ParseInterfaceMember()
 		{
 			CodeModelNodes<IAttributeSection> attributes = ParseAttributesOpt();
-			ee.CodeModelNodeList modifiers = ParseModifiers();
+			global::Tokens.Lists.CodeModelNodeList modifiers = ParseModifiers();
 			IToken newToken = null;
 			if (modifiers != null)
 			{
@@ -1965,7 +1965,7 @@ namespace App.Syntax
 			}
 			if (Is(TokenType.Event))
 			{
-				ep.EventFieldDeclaration node = new ep.EventFieldDeclaration();
+				InterfaceDeclarations.EventFieldDeclaration node = new InterfaceDeclarations.EventFieldDeclaration();
 				node.Attributes = attributes;
 				SetEventNewToken(node, newToken);
 				SetEventKeywordToken(node, Take());
@@ -2077,7 +2077,7 @@ namespace App.Syntax
 			{
 				return null;
 			}
-			hk.FormalParameterList node = new hk.FormalParameterList();
+			Parameters.FormalParameterList node = new Parameters.FormalParameterList();
 			SeparatedCodeModelNodes<IFixedParameter> parameters = null;
 			IToken comma = null;
 			while (true)
@@ -2092,7 +2092,7 @@ namespace App.Syntax
 					if (type is IArrayType)
 					{
 						IArrayType arrayType = (IArrayType)type;
-						if (arrayType.RankSpecifiers != null && (CountRankSpecifiers(arrayType.RankSpecifiers) != 1 || CountTokens(GetDimSeparators(arrayType.RankSpecifiers[0]) ?? new ee.CodeModelNodeList()) != 0))
+						if (arrayType.RankSpecifiers != null && (CountRankSpecifiers(arrayType.RankSpecifiers) != 1 || CountTokens(GetDimSeparators(arrayType.RankSpecifiers[0]) ?? new global::Tokens.Lists.CodeModelNodeList()) != 0))
 						{
 							Reporter.jck(225, type, (string)GetResourceObjectR(), new object[0]);
 						}

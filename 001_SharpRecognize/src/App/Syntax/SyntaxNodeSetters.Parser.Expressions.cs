@@ -40,10 +40,10 @@ namespace App.Syntax
 					case TokenType.ModAssign: return Binary(new global::Syntax.ModAssign.ModAssignExpression(), SetModuloAssignLeft, SetModuloAssignToken, SetModuloAssignRight, left, ParseExpression);
 					case TokenType.PlusAssign: return Binary(new PlusAssignments.PlusAssignment(), SetAddAssignLeft, SetAddAssignToken, SetAddAssignRight, left, ParseExpression);
 					case TokenType.MinusAssign: return Binary(new AssignmentExpressions.MinusAssignExpression(), SetSubtractAssignLeft, SetSubtractAssignToken, SetSubtractAssignRight, left, ParseExpression);
-					case TokenType.ShiftLeftAssign: return Binary(new cu.ShiftLeftAssignNode(), SetLeftShiftAssignLeft, SetLeftShiftAssignToken, SetLeftShiftAssignRight, left, ParseExpression);
+					case TokenType.ShiftLeftAssign: return Binary(new ShiftExpressions.ShiftLeftAssignNode(), SetLeftShiftAssignLeft, SetLeftShiftAssignToken, SetLeftShiftAssignRight, left, ParseExpression);
 					case TokenType.ShiftRightAssign: return Binary(new ShiftExpressions.ShiftRightAssignExpression(), SetRightShiftAssignLeft, SetRightShiftAssignToken, SetRightShiftAssignRight, left, ParseExpression);
-					case TokenType.AndAssign: return Binary(new al.AndAssignNode(), SetAndAssignLeft, SetAndAssignToken, SetAndAssignRight, left, ParseExpression);
-					case TokenType.OrAssign: return Binary(new fd.OrAssignNode(), SetOrAssignLeft, SetOrAssignToken, SetOrAssignRight, left, ParseExpression);
+					case TokenType.AndAssign: return Binary(new Expressions.Compound.And.AndAssignNode(), SetAndAssignLeft, SetAndAssignToken, SetAndAssignRight, left, ParseExpression);
+					case TokenType.OrAssign: return Binary(new Expressions.Compound.Or.OrAssignNode(), SetOrAssignLeft, SetOrAssignToken, SetOrAssignRight, left, ParseExpression);
 					case TokenType.XorAssign: return Binary(new Expressions.Compound.Xor.XorAssignExpression(), SetExclusiveOrAssignLeft, SetExclusiveOrAssignToken, SetExclusiveOrAssignRight, left, ParseExpression);
 				}
 			}
@@ -95,7 +95,7 @@ namespace App.Syntax
 			{
 				return left;
 			}
-			ef.BinaryNullCoalescingExpressionNode node = new ef.BinaryNullCoalescingExpressionNode();
+			SharpRecognize.Syntax.Expressions.BinaryNullCoalescingExpressionNode node = new SharpRecognize.Syntax.Expressions.BinaryNullCoalescingExpressionNode();
 			SetNullCoalescingLeft(node, left);
 			IToken token = Take();
 			RequireVersion(LanguageVersion.CSharp2, token);
@@ -109,7 +109,7 @@ namespace App.Syntax
 			IExpression left = ParseConditionalAnd();
 			while (Is(TokenType.ConditionalOr) && left != null)
 			{
-				left = Binary(new ly.BinaryConditionalOrExpressionNode(), SetConditionalOrLeft, SetConditionalOrToken, SetConditionalOrRight, left, ParseConditionalAnd);
+				left = Binary(new SharpRecognize.Syntax.Expressions.BinaryConditionalOrExpressionNode(), SetConditionalOrLeft, SetConditionalOrToken, SetConditionalOrRight, left, ParseConditionalAnd);
 			}
 			return left;
 		}
@@ -180,9 +180,9 @@ namespace App.Syntax
 				switch (CurrentType)
 				{
 					case TokenType.LessThan: left = Binary(new LessThanExpressions.LessThanExpression(), SetLessThanLeft, SetLessThanToken, SetLessThanRight, left, ParseShift); break;
-					case TokenType.GreaterThan: left = Binary(new cx.GreaterThanExpressionNode(), SetGreaterThanLeft, SetGreaterThanToken, SetGreaterThanRight, left, ParseShift); break;
+					case TokenType.GreaterThan: left = Binary(new LessThanExpressions.GreaterThanExpressionNode(), SetGreaterThanLeft, SetGreaterThanToken, SetGreaterThanRight, left, ParseShift); break;
 					case TokenType.LessOrEqual: left = Binary(new RelationalExpressions.LessOrEqualExpression(), SetLessOrEqualLeft, SetLessOrEqualToken, SetLessOrEqualRight, left, ParseShift); break;
-					case TokenType.GreaterOrEqual: left = Binary(new bi.GreaterOrEqualExpressionNode(), SetGreaterOrEqualLeft, SetGreaterOrEqualToken, SetGreaterOrEqualRight, left, ParseShift); break;
+					case TokenType.GreaterOrEqual: left = Binary(new RelationalExpressions.GreaterOrEqualExpressionNode(), SetGreaterOrEqualLeft, SetGreaterOrEqualToken, SetGreaterOrEqualRight, left, ParseShift); break;
 					case TokenType.Is:
 					{
 						IsExpressions.IsExpression node = new IsExpressions.IsExpression();
@@ -218,7 +218,7 @@ namespace App.Syntax
 			{
 				if (Is(TokenType.ShiftLeft))
 				{
-					left = Binary(new ch.LeftShiftNode(), SetLeftShiftLeft, SetLeftShiftToken, SetLeftShiftRight, left, ParseAdditive);
+					left = Binary(new ShiftExpressions.LeftShiftNode(), SetLeftShiftLeft, SetLeftShiftToken, SetLeftShiftRight, left, ParseAdditive);
 				}
 				else if (IsShiftRight())
 				{
@@ -226,7 +226,7 @@ namespace App.Syntax
 					{
 						Adapter.Join(position, 2, TokenType.ShiftRight);
 					}
-					left = Binary(new hm.RightShiftNode(), SetRightShiftLeft, SetRightShiftToken, SetRightShiftRight, left, ParseAdditive);
+					left = Binary(new ShiftExpressions.RightShiftNode(), SetRightShiftLeft, SetRightShiftToken, SetRightShiftRight, left, ParseAdditive);
 				}
 				else
 				{
@@ -260,7 +260,7 @@ namespace App.Syntax
 				switch (CurrentType)
 				{
 					case TokenType.Plus: left = Binary(new global::Syntax.Operators.PlusExpression(), SetAdditionLeft, SetAdditionToken, SetAdditionRight, left, ParseMultiplicative); break;
-					case TokenType.Minus: left = Binary(new ik.MinusExpressionNode(), SetSubtractionLeft, SetSubtractionToken, SetSubtractionRight, left, ParseMultiplicative); break;
+					case TokenType.Minus: left = Binary(new global::Syntax.Operators.MinusExpressionNode(), SetSubtractionLeft, SetSubtractionToken, SetSubtractionRight, left, ParseMultiplicative); break;
 					default: return left;
 				}
 			}
@@ -274,9 +274,9 @@ namespace App.Syntax
 			{
 				switch (CurrentType)
 				{
-					case TokenType.Mul: left = Binary(new f.MulExpressionNode(), SetMultiplicationLeft, SetMultiplicationToken, SetMultiplicationRight, left, ParseUnary); break;
+					case TokenType.Mul: left = Binary(new Expressions4.MulExpressionNode(), SetMultiplicationLeft, SetMultiplicationToken, SetMultiplicationRight, left, ParseUnary); break;
 					case TokenType.Div: left = Binary(new Expressions4.DivExpressionNode(), SetDivisionLeft, SetDivisionToken, SetDivisionRight, left, ParseUnary); break;
-					case TokenType.Mod: left = Binary(new lh.ModExpressionNode(), SetRemainderLeft, SetRemainderToken, SetRemainderRight, left, ParseUnary); break;
+					case TokenType.Mod: left = Binary(new Expressions4.ModExpressionNode(), SetRemainderLeft, SetRemainderToken, SetRemainderRight, left, ParseUnary); break;
 					default: return left;
 				}
 			}
@@ -305,15 +305,15 @@ namespace App.Syntax
 			switch (CurrentType)
 			{
 				case TokenType.Plus: return Unary(new global::Syntax.UnaryPlus.UnaryPlusExpression(), SetUnaryPlusToken, SetUnaryPlusExpression, Take());
-				case TokenType.Minus: return Unary(new lw.UnaryMinusExpressionNode(), SetUnaryMinusToken, SetUnaryMinusExpression, Take());
+				case TokenType.Minus: return Unary(new UnaryExpressions.UnaryMinusExpressionNode(), SetUnaryMinusToken, SetUnaryMinusExpression, Take());
 				case TokenType.ConditionalNot: return Unary(new UnaryExpressions.ConditionalNotExpressionNode(), SetLogicalNotToken, SetLogicalNotExpression, Take());
-				case TokenType.Not: return Unary(new hv.BitwiseNotNode(), SetBitwiseNotToken, SetBitwiseNotExpression, Take());
-				case TokenType.Inc: return Unary(new iu.PreIncrementExpressionNode(), SetPreIncrementToken, SetPreIncrementExpression, Take());
+				case TokenType.Not: return Unary(new UnaryExpressions.BitwiseNotNode(), SetBitwiseNotToken, SetBitwiseNotExpression, Take());
+				case TokenType.Inc: return Unary(new UnaryExpressions.PreIncrementExpressionNode(), SetPreIncrementToken, SetPreIncrementExpression, Take());
 				case TokenType.Dec: return Unary(new Expressions2.PreDecrementExpression(), SetPreDecrementToken, SetPreDecrementExpression, Take());
 				case TokenType.Mul:
-				case TokenType.Asterisk: return Unary(new cn.PointerIndirectionExpressionNode(), SetPointerIndirectionToken, SetPointerIndirectionExpression, TakeAs(TokenType.Asterisk));
+				case TokenType.Asterisk: return Unary(new Expressions.Unsafe.PointerIndirectionExpressionNode(), SetPointerIndirectionToken, SetPointerIndirectionExpression, TakeAs(TokenType.Asterisk));
 				case TokenType.And:
-				case TokenType.Addressof: return Unary(new go.AddressOfNode(), SetAddressOfToken, SetAddressOfExpression, TakeAs(TokenType.Addressof));
+				case TokenType.Addressof: return Unary(new Expressions.Unsafe.AddressOfNode(), SetAddressOfToken, SetAddressOfExpression, TakeAs(TokenType.Addressof));
 				case TokenType.LeftParenthesis:
 					IExpression cast = ParseCastOpt();
 					if (cast != null)
@@ -403,7 +403,7 @@ namespace App.Syntax
 			SetPairLeadingToken(pair, Take());
 			IPrimaryExpression name = (IPrimaryExpression)ParseName(true);
 			ArrayRankHolders.ArrayRankHolder ranks = null;
-			ct.RightParenthesisTokenNode nullable = null;
+			global::CodeModel.Casts.RightParenthesisTokenNode nullable = null;
 			if (IsRankSpecifier(0))
 			{
 				ranks = new ArrayRankHolders.ArrayRankHolder(name, ParseRankSpecifiers());
@@ -412,7 +412,7 @@ namespace App.Syntax
 			{
 				IToken mark = TakeAs(TokenType.Nullable);
 				RequireVersion(LanguageVersion.CSharp2, mark);
-				nullable = new ct.RightParenthesisTokenNode(name, mark);
+				nullable = new global::CodeModel.Casts.RightParenthesisTokenNode(name, mark);
 			}
 			if (ranks == null && nullable == null)
 			{
@@ -542,7 +542,7 @@ namespace App.Syntax
 						{
 							return expression;
 						}
-						cc.ElementAccessExpression node = new cc.ElementAccessExpression();
+						Expressions.ElementAccess.ElementAccessExpression node = new Expressions.ElementAccess.ElementAccessExpression();
 						SetElementAccessTarget(node, expression);
 						SetElementAccessOpenBracket(node, Take());
 						SetElementAccessExpressions(node, ParseExpressionList(TokenType.RightBracket));
@@ -568,7 +568,7 @@ namespace App.Syntax
 					}
 					case TokenType.Pointer:
 					{
-						dr.PointerMemberAccessNode node = new dr.PointerMemberAccessNode();
+						Expressions.Unsafe.PointerMemberAccessNode node = new Expressions.Unsafe.PointerMemberAccessNode();
 						SetPointerMemberExpression(node, expression);
 						SetPointerMemberOperator(node, Take());
 						SetPointerMemberIdentifier(node, ExpectIdentifier());
@@ -590,7 +590,7 @@ namespace App.Syntax
 			TokenType type = CurrentType;
 			if (IsLiteral(type))
 			{
-				gn.LiteralExpression literal = new gn.LiteralExpression();
+				global::Literals.LiteralExpression literal = new global::Literals.LiteralExpression();
 				SetLiteralToken(literal, Take());
 				return literal;
 			}
@@ -605,7 +605,7 @@ namespace App.Syntax
 				object typeNode;
 				if (type == TokenType.Void)
 				{
-					typeNode = new ab.NodeBuilder();
+					typeNode = new PredefinedTypes.NodeBuilder();
 					SetVoidNodeToken(typeNode, Take());
 				}
 				else
@@ -626,7 +626,7 @@ namespace App.Syntax
 					return ParseParenthesized();
 				case TokenType.This:
 				{
-					cw.ThisAccessNode node = new cw.ThisAccessNode();
+					Expressions.ThisAccess.ThisAccessNode node = new Expressions.ThisAccess.ThisAccessNode();
 					SetThisToken(node, Take());
 					return node;
 				}
@@ -638,7 +638,7 @@ namespace App.Syntax
 					return ParseTypeof();
 				case TokenType.Sizeof:
 				{
-					hx.SizeofExpressionNode node = new hx.SizeofExpressionNode();
+					Expressions.Unsafe.SizeofExpressionNode node = new Expressions.Unsafe.SizeofExpressionNode();
 					SetSizeofKeyword(node, Take());
 					SetSizeofLeftParenthesis(node, Expect(TokenType.LeftParenthesis));
 					SetSizeofType(node, ParseType());
@@ -692,7 +692,7 @@ namespace App.Syntax
 			IExpression name;
 			if (Is(TokenType.DoubleColon))
 			{
-				eq.AliasQualifiedName alias = new eq.AliasQualifiedName();
+				MemberAccessSyntax.AliasQualifiedName alias = new MemberAccessSyntax.AliasQualifiedName();
 				SetAliasMemberQualifier(alias, identifier);
 				IToken doubleColon = Take();
 				RequireVersion(LanguageVersion.CSharp2, doubleColon);
@@ -702,7 +702,7 @@ namespace App.Syntax
 			}
 			else
 			{
-				ld.IdentifierDeclaratorNode simpleName = new ld.IdentifierDeclaratorNode();
+				Expressions.SimpleNames.IdentifierDeclaratorNode simpleName = new Expressions.SimpleNames.IdentifierDeclaratorNode();
 				SetIdentifierDeclaratorToken(simpleName, identifier);
 				SetSimpleNameTypeArguments(simpleName, inType ? ParseTypeArgumentListOpt() : ParseTypeArgumentsInExpression());
 				name = simpleName;
@@ -786,7 +786,7 @@ namespace App.Syntax
 			IToken baseToken = Take();
 			if (Is(TokenType.LeftBracket))
 			{
-				he.BaseElementAccessExpression element = new he.BaseElementAccessExpression();
+				BaseAccessSyntax.BaseElementAccessExpression element = new BaseAccessSyntax.BaseElementAccessExpression();
 				SetBaseElementBase(element, baseToken);
 				SetBaseElementLeftBracket(element, Take());
 				SetBaseElementExpressions(element, ParseExpressionList(TokenType.RightBracket));
@@ -808,11 +808,11 @@ namespace App.Syntax
 		{
 			IToken keyword = Take();
 			IToken leftParenthesis = Expect(TokenType.LeftParenthesis);
-			global::fj.CodeModelNodeBase node;
+			global::CodeModel.TypeofExpressions.CodeModelNodeBase node;
 			if (Is(TokenType.Void) && PeekType(1) == TokenType.RightParenthesis)
 			{
-				u.TypeofVoidExpressionNode typeofVoid = new u.TypeofVoidExpressionNode();
-				ab.NodeBuilder voidNode = new ab.NodeBuilder();
+				global::CodeModel.TypeofExpressions.TypeofVoidExpressionNode typeofVoid = new global::CodeModel.TypeofExpressions.TypeofVoidExpressionNode();
+				PredefinedTypes.NodeBuilder voidNode = new PredefinedTypes.NodeBuilder();
 				SetVoidNodeToken(voidNode, Take());
 				SetVoidKeyword(typeofVoid, BuildNode(voidNode));
 				node = typeofVoid;
@@ -902,7 +902,7 @@ namespace App.Syntax
 				}
 				else
 				{
-					ad.GenericAliasQualifiedName alias = new ad.GenericAliasQualifiedName();
+					App.Syntax.Names.GenericAliasQualifiedName alias = new App.Syntax.Names.GenericAliasQualifiedName();
 					SetGenericAliasQualifier(alias, identifier);
 					SetGenericAliasDoubleColon(alias, doubleColon);
 					SetGenericAliasIdentifier(alias, aliasIdentifier);
@@ -911,7 +911,7 @@ namespace App.Syntax
 			}
 			else if (IsAngle(0, true))
 			{
-				bu.SimpleNameNode simple = new bu.SimpleNameNode();
+				App.Syntax.Names.SimpleNameNode simple = new App.Syntax.Names.SimpleNameNode();
 				SetSimpleNameIdentifier(simple, identifier);
 				SetSimpleNameGenericSpecifier(simple, ParseGenericDimensionSpecifier());
 				unbound = simple;
@@ -965,10 +965,10 @@ namespace App.Syntax
 			IToken leftAngle = TakeAs(TokenType.LeftAngle);
 			RequireVersion(LanguageVersion.CSharp2, leftAngle);
 			SetGenericDimensionLeftAngle(specifier, leftAngle);
-			ee.CodeModelNodeList commas = null;
+			global::Tokens.Lists.CodeModelNodeList commas = null;
 			while (Is(TokenType.Comma))
 			{
-				ee.CodeModelNodeList.hmz(ref commas, Take());
+				global::Tokens.Lists.CodeModelNodeList.hmz(ref commas, Take());
 			}
 			SetGenericDimensionCommas(specifier, commas);
 			SetGenericDimensionRightAngle(specifier, TakeAs(TokenType.RightAngle));
@@ -1041,7 +1041,7 @@ namespace App.Syntax
 			App.Syntax.Lambdas.LambdaExpressionNode lambda = new App.Syntax.Lambdas.LambdaExpressionNode();
 			if (Is(TokenType.Identifier))
 			{
-				cd.ImplicitAnonymousFunctionParameterNode parameter = new cd.ImplicitAnonymousFunctionParameterNode();
+				global::CodeModel.AnonymousParameters.ImplicitAnonymousFunctionParameterNode parameter = new global::CodeModel.AnonymousParameters.ImplicitAnonymousFunctionParameterNode();
 				SetParameterIdentifier2(parameter, Take());
 				SetLambdaSignature(lambda, parameter);
 			}
@@ -1076,7 +1076,7 @@ namespace App.Syntax
 				IToken rightParenthesis = Expect(TokenType.RightParenthesis);
 				if (GetParameterCount(explicitParameters) == 0)
 				{
-					bj.ParenthesizedImplicitAnonymousFunctionSignatureNode signature = new bj.ParenthesizedImplicitAnonymousFunctionSignatureNode();
+					global::CodeModel.AnonymousSignatures.ParenthesizedImplicitAnonymousFunctionSignatureNode signature = new global::CodeModel.AnonymousSignatures.ParenthesizedImplicitAnonymousFunctionSignatureNode();
 					SetParameterListOpen(signature, leftParenthesis);
 					SetImplicitSignatureParameters(signature, ImplicitParameters(parameters));
 					SetParameterListClose(signature, rightParenthesis);
@@ -1106,7 +1106,7 @@ namespace App.Syntax
 			global::CodeModel.AnonymousParameters.AnonymousFunctionParameter parameter;
 			if (Is(TokenType.Identifier) && (PeekType(1) == TokenType.Comma || PeekType(1) == TokenType.RightParenthesis))
 			{
-				parameter = new cd.ImplicitAnonymousFunctionParameterNode();
+				parameter = new global::CodeModel.AnonymousParameters.ImplicitAnonymousFunctionParameterNode();
 				SetParameterIdentifier2(parameter, Take());
 				return parameter;
 			}
@@ -1159,7 +1159,7 @@ namespace App.Syntax
 			if (Is(TokenType.LeftBrace))
 			{
 				RequireVersion(LanguageVersion.CSharp3, newToken);
-				gy.AnonymousObjectCreationExpressionNode anonymous = new gy.AnonymousObjectCreationExpressionNode();
+				Expressions.AnonymousObjectCreationExpressionNode anonymous = new Expressions.AnonymousObjectCreationExpressionNode();
 				SetAnonymousCreationNewToken(anonymous, newToken);
 				SetAnonymousCreationInitializer(anonymous, ParseAnonymousObjectInitializer());
 				return anonymous;
@@ -1239,7 +1239,7 @@ namespace App.Syntax
 		/// </summary>
 		private IAnonymousObjectInitializer ParseAnonymousObjectInitializer()
 		{
-			ho.AnonymousObjectInitializerNode initializer = new ho.AnonymousObjectInitializerNode();
+			global::CodeModel.ObjectInitializers.AnonymousObjectInitializerNode initializer = new global::CodeModel.ObjectInitializers.AnonymousObjectInitializerNode();
 			SetAnonymousInitializerLeftBrace(initializer, Take());
 			IToken separator = null;
 			bool first = true;
@@ -1316,7 +1316,7 @@ namespace App.Syntax
 				SetObjectInitializerRightBrace(objectInitializer, Expect(TokenType.RightBrace));
 				return objectInitializer;
 			}
-			la.ArrayInitializer collection = new la.ArrayInitializer();
+			global::Initializers.ArrayInitializer collection = new global::Initializers.ArrayInitializer();
 			SetCollectionInitializerLeftBrace(collection, leftBrace);
 			SeparatedCodeModelNodes<IElementInitializer> elements = null;
 			IToken trailing = ParseSeparated(ref elements, ParseElementInitializer, TokenType.RightBrace);
@@ -1364,7 +1364,7 @@ namespace App.Syntax
 		/// </summary>
 		private IArrayInitializer ParseArrayInitializer()
 		{
-			bz.ArrayInitializerNode initializer = new bz.ArrayInitializerNode();
+			global::Initializers.ArrayInitializerNode initializer = new global::Initializers.ArrayInitializerNode();
 			SetInitializerListLeftBrace(initializer, Expect(TokenType.LeftBrace));
 			SeparatedCodeModelNodes<IVariableInitializer> items = null;
 			IToken comma = ParseSeparated(ref items, ParseVariableInitializer, TokenType.RightBrace);
@@ -1411,7 +1411,7 @@ namespace App.Syntax
 			}
 			if (Is(TokenType.Out))
 			{
-				jt.OutArgument output = new jt.OutArgument();
+				App.Syntax.References.OutArgument output = new App.Syntax.References.OutArgument();
 				SetOutArgumentToken(output, Take());
 				SetOutArgumentVariable(output, ParseExpression());
 				return output;

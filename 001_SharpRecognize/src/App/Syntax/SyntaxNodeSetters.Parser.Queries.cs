@@ -62,7 +62,7 @@ namespace App.Syntax
 		private IExpression ParseQueryExpression()
 		{
 			ClearEntries(input);
-			ew.QueryExpression query = new ew.QueryExpression();
+			global::Syntax.QueryBody.QueryExpression query = new global::Syntax.QueryBody.QueryExpression();
 			SetQueryFrom(query, ParseFromClause());
 			SetQueryBody(query, ParseQueryBody());
 			ReleaseEntries(input);
@@ -74,7 +74,7 @@ namespace App.Syntax
 		/// </summary>
 		private IFromClause ParseFromClause()
 		{
-			kg.FromClause from = new kg.FromClause();
+			Clauses.FromClause from = new Clauses.FromClause();
 			IToken keyword = TakeAs(TokenType.From);
 			RequireVersion(LanguageVersion.CSharp3, keyword);
 			SetFromClauseKeyword(from, keyword);
@@ -130,14 +130,14 @@ namespace App.Syntax
 			SetQueryBodyClauseList(body, clauses);
 			if (IsContextual("select"))
 			{
-				ed.SelectClause select = new ed.SelectClause();
+				Clauses.SelectClause select = new Clauses.SelectClause();
 				SetSelectKeyword(select, TakeAs(TokenType.Select));
 				SetSelectExpression(select, ParseExpression());
 				SetQueryBodyClauses(body, select);
 			}
 			else if (IsContextual("group"))
 			{
-				ke.GroupClause group = new ke.GroupClause();
+				Clauses.GroupClause group = new Clauses.GroupClause();
 				SetGroupKeyword(group, TakeAs(TokenType.Group));
 				SetGroupExpression(group, ParseExpression());
 				SetGroupByKeyword(group, ExpectContextual("by", TokenType.By));
@@ -151,7 +151,7 @@ namespace App.Syntax
 			}
 			if (IsContextual("into"))
 			{
-				ks.QueryContinuation continuation = new ks.QueryContinuation();
+				global::Syntax.QueryBody.QueryContinuation continuation = new global::Syntax.QueryBody.QueryContinuation();
 				SetQueryContinuationInto(continuation, TakeAs(TokenType.Into));
 				SetQueryContinuationIdentifier(continuation, ExpectIdentifier());
 				SetQueryContinuationBody(continuation, ParseQueryBody());
@@ -225,7 +225,7 @@ namespace App.Syntax
 		/// </summary>
 		private IQueryBodyClause ParseOrderByClause()
 		{
-			km.OrderByClause orderBy = new km.OrderByClause();
+			Clauses.OrderByClause orderBy = new Clauses.OrderByClause();
 			SetOrderByKeyword(orderBy, TakeAs(TokenType.Orderby));
 			SeparatedCodeModelNodes<IOrdering> orderings = null;
 			ParseSeparated(ref orderings, ParseOrdering, TokenType.EOF);

@@ -101,7 +101,7 @@ namespace App.Syntax
 		{
 			if (Is(TokenType.Identifier) && PeekType(1) == TokenType.Colon)
 			{
-				global::kp.LabeledStatement labeled = new global::kp.LabeledStatement();
+				global::Statements.LabeledStatement labeled = new global::Statements.LabeledStatement();
 				SetLabeledStatementIdentifier(labeled, Take());
 				SetLabeledStatementColon(labeled, Take());
 				SetLabeledStatementStatement(labeled, Is(TokenType.RightBrace) ? null : ParseStatement());
@@ -154,7 +154,7 @@ namespace App.Syntax
 				case TokenType.LeftBrace:
 					return ParseBlock();
 				case TokenType.Semicolon:
-					global::ap.EmptyStatement empty = new global::ap.EmptyStatement();
+					global::Statements.EmptyStatement empty = new global::Statements.EmptyStatement();
 					SetEmptyStatementSemicolon2(empty, Take());
 					return empty;
 				case TokenType.If:
@@ -170,7 +170,7 @@ namespace App.Syntax
 				case TokenType.Foreach:
 					return ParseForeachStatement();
 				case TokenType.Break:
-					global::eu.BreakStatement breakStatement = new global::eu.BreakStatement();
+					global::Statements.Jumps.BreakStatement breakStatement = new global::Statements.Jumps.BreakStatement();
 					SetBreakStatementBreak(breakStatement, Take());
 					SetBreakStatementSemicolon(breakStatement, ExpectSemicolonOrRecover());
 					return breakStatement;
@@ -182,7 +182,7 @@ namespace App.Syntax
 				case TokenType.Goto:
 					return ParseGotoStatement();
 				case TokenType.Return:
-					global::ds.ReturnStatement returnStatement = new global::ds.ReturnStatement();
+					global::Statements.Jumps.ReturnStatement returnStatement = new global::Statements.Jumps.ReturnStatement();
 					SetReturnStatementReturn(returnStatement, Take());
 					if (!Is(TokenType.Semicolon))
 					{
@@ -191,7 +191,7 @@ namespace App.Syntax
 					SetReturnStatementSemicolon(returnStatement, ExpectSemicolonOrRecover());
 					return returnStatement;
 				case TokenType.Throw:
-					global::du.ThrowStatement throwStatement = new global::du.ThrowStatement();
+					global::Statements.Jumps.ThrowStatement throwStatement = new global::Statements.Jumps.ThrowStatement();
 					SetThrowStatementThrow(throwStatement, Take());
 					if (!Is(TokenType.Semicolon))
 					{
@@ -204,7 +204,7 @@ namespace App.Syntax
 				case TokenType.Checked:
 					if (PeekType(1) == TokenType.LeftBrace)
 					{
-						global::iy.CheckedStatement checkedStatement = new global::iy.CheckedStatement();
+						global::Statements.CheckedStatement checkedStatement = new global::Statements.CheckedStatement();
 						SetCheckedStatementKeyword(checkedStatement, Take());
 						SetCheckedStatementBlock(checkedStatement, ParseBlock());
 						return checkedStatement;
@@ -213,7 +213,7 @@ namespace App.Syntax
 				case TokenType.Unchecked:
 					if (PeekType(1) == TokenType.LeftBrace)
 					{
-						global::e.UncheckedStatement uncheckedStatement = new global::e.UncheckedStatement();
+						global::Statements.UncheckedStatement uncheckedStatement = new global::Statements.UncheckedStatement();
 						SetUncheckedStatementKeyword(uncheckedStatement, Take());
 						SetUncheckedStatementBlock(uncheckedStatement, ParseBlock());
 						return uncheckedStatement;
@@ -263,7 +263,7 @@ namespace App.Syntax
 				RecoverStatement();
 				return null;
 			}
-			global::ae.ExpressionStatement statement = new global::ae.ExpressionStatement();
+			global::Statements.ExpressionStatement statement = new global::Statements.ExpressionStatement();
 			if (expression is IStatementExpression)
 			{
 				SetExpressionStatementExpression(statement, expression);
@@ -365,7 +365,7 @@ namespace App.Syntax
 		{
 			if (IsContextual("var") && PeekType(1) == TokenType.Identifier)
 			{
-				global::ci.VarKeywordNode var = new global::ci.VarKeywordNode();
+				global::Statements.Declarations.VarKeywordNode var = new global::Statements.Declarations.VarKeywordNode();
 				IToken varToken = TakeAs(TokenType.Var);
 				RequireVersion(LanguageVersion.CSharp3, varToken);
 				SetVarKeywordNodeToken(var, varToken);
@@ -376,7 +376,7 @@ namespace App.Syntax
 
 		private ILocalVariableDeclaration ParseLocalVariableDeclaration()
 		{
-			global::cm.LocalVariableDeclarationNode node = new global::cm.LocalVariableDeclarationNode();
+			global::Statements.Declarations.LocalVariableDeclarationNode node = new global::Statements.Declarations.LocalVariableDeclarationNode();
 			SetLocalVariableTypeHolderType(node, ParseLocalVariableType());
 			SeparatedCodeModelNodes<ILocalVariableDeclarator> declarators = null;
 			IToken comma = null;
@@ -387,7 +387,7 @@ namespace App.Syntax
 				{
 					break;
 				}
-				global::ev.LocalVariableDeclarator declarator = new global::ev.LocalVariableDeclarator();
+				global::Statements.Declarations.LocalVariableDeclarator declarator = new global::Statements.Declarations.LocalVariableDeclarator();
 				SetLocalVariableDeclaratorIdentifier(declarator, identifier);
 				if (Is(TokenType.LeftBracket))
 				{
@@ -479,7 +479,7 @@ namespace App.Syntax
 		/// </summary>
 		private IStatement ParseSwitchStatement()
 		{
-			global::jp.SwitchStatement node = new global::jp.SwitchStatement();
+			global::Statements.Switch.SwitchStatement node = new global::Statements.Switch.SwitchStatement();
 			SetSwitchStatementSwitch(node, Take());
 			SetSwitchStatementLeftParenthesis(node, Expect(TokenType.LeftParenthesis));
 			SetSwitchStatementExpression(node, ParseExpression());
@@ -502,13 +502,13 @@ namespace App.Syntax
 					SkipOneIfStuck(start);
 					continue;
 				}
-				global::er.SwitchSectionNode section = new global::er.SwitchSectionNode();
+				global::Statements.Switch.SwitchSectionNode section = new global::Statements.Switch.SwitchSectionNode();
 				CodeModelNodes<ISwitchLabel> labels = null;
 				while (IsSwitchLabel())
 				{
 					if (Is(TokenType.Case))
 					{
-						global::br.CaseLabel label = new global::br.CaseLabel();
+						global::Statements.Switch.CaseLabel label = new global::Statements.Switch.CaseLabel();
 						SetCaseLabelCase(label, Take());
 						SetCaseLabelExpression(label, ParseExpression());
 						SetCaseLabelColon(label, Expect(TokenType.Colon));
@@ -516,7 +516,7 @@ namespace App.Syntax
 					}
 					else
 					{
-						global::fx.DefaultLabel label = new global::fx.DefaultLabel();
+						global::Statements.Switch.DefaultLabel label = new global::Statements.Switch.DefaultLabel();
 						SetDefaultLabelDefault(label, Take());
 						SetDefaultLabelColon(label, Take());
 						CodeModelNodes<ISwitchLabel>.Append(ref labels, label);
@@ -540,7 +540,7 @@ namespace App.Syntax
 
 		private IStatement ParseWhileStatement()
 		{
-			global::lt.WhileStatement node = new global::lt.WhileStatement();
+			global::Statements.Loops.WhileStatement node = new global::Statements.Loops.WhileStatement();
 			SetWhileStatementWhile(node, Take());
 			SetWhileStatementLeftParenthesis(node, Expect(TokenType.LeftParenthesis));
 			SetWhileStatementExpression(node, ParseExpression());
@@ -634,7 +634,7 @@ namespace App.Syntax
 		/// </summary>
 		private IStatement ParseForeachStatement()
 		{
-			global::gp.ForeachStatement node = new global::gp.ForeachStatement();
+			global::Statements.Loops.ForeachStatement node = new global::Statements.Loops.ForeachStatement();
 			SetForeachStatementForeach(node, Take());
 			SetForeachStatementLeftParenthesis(node, Expect(TokenType.LeftParenthesis));
 			if (IsContextual("var") && PeekType(1) == TokenType.Identifier || PeekType(1) != TokenType.In)
@@ -662,7 +662,7 @@ namespace App.Syntax
 			IToken gotoToken = Take();
 			if (Is(TokenType.Case))
 			{
-				global::hj.GotoCaseStatement node = new global::hj.GotoCaseStatement();
+				global::Statements.Jumps.GotoCaseStatement node = new global::Statements.Jumps.GotoCaseStatement();
 				SetGotoCaseStatementGoto(node, gotoToken);
 				SetGotoCaseStatementCase(node, Take());
 				SetGotoCaseStatementExpression(node, ParseExpression());
@@ -671,7 +671,7 @@ namespace App.Syntax
 			}
 			if (Is(TokenType.Default))
 			{
-				global::hp.GotoDefaultStatement node = new global::hp.GotoDefaultStatement();
+				global::Statements.Jumps.GotoDefaultStatement node = new global::Statements.Jumps.GotoDefaultStatement();
 				SetGotoDefaultStatementGoto(node, gotoToken);
 				SetGotoDefaultStatementDefault(node, Take());
 				SetGotoDefaultStatementSemicolon(node, ExpectSemicolonOrRecover());
@@ -694,7 +694,7 @@ namespace App.Syntax
 			RequireVersion(LanguageVersion.CSharp2, yieldToken);
 			if (Is(TokenType.Return))
 			{
-				global::cs.YieldReturnStatement node = new global::cs.YieldReturnStatement();
+				global::Statements.Jumps.YieldReturnStatement node = new global::Statements.Jumps.YieldReturnStatement();
 				SetYieldReturnStatementYield(node, yieldToken);
 				IToken returnToken = Take();
 				SetYieldReturnStatementReturn(node, returnToken);
@@ -726,7 +726,7 @@ namespace App.Syntax
 		/// </summary>
 		private IStatement ParseTryStatement()
 		{
-			global::hz.TryStatement node = new global::hz.TryStatement();
+			global::Statements.Catching.TryStatement node = new global::Statements.Catching.TryStatement();
 			SetTryStatementTry(node, Take());
 			SetTryStatementBlock(node, ParseBlock());
 			global::App.CatchClauses.CatchClauseList catches = null;
@@ -796,7 +796,7 @@ namespace App.Syntax
 		/// </summary>
 		private IStatement ParseFixedStatement()
 		{
-			global::gs.FixedStatement node = new global::gs.FixedStatement();
+			global::Statements.Unsafe.FixedStatement node = new global::Statements.Unsafe.FixedStatement();
 			SetFixedStatementKeyword(node, Take());
 			SetFixedStatementOpenParen(node, Expect(TokenType.LeftParenthesis));
 			IType type = ParseType();

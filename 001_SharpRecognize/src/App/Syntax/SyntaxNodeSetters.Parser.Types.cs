@@ -87,7 +87,7 @@ namespace App.Syntax
 		{
 			if (Is(TokenType.Void) && !IsPointerStar(1))
 			{
-				db.VoidReturnTypeNode voidType = new db.VoidReturnTypeNode();
+				MethodDeclarations.VoidReturnTypeNode voidType = new MethodDeclarations.VoidReturnTypeNode();
 				SetVoidTypeToken(voidType, Take());
 				return voidType;
 			}
@@ -125,7 +125,7 @@ namespace App.Syntax
 			INamespaceOrTypeName name;
 			if (Is(TokenType.DoubleColon))
 			{
-				ad.GenericAliasQualifiedName aliasName = new ad.GenericAliasQualifiedName();
+				App.Syntax.Names.GenericAliasQualifiedName aliasName = new App.Syntax.Names.GenericAliasQualifiedName();
 				SetGenericAliasQualifier(aliasName, identifier);
 				IToken doubleColon = Take();
 				RequireVersion(LanguageVersion.CSharp2, doubleColon);
@@ -166,7 +166,7 @@ namespace App.Syntax
 		/// </summary>
 		private ITypeArgumentList ParseTypeArgumentList()
 		{
-			io.TypeArgumentListNode list = new io.TypeArgumentListNode();
+			TypeNameSyntax.TypeArgumentListNode list = new TypeNameSyntax.TypeArgumentListNode();
 			IToken leftAngle = TakeAs(TokenType.LeftAngle);
 			RequireVersion(LanguageVersion.CSharp2, leftAngle);
 			SetTypeArgumentListLeftAngle(list, leftAngle);
@@ -220,12 +220,12 @@ namespace App.Syntax
 
 		private IRankSpecifier ParseRankSpecifier()
 		{
-			kb.ArrayRankSpecifierNode rank = new kb.ArrayRankSpecifierNode();
+			CodeModel2.ArrayRankSpecifierNode rank = new CodeModel2.ArrayRankSpecifierNode();
 			SetArrayRankLeftBracket(rank, Take());
-			ee.CodeModelNodeList separators = null;
+			global::Tokens.Lists.CodeModelNodeList separators = null;
 			while (Is(TokenType.Comma))
 			{
-				ee.CodeModelNodeList.hmz(ref separators, Take());
+				global::Tokens.Lists.CodeModelNodeList.hmz(ref separators, Take());
 			}
 			SetArrayRankDimSeparators(rank, separators);
 			SetArrayRankRightBracket(rank, Expect(TokenType.RightBracket));
@@ -240,21 +240,21 @@ namespace App.Syntax
 			IToken token = Take();
 			switch (token.Type)
 			{
-				case TokenType.Bool: { fz.BoolNode node = new fz.BoolNode(); SetBoolTypeToken(node, token); return node; }
-				case TokenType.Decimal: { ac.DecimalNode node = new ac.DecimalNode(); SetDecimalTypeToken(node, token); return node; }
-				case TokenType.Sbyte: { cl.SbyteNode node = new cl.SbyteNode(); SetSbyteTypeToken(node, token); return node; }
-				case TokenType.Byte: { cg.ByteNode node = new cg.ByteNode(); SetByteTypeToken(node, token); return node; }
-				case TokenType.Short: { eb.ShortNode node = new eb.ShortNode(); SetShortTypeToken(node, token); return node; }
-				case TokenType.Ushort: { kv.UshortNode node = new kv.UshortNode(); SetUshortTypeToken(node, token); return node; }
-				case TokenType.Int: { dp.IntNode node = new dp.IntNode(); SetIntTypeToken(node, token); return node; }
-				case TokenType.Uint: { jc.UintNode node = new jc.UintNode(); SetUintTypeToken(node, token); return node; }
-				case TokenType.Long: { ht.LongNode node = new ht.LongNode(); SetLongTypeToken(node, token); return node; }
-				case TokenType.Ulong: { jw.UlongNode node = new jw.UlongNode(); SetUlongTypeToken(node, token); return node; }
-				case TokenType.Char: { kl.CharNode node = new kl.CharNode(); SetCharTypeToken(node, token); return node; }
-				case TokenType.Float: { jl.FloatNode node = new jl.FloatNode(); SetFloatTypeToken(node, token); return node; }
-				case TokenType.Double: { ir.DoubleNode node = new ir.DoubleNode(); SetDoubleTypeToken(node, token); return node; }
-				case TokenType.Object: { b.ObjectNode node = new b.ObjectNode(); SetObjectTypeToken(node, token); return node; }
-				default: { fp.StringNode node = new fp.StringNode(); SetStringTypeToken(node, token); return node; }
+				case TokenType.Bool: { PredefinedTypes.BoolNode node = new PredefinedTypes.BoolNode(); SetBoolTypeToken(node, token); return node; }
+				case TokenType.Decimal: { PredefinedTypes.DecimalNode node = new PredefinedTypes.DecimalNode(); SetDecimalTypeToken(node, token); return node; }
+				case TokenType.Sbyte: { PredefinedTypes.SbyteNode node = new PredefinedTypes.SbyteNode(); SetSbyteTypeToken(node, token); return node; }
+				case TokenType.Byte: { PredefinedTypes.ByteNode node = new PredefinedTypes.ByteNode(); SetByteTypeToken(node, token); return node; }
+				case TokenType.Short: { PredefinedTypes.ShortNode node = new PredefinedTypes.ShortNode(); SetShortTypeToken(node, token); return node; }
+				case TokenType.Ushort: { PredefinedTypes.UshortNode node = new PredefinedTypes.UshortNode(); SetUshortTypeToken(node, token); return node; }
+				case TokenType.Int: { PredefinedTypes.IntNode node = new PredefinedTypes.IntNode(); SetIntTypeToken(node, token); return node; }
+				case TokenType.Uint: { PredefinedTypes.UintNode node = new PredefinedTypes.UintNode(); SetUintTypeToken(node, token); return node; }
+				case TokenType.Long: { PredefinedTypes.LongNode node = new PredefinedTypes.LongNode(); SetLongTypeToken(node, token); return node; }
+				case TokenType.Ulong: { PredefinedTypes.UlongNode node = new PredefinedTypes.UlongNode(); SetUlongTypeToken(node, token); return node; }
+				case TokenType.Char: { PredefinedTypes.CharNode node = new PredefinedTypes.CharNode(); SetCharTypeToken(node, token); return node; }
+				case TokenType.Float: { PredefinedTypes.FloatNode node = new PredefinedTypes.FloatNode(); SetFloatTypeToken(node, token); return node; }
+				case TokenType.Double: { PredefinedTypes.DoubleNode node = new PredefinedTypes.DoubleNode(); SetDoubleTypeToken(node, token); return node; }
+				case TokenType.Object: { PredefinedTypes.ObjectNode node = new PredefinedTypes.ObjectNode(); SetObjectTypeToken(node, token); return node; }
+				default: { PredefinedTypes.StringNode node = new PredefinedTypes.StringNode(); SetStringTypeToken(node, token); return node; }
 			}
 		}
 

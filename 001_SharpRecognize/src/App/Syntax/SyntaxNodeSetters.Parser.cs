@@ -23,7 +23,7 @@ namespace App.Syntax
 		/// </summary>
 		private int errorPosition = -1;
 
-		internal SyntaxNodeSetters(jv.CodeNodeAdapter input, gc.ErrorReporter diagnostics, LanguageVersion version)
+		internal SyntaxNodeSetters(Parsing.CodeNodeAdapter input, Reporting.ErrorReporter diagnostics, LanguageVersion version)
 		{
 			this.input = input;
 			this.diagnostics = diagnostics;
@@ -47,14 +47,14 @@ namespace App.Syntax
 			return ParseCompilationUnit();
 		}
 
-		private jv.CodeNodeAdapter Adapter
+		private Parsing.CodeNodeAdapter Adapter
 		{
-			get { return (jv.CodeNodeAdapter)input; }
+			get { return (Parsing.CodeNodeAdapter)input; }
 		}
 
-		private gc.ErrorReporter Reporter
+		private Reporting.ErrorReporter Reporter
 		{
-			get { return (gc.ErrorReporter)diagnostics; }
+			get { return (Reporting.ErrorReporter)diagnostics; }
 		}
 
 		#region Reading tokens

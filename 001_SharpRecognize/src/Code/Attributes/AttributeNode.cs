@@ -1,4 +1,4 @@
-namespace jx
+namespace Code.Attributes
 {
     using SharpRecognize;
 
@@ -6,7 +6,7 @@ namespace jx
     /// This node holds one attribute of an attribute section: its name and its optional
     /// parenthesized arguments.
     /// </summary>
-    internal class AttributeNode : s.CodeModelNodeBase,
+    internal class AttributeNode : CodeModel.Nodes.CodeModelNodeBase,
                                    IAttribute,
                                    ICodeModelNodeOwner,
                                    ITokenOwner

@@ -1,4 +1,4 @@
-namespace fo
+namespace Code.Attributes
 {
     using SharpRecognize;
     using SharpRecognize.Implementation;
@@ -7,7 +7,7 @@ namespace fo
     /// This node holds an attribute section: "[", an optional target such as "return:", the
     /// attributes separated by commas, an optional trailing comma and "]".
     /// </summary>
-    internal class AttributeSectionNode : s.CodeModelNodeBase,
+    internal class AttributeSectionNode : CodeModel.Nodes.CodeModelNodeBase,
                                           IAttributeSection,
                                           ICodeModelNodeOwner,
                                           ITokenOwner

@@ -1,4 +1,4 @@
-namespace eh
+namespace Code.Attributes
 {
     using SharpRecognize;
 
@@ -6,7 +6,7 @@ namespace eh
     /// This node holds the target of an attribute section, such as "return:": the target keyword
     /// and the colon.
     /// </summary>
-    internal class AttributeTargetNode : s.CodeModelNodeBase,
+    internal class AttributeTargetNode : CodeModel.Nodes.CodeModelNodeBase,
                                          IAttributeTargetSpecifier,
                                          ICodeModelNodeOwner,
                                          ITokenOwner

@@ -1,11 +1,11 @@
-namespace hn
+namespace Code.Attributes
 {
     using SharpRecognize;
 
     /// <summary>
     /// This node holds a named argument of an attribute, "Name = expression".
     /// </summary>
-    internal class FieldInitializerNode : s.CodeModelNodeBase,
+    internal class FieldInitializerNode : CodeModel.Nodes.CodeModelNodeBase,
                                           INamedArgument,
                                           ICodeModelNodeOwner,
                                           ITokenOwner

@@ -5,7 +5,7 @@ namespace Code.Attributes
     /// first and named ones after them. Parts are kept in object fields and cast on read, so a
     /// field holding another type fails with InvalidCastException in its getter.
     /// </summary>
-    internal class AttributeArgumentsNode : s.CodeModelNodeBase,
+    internal class AttributeArgumentsNode : CodeModel.Nodes.CodeModelNodeBase,
                                              SharpRecognize.IAttributeArguments
     {
         public AttributeArgumentsNode()
@@ -219,7 +219,7 @@ namespace Code.Literals
 
                 // This branch returns the result of ivx as it is. The verbatim branch never passes
                 // through it.
-                return fl.IdentifierDecoder.ivx(value);
+                return Tokens.IdentifierDecoder.ivx(value);
             }
 
             return value;
@@ -236,7 +236,7 @@ namespace Code.Members
     /// constraint clauses. Like the other nodes, it stores its parts in object fields that are cast
     /// on read.
     /// </summary>
-    internal class MethodHeader : s.CodeModelNodeBase,
+    internal class MethodHeader : CodeModel.Nodes.CodeModelNodeBase,
                                    SharpRecognize.IMethodHeader
     {
         public MethodHeader()
@@ -398,7 +398,7 @@ namespace Code.Members
 
             set
             {
-                ee.CodeModelNodeList tokens = null;
+                Tokens.Lists.CodeModelNodeList tokens = null;
                 Parsing2.ModifierHelper.AddModifierItems(ref tokens, value);
                 mModifiers = this.SetTokens(mModifiers, tokens);
             }
@@ -458,7 +458,7 @@ namespace Code.Members
         
             if (mModifiers != null)
             {
-                ((ee.CodeModelNodeList)mModifiers).Accept((SharpRecognize.ICodeModelVisitor)visitor);
+                ((Tokens.Lists.CodeModelNodeList)mModifiers).Accept((SharpRecognize.ICodeModelVisitor)visitor);
             }
         
             if (mPartialToken != null)
@@ -512,7 +512,7 @@ namespace Code.Members
 
 namespace Code.Statements
 {
-    using s;
+    using CodeModel.Nodes;
     using SharpRecognize;
 
     /// <summary>
@@ -655,7 +655,7 @@ namespace Code.Unsafe
     /// <summary>
     /// This node stands for an unsafe statement, which is the unsafe keyword followed by its block.
     /// </summary>
-    internal class UnsafeStatement : s.CodeModelNodeBase,
+    internal class UnsafeStatement : CodeModel.Nodes.CodeModelNodeBase,
                                       SharpRecognize.IUnsafeStatement
     {
         public UnsafeStatement()

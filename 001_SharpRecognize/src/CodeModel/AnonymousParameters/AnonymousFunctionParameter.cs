@@ -7,7 +7,7 @@ namespace CodeModel.AnonymousParameters
     /// and implicit ones (identifier only). It also counts as a one-parameter implicit signature.
     /// It has no Accept override here, so subclasses decide how they dispatch.
     /// </summary>
-    internal abstract class AnonymousFunctionParameter : s.CodeModelNodeBase, SharpRecognize.IAnonymousFunctionSignature, SharpRecognize.ICodeModelNode, SharpRecognize.ICodeModelNodeOwner, SharpRecognize.IExplicitAnonymousFunctionParameter, SharpRecognize.IImplicitAnonymousFunctionParameter, SharpRecognize.IImplicitAnonymousFunctionSignature, SharpRecognize.ITokenOwner
+    internal abstract class AnonymousFunctionParameter : CodeModel.Nodes.CodeModelNodeBase, SharpRecognize.IAnonymousFunctionSignature, SharpRecognize.ICodeModelNode, SharpRecognize.ICodeModelNodeOwner, SharpRecognize.IExplicitAnonymousFunctionParameter, SharpRecognize.IImplicitAnonymousFunctionParameter, SharpRecognize.IImplicitAnonymousFunctionSignature, SharpRecognize.ITokenOwner
     {
         private object modifierToken;
 

@@ -1,6 +1,6 @@
 using System;
 
-namespace cd
+namespace CodeModel.AnonymousParameters
 {
     /// <summary>
     /// An implicitly typed anonymous function parameter: the identifier only, as in "x => x + 1"

@@ -4,10 +4,10 @@ namespace CodeModel.AnonymousSignatures
 	using SharpRecognize;
 	using SharpRecognize.Implementation;
 	using SharpRecognize.Properties;
-	using s;
+	using CodeModel.Nodes;
 	using CodeModel.AnonymousParameters;
 	using CodeModel.ExplicitParameters;
-	using gc;
+	using Reporting;
 
 	/// <summary>
 	/// ExplicitAnonymousFunctionSignature:

@@ -1,9 +1,9 @@
-namespace bj
+namespace CodeModel.AnonymousSignatures
 {
 	using System;
 	using SharpRecognize;
 	using SharpRecognize.Implementation;
-	using s;
+	using CodeModel.Nodes;
 
 	/// <summary>
 	/// ParenthesizedImplicitAnonymousFunctionSignature:

@@ -4,7 +4,7 @@ using SharpRecognize;
 namespace CodeModel.Casts
 {
 	internal class CastExpressionNode :
-		s.CodeModelNodeBase,
+		CodeModel.Nodes.CodeModelNodeBase,
 		IAdditiveExpression,
 		IAndExpression,
 		IAnonymousFunctionBody,
@@ -80,7 +80,7 @@ namespace CodeModel.Casts
 		/// Sets only the left parenthesis token and the type. The right parenthesis token and the
 		/// operand are not touched here. A null argument list leaves the node unchanged.
 		/// </summary>
-		internal void PopulateFromSource( Pairs.ArgumentList argumentList , ArrayRankHolders.ArrayRankHolder rankHolder , ct.RightParenthesisTokenNode rightParenthesisNode , gc.ErrorReporter errorReporter )
+		internal void PopulateFromSource( Pairs.ArgumentList argumentList , ArrayRankHolders.ArrayRankHolder rankHolder , CodeModel.Casts.RightParenthesisTokenNode rightParenthesisNode , Reporting.ErrorReporter errorReporter )
 		{
 			if ( argumentList is null )
 			{
@@ -107,11 +107,11 @@ namespace CodeModel.Casts
 			{
 				type = elementAccess.BuildType( errorReporter );
 			}
-			else if ( sourceExpression is eq.AliasQualifiedName aliasQualifiedName )
+			else if ( sourceExpression is MemberAccessSyntax.AliasQualifiedName aliasQualifiedName )
 			{
 				type = aliasQualifiedName.iaj( errorReporter );
 			}
-			else if ( sourceExpression is ld.IdentifierDeclaratorNode identifierDeclarator )
+			else if ( sourceExpression is global::Expressions.SimpleNames.IdentifierDeclaratorNode identifierDeclarator )
 			{
 				type = identifierDeclarator.bzg( errorReporter );
 			}

@@ -1,7 +1,7 @@
 using System.Runtime.CompilerServices;
 using SharpRecognize;
 
-namespace ct
+namespace CodeModel.Casts
 {
 	/// <summary>
 	/// Immutable pair of a primary expression and the nullable token ("?") that follows it, as in

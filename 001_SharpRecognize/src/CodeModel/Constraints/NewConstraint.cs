@@ -1,6 +1,6 @@
 namespace CodeModel.Constraints
 {
-    using s;
+    using CodeModel.Nodes;
     
     internal class NewConstraint : CodeModelNodeBase, SharpRecognize.ICodeModelNode, SharpRecognize.ICodeModelNodeOwner, SharpRecognize.IConstructorConstraint, SharpRecognize.ITokenOwner, SharpRecognize.ITypeParameterConstraint
     {

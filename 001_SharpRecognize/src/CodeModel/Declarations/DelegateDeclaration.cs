@@ -8,7 +8,7 @@ namespace CodeModel.Declarations
 	/// can carry a documentation comment.
 	/// </summary>
 	internal class DelegateDeclaration :
-		gb.TerminatorNode,
+		CodeModel.Declarations.TerminatorNode,
 		Documentation.IDocumentedConstruct,
 		IClassMemberDeclaration,
 		ICodeModelNode,
@@ -175,7 +175,7 @@ namespace CodeModel.Declarations
 			}
 			set
 			{
-				ee.CodeModelNodeList tokens = null;
+				Tokens.Lists.CodeModelNodeList tokens = null;
 				Parsing2.ModifierHelper.AddModifierItems( ref tokens, value );
 				modifierTokens = SetTokens( modifierTokens, tokens );
 			}
@@ -217,7 +217,7 @@ namespace CodeModel.Declarations
 			{
 				if ( modifierTokens is object )
 				{
-					( ( ee.CodeModelNodeList )modifierTokens ).Accept( visitor );
+					( ( Tokens.Lists.CodeModelNodeList )modifierTokens ).Accept( visitor );
 				}
 			}
 			{

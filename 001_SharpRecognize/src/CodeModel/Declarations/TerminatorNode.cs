@@ -1,13 +1,13 @@
 using SharpRecognize;
 using SharpRecognize.Implementation;
 
-namespace gb
+namespace CodeModel.Declarations
 {
 	/// <summary>
 	/// Base of the type declarations: holds the attribute sections before the declaration and the
 	/// optional ';' after it.
 	/// </summary>
-	internal abstract class TerminatorNode : s.CodeModelNodeBase
+	internal abstract class TerminatorNode : CodeModel.Nodes.CodeModelNodeBase
 	{
 		internal CodeModelNodes<IAttributeSection> jer;
 

@@ -1,7 +1,7 @@
 using Documentation;
-using ee;
+using Tokens.Lists;
 using Parsing2;
-using s;
+using CodeModel.Nodes;
 using SharpRecognize;
 using SharpRecognize.Implementation;
 

@@ -1,4 +1,4 @@
-namespace cr
+namespace CodeModel.Expressions
 {
 	/// <summary>
 	/// Marks the binary-operator nodes. It has no members.

@@ -7,7 +7,7 @@ namespace CodeModel.Expressions2
 	/// these expression roles is expected.
 	/// </summary>
 	internal class UncheckedExpressionNode :
-		s.CodeModelNodeBase,
+		CodeModel.Nodes.CodeModelNodeBase,
 		IAdditiveExpression,
 		IAndExpression,
 		IAnonymousFunctionBody,

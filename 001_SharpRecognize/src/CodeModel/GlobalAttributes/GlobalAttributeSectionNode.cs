@@ -1,4 +1,4 @@
-namespace el
+namespace CodeModel.GlobalAttributes
 {
     using SharpRecognize;
     using SharpRecognize.Implementation;
@@ -7,7 +7,7 @@ namespace el
     /// This node holds a global attribute section: "[", the target "assembly:" or "module:", the
     /// attributes separated by commas, an optional trailing comma and "]".
     /// </summary>
-    internal class GlobalAttributeSectionNode : s.CodeModelNodeBase,
+    internal class GlobalAttributeSectionNode : CodeModel.Nodes.CodeModelNodeBase,
                                                 IGlobalAttributeSection,
                                                 ICodeModelNodeOwner,
                                                 ITokenOwner

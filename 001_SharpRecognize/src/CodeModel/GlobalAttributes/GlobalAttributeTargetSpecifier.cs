@@ -6,7 +6,7 @@ namespace CodeModel.GlobalAttributes
     /// Node for the "assembly:" or "module:" prefix of a global attribute section. The constructor
     /// is internal, so only this assembly creates it.
     /// </summary>
-    internal class GlobalAttributeTargetSpecifier : s.CodeModelNodeBase, SharpRecognize.ICodeModelNode, SharpRecognize.ICodeModelNodeOwner, SharpRecognize.IGlobalAttributeTargetSpecifier, SharpRecognize.ITokenOwner
+    internal class GlobalAttributeTargetSpecifier : CodeModel.Nodes.CodeModelNodeBase, SharpRecognize.ICodeModelNode, SharpRecognize.ICodeModelNodeOwner, SharpRecognize.IGlobalAttributeTargetSpecifier, SharpRecognize.ITokenOwner
     {
         private object targetToken;
 

@@ -4,7 +4,7 @@ namespace CodeModel.MemberInitializers
     /// Node for one "Name = value" entry in an object initializer. Each part may be missing, and
     /// every missing part is skipped when children are visited.
     /// </summary>
-    internal class MemberInitializer : s.CodeModelNodeBase, SharpRecognize.ICodeModelNode, SharpRecognize.ICodeModelNodeOwner, SharpRecognize.IMemberInitializer, SharpRecognize.ITokenOwner
+    internal class MemberInitializer : CodeModel.Nodes.CodeModelNodeBase, SharpRecognize.ICodeModelNode, SharpRecognize.ICodeModelNodeOwner, SharpRecognize.IMemberInitializer, SharpRecognize.ITokenOwner
     {
         private object identifierToken;
         private object assignToken;

@@ -1,6 +1,6 @@
 namespace CodeModel.Names
 {
-    using s;
+    using CodeModel.Nodes;
     
     internal class QualifiedUnboundTypeName : CodeModelNodeBase, SharpRecognize.ICodeModelNode, SharpRecognize.ICodeModelNodeOwner, SharpRecognize.IQualifiedUnboundTypeName1, SharpRecognize.ITokenOwner, SharpRecognize.IUnboundTypeName
     {

@@ -6,7 +6,7 @@ using System.Reflection;
 using SharpRecognize;
 using SharpRecognize.Implementation;
 
-namespace s
+namespace CodeModel.Nodes
 {
 	/// <summary>
 	/// Base of every code-model node. A node class overrides only Accept and VisitChildNodes; the
@@ -114,7 +114,7 @@ namespace s
 				return first.Range;
 			}
 			IPosition position = first.Range.Position;
-			return Positions.Ranges.RangeFactory.CreateLiteral(position, last.Range.Position.Offset + last.Range.Length - position.Offset);
+			return global::Positions.Ranges.RangeFactory.CreateLiteral(position, last.Range.Position.Offset + last.Range.Length - position.Offset);
 		}
 
 		/// <summary>
@@ -381,9 +381,9 @@ namespace s
 		/// For a property setter: makes this node the owner of a token list (such as the one
 		/// ModifierHelper.AddModifierItems builds) and marks this node modified.
 		/// </summary>
-		internal ee.CodeModelNodeList SetTokens(object oldList, ee.CodeModelNodeList newList)
+		internal Tokens.Lists.CodeModelNodeList SetTokens(object oldList, Tokens.Lists.CodeModelNodeList newList)
 		{
-			ee.CodeModelNodeList list = oldList as ee.CodeModelNodeList;
+			Tokens.Lists.CodeModelNodeList list = oldList as Tokens.Lists.CodeModelNodeList;
 			if (list != null)
 			{
 				list.ParentNode = null;

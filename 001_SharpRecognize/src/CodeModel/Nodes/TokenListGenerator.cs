@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.IO;
 using SharpRecognize;
 
-namespace s
+namespace CodeModel.Nodes
 {
 	/// <summary>
 	/// Writes a node again from the token list it was read from. An unchanged subtree is copied

@@ -1,8 +1,8 @@
-namespace ho
+namespace CodeModel.ObjectInitializers
 {
 	using SharpRecognize;
 	using SharpRecognize.Implementation;
-	using s;
+	using CodeModel.Nodes;
 
 	/// <summary>
 	/// AnonymousObjectInitializer: '{' memberDeclaratorList? clasp(',') '}'

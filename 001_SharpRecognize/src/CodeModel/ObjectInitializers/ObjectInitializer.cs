@@ -2,7 +2,7 @@ namespace CodeModel.ObjectInitializers
 {
 	using SharpRecognize;
 	using SharpRecognize.Implementation;
-	using s;
+	using CodeModel.Nodes;
 
 	/// <summary>
 	/// ObjectInitializer: '{' memberInitializerList? clasp(',') '}'

@@ -1,6 +1,6 @@
 namespace CodeModel.Operators
 {
-    using s;
+    using CodeModel.Nodes;
     
     internal class UnaryOperatorExpression : CodeModelNodeBase, SharpRecognize.ICodeModelNode, SharpRecognize.ICodeModelNodeOwner, SharpRecognize.IOperatorDeclarator, SharpRecognize.ITokenOwner, SharpRecognize.IUnaryOperatorDeclarator
     {

@@ -1,6 +1,6 @@
 using SharpRecognize;
 
-namespace ig {
+namespace CodeModel.Positions {
     /// <summary>
     /// This is a position value with read-only properties, set once by the constructor.
     /// </summary>

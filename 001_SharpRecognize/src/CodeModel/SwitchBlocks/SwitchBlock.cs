@@ -4,7 +4,7 @@ namespace CodeModel.SwitchBlocks
     /// Node for the braces-and-sections body of a switch statement. The fields are typed as object
     /// and cast on read, so a stored value of the wrong type fails only when the property is read.
     /// </summary>
-    internal class SwitchBlock : s.CodeModelNodeBase, SharpRecognize.ICodeModelNode, SharpRecognize.ICodeModelNodeOwner, SharpRecognize.ISwitchBlock, SharpRecognize.ITokenOwner
+    internal class SwitchBlock : CodeModel.Nodes.CodeModelNodeBase, SharpRecognize.ICodeModelNode, SharpRecognize.ICodeModelNodeOwner, SharpRecognize.ISwitchBlock, SharpRecognize.ITokenOwner
     {
         private object leftBraceToken;
 

@@ -1,12 +1,12 @@
 using App.Tokens;
 using SharpRecognize;
 
-namespace fj
+namespace CodeModel.TypeofExpressions
 {
 	/// <summary>
 	/// Base of the typeof expression nodes: holds the typeof keyword and the two parentheses.
 	/// </summary>
-	internal abstract class CodeModelNodeBase : s.CodeModelNodeBase
+	internal abstract class CodeModelNodeBase : CodeModel.Nodes.CodeModelNodeBase
 	{
 		internal IToken iut;
 

@@ -1,8 +1,8 @@
-namespace u
+namespace CodeModel.TypeofExpressions
 {
 	using SharpRecognize;
 	using SharpRecognize.Implementation;
-	using fj;
+	using CodeModel.TypeofExpressions;
 
 	/// <summary>
 	/// TypeofExpression: 'typeof' '(' 'void' ')'

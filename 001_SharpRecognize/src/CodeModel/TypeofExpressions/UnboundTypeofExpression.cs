@@ -2,7 +2,7 @@ namespace CodeModel.TypeofExpressions
 {
 	using SharpRecognize;
 	using SharpRecognize.Implementation;
-	using fj;
+	using CodeModel.TypeofExpressions;
 
 	/// <summary>
 	/// TypeofExpression: 'typeof' '(' unboundTypeName ')'
@@ -80,7 +80,7 @@ namespace CodeModel.TypeofExpressions
 		public override void VisitChildNodes(ICodeModelVisitor visitor)
 		{
 			// typeofToken, leftParenthesisToken and rightParenthesisToken are not declared in this
-			// file; they come from the typeof base class fj.CodeModelNodeBase.
+			// file; they come from the typeof base class CodeModel.TypeofExpressions.CodeModelNodeBase.
 			if (typeofToken != null)
 			{
 				((IToken)typeofToken).Accept(visitor);

@@ -1,6 +1,6 @@
 namespace CodeModel.Types
 {
-    using s;
+    using CodeModel.Nodes;
     using App.Tokens;
     
     internal class SimpleTypeName : CodeModelNodeBase, SharpRecognize.IClassType, SharpRecognize.ICodeModelNode, SharpRecognize.ICodeModelNodeOwner, SharpRecognize.ILocalVariableType, SharpRecognize.INamespaceOrTypeName, SharpRecognize.IPrimaryConstraint, SharpRecognize.IReferenceType, SharpRecognize.IReturnType, SharpRecognize.ISecondaryConstraint, SharpRecognize.ISimpleNamespaceOrTypeName, SharpRecognize.IStructType, SharpRecognize.ITokenOwner, SharpRecognize.IType, SharpRecognize.ITypeParameterConstraint, SharpRecognize.IValueType

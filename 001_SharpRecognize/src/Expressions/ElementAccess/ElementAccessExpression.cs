@@ -1,9 +1,9 @@
 using SharpRecognize;
 using SharpRecognize.Implementation;
 using App.Tokens;
-using s;
+using CodeModel.Nodes;
 
-namespace cc
+namespace Expressions.ElementAccess
 {
 	/// <summary>
 	/// Node for an element access "expression[indexes]"; the brackets are separate tokens so

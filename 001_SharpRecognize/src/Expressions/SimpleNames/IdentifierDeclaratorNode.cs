@@ -1,8 +1,8 @@
-namespace ld
+namespace Expressions.SimpleNames
 {
     using System.Runtime.CompilerServices;
-    using gc;
-    using s;
+    using Reporting;
+    using CodeModel.Nodes;
     using SharpRecognize;
     using App.Tokens;
 

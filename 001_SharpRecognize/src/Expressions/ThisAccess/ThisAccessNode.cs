@@ -1,7 +1,7 @@
-namespace cw
+namespace Expressions.ThisAccess
 {
     using System.Runtime.CompilerServices;
-    using s;
+    using CodeModel.Nodes;
     using SharpRecognize;
     using App.Tokens;
 

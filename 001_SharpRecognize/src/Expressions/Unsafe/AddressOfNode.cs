@@ -1,7 +1,7 @@
-namespace go {
+namespace Expressions.Unsafe {
     using SharpRecognize;
     using App.Tokens;
-    using s;
+    using CodeModel.Nodes;
     
     
     /// <summary>Expression - Unary Expression - Address-of Expression (&amp;)</summary>

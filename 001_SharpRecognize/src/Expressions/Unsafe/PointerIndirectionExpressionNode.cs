@@ -1,7 +1,7 @@
-namespace cn {
+namespace Expressions.Unsafe {
     using SharpRecognize;
     using App.Tokens;
-    using s;
+    using CodeModel.Nodes;
     
     
     /// <summary>Expression - Unary Expression - Pointer Indirection Expression (*)</summary>

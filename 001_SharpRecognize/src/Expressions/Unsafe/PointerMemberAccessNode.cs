@@ -1,7 +1,7 @@
-namespace dr
+namespace Expressions.Unsafe
 {
     using System.Runtime.CompilerServices;
-    using s;
+    using CodeModel.Nodes;
     using SharpRecognize;
     using App.Tokens;
 

@@ -1,9 +1,9 @@
 using System.Runtime.CompilerServices;
 using SharpRecognize;
 using App.Tokens;
-using s;
+using CodeModel.Nodes;
 
-namespace hx
+namespace Expressions.Unsafe
 {
 	/// <summary>
 	/// Node for "sizeof(T)": the keyword, the parentheses and the type between them.

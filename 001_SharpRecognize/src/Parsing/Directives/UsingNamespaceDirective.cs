@@ -5,7 +5,7 @@ namespace Parsing.Directives
     /// <summary>
     /// Node for a using namespace directive such as "using System.Text;".
     /// </summary>
-    internal class UsingNamespaceDirective : s.CodeModelNodeBase, df.IUsingNode, ICodeModelNode, ICodeModelNodeOwner, ITokenOwner, IUsingDirective, IUsingNamespaceDirective
+    internal class UsingNamespaceDirective : CodeModel.Nodes.CodeModelNodeBase, ExternAliasModel.IUsingNode, ICodeModelNode, ICodeModelNodeOwner, ITokenOwner, IUsingDirective, IUsingNamespaceDirective
     {
         private IToken usingToken;
         private INamespaceOrTypeName name;

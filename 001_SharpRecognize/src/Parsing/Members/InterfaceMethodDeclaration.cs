@@ -8,7 +8,7 @@ namespace Parsing.Members
 	/// <summary>
 	/// A method member of an interface: "new? ReturnType Name&lt;T&gt;(parameters) constraints;".
 	/// </summary>
-	internal class InterfaceMethodDeclaration : s.CodeModelNodeBase, Documentation.IDocumentedConstruct, IInterfaceMethodDeclaration
+	internal class InterfaceMethodDeclaration : CodeModel.Nodes.CodeModelNodeBase, Documentation.IDocumentedConstruct, IInterfaceMethodDeclaration
 	{
 		private object _documentationCommentToken;
 		private object _attributes;

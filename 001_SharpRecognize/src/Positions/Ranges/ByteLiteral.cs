@@ -1,4 +1,4 @@
-namespace ip {
+namespace Positions.Ranges {
 	/// <summary>
 	/// Range whose length fits a byte; made by Positions.Ranges.RangeFactory.
 	/// </summary>

@@ -1,4 +1,4 @@
-namespace gt {
+namespace Positions.Ranges {
 	/// <summary>
 	/// Range whose length fits a int; made by Positions.Ranges.RangeFactory.
 	/// </summary>

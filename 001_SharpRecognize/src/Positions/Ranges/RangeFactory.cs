@@ -1,6 +1,6 @@
-using ip;
-using ex;
-using gt;
+using Positions.Ranges;
+using Positions.Ranges;
+using Positions.Ranges;
 
 namespace Positions.Ranges {
 	static class RangeFactory {

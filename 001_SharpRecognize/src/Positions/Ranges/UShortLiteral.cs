@@ -1,4 +1,4 @@
-namespace ex {
+namespace Positions.Ranges {
 	/// <summary>
 	/// Range whose length fits a ushort; made by Positions.Ranges.RangeFactory.
 	/// </summary>

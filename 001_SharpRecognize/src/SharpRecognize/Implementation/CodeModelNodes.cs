@@ -1,5 +1,5 @@
 using Visiting;
-using s;
+using CodeModel.Nodes;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -2,7 +2,7 @@ using Tokens;
 using Syntax.Tokens;
 using App.Tokens;
 using Visiting;
-using s;
+using CodeModel.Nodes;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-namespace hz
+namespace Statements.Catching
 {
 	using App.Tokens;
 	using SharpRecognize;
@@ -7,7 +7,7 @@ namespace hz
 	/// Node for "try block catch-clauses finally-clause". The catch clauses or the finally clause
 	/// may be absent, but not both.
 	/// </summary>
-	internal class TryStatement : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IEmbeddedStatement, IStatement, ITokenOwner, ITryStatement
+	internal class TryStatement : CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IEmbeddedStatement, IStatement, ITokenOwner, ITryStatement
 	{
 		private IToken tryToken;
 		private IBlock block;

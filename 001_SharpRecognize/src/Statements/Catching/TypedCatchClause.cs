@@ -1,7 +1,7 @@
 using System;
 
 namespace Statements.Catching {
-	class TypedCatchClause : s.CodeModelNodeBase, fc.ICatchClause, SharpRecognize.ICodeModelNode, SharpRecognize.ICodeModelNodeOwner, SharpRecognize.ISpecificCatchClause, SharpRecognize.ITokenOwner {
+	class TypedCatchClause : CodeModel.Nodes.CodeModelNodeBase, Statements.Catching.ICatchClause, SharpRecognize.ICodeModelNode, SharpRecognize.ICodeModelNodeOwner, SharpRecognize.ISpecificCatchClause, SharpRecognize.ITokenOwner {
 		private object catchToken;
 		private object leftParenthesisToken;
 		private object type;

@@ -1,4 +1,4 @@
-namespace cm
+namespace Statements.Declarations
 {
 	using SharpRecognize;
 	using SharpRecognize.Implementation;
@@ -8,7 +8,7 @@ namespace cm
 	/// more comma-separated declarators. It also serves as a for initializer and as the resource
 	/// of a using statement.
 	/// </summary>
-	internal class LocalVariableDeclarationNode : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IForInitializer, ILocalVariableDeclaration, IResourceAcquisition, ITokenOwner
+	internal class LocalVariableDeclarationNode : CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IForInitializer, ILocalVariableDeclaration, IResourceAcquisition, ITokenOwner
 	{
 		private ILocalVariableType type;
 		private SeparatedCodeModelNodes<ILocalVariableDeclarator> declarators;

@@ -1,4 +1,4 @@
-namespace ev
+namespace Statements.Declarations
 {
 	using App.Tokens;
 	using SharpRecognize;
@@ -6,7 +6,7 @@ namespace ev
 	/// <summary>
 	/// Node for one local variable declarator: the name, and optionally "=" and an initializer.
 	/// </summary>
-	internal class LocalVariableDeclarator : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, ILocalVariableDeclarator, ITokenOwner
+	internal class LocalVariableDeclarator : CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, ILocalVariableDeclarator, ITokenOwner
 	{
 		private IToken identifierToken;
 		private IToken assignToken;

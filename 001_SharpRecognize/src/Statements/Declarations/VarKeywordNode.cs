@@ -1,4 +1,4 @@
-namespace ci
+namespace Statements.Declarations
 {
 	using App.Tokens;
 	using SharpRecognize;
@@ -6,7 +6,7 @@ namespace ci
 	/// <summary>
 	/// Node for the implicit local variable type "var".
 	/// </summary>
-	internal class VarKeywordNode : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, ILocalVariableType, ITokenOwner, IVar
+	internal class VarKeywordNode : CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, ILocalVariableType, ITokenOwner, IVar
 	{
 		private IToken varToken;
 

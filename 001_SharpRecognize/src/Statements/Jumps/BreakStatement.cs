@@ -1,4 +1,4 @@
-namespace eu
+namespace Statements.Jumps
 {
 	using App.Tokens;
 	using SharpRecognize;
@@ -6,7 +6,7 @@ namespace eu
 	/// <summary>
 	/// Node for a break statement.
 	/// </summary>
-	internal class BreakStatement : s.CodeModelNodeBase, IBreakStatement, ICodeModelNode, ICodeModelNodeOwner, IEmbeddedStatement, IJumpStatement, IStatement, ITokenOwner
+	internal class BreakStatement : CodeModel.Nodes.CodeModelNodeBase, IBreakStatement, ICodeModelNode, ICodeModelNodeOwner, IEmbeddedStatement, IJumpStatement, IStatement, ITokenOwner
 	{
 		private IToken breakToken;
 		private IToken semicolonToken;

@@ -1,4 +1,4 @@
-namespace hj
+namespace Statements.Jumps
 {
 	using App.Tokens;
 	using SharpRecognize;
@@ -6,7 +6,7 @@ namespace hj
 	/// <summary>
 	/// Node for "goto case expression;".
 	/// </summary>
-	internal class GotoCaseStatement : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IEmbeddedStatement, IGotoCaseStatement, IGotoStatement, IJumpStatement, IStatement, ITokenOwner
+	internal class GotoCaseStatement : CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IEmbeddedStatement, IGotoCaseStatement, IGotoStatement, IJumpStatement, IStatement, ITokenOwner
 	{
 		private IToken gotoToken;
 		private IToken caseToken;

@@ -1,4 +1,4 @@
-namespace hp
+namespace Statements.Jumps
 {
 	using App.Tokens;
 	using SharpRecognize;
@@ -6,7 +6,7 @@ namespace hp
 	/// <summary>
 	/// Node for "goto default;".
 	/// </summary>
-	internal class GotoDefaultStatement : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IEmbeddedStatement, IGotoDefaultStatement, IGotoStatement, IJumpStatement, IStatement, ITokenOwner
+	internal class GotoDefaultStatement : CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IEmbeddedStatement, IGotoDefaultStatement, IGotoStatement, IJumpStatement, IStatement, ITokenOwner
 	{
 		private IToken gotoToken;
 		private IToken defaultToken;

@@ -1,4 +1,4 @@
-namespace ds
+namespace Statements.Jumps
 {
 	using App.Tokens;
 	using SharpRecognize;
@@ -6,7 +6,7 @@ namespace ds
 	/// <summary>
 	/// Node for a return statement; the expression is absent in "return;".
 	/// </summary>
-	internal class ReturnStatement : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IEmbeddedStatement, IJumpStatement, IReturnStatement, IStatement, ITokenOwner
+	internal class ReturnStatement : CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IEmbeddedStatement, IJumpStatement, IReturnStatement, IStatement, ITokenOwner
 	{
 		private IToken returnToken;
 		private IExpression expression;

@@ -1,4 +1,4 @@
-namespace du
+namespace Statements.Jumps
 {
 	using App.Tokens;
 	using SharpRecognize;
@@ -6,7 +6,7 @@ namespace du
 	/// <summary>
 	/// Node for a throw statement; the expression is absent in a rethrow, "throw;".
 	/// </summary>
-	internal class ThrowStatement : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IEmbeddedStatement, IJumpStatement, IStatement, IThrowStatement, ITokenOwner
+	internal class ThrowStatement : CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IEmbeddedStatement, IJumpStatement, IStatement, IThrowStatement, ITokenOwner
 	{
 		private IToken throwToken;
 		private IExpression expression;

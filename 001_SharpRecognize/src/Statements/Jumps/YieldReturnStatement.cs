@@ -1,4 +1,4 @@
-namespace cs
+namespace Statements.Jumps
 {
 	using App.Tokens;
 	using SharpRecognize;
@@ -6,7 +6,7 @@ namespace cs
 	/// <summary>
 	/// Node for "yield return expression;".
 	/// </summary>
-	internal class YieldReturnStatement : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IEmbeddedStatement, IJumpStatement, IStatement, ITokenOwner, IYieldReturnStatement, IYieldStatement
+	internal class YieldReturnStatement : CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IEmbeddedStatement, IJumpStatement, IStatement, ITokenOwner, IYieldReturnStatement, IYieldStatement
 	{
 		private IToken yieldToken;
 		private IToken returnToken;

@@ -1,4 +1,4 @@
-namespace gp
+namespace Statements.Loops
 {
 	using App.Tokens;
 	using SharpRecognize;
@@ -6,7 +6,7 @@ namespace gp
 	/// <summary>
 	/// Node for "foreach (type identifier in expression) statement".
 	/// </summary>
-	internal class ForeachStatement : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IEmbeddedStatement, IForeachStatement, IIterationStatement, IStatement, ITokenOwner
+	internal class ForeachStatement : CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IEmbeddedStatement, IForeachStatement, IIterationStatement, IStatement, ITokenOwner
 	{
 		private IToken foreachToken;
 		private IToken leftParenthesisToken;

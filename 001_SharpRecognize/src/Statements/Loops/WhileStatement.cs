@@ -1,4 +1,4 @@
-namespace lt
+namespace Statements.Loops
 {
 	using App.Tokens;
 	using SharpRecognize;
@@ -6,7 +6,7 @@ namespace lt
 	/// <summary>
 	/// Node for "while (expression) statement".
 	/// </summary>
-	internal class WhileStatement : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IEmbeddedStatement, IIterationStatement, IStatement, ITokenOwner, IWhileStatement
+	internal class WhileStatement : CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IEmbeddedStatement, IIterationStatement, IStatement, ITokenOwner, IWhileStatement
 	{
 		private IToken whileToken;
 		private IToken leftParenthesisToken;

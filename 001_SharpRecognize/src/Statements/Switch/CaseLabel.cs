@@ -1,4 +1,4 @@
-namespace br
+namespace Statements.Switch
 {
 	using App.Tokens;
 	using SharpRecognize;
@@ -6,7 +6,7 @@ namespace br
 	/// <summary>
 	/// Node for a case label: "case expression:".
 	/// </summary>
-	internal class CaseLabel : s.CodeModelNodeBase, ICaseSwitchLabel, ICodeModelNode, ICodeModelNodeOwner, ISwitchLabel, ITokenOwner
+	internal class CaseLabel : CodeModel.Nodes.CodeModelNodeBase, ICaseSwitchLabel, ICodeModelNode, ICodeModelNodeOwner, ISwitchLabel, ITokenOwner
 	{
 		private IToken caseToken;
 		private IExpression expression;

@@ -1,4 +1,4 @@
-namespace fx
+namespace Statements.Switch
 {
 	using App.Tokens;
 	using SharpRecognize;
@@ -6,7 +6,7 @@ namespace fx
 	/// <summary>
 	/// Node for the default label of a switch section: "default:".
 	/// </summary>
-	internal class DefaultLabel : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IDefaultSwitchLabel, ISwitchLabel, ITokenOwner
+	internal class DefaultLabel : CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IDefaultSwitchLabel, ISwitchLabel, ITokenOwner
 	{
 		private IToken defaultToken;
 		private IToken colonToken;

@@ -1,4 +1,4 @@
-namespace er
+namespace Statements.Switch
 {
 	using SharpRecognize;
 	using SharpRecognize.Implementation;
@@ -6,7 +6,7 @@ namespace er
 	/// <summary>
 	/// Node for one switch section: its case and default labels, then its statements.
 	/// </summary>
-	internal class SwitchSectionNode : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, ISwitchSection, ITokenOwner
+	internal class SwitchSectionNode : CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, ISwitchSection, ITokenOwner
 	{
 		private CodeModelNodes<ISwitchLabel> labels;
 		private CodeModelNodes<IStatement> statementList;

@@ -1,4 +1,4 @@
-namespace jp
+namespace Statements.Switch
 {
 	using App.Tokens;
 	using SharpRecognize;
@@ -6,7 +6,7 @@ namespace jp
 	/// <summary>
 	/// Node for "switch (expression) switch-block".
 	/// </summary>
-	internal class SwitchStatement : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IEmbeddedStatement, ISelectionStatement, IStatement, ISwitchStatement, ITokenOwner
+	internal class SwitchStatement : CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IEmbeddedStatement, ISelectionStatement, IStatement, ISwitchStatement, ITokenOwner
 	{
 		private IToken switchToken;
 		private IToken leftParenthesisToken;

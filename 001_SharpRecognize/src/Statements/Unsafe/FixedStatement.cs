@@ -1,4 +1,4 @@
-namespace gs
+namespace Statements.Unsafe
 {
 	using App.Tokens;
 	using SharpRecognize;
@@ -7,7 +7,7 @@ namespace gs
 	/// <summary>
 	/// Node for "fixed (pointer-type declarators) statement" in unsafe code.
 	/// </summary>
-	internal class FixedStatement : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IEmbeddedStatement, IFixedStatement, IStatement, ITokenOwner
+	internal class FixedStatement : CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IEmbeddedStatement, IFixedStatement, IStatement, ITokenOwner
 	{
 		private IToken fixedToken;
 		private IToken leftParenthesisToken;

@@ -1,8 +1,8 @@
 using SharpRecognize;
 using Parsing2;
-using s;
+using CodeModel.Nodes;
 
-namespace fk
+namespace Syntax.Accessors
 {
 	/// <summary>
 	/// The get accessor of a property or indexer: attributes, modifiers, the get keyword and the
@@ -49,7 +49,7 @@ namespace fk
 			}
 			set
 			{
-				ee.CodeModelNodeList tokens = null;
+				global::Tokens.Lists.CodeModelNodeList tokens = null;
 				ModifierHelper.AddModifierItems(ref tokens, value);
 				ModifierTokens = SetTokens(ModifierTokens, tokens);
 			}

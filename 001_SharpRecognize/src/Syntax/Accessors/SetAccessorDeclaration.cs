@@ -1,6 +1,6 @@
 using SharpRecognize;
 using Parsing2;
-using s;
+using CodeModel.Nodes;
 
 namespace Syntax.Accessors
 {
@@ -45,7 +45,7 @@ namespace Syntax.Accessors
 			}
 			set
 			{
-				ee.CodeModelNodeList tokens = null;
+				global::Tokens.Lists.CodeModelNodeList tokens = null;
 				ModifierHelper.AddModifierItems(ref tokens, value);
 				ModifierTokens = SetTokens(ModifierTokens, tokens);
 			}

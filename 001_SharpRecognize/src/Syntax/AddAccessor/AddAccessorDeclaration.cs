@@ -1,7 +1,7 @@
 namespace Syntax.AddAccessor {
     using SharpRecognize;
     using SharpRecognize.Implementation;
-    using s;
+    using CodeModel.Nodes;
     
     
     /// <summary>Property - Accessor - Add Accessor Declaration</summary>

@@ -1,7 +1,7 @@
 namespace Syntax.Allocation
 {
     using CodeModel2;
-    using s;
+    using CodeModel.Nodes;
     using SharpRecognize;
     using System;
 

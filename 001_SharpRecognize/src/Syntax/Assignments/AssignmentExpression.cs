@@ -1,6 +1,6 @@
 namespace Syntax.Assignments
 {
-    using s;
+    using CodeModel.Nodes;
     using SharpRecognize;
 
     internal class AssignmentExpression : CodeModelNodeBase, IAnonymousFunctionBody, IArgument, IAssign, IAssignment, ICodeModelNode, ICodeModelNodeOwner, IExpression, IInitializerValue, ILocalVariableInitializer, IResourceAcquisition, IStatementExpression, ITokenOwner, IVariableInitializer

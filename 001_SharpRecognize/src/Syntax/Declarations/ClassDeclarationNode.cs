@@ -1,7 +1,7 @@
 using SharpRecognize;
 using Documentation;
 using Parsing2;
-using gb;
+using CodeModel.Declarations;
 using App.Tokens;
 
 namespace Syntax.Declarations
@@ -116,7 +116,7 @@ namespace Syntax.Declarations
 			}
 			set
 			{
-				ee.CodeModelNodeList modifierTokens = null;
+				global::Tokens.Lists.CodeModelNodeList modifierTokens = null;
 				ModifierHelper.AddModifierItems(ref modifierTokens, value);
 				ModifierTokens = SetTokens(ModifierTokens, modifierTokens);
 			}

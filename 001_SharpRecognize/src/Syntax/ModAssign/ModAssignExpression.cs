@@ -1,7 +1,7 @@
 namespace Syntax.ModAssign {
     using SharpRecognize;
     using SharpRecognize.Implementation;
-    using s;
+    using CodeModel.Nodes;
     
     
     /// <summary>Assignment - Mod Assignment</summary>

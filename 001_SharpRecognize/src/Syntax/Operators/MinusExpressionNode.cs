@@ -1,7 +1,7 @@
-namespace ik
+namespace Syntax.Operators
 {
-    using cr;
-    using s;
+    using CodeModel.Expressions;
+    using CodeModel.Nodes;
     using SharpRecognize;
 
     internal class MinusExpressionNode : CodeModelNodeBase, ICodeElement, IAdditiveExpression, IAndExpression, IAnonymousFunctionBody, IArgument, ICodeModelNode, ICodeModelNodeOwner, IConditionalAndExpression, IConditionalExpression, IConditionalOrExpression, IElementInitializer, IEqualityExpression, IExclusiveOrExpression, IExpression, IInclusiveOrExpression, IInitializerValue, ILocalVariableInitializer, INonAssignmentExpression, INullCoalescingExpression, IMinusExpression, IRelationalExpression, IResourceAcquisition, IShiftExpression, ITokenOwner, IVariableInitializer

@@ -1,7 +1,7 @@
 namespace Syntax.Operators
 {
-    using cr;
-    using s;
+    using CodeModel.Expressions;
+    using CodeModel.Nodes;
     using SharpRecognize;
 
     internal class PlusExpression : CodeModelNodeBase, ICodeElement, IAdditiveExpression, IAndExpression, IAnonymousFunctionBody, IArgument, ICodeModelNode, ICodeModelNodeOwner, IConditionalAndExpression, IConditionalExpression, IConditionalOrExpression, IElementInitializer, IEqualityExpression, IExclusiveOrExpression, IExpression, IInclusiveOrExpression, IInitializerValue, ILocalVariableInitializer, INonAssignmentExpression, INullCoalescingExpression, IPlusExpression, IRelationalExpression, IResourceAcquisition, IShiftExpression, ITokenOwner, IVariableInitializer

@@ -1,7 +1,7 @@
 namespace Syntax.QueryBody {
     using SharpRecognize;
     using SharpRecognize.Implementation;
-    using s;
+    using CodeModel.Nodes;
     
     
     /// <summary>Query Expression - Query Body</summary>

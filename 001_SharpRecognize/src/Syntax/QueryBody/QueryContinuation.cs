@@ -1,7 +1,7 @@
-namespace ks {
+namespace Syntax.QueryBody {
     using SharpRecognize;
     using SharpRecognize.Implementation;
-    using s;
+    using CodeModel.Nodes;
     
     
     /// <summary>Query Expression - Query Continuation: "into identifier" followed by a query body</summary>

@@ -1,7 +1,7 @@
-namespace ew {
+namespace Syntax.QueryBody {
     using SharpRecognize;
     using SharpRecognize.Implementation;
-    using s;
+    using CodeModel.Nodes;
     
     
     /// <summary>Query Expression - the from clause followed by the query body</summary>

@@ -1,7 +1,7 @@
 namespace Syntax.Statements
 {
     using App.Tokens;
-    using s;
+    using CodeModel.Nodes;
     using SharpRecognize;
 
     internal class IfStatement : CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IEmbeddedStatement, IIfStatement, ISelectionStatement, IStatement, ITokenOwner

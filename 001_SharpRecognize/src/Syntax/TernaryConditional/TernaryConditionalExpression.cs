@@ -1,7 +1,7 @@
 namespace Syntax.TernaryConditional {
     using SharpRecognize;
     using SharpRecognize.Implementation;
-    using s;
+    using CodeModel.Nodes;
     
     
     /// <summary>Conditional Expression - Ternary Conditional Expression</summary>

@@ -21,7 +21,7 @@ namespace Syntax.Tokens
             int index = 0;
             while (index < text.Length)
             {
-                while (index < text.Length && char.IsWhiteSpace(text[index]) && !ec.Scanner.IsNewLine(text[index]))
+                while (index < text.Length && char.IsWhiteSpace(text[index]) && !Scanning.Scanner.IsNewLine(text[index]))
                 {
                     index++;
                 }
@@ -30,7 +30,7 @@ namespace Syntax.Tokens
                     index += 3;
                 }
                 int end = index;
-                while (end < text.Length && !ec.Scanner.IsNewLine(text[end]))
+                while (end < text.Length && !Scanning.Scanner.IsNewLine(text[end]))
                 {
                     end++;
                 }

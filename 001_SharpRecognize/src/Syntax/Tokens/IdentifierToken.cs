@@ -22,7 +22,7 @@ namespace Syntax.Tokens
             {
                 name = name.Substring(1);
             }
-            name = fl.IdentifierDecoder.ivx(name);
+            name = global::Tokens.IdentifierDecoder.ivx(name);
             StringBuilder builder = new StringBuilder(name.Length);
             foreach (char character in name)
             {

@@ -1,7 +1,7 @@
 namespace Syntax.UnaryPlus {
     using SharpRecognize;
     using SharpRecognize.Implementation;
-    using s;
+    using CodeModel.Nodes;
     
     
     /// <summary>Expression - Unary Expression - Unary Plus Expression</summary>

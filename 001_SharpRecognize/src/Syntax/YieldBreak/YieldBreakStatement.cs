@@ -2,7 +2,7 @@ namespace Syntax.YieldBreak {
     using App.Tokens;
     using SharpRecognize;
     using SharpRecognize.Implementation;
-    using s;
+    using CodeModel.Nodes;
     
     
     /// <summary>Statement - Jump Statement - Yield Break Statement</summary>

@@ -4,12 +4,12 @@ using App.Tokens;
 using SharpRecognize;
 using SharpRecognize.Implementation;
 
-namespace cq
+namespace SyntaxModel.Events
 {
 	/// <summary>
 	/// Node for a field-like event declaration such as "public event EventHandler A, B;".
 	/// </summary>
-	class EventFieldDeclaration : s.CodeModelNodeBase, Documentation.IDocumentedConstruct, IClassMemberDeclaration, ICodeModelNode, ICodeModelNodeOwner, IEventDeclaration, IImplicitEventDeclaration, IHasDocumentationComment, IStructMemberDeclaration, ITokenOwner
+	class EventFieldDeclaration : CodeModel.Nodes.CodeModelNodeBase, Documentation.IDocumentedConstruct, IClassMemberDeclaration, ICodeModelNode, ICodeModelNodeOwner, IEventDeclaration, IImplicitEventDeclaration, IHasDocumentationComment, IStructMemberDeclaration, ITokenOwner
 	{
 		private object documentationCommentToken;
 
@@ -124,7 +124,7 @@ namespace cq
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				ee.CodeModelNodeList tokens = null;
+				Tokens.Lists.CodeModelNodeList tokens = null;
 				Parsing2.ModifierHelper.AddModifierItems(ref tokens, value);
 				modifierTokens = SetTokens(modifierTokens, tokens);
 			}
@@ -145,7 +145,7 @@ namespace cq
 				((CodeModelNodes<IAttributeSection>)attributes).Accept(visitor);
 
 			if (modifierTokens != null)
-				((ee.CodeModelNodeList)modifierTokens).Accept(visitor);
+				((Tokens.Lists.CodeModelNodeList)modifierTokens).Accept(visitor);
 
 			if (eventToken != null)
 				((IToken)eventToken).Accept(visitor);

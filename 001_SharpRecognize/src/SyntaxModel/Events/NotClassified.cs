@@ -7,10 +7,10 @@ namespace SyntaxModel.Events
     using Documentation;
     using Parsing2;
     using SharpRecognize;
-    using ee;
-    using gc;
-    using kx;
-    using s;
+    using Tokens.Lists;
+    using Reporting;
+    using MemberNames;
+    using CodeModel.Nodes;
 
     internal class EventDeclaration : CodeModelNodeBase, IDocumentedConstruct, IClassMemberDeclaration, ICodeModelNode, ICodeModelNodeOwner, IEventDeclaration, IExplicitEventDeclaration, IHasDocumentationComment, IStructMemberDeclaration, ITokenOwner
     {
@@ -445,7 +445,7 @@ namespace SyntaxModel.Declarators
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using SharpRecognize;
-    using s;
+    using CodeModel.Nodes;
 
     internal class FixedPointerDeclaratorNode : CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IFixedPointerDeclarator, ITokenOwner
     {
@@ -581,7 +581,7 @@ namespace Tokens
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using SharpRecognize;
-    using fl;
+    using Tokens;
 
     internal class CharLiteralToken : BaseToken
     {

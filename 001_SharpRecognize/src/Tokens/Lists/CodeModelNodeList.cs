@@ -2,9 +2,9 @@ using System.Collections;
 using System.Collections.Generic;
 using SharpRecognize;
 using Visiting;
-using s;
+using CodeModel.Nodes;
 
-namespace ee
+namespace Tokens.Lists
 {
 	/// <summary>
 	/// A list of tokens held by a node, such as the modifiers of a declaration. Each token takes

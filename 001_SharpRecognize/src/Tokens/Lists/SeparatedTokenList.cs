@@ -4,9 +4,9 @@ using System.Collections.Generic;
 using App.Tokens;
 using SharpRecognize;
 using Visiting;
-using s;
+using CodeModel.Nodes;
 
-namespace jj
+namespace Tokens.Lists
 {
 	/// <summary>
 	/// Tokens separated by tokens, such as the parts of a dotted name. While items exist,

@@ -1,12 +1,12 @@
 namespace Visiting.Defaults {
 	class DefaultVisitor : SharpRecognize.GeneralCodeModelVisitor {
 		public override void GeneralVisit(SharpRecognize.ICodeModelNode node) {
-			if (node is s.CodeModelNodeBase)
+			if (node is CodeModel.Nodes.CodeModelNodeBase)
 				InvokeNodeAction(node);
 			base.GeneralVisit(node);
 		}
 		static internal void InvokeNodeAction(object node) {
-			((s.CodeModelNodeBase)node).bvj();
+			((CodeModel.Nodes.CodeModelNodeBase)node).bvj();
 		}
 	}
 }

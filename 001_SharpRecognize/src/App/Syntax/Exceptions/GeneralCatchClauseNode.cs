@@ -7,7 +7,7 @@ namespace App.Syntax.Exceptions
 	/// <summary>
 	/// Node for a catch clause with no exception type: the catch keyword followed by a block.
 	/// </summary>
-	internal class GeneralCatchClauseNode : s.CodeModelNodeBase, fc.ICatchClause, ICodeModelNode, ICodeModelNodeOwner, IGeneralCatchClause, ITokenOwner
+	internal class GeneralCatchClauseNode : global::CodeModel.Nodes.CodeModelNodeBase, global::Statements.Catching.ICatchClause, ICodeModelNode, ICodeModelNodeOwner, IGeneralCatchClause, ITokenOwner
 	{
 		private IToken catchToken;
 		private IBlock block;

@@ -6,7 +6,7 @@ namespace App.Syntax.Initializers
 	/// <summary>
 	/// Represents an empty initializer list.
 	/// </summary>
-	internal class CollectionInitializer : s.CodeModelNodeBase, SharpRecognize.IEmptyInitializer
+	internal class CollectionInitializer : global::CodeModel.Nodes.CodeModelNodeBase, SharpRecognize.IEmptyInitializer
 	{
 		private object leftBraceToken;
 		private object rightBraceToken;

@@ -1,6 +1,6 @@
 using SharpRecognize;
 using SharpRecognize.Implementation;
-using s;
+using CodeModel.Nodes;
 using App.Tokens;
 
 namespace App.Syntax.Invocations

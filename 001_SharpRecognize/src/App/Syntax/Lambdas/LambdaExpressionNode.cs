@@ -8,7 +8,7 @@ namespace App.Syntax.Lambdas {
     /// of another lambda.
     /// </summary>
     internal class LambdaExpressionNode :
-     s.CodeModelNodeBase
+     global::CodeModel.Nodes.CodeModelNodeBase
         , IAnonymousFunctionBody
         , IArgument
         , ICodeModelNode

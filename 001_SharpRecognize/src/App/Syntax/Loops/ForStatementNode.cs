@@ -7,7 +7,7 @@ namespace App.Syntax.Loops
 	/// <summary>
 	/// Node for "for (init; cond; iter) statement". Each of its nine parts may be null.
 	/// </summary>
-	internal class ForStatementNode : s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IEmbeddedStatement, IForStatement,
+	internal class ForStatementNode : global::CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IEmbeddedStatement, IForStatement,
 		IIterationStatement, IStatement, ITokenOwner
 	{
 		private IToken forToken;

@@ -3,7 +3,7 @@ namespace App.Syntax.Members
 	using System.Runtime.CompilerServices;
 
 
-	internal class IndexerDeclaration : s.CodeModelNodeBase, Documentation.IDocumentedConstruct, SharpRecognize.IIndexerDeclaration
+	internal class IndexerDeclaration : global::CodeModel.Nodes.CodeModelNodeBase, Documentation.IDocumentedConstruct, SharpRecognize.IIndexerDeclaration
 	{
 		private object documentationCommentToken;
 		private object attributes;
@@ -183,7 +183,7 @@ namespace App.Syntax.Members
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				ee.CodeModelNodeList tokens = null;
+				global::Tokens.Lists.CodeModelNodeList tokens = null;
 				Parsing2.ModifierHelper.AddModifierItems(ref tokens, value);
 				modifierTokens = SetTokens(modifierTokens, tokens);
 			}
@@ -246,7 +246,7 @@ namespace App.Syntax.Members
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void AcceptTokenList(object tokens, object visitor)
 		{
-			((ee.CodeModelNodeList) tokens).Accept((SharpRecognize.ICodeModelVisitor) visitor);
+			((global::Tokens.Lists.CodeModelNodeList) tokens).Accept((SharpRecognize.ICodeModelVisitor) visitor);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

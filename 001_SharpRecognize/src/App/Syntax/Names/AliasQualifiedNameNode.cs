@@ -6,7 +6,7 @@ namespace App.Syntax.Names
 	/// <summary>
 	/// Represents an unbound type name which is scoped relative to a specific qualifier.
 	/// </summary>
-	internal class AliasQualifiedNameNode : s.CodeModelNodeBase, SharpRecognize.IScopeUnboundTypeName
+	internal class AliasQualifiedNameNode : global::CodeModel.Nodes.CodeModelNodeBase, SharpRecognize.IScopeUnboundTypeName
 	{
 		private object qualifierToken;
 		private object doubleColonToken;

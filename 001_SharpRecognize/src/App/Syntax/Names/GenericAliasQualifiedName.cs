@@ -1,4 +1,4 @@
-namespace ad
+namespace App.Syntax.Names
 {
 	using System.Runtime.CompilerServices;
 	using App.Tokens;
@@ -9,7 +9,7 @@ namespace ad
 	/// "alias::Name&lt;T&gt;": the qualifier, the double colon, the identifier and optional type
 	/// arguments.
 	/// </summary>
-	internal class GenericAliasQualifiedName : s.CodeModelNodeBase, SharpRecognize.IQualifiedAliasMember
+	internal class GenericAliasQualifiedName : global::CodeModel.Nodes.CodeModelNodeBase, SharpRecognize.IQualifiedAliasMember
 	{
 		private object qualifierToken;
 		private object doubleColonToken;

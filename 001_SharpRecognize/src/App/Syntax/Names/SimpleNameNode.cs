@@ -1,4 +1,4 @@
-namespace bu
+namespace App.Syntax.Names
 {
 	using System.Runtime.CompilerServices;
 
@@ -7,7 +7,7 @@ namespace bu
 	/// Represents an unbound type name made of an identifier and an optional generic dimension
 	/// specifier.
 	/// </summary>
-	internal class SimpleNameNode : s.CodeModelNodeBase, SharpRecognize.ISimpleUnboundTypeName
+	internal class SimpleNameNode : global::CodeModel.Nodes.CodeModelNodeBase, SharpRecognize.ISimpleUnboundTypeName
 	{
 		private object identifierToken;
 		private object genericDimensionSpecifier;

@@ -1,6 +1,6 @@
 using System;
 using SharpRecognize;
-using s;
+using CodeModel.Nodes;
 
 namespace App.Syntax.Operators
 {

@@ -7,7 +7,7 @@ namespace App.Syntax.Operators2
 	/// Node for "left | right". Its left side is typed as an inclusive-or expression and its right
 	/// side as an exclusive-or expression, so a chain of ors nests to the left.
 	/// </summary>
-	internal class OrExpressionNode : s.CodeModelNodeBase, cr.ICodeElement,
+	internal class OrExpressionNode : global::CodeModel.Nodes.CodeModelNodeBase, global::CodeModel.Expressions.ICodeElement,
 		IAnonymousFunctionBody, IArgument, ICodeModelNode, ICodeModelNodeOwner, IConditionalAndExpression,
 		IConditionalExpression, IConditionalOrExpression, IElementInitializer, IExpression, IInclusiveOrExpression,
 		IInitializerValue, ILocalVariableInitializer, INonAssignmentExpression, INullCoalescingExpression, IOrExpression,

@@ -1,4 +1,4 @@
-namespace jt
+namespace App.Syntax.References
 {
 	using SharpRecognize;
 	using App.Tokens;
@@ -6,7 +6,7 @@ namespace jt
 	/// <summary>
 	/// Node for an "out x" argument. The referenced variable is held as a general IExpression.
 	/// </summary>
-	internal class OutArgument : s.CodeModelNodeBase, IArgument, ICodeModelNode, ICodeModelNodeOwner, IOutArgument, ITokenOwner
+	internal class OutArgument : global::CodeModel.Nodes.CodeModelNodeBase, IArgument, ICodeModelNode, ICodeModelNodeOwner, IOutArgument, ITokenOwner
 	{
 		private IToken outToken;
 		private IExpression variableReference;

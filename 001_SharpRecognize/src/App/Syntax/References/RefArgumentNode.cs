@@ -7,7 +7,7 @@ namespace App.Syntax.References
 	/// <summary>
 	/// Node for a "ref x" argument. The referenced variable is held as a general IExpression.
 	/// </summary>
-	internal class RefArgumentNode : s.CodeModelNodeBase, IArgument, ICodeModelNode, ICodeModelNodeOwner, IRefArgument, ITokenOwner
+	internal class RefArgumentNode : global::CodeModel.Nodes.CodeModelNodeBase, IArgument, ICodeModelNode, ICodeModelNodeOwner, IRefArgument, ITokenOwner
 	{
 		private IToken refToken;
 		private IExpression variableReference;

@@ -5,7 +5,7 @@ namespace App.Syntax.Statements
 	/// <summary>
 	/// Represents a local variable declaration together with its trailing semicolon.
 	/// </summary>
-	internal class LocalVariableDeclarationStatement : s.CodeModelNodeBase, SharpRecognize.ILocalVariableDeclarationStatement
+	internal class LocalVariableDeclarationStatement : global::CodeModel.Nodes.CodeModelNodeBase, SharpRecognize.ILocalVariableDeclarationStatement
 	{
 		private object declaration;
 		

@@ -1,5 +1,5 @@
 using SharpRecognize;
-using s;
+using CodeModel.Nodes;
 
 namespace App.Syntax.TypeNames
 {

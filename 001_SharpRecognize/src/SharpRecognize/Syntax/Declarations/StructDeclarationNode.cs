@@ -6,9 +6,9 @@ namespace SharpRecognize.Syntax.Declarations {
 	/// <summary>
 	/// Part of grammar rule 'struct-declaration'
 	/// </summary>
-	internal class StructDeclarationNode : global::gb.TerminatorNode, global::Documentation.IDocumentedConstruct, IClassMemberDeclaration, ICodeModelNode, ICodeModelNodeOwner, IHasDocumentationComment, INamespaceMemberDeclaration, IStructDeclaration, IStructMemberDeclaration, ITokenOwner, ITypeDeclaration {
+	internal class StructDeclarationNode : global::CodeModel.Declarations.TerminatorNode, global::Documentation.IDocumentedConstruct, IClassMemberDeclaration, ICodeModelNode, ICodeModelNodeOwner, IHasDocumentationComment, INamespaceMemberDeclaration, IStructDeclaration, IStructMemberDeclaration, ITokenOwner, ITypeDeclaration {
 		private IToken documentationCommentToken;
-		private global::ee.CodeModelNodeList modifierTokens;
+		private global::Tokens.Lists.CodeModelNodeList modifierTokens;
 		private IToken partialToken;
 		private IToken structToken;
 		private IToken identifierToken;
@@ -62,7 +62,7 @@ namespace SharpRecognize.Syntax.Declarations {
 			// The list is cast to ITokens on every read. The cast throws InvalidCastException if
 			// the stored list does not implement ITokens.
 			get { return (ITokens)this.modifierTokens; }
-			internal set { this.modifierTokens = (global::ee.CodeModelNodeList)value; }
+			internal set { this.modifierTokens = (global::Tokens.Lists.CodeModelNodeList)value; }
 		}
 
 		/// <summary>
@@ -133,7 +133,7 @@ namespace SharpRecognize.Syntax.Declarations {
 				return global::Parsing2.ModifierHelper.ParseModifiers(this.ModifierTokens);
 			}
 			set {
-				global::ee.CodeModelNodeList tokens = null;
+				global::Tokens.Lists.CodeModelNodeList tokens = null;
 				global::Parsing2.ModifierHelper.AddModifierItems(ref tokens, value);
 				this.modifierTokens = this.SetTokens(this.modifierTokens, tokens);
 			}

@@ -6,7 +6,7 @@ namespace SharpRecognize.Syntax.Expressions {
 	/// side is an inclusive-or expression, so a &amp;&amp; b &amp;&amp; c nests to the left as (a
 	/// &amp;&amp; b) &amp;&amp; c.
 	/// </summary>
-	internal class BinaryConditionalAndExpressionNode : global::s.CodeModelNodeBase, global::cr.ICodeElement, IAnonymousFunctionBody, IArgument, IBinaryConditionalAndExpression, ICodeModelNode, ICodeModelNodeOwner, IConditionalAndExpression, IConditionalExpression, IConditionalOrExpression, IElementInitializer, IExpression, IInitializerValue, ILocalVariableInitializer, INonAssignmentExpression, INullCoalescingExpression, IResourceAcquisition, ITokenOwner, IVariableInitializer {
+	internal class BinaryConditionalAndExpressionNode : global::CodeModel.Nodes.CodeModelNodeBase, global::CodeModel.Expressions.ICodeElement, IAnonymousFunctionBody, IArgument, IBinaryConditionalAndExpression, ICodeModelNode, ICodeModelNodeOwner, IConditionalAndExpression, IConditionalExpression, IConditionalOrExpression, IElementInitializer, IExpression, IInitializerValue, ILocalVariableInitializer, INonAssignmentExpression, INullCoalescingExpression, IResourceAcquisition, ITokenOwner, IVariableInitializer {
 		private IConditionalAndExpression leftExpression;
 		private IToken conditionalAndToken;
 		private IInclusiveOrExpression rightExpression;

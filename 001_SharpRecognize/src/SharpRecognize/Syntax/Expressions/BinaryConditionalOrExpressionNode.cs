@@ -1,11 +1,11 @@
 using SharpRecognize;
 
-namespace ly {
+namespace SharpRecognize.Syntax.Expressions {
 	/// <summary>
 	/// Node for a || b. The left side is itself a conditional-or expression and the right side is
 	/// a conditional-and expression, so a || b || c nests to the left as (a || b) || c.
 	/// </summary>
-	internal class BinaryConditionalOrExpressionNode : global::s.CodeModelNodeBase, global::cr.ICodeElement, IAnonymousFunctionBody, IArgument, IBinaryConditionalOrExpression, ICodeModelNode, ICodeModelNodeOwner, IConditionalExpression, IConditionalOrExpression, IElementInitializer, IExpression, IInitializerValue, ILocalVariableInitializer, INonAssignmentExpression, INullCoalescingExpression, IResourceAcquisition, ITokenOwner, IVariableInitializer {
+	internal class BinaryConditionalOrExpressionNode : global::CodeModel.Nodes.CodeModelNodeBase, global::CodeModel.Expressions.ICodeElement, IAnonymousFunctionBody, IArgument, IBinaryConditionalOrExpression, ICodeModelNode, ICodeModelNodeOwner, IConditionalExpression, IConditionalOrExpression, IElementInitializer, IExpression, IInitializerValue, ILocalVariableInitializer, INonAssignmentExpression, INullCoalescingExpression, IResourceAcquisition, ITokenOwner, IVariableInitializer {
 		private IConditionalOrExpression leftExpression;
 		private IToken conditionalOrToken;
 		private IConditionalAndExpression rightExpression;

@@ -1,11 +1,11 @@
 using SharpRecognize;
 
-namespace ef {
+namespace SharpRecognize.Syntax.Expressions {
 	/// <summary>
 	/// Node for a ?? b. The left side is a conditional-or expression and the right side is itself
 	/// a null-coalescing expression, so a ?? b ?? c nests to the right as a ?? (b ?? c).
 	/// </summary>
-	internal class BinaryNullCoalescingExpressionNode : global::s.CodeModelNodeBase, global::cr.ICodeElement, IAnonymousFunctionBody, IArgument, IBinaryNullCoalescingExpression, ICodeModelNode, ICodeModelNodeOwner, IConditionalExpression, IElementInitializer, IExpression, IInitializerValue, ILocalVariableInitializer, INonAssignmentExpression, INullCoalescingExpression, IResourceAcquisition, ITokenOwner, IVariableInitializer {
+	internal class BinaryNullCoalescingExpressionNode : global::CodeModel.Nodes.CodeModelNodeBase, global::CodeModel.Expressions.ICodeElement, IAnonymousFunctionBody, IArgument, IBinaryNullCoalescingExpression, ICodeModelNode, ICodeModelNodeOwner, IConditionalExpression, IElementInitializer, IExpression, IInitializerValue, ILocalVariableInitializer, INonAssignmentExpression, INullCoalescingExpression, IResourceAcquisition, ITokenOwner, IVariableInitializer {
 		private IConditionalOrExpression leftExpression;
 		private IToken nullCoalescingToken;
 		private INullCoalescingExpression rightExpression;

@@ -6,7 +6,7 @@ namespace SharpRecognize.Syntax.NamespaceBodies {
 	/// <summary>
 	/// Part of grammar rule 'namespace-body'
 	/// </summary>
-	internal class BraceBlockNode : global::s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, INamespaceBody, ITokenOwner {
+	internal class BraceBlockNode : global::CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, INamespaceBody, ITokenOwner {
 		/// <summary>
 		/// Node for a braced namespace body. Any of the three lists may be null, and a null list is
 		/// skipped when visiting.

@@ -5,7 +5,7 @@ namespace SharpRecognize.Syntax.Statements {
 	/// Node for a continue statement. Either token may be null, and VisitChildNodes then skips it
 	/// without reporting anything.
 	/// </summary>
-	internal class ContinueStatement : global::s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IContinueStatement, IEmbeddedStatement, IJumpStatement, IStatement, ITokenOwner {
+	internal class ContinueStatement : global::CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, IContinueStatement, IEmbeddedStatement, IJumpStatement, IStatement, ITokenOwner {
 		private IToken continueToken;
 		private IToken semicolonToken;
 

@@ -5,7 +5,7 @@ namespace SharpRecognize.Syntax.Types {
 	/// <summary>
 	/// Part of grammar rule type()
 	/// </summary>
-	internal class PointerType : global::s.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, ILocalVariableType, IPointerType, IReturnType, ITokenOwner, IType, IUnmanagedPointerType {
+	internal class PointerType : global::CodeModel.Nodes.CodeModelNodeBase, ICodeModelNode, ICodeModelNodeOwner, ILocalVariableType, IPointerType, IReturnType, ITokenOwner, IType, IUnmanagedPointerType {
 		private IType type;
 		private IToken asteriskToken;
 
