@@ -61,7 +61,7 @@ internal class GenericDimensionSpecifier:CodeModelNodeBase, ICodeModelNode, ICod
     set{
       CodeModelNodeList commas = null;
       for (int i = 0; i < value; i++){
-        CodeModelNodeList.hmz(ref commas, new App.Tokens.TypedToken(TokenType.Comma));
+        CodeModelNodeList.Append(ref commas, new App.Tokens.TypedToken(TokenType.Comma));
       }
       commaTokens = SetTokens(commaTokens, commas);
     }

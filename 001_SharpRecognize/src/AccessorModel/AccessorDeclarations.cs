@@ -44,7 +44,7 @@ namespace AccessorModel
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get => reverseOrder;
-			[MethodImpl(MethodImplOptions.NoInlining)] set { reverseOrder = value; bvi(); }
+			[MethodImpl(MethodImplOptions.NoInlining)] set { reverseOrder = value; MarkModified(); }
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -62,7 +62,7 @@ namespace CodeModel2
                 Tokens.Lists.CodeModelNodeList separators = null;
                 for (int i = 0; i < value; i++)
                 {
-                    Tokens.Lists.CodeModelNodeList.hmz(ref separators, new TypedToken(SharpRecognize.TokenType.Comma));
+                    Tokens.Lists.CodeModelNodeList.Append(ref separators, new TypedToken(SharpRecognize.TokenType.Comma));
                 }
                 this.m_DimSeparators = SetTokens(this.m_DimSeparators, separators);
             }

@@ -37,7 +37,7 @@ namespace CodeModel4
             {
                 object[] arguments = new object[1];
                 arguments[0] = StringDecoder.DecodeBase64Text("");
-                errors.jcl(1525, (SharpRecognize.IToken)ExtractToken(predefinedTypeNode), (string)GetErrorMessage(), arguments);
+                errors.ReportTokenError(1525, (SharpRecognize.IToken)ExtractToken(predefinedTypeNode), (string)GetErrorMessage(), arguments);
             }
         }
         public SharpRecognize.IToken DotToken
@@ -158,7 +158,7 @@ namespace CodeModel4
                     SetParentNode(node, this);
                 }
                 predefinedTypeNode = node as PredefinedTypes.IPredefinedTypeNode;
-                bvi();
+                MarkModified();
             }
         }
         public string Identifier
@@ -230,7 +230,7 @@ namespace CodeModel4
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void DetachNode(object node)
         {
-            ((CodeModel.Nodes.CodeModelNodeBase)node).aaw();
+            ((CodeModel.Nodes.CodeModelNodeBase)node).ResetState();
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetParentNode(object node, object parent)

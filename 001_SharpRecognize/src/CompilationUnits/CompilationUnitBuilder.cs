@@ -46,11 +46,11 @@ namespace CompilationUnits
 		/// Adds an extern alias directive; one after a using directive, a global attribute section
 		/// or a member is reported.
 		/// </summary>
-		internal void btu(IExternAliasDirective directive, ErrorReporter reporter)
+		internal void AddExternAliasDirective(IExternAliasDirective directive, ErrorReporter reporter)
 		{
 			if (HasItems(this.usingDirectives) || HasItems(this.globalAttributes) || HasItems(this.namespaceMemberDeclarations))
 			{
-				reporter.jck(439, directive, Resources.LocalizedString027(), new object[0]);
+				reporter.ReportNodeError(439, directive, Resources.LocalizedString027(), new object[0]);
 			}
 			CodeModelNodes<IExternAliasDirective>.Append(ref this.externAliasDirectives, directive);
 		}
@@ -58,11 +58,11 @@ namespace CompilationUnits
 		/// <summary>
 		/// Adds a using directive; one after a global attribute section or a member is reported.
 		/// </summary>
-		internal void btv(IUsingDirective directive, ErrorReporter reporter)
+		internal void AddUsingDirective(IUsingDirective directive, ErrorReporter reporter)
 		{
 			if (HasItems(this.globalAttributes) || HasItems(this.namespaceMemberDeclarations))
 			{
-				reporter.jck(1529, directive, Resources.LocalizedString099(), new object[0]);
+				reporter.ReportNodeError(1529, directive, Resources.LocalizedString099(), new object[0]);
 			}
 			CodeModelNodes<IUsingDirective>.Append(ref this.usingDirectives, directive);
 		}
@@ -71,11 +71,11 @@ namespace CompilationUnits
 		/// Adds an attribute section read at file level as a global attribute section; one after a
 		/// member is reported.
 		/// </summary>
-		internal void btw(IAttributeSection section, ErrorReporter reporter)
+		internal void AddGlobalAttributeSection(IAttributeSection section, ErrorReporter reporter)
 		{
 			if (HasItems(this.namespaceMemberDeclarations))
 			{
-				reporter.jck(1730, section, Resources.LocalizedString118(), new object[0]);
+				reporter.ReportNodeError(1730, section, Resources.LocalizedString118(), new object[0]);
 			}
 			CodeModelNodes<IGlobalAttributeSection>.Append(ref this.globalAttributes, ToGlobalAttributeSection(section));
 		}
@@ -83,7 +83,7 @@ namespace CompilationUnits
 		/// <summary>
 		/// Adds a namespace or type declaration; members may follow anything.
 		/// </summary>
-		internal void btx(INamespaceMemberDeclaration member)
+		internal void AddNamespaceMemberDeclaration(INamespaceMemberDeclaration member)
 		{
 			CodeModelNodes<INamespaceMemberDeclaration>.Append(ref this.namespaceMemberDeclarations, member);
 		}

@@ -230,7 +230,7 @@ namespace Declarations3
 		public override void VisitChildNodes( SharpRecognize.ICodeModelVisitor visitor )
 		{
 			// AttributeSections
-			if ( this.jer != null ) this.jer.Accept( visitor );
+			if ( this.attributeSections != null ) this.attributeSections.Accept( visitor );
 
 			// ModifierTokens
 			if ( this._modifierTokens != null ) ( (Tokens.Lists.CodeModelNodeList)this._modifierTokens ).Accept( visitor );
@@ -248,7 +248,7 @@ namespace Declarations3
 			if ( this._body != null ) this._body.Accept( visitor );
 
 			// TerminatorToken
-			if ( this.jes != null ) this.jes.Accept( visitor );
+			if ( this.semicolonToken != null ) this.semicolonToken.Accept( visitor );
 		}
 
 

@@ -37,18 +37,18 @@ namespace ExpressionModel
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void VisitChildNodes(ICodeModelVisitor visitor)
 		{
-			// The order is iut, iuu, the type, then iuv. Each is skipped when null.
-			if (iut != null)
-				AcceptToken(iut, visitor);
+			// The order is typeofToken, leftParenthesisToken, the type, then rightParenthesisToken. Each is skipped when null.
+			if (typeofToken != null)
+				AcceptToken(typeofToken, visitor);
 
-			if (iuu != null)
-				AcceptToken(iuu, visitor);
+			if (leftParenthesisToken != null)
+				AcceptToken(leftParenthesisToken, visitor);
 
 			if (type != null)
 				AcceptNode(type, visitor);
 
-			if (iuv != null)
-				AcceptToken(iuv, visitor);
+			if (rightParenthesisToken != null)
+				AcceptToken(rightParenthesisToken, visitor);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -139,7 +139,7 @@ namespace InterfaceDeclarations
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get => reverseOrder;
-			[MethodImpl(MethodImplOptions.NoInlining)] set { reverseOrder = value; bvi(); }
+			[MethodImpl(MethodImplOptions.NoInlining)] set { reverseOrder = value; MarkModified(); }
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

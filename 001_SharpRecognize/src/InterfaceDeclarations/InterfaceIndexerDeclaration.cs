@@ -168,15 +168,15 @@ namespace InterfaceDeclarations
 		{
 			if (accessors.Get == null && accessors.Set == null)
 			{
-				errorReporter.jck(548, accessors, Resources.LocalizedString035(), new object[] { string.Format("", fileName) });
+				errorReporter.ReportNodeError(548, accessors, Resources.LocalizedString035(), new object[] { string.Format("", fileName) });
 			}
 			if (accessors.Get != null && accessors.Get.Body != null && !(accessors.Get.Body is IEmptyStatementListBody))
 			{
-				errorReporter.jck(531, accessors, Resources.LocalizedString034(), new object[] { string.Format("", fileName) });
+				errorReporter.ReportNodeError(531, accessors, Resources.LocalizedString034(), new object[] { string.Format("", fileName) });
 			}
 			if (accessors.Set != null && accessors.Set.Body != null && !(accessors.Set.Body is IEmptyStatementListBody))
 			{
-				errorReporter.jck(531, accessors, Resources.LocalizedString034(), new object[] { string.Format("", fileName) });
+				errorReporter.ReportNodeError(531, accessors, Resources.LocalizedString034(), new object[] { string.Format("", fileName) });
 			}
 			InterfaceDeclarations.AccessorBuilder builder = new InterfaceDeclarations.AccessorBuilder();
 			if (accessors.Get != null)

@@ -90,7 +90,7 @@ namespace InterfaceSyntax
                     {
                         // 1521 is passed on as given to the reporter, together with the bad item
                         // and a localized message.
-                        context.jck(1521, item, Resources.LocalizedString093(), new object[0]);
+                        context.ReportNodeError(1521, item, Resources.LocalizedString093(), new object[0]);
                     }
                 }
             }

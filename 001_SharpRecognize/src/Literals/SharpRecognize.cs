@@ -157,7 +157,7 @@ namespace Classes
                         // An entry that is not a class type is reported with code 1521 against
                         // that item and is left out of the rebuilt list. Its separator is not
                         // carried over either.
-                        parser.jck(1521, item, global::SharpRecognize.Properties.Resources.LocalizedString093(), new object[0]);
+                        parser.ReportNodeError(1521, item, global::SharpRecognize.Properties.Resources.LocalizedString093(), new object[0]);
                     }
                 }
             }

@@ -98,7 +98,7 @@ namespace MemberAccessSyntax
         /// member with the same three tokens.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal IType iaj(ErrorReporter reporter)
+        internal IType ToType(ErrorReporter reporter)
         {
             GenericAliasQualifiedName name = new GenericAliasQualifiedName();
             name.QualifierToken = (IToken) this.qualifierToken;

@@ -70,7 +70,7 @@ namespace Namespaces
         /// alias qualifier or a type argument list has no place in a namespace name and is
         /// reported.
         /// </summary>
-        internal void ghw(INamespaceOrTypeName node, ErrorReporter reporter)
+        internal void SetNameFromTypeName(INamespaceOrTypeName node, ErrorReporter reporter)
         {
             SeparatedTokenList list = null;
             AddNameParts(ref list, node, reporter);
@@ -86,7 +86,7 @@ namespace Namespaces
 
             if (node is IQualifiedAliasMember)
             {
-                reporter.jck(1003, node, Resources.LocalizedString049(), new object[] { StringDecoder.DecodeBase64Text("") });
+                reporter.ReportNodeError(1003, node, Resources.LocalizedString049(), new object[] { StringDecoder.DecodeBase64Text("") });
                 return;
             }
 
@@ -113,7 +113,7 @@ namespace Namespaces
             {
                 if (((ICollection<IType>)typeArgumentList.TypeArguments.Items).Count > 0)
                 {
-                    reporter.jck(1003, node, Resources.LocalizedString050(), new object[0]);
+                    reporter.ReportNodeError(1003, node, Resources.LocalizedString050(), new object[0]);
                 }
             }
         }

@@ -85,16 +85,16 @@ namespace Parsing
 		/// <summary>
 		/// Gives a token another type in the list and returns the token that now stands there.
 		/// </summary>
-		internal IToken exq(IToken token, TokenType type)
+		internal IToken RetypeToken(IToken token, TokenType type)
 		{
-			return (IToken)exr(token.Index, type);
+			return (IToken)RetypeTokenAt(token.Index, type);
 		}
 
 		/// <summary>
 		/// Gives the token at a list index another type and returns the token that now stands
 		/// there.
 		/// </summary>
-		internal object exr(int index, TokenType type)
+		internal object RetypeTokenAt(int index, TokenType type)
 		{
 			IToken token = tokens[index];
 			if (token.Type == type)
@@ -130,7 +130,7 @@ namespace Parsing
 		/// <summary>
 		/// Whether 'where' starts a constraints clause.
 		/// </summary>
-		internal void ewx(bool value)
+		internal void SetConstraintKeywords(bool value)
 		{
 			constraintKeywords = value;
 		}
@@ -138,7 +138,7 @@ namespace Parsing
 		/// <summary>
 		/// Whether 'get' and 'set' start accessors.
 		/// </summary>
-		internal void ewz(bool value)
+		internal void SetAccessorKeywords(bool value)
 		{
 			accessorKeywords = value;
 		}
@@ -146,7 +146,7 @@ namespace Parsing
 		/// <summary>
 		/// Whether 'add' and 'remove' start event accessors.
 		/// </summary>
-		internal void exb(bool value)
+		internal void SetEventAccessorKeywords(bool value)
 		{
 			eventAccessorKeywords = value;
 		}
@@ -167,7 +167,7 @@ namespace Parsing
 		/// <summary>
 		/// Ends an expression; the modes of its parts do not reach the next one.
 		/// </summary>
-		internal void exl()
+		internal void EndExpression()
 		{
 			declaration = false;
 		}
@@ -175,7 +175,7 @@ namespace Parsing
 		/// <summary>
 		/// Enters a block.
 		/// </summary>
-		internal void exe()
+		internal void EnterBlock()
 		{
 			blockDepth++;
 		}
@@ -183,7 +183,7 @@ namespace Parsing
 		/// <summary>
 		/// Leaves a block.
 		/// </summary>
-		internal void exf()
+		internal void LeaveBlock()
 		{
 			blockDepth--;
 		}
@@ -191,12 +191,12 @@ namespace Parsing
 		/// <summary>
 		/// Enters a query expression; its clause keywords are keywords while the depth is above 0.
 		/// </summary>
-		internal void exg()
+		internal void EnterQuery()
 		{
 			queryDepth++;
 		}
 
-		internal int exh()
+		internal int GetQueryDepth()
 		{
 			return queryDepth;
 		}
@@ -204,7 +204,7 @@ namespace Parsing
 		/// <summary>
 		/// Leaves a query expression.
 		/// </summary>
-		internal void exi()
+		internal void LeaveQuery()
 		{
 			queryDepth--;
 		}
@@ -212,7 +212,7 @@ namespace Parsing
 		/// <summary>
 		/// The token list under this adapter.
 		/// </summary>
-		internal object exu()
+		internal object GetTokenList()
 		{
 			return tokens;
 		}

@@ -128,7 +128,7 @@ namespace Parsing
 
                 if (GetTokenType(GetTokenAt(tokens, index)) == SharpRecognize.TokenType.DocumentationComment)
                 {
-                    ((Reporting.ErrorReporter)m_Reporter).jcn(1587, 2, token, (string)GetInvalidPlacementMessage(), new object[0]);
+                    ((Reporting.ErrorReporter)m_Reporter).ReportWarning(1587, 2, token, (string)GetInvalidPlacementMessage(), new object[0]);
                     return;
                 }
 
@@ -157,7 +157,7 @@ namespace Parsing
 
             if (!(node is Documentation.IDocumentedConstruct))
             {
-                ((Reporting.ErrorReporter)m_Reporter).jcn(1587, 2, token, (string)GetInvalidPlacementMessage(), new object[0]);
+                ((Reporting.ErrorReporter)m_Reporter).ReportWarning(1587, 2, token, (string)GetInvalidPlacementMessage(), new object[0]);
                 return;
             }
 
@@ -173,7 +173,7 @@ namespace Parsing
                 object[] arguments = new object[2];
                 arguments[0] = GetConstructName(node);
                 arguments[1] = GetExceptionMessage(ex);
-                ((Reporting.ErrorReporter)m_Reporter).jcn(1570, 1, token, (string)GetMalformedXmlMessage(), arguments);
+                ((Reporting.ErrorReporter)m_Reporter).ReportWarning(1570, 1, token, (string)GetMalformedXmlMessage(), arguments);
             }
         }
 
@@ -242,7 +242,7 @@ namespace Parsing
 
         internal static object BuildCompilationUnit(object setters, object source)
         {
-            return ((App.Syntax.SyntaxNodeSetters)setters).cza((Sources.IValueSource)source);
+            return ((App.Syntax.SyntaxNodeSetters)setters).ParseInput((Sources.IValueSource)source);
         }
 
         internal static void AcceptVisitor(object node, object visitor)
@@ -257,7 +257,7 @@ namespace Parsing
 
         internal static void CompleteReporting(object reporter)
         {
-            ((Reporting.ErrorReporter)reporter).jco();
+            ((Reporting.ErrorReporter)reporter).Flush();
         }
 
         internal static SharpRecognize.TokenType GetTokenType(object token)

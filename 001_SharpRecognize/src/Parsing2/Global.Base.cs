@@ -30,7 +30,7 @@ namespace Parsing2
                 modifiers |= modifier;
                 if ((allowedModifiers & modifier) == 0)
                 {
-                    errorHandler.jcl(106, token, Resources.LocalizedString011(), new object[] { GetModifierLabel(modifier) });
+                    errorHandler.ReportTokenError(106, token, Resources.LocalizedString011(), new object[] { GetModifierLabel(modifier) });
                     anyInvalidModifiers = true;
                 }
             }
@@ -52,7 +52,7 @@ namespace Parsing2
                 || (isInternal && (isPublic || isPrivate))
                 || (isPrivate && (isPublic || isProtected || isInternal)))
             {
-                errorHandler.jcl(107, modifiersToken, Resources.LocalizedString012(), new object[0]);
+                errorHandler.ReportTokenError(107, modifiersToken, Resources.LocalizedString012(), new object[0]);
             }
         }
         
@@ -82,7 +82,7 @@ namespace Parsing2
                 if ((modifierFlags & modifier) != 0)
                 {
                     IToken token = new TypedToken(ToTokenType(modifier));
-                    Tokens.Lists.CodeModelNodeList.hmz(ref modifiers, token);
+                    Tokens.Lists.CodeModelNodeList.Append(ref modifiers, token);
                 }
             }
         }

@@ -115,7 +115,7 @@ namespace PropertyDeclarations {
       // A property with neither get nor set is reported but still built, so an empty accessor set
       // is recorded.
       if (getAccessor == null && setAccessor == null) {
-        errorReporter.jck(548, accessorDeclarations,
+        errorReporter.ReportNodeError(548, accessorDeclarations,
           Resources.LocalizedString035(),
           new object[] {
             string.Format(
@@ -127,7 +127,7 @@ namespace PropertyDeclarations {
       // should have; any other non-null body is reported.
       if (getAccessor != null && getAccessor.Body != null &&
           !(getAccessor.Body is IEmptyStatementListBody)) {
-        errorReporter.jck(531, accessorDeclarations,
+        errorReporter.ReportNodeError(531, accessorDeclarations,
           Resources.LocalizedString034(),
           new object[] {
             string.Format(
@@ -139,7 +139,7 @@ namespace PropertyDeclarations {
       // accessor yields its own report.
       if (setAccessor != null && setAccessor.Body != null &&
           !(setAccessor.Body is IEmptyStatementListBody)) {
-        errorReporter.jck(531, accessorDeclarations,
+        errorReporter.ReportNodeError(531, accessorDeclarations,
           Resources.LocalizedString034(),
           new object[] {
             string.Format(

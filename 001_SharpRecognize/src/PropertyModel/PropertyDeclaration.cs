@@ -167,7 +167,7 @@ namespace PropertyModel
 
             if (node is IQualifiedAliasMember)
             {
-                reporter.jck(1003, node, Resources.LocalizedString049(), new object[] { StringDecoder.DecodeBase64Text("") });
+                reporter.ReportNodeError(1003, node, Resources.LocalizedString049(), new object[] { StringDecoder.DecodeBase64Text("") });
                 return;
             }
 
@@ -186,7 +186,7 @@ namespace PropertyModel
                 {
                     if (((ICollection<IType>)typeArgumentList.TypeArguments.Items).Count > 0)
                     {
-                        reporter.jck(1003, node, Resources.LocalizedString050(), new object[0]);
+                        reporter.ReportNodeError(1003, node, Resources.LocalizedString050(), new object[0]);
                     }
                 }
 
@@ -206,7 +206,7 @@ namespace PropertyModel
                 {
                     if (((ICollection<IType>)typeArgumentList.TypeArguments.Items).Count > 0)
                     {
-                        reporter.jck(1003, node, Resources.LocalizedString050(), new object[0]);
+                        reporter.ReportNodeError(1003, node, Resources.LocalizedString050(), new object[0]);
                     }
                 }
             }

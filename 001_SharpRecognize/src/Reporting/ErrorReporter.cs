@@ -52,29 +52,25 @@ namespace Reporting {
 		}
 
 		/// <summary>Reports an error at a node.</summary>
-		internal void jck(int code, ICodeModelNode node, string format, object[] args) {
+		internal void ReportNodeError(int code, ICodeModelNode node, string format, object[] args) {
 			Error(code, node == null ? null : node.GetRange(), format, args);
 		}
 
 		internal void ReportExpressionError(int code, IExpression expression, string format, object[] args) {
-			jck(code, expression, format, args);
+			ReportNodeError(code, expression, format, args);
 		}
 
 		internal void Log(int code, object node, string format, object[] args) {
-			jck(code, (ICodeModelNode)node, format, args);
+			ReportNodeError(code, (ICodeModelNode)node, format, args);
 		}
 
 		/// <summary>Reports an error at a token.</summary>
-		internal void jcl(int code, IToken token, string format, object[] args) {
+		internal void ReportTokenError(int code, IToken token, string format, object[] args) {
 			Error(code, RangeOf(token), format, args);
 		}
 
-		internal void ReportTokenError(int code, IToken token, string format, object[] args) {
-			jcl(code, token, format, args);
-		}
-
 		/// <summary>Reports a warning of the given level at a token.</summary>
-		internal void jcn(int code, int level, IToken token, string format, object[] args) {
+		internal void ReportWarning(int code, int level, IToken token, string format, object[] args) {
 			if (level > warningLevel || System.Array.IndexOf(ignoredWarnings, code) >= 0) {
 				return;
 			}
@@ -86,14 +82,10 @@ namespace Reporting {
 			Send(code, false, level, RangeOf(token), format, args);
 		}
 
-		internal void ReportWarning(int code, int level, IToken token, string format, object[] args) {
-			jcn(code, level, token, format, args);
-		}
-
 		/// <summary>
 		/// Ends a run. Messages are handed over as they are reported, so none is pending here.
 		/// </summary>
-		internal void jco() {
+		internal void Flush() {
 		}
 
 		private void Error(int code, IRange range, string format, object[] args) {

@@ -1066,7 +1066,7 @@ namespace Scanning
 		{
 			if (this.reporter != null)
 			{
-				((Reporting.ErrorReporter)this.reporter).jcl(code, token, format, args);
+				((Reporting.ErrorReporter)this.reporter).ReportTokenError(code, token, format, args);
 			}
 		}
 
@@ -1074,7 +1074,7 @@ namespace Scanning
 		{
 			if (this.reporter != null)
 			{
-				((Reporting.ErrorReporter)this.reporter).jcn(code, level, token, format, args);
+				((Reporting.ErrorReporter)this.reporter).ReportWarning(code, level, token, format, args);
 			}
 		}
 

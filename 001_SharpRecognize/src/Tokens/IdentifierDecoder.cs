@@ -14,7 +14,7 @@ namespace Tokens
 		/// Returns the character as it is written inside a regular literal: itself, or its
 		/// simple escape sequence, or \uXXXX for any other character that cannot stand there.
 		/// </summary>
-		internal static string iwa(char character)
+		internal static string EscapeCharacter(char character)
 		{
 			switch (character)
 			{
@@ -43,7 +43,7 @@ namespace Tokens
 		/// Replaces the escape sequences of the body of a regular literal by the characters they
 		/// stand for. A sequence that is not a valid escape is kept as it is written.
 		/// </summary>
-		internal static string ivx(string text)
+		internal static string Unescape(string text)
 		{
 			if (text.IndexOf('\\') < 0)
 			{

@@ -42,7 +42,7 @@ namespace Traversal
 					// The root node has no owner on the stack, so its parent is left unset.
 					cmnode.ParentNode = _stk.Peek();
 				}
-				cmnode.bvk();
+				cmnode.ClearModified();
 			}
 			// Pushed even when the cast gave null, so the following pops stay balanced with these
 			// pushes.

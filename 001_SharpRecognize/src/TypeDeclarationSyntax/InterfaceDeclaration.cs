@@ -236,9 +236,9 @@ namespace TypeDeclarationSyntax
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void VisitChildNodes(ICodeModelVisitor visitor)
         {
-            if (this.jer != null)
+            if (this.attributeSections != null)
             {
-                ((CodeModelNodes<IAttributeSection>) this.jer).Accept(visitor);
+                ((CodeModelNodes<IAttributeSection>) this.attributeSections).Accept(visitor);
             }
             // Here the modifier tokens are cast to CodeModelNodeList, while ModifierTokens casts
             // them to ITokens. The stored object has to satisfy both casts.
@@ -276,9 +276,9 @@ namespace TypeDeclarationSyntax
             {
                 ((ICodeModelNode) this.body).Accept(visitor);
             }
-            if (this.jes != null)
+            if (this.semicolonToken != null)
             {
-                ((IToken) this.jes).Accept(visitor);
+                ((IToken) this.semicolonToken).Accept(visitor);
             }
         }
 

@@ -105,7 +105,7 @@ namespace App.Syntax {
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object InvokeTokenOperation(object adapter, object token, TokenType type)
         {
-            return ((CodeNodeAdapter) adapter).exq((IToken) token, type);
+            return ((CodeNodeAdapter) adapter).RetypeToken((IToken) token, type);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -257,13 +257,13 @@ namespace App.Syntax {
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object ResolveSymbolInContext(object node, object reporter)
         {
-            return ((AliasQualifiedName) node).iaj((ErrorReporter) reporter);
+            return ((AliasQualifiedName) node).ToType((ErrorReporter) reporter);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object ResolveNodeInContext(object node, object reporter)
         {
-            return ((IdentifierDeclaratorNode) node).bzg((ErrorReporter) reporter);
+            return ((IdentifierDeclaratorNode) node).ToType((ErrorReporter) reporter);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -385,7 +385,7 @@ namespace App.Syntax {
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object LookupEnumValue(int value)
         {
-            return SharedStateHolder.eji(value);
+            return SharedStateHolder.GetRuleText(value);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -401,19 +401,19 @@ namespace App.Syntax {
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void AddExternAliasDirective(object builder, object directive, object reporter)
         {
-            ((CompilationUnitBuilder) builder).btu((IExternAliasDirective) directive, (ErrorReporter) reporter);
+            ((CompilationUnitBuilder) builder).AddExternAliasDirective((IExternAliasDirective) directive, (ErrorReporter) reporter);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void AddUsingDirective(object builder, object directive, object reporter)
         {
-            ((CompilationUnitBuilder) builder).btv((IUsingDirective) directive, (ErrorReporter) reporter);
+            ((CompilationUnitBuilder) builder).AddUsingDirective((IUsingDirective) directive, (ErrorReporter) reporter);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void AddAttributeSection(object builder, object section, object reporter)
         {
-            ((CompilationUnitBuilder) builder).btw((IAttributeSection) section, (ErrorReporter) reporter);
+            ((CompilationUnitBuilder) builder).AddGlobalAttributeSection((IAttributeSection) section, (ErrorReporter) reporter);
         }
 
         /// <summary>
@@ -439,7 +439,7 @@ namespace App.Syntax {
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void AddNamespaceMember(object builder, object member)
         {
-            ((CompilationUnitBuilder) builder).btx((INamespaceMemberDeclaration) member);
+            ((CompilationUnitBuilder) builder).AddNamespaceMemberDeclaration((INamespaceMemberDeclaration) member);
         }
 
         /// <summary>
@@ -551,7 +551,7 @@ namespace App.Syntax {
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetNamespaceName(object node, object value, object reporter)
         {
-            ((NamespaceDeclarationNode) node).ghw((INamespaceOrTypeName) value, (ErrorReporter) reporter);
+            ((NamespaceDeclarationNode) node).SetNameFromTypeName((INamespaceOrTypeName) value, (ErrorReporter) reporter);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -759,7 +759,7 @@ namespace App.Syntax {
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetTokenProcessorFlag(object adapter, bool value)
         {
-            ((CodeNodeAdapter) adapter).ewx(value);
+            ((CodeNodeAdapter) adapter).SetConstraintKeywords(value);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -411,7 +411,7 @@ namespace App.Syntax
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetWriterEwzFlag(object target, bool value)
         {
-            ((global::Parsing.CodeNodeAdapter)target).ewz(value);
+            ((global::Parsing.CodeNodeAdapter)target).SetAccessorKeywords(value);
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetPropertyModifierTokens(object target, object value)
@@ -765,7 +765,7 @@ namespace App.Syntax
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetWriterExbFlag(object target, bool value)
         {
-            ((global::Parsing.CodeNodeAdapter)target).exb(value);
+            ((global::Parsing.CodeNodeAdapter)target).SetEventAccessorKeywords(value);
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object GetResourceObjectAB()

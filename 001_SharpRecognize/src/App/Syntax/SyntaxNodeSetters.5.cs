@@ -234,13 +234,13 @@ using System.Runtime.CompilerServices;
         }
         
         /// <summary>
-        /// This returns whatever exu yields for the adapter, typed as object, so callers must cast
+        /// This returns whatever GetTokenList yields for the adapter, typed as object, so callers must cast
         /// it to the node type they expect.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static object GetAdaptedNode(object adapter)
         {
-            return ((Parsing.CodeNodeAdapter)(adapter)).exu();
+            return ((Parsing.CodeNodeAdapter)(adapter)).GetTokenList();
         }
         
         /// <summary>
@@ -536,7 +536,7 @@ using System.Runtime.CompilerServices;
         }
         
         /// <summary>
-        /// The name and the error reporter go to hvk together, so this step can report through the
+        /// The name and the error reporter go to CheckNamespaceOrTypeName together, so this step can report through the
         /// reporter instead of only storing a value.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.NoInlining)]

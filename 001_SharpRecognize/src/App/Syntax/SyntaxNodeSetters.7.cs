@@ -147,10 +147,10 @@ namespace App.Syntax
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetNullCoalescingRight(object target, object value) { ((SharpRecognize.Syntax.Expressions.BinaryNullCoalescingExpressionNode)target).RightExpression = (SharpRecognize.INullCoalescingExpression)value; }
         /// <summary>
-        /// The target must be a CodeNodeAdapter. The call goes to its exl method.
+        /// The target must be a CodeNodeAdapter. The call goes to its EndExpression method.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void CompleteWrapper(object target) { ((Parsing.CodeNodeAdapter)target).exl(); }
+        internal static void CompleteWrapper(object target) { ((Parsing.CodeNodeAdapter)target).EndExpression(); }
         /// <summary>
         /// Assignment is right-associative. The left side is only a unary expression while the
         /// right is any IExpression, so "a = b = c" becomes a = (b = c), with the inner assignment
@@ -361,15 +361,15 @@ namespace App.Syntax
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetStructKeywordToken(object target, object value) { ((ConstraintModel.StructPrimaryConstraintNode)target).StructToken = (SharpRecognize.IToken)value; }
         /// <summary>
-        /// Same adapter type as CompleteWrapper, but this calls exe.
+        /// Same adapter type as CompleteWrapper, but this calls EnterBlock.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void ReleaseWrapper(object target) { ((Parsing.CodeNodeAdapter)target).exe(); }
+        internal static void ReleaseWrapper(object target) { ((Parsing.CodeNodeAdapter)target).EnterBlock(); }
         /// <summary>
-        /// Same adapter type as CompleteWrapper, but this calls exf.
+        /// Same adapter type as CompleteWrapper, but this calls LeaveBlock.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void ClearWrapper(object target) { ((Parsing.CodeNodeAdapter)target).exf(); }
+        internal static void ClearWrapper(object target) { ((Parsing.CodeNodeAdapter)target).LeaveBlock(); }
         /// <summary>
         /// A block's braces are set as tokens here. Nothing between them is set by these two.
         /// </summary>

@@ -101,11 +101,11 @@ namespace App.Syntax
         internal static object GetNodeListLast(object node) { return ((ArrayRankSpecifiers)node).GetRightBracketToken(); }
 
         /// <summary>
-        /// Passes index and tokenType to exr on the CodeNodeAdapter unchanged and returns its
+        /// Passes index and tokenType to RetypeTokenAt on the CodeNodeAdapter unchanged and returns its
         /// result as object. Any range checking of index happens there, not here.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object FindTokenByType(object node, int index, SharpRecognize.TokenType tokenType) { return ((CodeNodeAdapter)node).exr(index, tokenType); }
+        internal static object FindTokenByType(object node, int index, SharpRecognize.TokenType tokenType) { return ((CodeNodeAdapter)node).RetypeTokenAt(index, tokenType); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetVarKeywordNodeToken(object node, object value) { ((VarKeywordNode)node).VarToken = (SharpRecognize.IToken)value; }

@@ -203,20 +203,20 @@ namespace App.Syntax
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void ClearEntries ( object node )
         {
-            ( ( global::Parsing.CodeNodeAdapter ) node ).exg ( ) ;
+            ( ( global::Parsing.CodeNodeAdapter ) node ).EnterQuery ( ) ;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static int GetEntryCount ( object node )
         {
             // The count comes straight from the adapter, with no check or change made here.
-            return ( ( global::Parsing.CodeNodeAdapter ) node ).exh ( ) ;
+            return ( ( global::Parsing.CodeNodeAdapter ) node ).GetQueryDepth ( ) ;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void ReleaseEntries ( object node )
         {
-            ( ( global::Parsing.CodeNodeAdapter ) node ).exi ( ) ;
+            ( ( global::Parsing.CodeNodeAdapter ) node ).LeaveQuery ( ) ;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

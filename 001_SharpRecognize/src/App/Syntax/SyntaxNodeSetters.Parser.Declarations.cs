@@ -139,7 +139,7 @@ namespace App.Syntax
 					IExternAliasDirective directive = ParseExternAliasDirective();
 					if (usings != null || members != null)
 					{
-						Reporter.jck(439, directive, Resources.LocalizedString027(), new object[0]);
+						Reporter.ReportNodeError(439, directive, Resources.LocalizedString027(), new object[0]);
 					}
 					CodeModelNodes<IExternAliasDirective>.Append(ref externs, directive);
 				}
@@ -148,7 +148,7 @@ namespace App.Syntax
 					IUsingDirective directive = ParseUsingDirective();
 					if (members != null)
 					{
-						Reporter.jck(1529, directive, Resources.LocalizedString099(), new object[0]);
+						Reporter.ReportNodeError(1529, directive, Resources.LocalizedString099(), new object[0]);
 					}
 					CodeModelNodes<IUsingDirective>.Append(ref usings, directive);
 				}
@@ -187,7 +187,7 @@ namespace App.Syntax
 				// A namespace takes no attributes or modifiers: they are reported and left out.
 				if ((attributes != null || modifiers != null) && MayReport())
 				{
-					Reporter.jcl(1518, ErrorToken, (string)LoadResourceInp(), new object[0]);
+					Reporter.ReportTokenError(1518, ErrorToken, (string)LoadResourceInp(), new object[0]);
 				}
 				return ParseNamespaceDeclaration();
 			}
@@ -200,7 +200,7 @@ namespace App.Syntax
 					{
 						if (modifier.Type == TokenType.Private || modifier.Type == TokenType.Protected)
 						{
-							Reporter.jcl(1527, modifier, (string)LoadResourceInw(), new object[0]);
+							Reporter.ReportTokenError(1527, modifier, (string)LoadResourceInw(), new object[0]);
 							break;
 						}
 					}
@@ -211,12 +211,12 @@ namespace App.Syntax
 			{
 				IToken first = Current;
 				ParseClassMember(attributes, modifiers, false);
-				Reporter.jcl(116, first, (string)LoadResourceIko(), new object[0]);
+				Reporter.ReportTokenError(116, first, (string)LoadResourceIko(), new object[0]);
 				return null;
 			}
 			if (MayReport())
 			{
-				Reporter.jcl(1518, ErrorToken, (string)LoadResourceInp(), new object[0]);
+				Reporter.ReportTokenError(1518, ErrorToken, (string)LoadResourceInp(), new object[0]);
 			}
 			return null;
 		}
@@ -363,7 +363,7 @@ namespace App.Syntax
 						}
 						if (named != null)
 						{
-							Reporter.jck(1016, expression, (string)LoadResourceImj(), new object[0]);
+							Reporter.ReportNodeError(1016, expression, (string)LoadResourceImj(), new object[0]);
 						}
 						else if (positional == null)
 						{
@@ -404,9 +404,9 @@ namespace App.Syntax
 				IToken token = Take();
 				if (modifiers != null && (GetModifiers(modifiers) & GetModifierFromToken(token.Type)) != 0)
 				{
-					Reporter.jcl(1004, token, (string)LoadImageResource(), new object[] { token.Text });
+					Reporter.ReportTokenError(1004, token, (string)LoadImageResource(), new object[] { token.Text });
 				}
-				global::Tokens.Lists.CodeModelNodeList.hmz(ref modifiers, token);
+				global::Tokens.Lists.CodeModelNodeList.Append(ref modifiers, token);
 			}
 			return modifiers;
 		}
@@ -609,7 +609,7 @@ namespace App.Syntax
 				}
 				else if (type != null)
 				{
-					Reporter.jck(1008, type, (string)GetLocalizedString053(), new object[0]);
+					Reporter.ReportNodeError(1008, type, (string)GetLocalizedString053(), new object[0]);
 				}
 				SetEnumBase(node, enumBase);
 			}
@@ -812,11 +812,11 @@ namespace App.Syntax
 				string name = GetTokenValue(identifier).ToString();
 				if (typeParameters == null)
 				{
-					Reporter.jck(80, clause, (string)GetResourceObjectG(), new object[0]);
+					Reporter.ReportNodeError(80, clause, (string)GetResourceObjectG(), new object[0]);
 				}
 				else if (!DeclaresTypeParameter(typeParameters, name))
 				{
-					Reporter.jcl(699, identifier, (string)LoadTemplateResource(), new object[] { name });
+					Reporter.ReportTokenError(699, identifier, (string)LoadTemplateResource(), new object[] { name });
 				}
 				else if (clauses != null)
 				{
@@ -824,7 +824,7 @@ namespace App.Syntax
 					{
 						if (AreStringsEqual(GetTypeParameterIdentifier(GetConstraintParameter(earlier)), name))
 						{
-							Reporter.jcl(409, identifier, (string)LoadStringResource(), new object[] { name });
+							Reporter.ReportTokenError(409, identifier, (string)LoadStringResource(), new object[] { name });
 							break;
 						}
 					}
@@ -1066,7 +1066,7 @@ namespace App.Syntax
 			ValidateModifiers(modifiers, AccessModifiers | Modifiers.New | Modifiers.Static);
 			if ((GetFieldModifiers(node) & Modifiers.Static) != 0)
 			{
-				Reporter.jcl(504, FindModifier(modifiers, TokenType.Static), (string)LoadResourceIle(), new object[0]);
+				Reporter.ReportTokenError(504, FindModifier(modifiers, TokenType.Static), (string)LoadResourceIle(), new object[0]);
 			}
 			SetFieldConstToken(node, Take());
 			SetFieldType(node, ParseType());
@@ -1098,7 +1098,7 @@ namespace App.Syntax
 				}
 				else
 				{
-					Reporter.jcl(145, identifier, (string)GetResourceObjectA(), new object[0]);
+					Reporter.ReportTokenError(145, identifier, (string)GetResourceObjectA(), new object[0]);
 				}
 				if (declarators == null)
 				{
@@ -1145,7 +1145,7 @@ namespace App.Syntax
 				SetDeclaratorIdentifier(declarator, identifier);
 				if (Is(TokenType.LeftBracket))
 				{
-					Reporter.jcl(650, Current, (string)GetResourceObjectE(), new object[0]);
+					Reporter.ReportTokenError(650, Current, (string)GetResourceObjectE(), new object[0]);
 					SkipTo(TokenType.RightBracket, TokenType.Semicolon);
 					TakeIf(TokenType.RightBracket);
 				}
@@ -1154,7 +1154,7 @@ namespace App.Syntax
 					IToken assign = Take();
 					if (inStruct)
 					{
-						Reporter.jcl(573, identifier, (string)LoadResourceIll(), new object[] { GetTokenValue(identifier).ToString() });
+						Reporter.ReportTokenError(573, identifier, (string)LoadResourceIll(), new object[] { GetTokenValue(identifier).ToString() });
 					}
 					SetDeclaratorAssignToken(declarator, assign);
 					SetDeclaratorInitializer(declarator, ParseVariableInitializer());
@@ -1186,7 +1186,7 @@ namespace App.Syntax
 			RequireVersion(LanguageVersion.CSharp2, fixedToken);
 			if (!inStruct)
 			{
-				Reporter.jcl(1642, fixedToken, (string)LoadResourceIol(), new object[0]);
+				Reporter.ReportTokenError(1642, fixedToken, (string)LoadResourceIol(), new object[0]);
 			}
 			SetFixedFieldToken(node, fixedToken);
 			SetFixedFieldType(node, ParseType());
@@ -1203,13 +1203,13 @@ namespace App.Syntax
 				SetElementAccessIdentifier(declarator, identifier);
 				if (!Is(TokenType.LeftBracket))
 				{
-					Reporter.jcl(1641, identifier, (string)GetResourceObjectC(), new object[0]);
+					Reporter.ReportTokenError(1641, identifier, (string)GetResourceObjectC(), new object[0]);
 					break;
 				}
 				SetElementAccessLeftBracket(declarator, Take());
 				if (Is(TokenType.RightBracket))
 				{
-					Reporter.jcl(443, Current, (string)GetResourceObjectD(), new object[0]);
+					Reporter.ReportTokenError(443, Current, (string)GetResourceObjectD(), new object[0]);
 				}
 				else
 				{
@@ -1262,11 +1262,11 @@ namespace App.Syntax
 			{
 				if ((GetMethodHeaderModifiers(header) & (AccessModifiers | Modifiers.Virtual | Modifiers.Abstract | Modifiers.Override | Modifiers.New | Modifiers.Sealed | Modifiers.Extern)) != 0)
 				{
-					Reporter.jck(750, header, (string)GetResourceObjectH(), new object[0]);
+					Reporter.ReportNodeError(750, header, (string)GetResourceObjectH(), new object[0]);
 				}
 				if (!(type is IVoidReturnType))
 				{
-					Reporter.jck(766, header, (string)GetResourceObjectI(), new object[0]);
+					Reporter.ReportNodeError(766, header, (string)GetResourceObjectI(), new object[0]);
 				}
 			}
 			IToken thisToken = parameters != null && parameters.FixedParameters != null ? parameters.FixedParameters.Items[0].ModifierToken : null;
@@ -1301,7 +1301,7 @@ namespace App.Syntax
 			}
 			else if (qualifiedName != null)
 			{
-				Reporter.jck(1003, qualifiedName, (string)LoadResourceIly(), new object[] { "." });
+				Reporter.ReportNodeError(1003, qualifiedName, (string)LoadResourceIly(), new object[] { "." });
 			}
 			if (typeArguments == null)
 			{
@@ -1339,7 +1339,7 @@ namespace App.Syntax
 
 		private void ReportIdentifierExpectedAt(ICodeModelNode node)
 		{
-			Reporter.jck(1001, node, (string)LoadResourceIlw(), new object[0]);
+			Reporter.ReportNodeError(1001, node, (string)LoadResourceIlw(), new object[0]);
 		}
 
 		/// <summary>
@@ -1395,7 +1395,7 @@ namespace App.Syntax
 		{
 			if (accessors.Get == null && accessors.Set == null)
 			{
-				Reporter.jcl(548, leftBrace, Resources.LocalizedString035(), new object[] { member });
+				Reporter.ReportTokenError(548, leftBrace, Resources.LocalizedString035(), new object[] { member });
 			}
 		}
 
@@ -1413,7 +1413,7 @@ namespace App.Syntax
 		{
 			if (type != null && !(type is IType))
 			{
-				Reporter.jck(670, type, (string)GetResourceObjectB(), new object[0]);
+				Reporter.ReportNodeError(670, type, (string)GetResourceObjectB(), new object[0]);
 			}
 			return type as IType;
 		}
@@ -1445,7 +1445,7 @@ namespace App.Syntax
 					SetGetAccessorBody(accessor, ParseStatementListBody());
 					if (GetAccessorsGet(node) != null)
 					{
-						Reporter.jcl(1007, getToken, (string)GetResourceObjectV(), new object[] { getToken.Text });
+						Reporter.ReportTokenError(1007, getToken, (string)GetResourceObjectV(), new object[] { getToken.Text });
 					}
 					else
 					{
@@ -1462,7 +1462,7 @@ namespace App.Syntax
 					SetSetAccessorBody(accessor, ParseStatementListBody());
 					if (GetAccessorsSet(node) != null)
 					{
-						Reporter.jcl(1007, setToken, (string)GetResourceObjectV(), new object[] { setToken.Text });
+						Reporter.ReportTokenError(1007, setToken, (string)GetResourceObjectV(), new object[] { setToken.Text });
 					}
 					else
 					{
@@ -1477,7 +1477,7 @@ namespace App.Syntax
 				{
 					if (MayReport())
 					{
-						Reporter.jcl(1014, ErrorToken, (string)GetResourceObjectW(), new object[0]);
+						Reporter.ReportTokenError(1014, ErrorToken, (string)GetResourceObjectW(), new object[0]);
 					}
 					RecoverAccessor();
 				}
@@ -1529,7 +1529,7 @@ namespace App.Syntax
 				SetEventMemberName(node, ParseNamespaceOrTypeName(), Reporter);
 				if (!Is(TokenType.LeftBrace))
 				{
-					Reporter.jck(71, node, (string)GetLocalizedString007(), new object[0]);
+					Reporter.ReportNodeError(71, node, (string)GetLocalizedString007(), new object[0]);
 					RecoverMember();
 					return node;
 				}
@@ -1539,7 +1539,7 @@ namespace App.Syntax
 				object accessors = GetEventAccessors(node);
 				if (accessors == null || GetEventAddAccessor(accessors) == null || GetEventRemoveAccessor(accessors) == null)
 				{
-					Reporter.jck(65, node, (string)GetLocalizedString004(), new object[0]);
+					Reporter.ReportNodeError(65, node, (string)GetLocalizedString004(), new object[0]);
 				}
 				return node;
 			}
@@ -1568,7 +1568,7 @@ namespace App.Syntax
 				global::Tokens.Lists.CodeModelNodeList modifiers = ParseModifiers();
 				if (modifiers != null)
 				{
-					Reporter.jcl(1609, modifiers[0], (string)GetLocalizedString108(), new object[0]);
+					Reporter.ReportTokenError(1609, modifiers[0], (string)GetLocalizedString108(), new object[0]);
 				}
 				bool add = IsContextual("add");
 				if (add || IsContextual("remove"))
@@ -1581,7 +1581,7 @@ namespace App.Syntax
 					}
 					else
 					{
-						Reporter.jcl(73, keyword, (string)GetLocalizedString008(), new object[0]);
+						Reporter.ReportTokenError(73, keyword, (string)GetLocalizedString008(), new object[0]);
 						TakeIf(TokenType.Semicolon);
 					}
 					if (add)
@@ -1609,7 +1609,7 @@ namespace App.Syntax
 				{
 					if (MayReport())
 					{
-						Reporter.jcl(1055, ErrorToken, (string)GetLocalizedString081(), new object[0]);
+						Reporter.ReportTokenError(1055, ErrorToken, (string)GetLocalizedString081(), new object[0]);
 					}
 					RecoverAccessor();
 				}
@@ -1640,7 +1640,7 @@ namespace App.Syntax
 			SetIndexerDeclaratorRightBracketToken(declarator, right);
 			if (parameters == null || GetParameterArray(parameters) == null && parameters.FixedParameters == null)
 			{
-				Reporter.jcl(1551, right ?? ErrorToken, (string)GetLocalizedString103(), new object[0]);
+				Reporter.ReportTokenError(1551, right ?? ErrorToken, (string)GetLocalizedString103(), new object[0]);
 			}
 			SetIndexerDeclarator(node, declarator);
 			IToken left = Expect(TokenType.LeftBrace);
@@ -1716,7 +1716,7 @@ namespace App.Syntax
 			IToken op = Current;
 			if (op == null || !(IsOverloadableUnary(op.Type) || IsOverloadableBinary(op.Type)))
 			{
-				Reporter.jcl(1020, ErrorToken, (string)GetLocalizedString064(), new object[0]);
+				Reporter.ReportTokenError(1020, ErrorToken, (string)GetLocalizedString064(), new object[0]);
 				RecoverMember();
 				return null;
 			}
@@ -1758,15 +1758,15 @@ namespace App.Syntax
 			}
 			else if (!IsOverloadableBinary(op.Type))
 			{
-				Reporter.jcl(1535, op, (string)GetLocalizedString101(), new object[] { op.Text });
+				Reporter.ReportTokenError(1535, op, (string)GetLocalizedString101(), new object[] { op.Text });
 			}
 			else if (!IsOverloadableUnary(op.Type))
 			{
-				Reporter.jcl(1534, op, (string)GetLocalizedString100(), new object[] { op.Text });
+				Reporter.ReportTokenError(1534, op, (string)GetLocalizedString100(), new object[] { op.Text });
 			}
 			else
 			{
-				Reporter.jcl(1019, op, (string)GetLocalizedString063(), new object[0]);
+				Reporter.ReportTokenError(1019, op, (string)GetLocalizedString063(), new object[0]);
 			}
 			SetOperatorDeclarator(node, declarator);
 			SetOperatorBody(node, ParseStatementListBody());
@@ -1812,7 +1812,7 @@ namespace App.Syntax
 			}
 			else
 			{
-				Reporter.jcl(1535, keyword, (string)GetLocalizedString101(), new object[] { keyword.Text });
+				Reporter.ReportTokenError(1535, keyword, (string)GetLocalizedString101(), new object[] { keyword.Text });
 			}
 			if (keyword.Type == TokenType.Implicit)
 			{
@@ -1904,7 +1904,7 @@ namespace App.Syntax
 				}
 				else
 				{
-					Reporter.jcl(1018, ErrorToken, (string)GetLocalizedString062(), new object[0]);
+					Reporter.ReportTokenError(1018, ErrorToken, (string)GetLocalizedString062(), new object[0]);
 					SkipTo(TokenType.LeftBrace, TokenType.Semicolon, TokenType.RightBrace);
 				}
 			}
@@ -1973,12 +1973,12 @@ namespace App.Syntax
 				SetEventIdentifier(node, ExpectIdentifier());
 				if (Is(TokenType.Assign))
 				{
-					Reporter.jcl(68, Current, (string)GetResourceObjectAA(), new object[0]);
+					Reporter.ReportTokenError(68, Current, (string)GetResourceObjectAA(), new object[0]);
 					SkipTo(TokenType.Semicolon, TokenType.RightBrace);
 				}
 				else if (Is(TokenType.LeftBrace))
 				{
-					Reporter.jcl(69, Current, (string)GetResourceObjectAB(), new object[] { FormatText("{0}.{1}", BuildQualifiedName(), GetEventIdentifier(node)) });
+					Reporter.ReportTokenError(69, Current, (string)GetResourceObjectAB(), new object[] { FormatText("{0}.{1}", BuildQualifiedName(), GetEventIdentifier(node)) });
 					SkipBalanced();
 					return node;
 				}
@@ -1987,7 +1987,7 @@ namespace App.Syntax
 			}
 			if (Is(TokenType.Identifier) && PeekType(1) == TokenType.LeftParenthesis)
 			{
-				Reporter.jcl(526, Current, (string)GetResourceObjectY(), new object[0]);
+				Reporter.ReportTokenError(526, Current, (string)GetResourceObjectY(), new object[0]);
 				RecoverMember();
 				return null;
 			}
@@ -2051,14 +2051,14 @@ namespace App.Syntax
 				node.ConstraintsClauses = ParseConstraintsClausesOpt(GetDelegateTypeParameterList(node) as ITypeParameterList);
 				if (Is(TokenType.LeftBrace))
 				{
-					Reporter.jck(531, node, (string)GetResourceObjectZ(), new object[] { FormatText("{0}.{1}", BuildQualifiedName(), identifier.Text) });
+					Reporter.ReportNodeError(531, node, (string)GetResourceObjectZ(), new object[] { FormatText("{0}.{1}", BuildQualifiedName(), identifier.Text) });
 					SkipBalanced();
 					return node;
 				}
 				SetDelegateSemicolon(node, Expect(TokenType.Semicolon));
 				return node;
 			}
-			Reporter.jcl(525, identifier, (string)GetResourceObjectX(), new object[0]);
+			Reporter.ReportTokenError(525, identifier, (string)GetResourceObjectX(), new object[0]);
 			RecoverMember();
 			return null;
 		}
@@ -2094,20 +2094,20 @@ namespace App.Syntax
 						IArrayType arrayType = (IArrayType)type;
 						if (arrayType.RankSpecifiers != null && (CountRankSpecifiers(arrayType.RankSpecifiers) != 1 || CountTokens(GetDimSeparators(arrayType.RankSpecifiers[0]) ?? new global::Tokens.Lists.CodeModelNodeList()) != 0))
 						{
-							Reporter.jck(225, type, (string)GetResourceObjectR(), new object[0]);
+							Reporter.ReportNodeError(225, type, (string)GetResourceObjectR(), new object[0]);
 						}
 						SetArrayType(array, type);
 					}
 					else if (type != null)
 					{
-						Reporter.jck(225, type, (string)GetResourceObjectR(), new object[0]);
+						Reporter.ReportNodeError(225, type, (string)GetResourceObjectR(), new object[0]);
 					}
 					SetArrayIdentifier(array, ExpectIdentifier());
 					SetParameterListComma(node, comma);
 					SetParameterListArray(node, array);
 					if (Is(TokenType.Comma))
 					{
-						Reporter.jcl(231, Current, (string)GetResourceObjectJ(), new object[0]);
+						Reporter.ReportTokenError(231, Current, (string)GetResourceObjectJ(), new object[0]);
 						SkipTo(TokenType.RightParenthesis, TokenType.RightBracket, TokenType.LeftBrace, TokenType.Semicolon);
 					}
 					break;
@@ -2148,12 +2148,12 @@ namespace App.Syntax
 				IToken modifier = Take();
 				if (parameter.ModifierToken != null)
 				{
-					Reporter.jcl(1107, modifier, (string)GetResourceObjectQ(), new object[] { modifier.Text });
+					Reporter.ReportTokenError(1107, modifier, (string)GetResourceObjectQ(), new object[] { modifier.Text });
 					continue;
 				}
 				if (modifier.Type == TokenType.This && !first)
 				{
-					Reporter.jcl(1100, modifier, (string)GetResourceObjectK(), new object[] { BuildQualifiedName() });
+					Reporter.ReportTokenError(1100, modifier, (string)GetResourceObjectK(), new object[] { BuildQualifiedName() });
 				}
 				SetParameterModifierToken(parameter, modifier);
 			}
@@ -2161,7 +2161,7 @@ namespace App.Syntax
 			IType type;
 			if (Is(TokenType.Void) && PeekType(1) != TokenType.Asterisk && PeekType(1) != TokenType.Mul)
 			{
-				Reporter.jcl(1536, Current, (string)GetResourceObjectL(), new object[0]);
+				Reporter.ReportTokenError(1536, Current, (string)GetResourceObjectL(), new object[0]);
 				Take();
 				type = null;
 			}
@@ -2177,7 +2177,7 @@ namespace App.Syntax
 			SetParameterIdentifier(parameter, ExpectIdentifier());
 			if (Is(TokenType.Assign))
 			{
-				Reporter.jcl(241, Take(), (string)GetResourceObjectM(), new object[0]);
+				Reporter.ReportTokenError(241, Take(), (string)GetResourceObjectM(), new object[0]);
 				ParseExpression();
 			}
 			return parameter;

@@ -968,7 +968,7 @@ namespace App.Syntax
 			global::Tokens.Lists.CodeModelNodeList commas = null;
 			while (Is(TokenType.Comma))
 			{
-				global::Tokens.Lists.CodeModelNodeList.hmz(ref commas, Take());
+				global::Tokens.Lists.CodeModelNodeList.Append(ref commas, Take());
 			}
 			SetGenericDimensionCommas(specifier, commas);
 			SetGenericDimensionRightAngle(specifier, TakeAs(TokenType.RightAngle));
@@ -1211,7 +1211,7 @@ namespace App.Syntax
 			}
 			else if (!Is(TokenType.LeftBrace) && MayReport())
 			{
-				Reporter.jcl(1526, ErrorToken, (string)GetInvResource(), new object[0]);
+				Reporter.ReportTokenError(1526, ErrorToken, (string)GetInvResource(), new object[0]);
 			}
 			if (Is(TokenType.LeftBrace))
 			{
@@ -1261,7 +1261,7 @@ namespace App.Syntax
 					declarator = expression as IMemberDeclarator;
 					if (declarator == null && expression != null)
 					{
-						Reporter.jck(746, expression, (string)GetIlsResource(), new object[0]);
+						Reporter.ReportNodeError(746, expression, (string)GetIlsResource(), new object[0]);
 					}
 				}
 				if (declarator != null)

@@ -138,7 +138,7 @@ namespace App.Syntax
 			IStatement statement = ParseStatement();
 			if (statement != null && !(statement is IEmbeddedStatement))
 			{
-				Reporter.jck(1023, statement, (string)LoadMarkerResource(), new object[0]);
+				Reporter.ReportNodeError(1023, statement, (string)LoadMarkerResource(), new object[0]);
 			}
 			else if (statement == null && first == null)
 			{
@@ -391,7 +391,7 @@ namespace App.Syntax
 				SetLocalVariableDeclaratorIdentifier(declarator, identifier);
 				if (Is(TokenType.LeftBracket))
 				{
-					Reporter.jcl(650, Current, (string)GetResourceObjectE(), new object[0]);
+					Reporter.ReportTokenError(650, Current, (string)GetResourceObjectE(), new object[0]);
 					SkipTo(TokenType.RightBracket, TokenType.Semicolon);
 					TakeIf(TokenType.RightBracket);
 				}
@@ -428,7 +428,7 @@ namespace App.Syntax
 				SetStackallocArrayCreationType(node, ParseType(false, false));
 				if (!Is(TokenType.LeftBracket))
 				{
-					Reporter.jcl(1575, ErrorToken, (string)GetBundledResourceOne(), new object[0]);
+					Reporter.ReportTokenError(1575, ErrorToken, (string)GetBundledResourceOne(), new object[0]);
 					return node;
 				}
 				SetStackallocArrayCreationLeftBracket(node, Take());
@@ -469,7 +469,7 @@ namespace App.Syntax
 			IEmptyStatement empty = statement as IEmptyStatement;
 			if (empty != null)
 			{
-				Reporter.jcn(642, 3, empty.SemicolonToken, (string)GetBundledResourceTwo(), new object[0]);
+				Reporter.ReportWarning(642, 3, empty.SemicolonToken, (string)GetBundledResourceTwo(), new object[0]);
 			}
 		}
 
@@ -497,7 +497,7 @@ namespace App.Syntax
 				int start = position;
 				if (!IsSwitchLabel())
 				{
-					Reporter.jcl(1523, Current, (string)GetBundledResourceFour(), new object[0]);
+					Reporter.ReportTokenError(1523, Current, (string)GetBundledResourceFour(), new object[0]);
 					ParseStatement();
 					SkipOneIfStuck(start);
 					continue;
@@ -532,7 +532,7 @@ namespace App.Syntax
 			if (sections == null || GetSwitchSectionCount(sections) == 0)
 			{
 				IToken right = (IToken)GetSwitchBlockRightBrace(block);
-				Reporter.jcn(1522, 1, right ?? left, (string)GetBundledResourceThree(), new object[0]);
+				Reporter.ReportWarning(1522, 1, right ?? left, (string)GetBundledResourceThree(), new object[0]);
 			}
 			SetSwitchStatementBlock(node, block);
 			return node;
@@ -647,7 +647,7 @@ namespace App.Syntax
 			}
 			if (node.Type == null || node.IdentifierToken == null)
 			{
-				Reporter.jcl(230, ErrorToken, (string)GetBundledResourceFive(), new object[0]);
+				Reporter.ReportTokenError(230, ErrorToken, (string)GetBundledResourceFive(), new object[0]);
 				SkipTo(TokenType.In, TokenType.RightParenthesis, TokenType.LeftBrace);
 			}
 			SetForeachStatementIn(node, Expect(TokenType.In));
@@ -700,7 +700,7 @@ namespace App.Syntax
 				SetYieldReturnStatementReturn(node, returnToken);
 				if (Is(TokenType.Semicolon))
 				{
-					Reporter.jcl(1627, Current, (string)GetBundledResourceSix(), new object[0]);
+					Reporter.ReportTokenError(1627, Current, (string)GetBundledResourceSix(), new object[0]);
 				}
 				else
 				{
@@ -740,7 +740,7 @@ namespace App.Syntax
 				IToken catchToken = Take();
 				if (catches.GeneralCatchClause != null)
 				{
-					Reporter.jcl(160, catchToken, (string)GetBundledResourceEight(), new object[0]);
+					Reporter.ReportTokenError(160, catchToken, (string)GetBundledResourceEight(), new object[0]);
 				}
 				if (Is(TokenType.LeftParenthesis))
 				{
@@ -785,7 +785,7 @@ namespace App.Syntax
 			}
 			else if (catches == null)
 			{
-				Reporter.jcl(1524, ErrorToken, (string)GetBundledResourceSeven(), new object[0]);
+				Reporter.ReportTokenError(1524, ErrorToken, (string)GetBundledResourceSeven(), new object[0]);
 			}
 			return node;
 		}
@@ -819,7 +819,7 @@ namespace App.Syntax
 				}
 				else
 				{
-					Reporter.jcl(210, identifier, (string)LoadResourceObject(), new object[0]);
+					Reporter.ReportTokenError(210, identifier, (string)LoadResourceObject(), new object[0]);
 				}
 				if (declarators == null)
 				{

@@ -225,7 +225,7 @@ namespace App.Syntax
 			global::Tokens.Lists.CodeModelNodeList separators = null;
 			while (Is(TokenType.Comma))
 			{
-				global::Tokens.Lists.CodeModelNodeList.hmz(ref separators, Take());
+				global::Tokens.Lists.CodeModelNodeList.Append(ref separators, Take());
 			}
 			SetArrayRankDimSeparators(rank, separators);
 			SetArrayRankRightBracket(rank, Expect(TokenType.RightBracket));
@@ -265,7 +265,7 @@ namespace App.Syntax
 		{
 			if (MayReport())
 			{
-				Reporter.jcl(1031, ErrorToken, (string)GetImxResource(), new object[0]);
+				Reporter.ReportTokenError(1031, ErrorToken, (string)GetImxResource(), new object[0]);
 			}
 		}
 

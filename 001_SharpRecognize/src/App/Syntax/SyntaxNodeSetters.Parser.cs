@@ -35,7 +35,7 @@ namespace App.Syntax
 		/// <summary>
 		/// Parses the whole input and returns the compilation unit.
 		/// </summary>
-		internal object cza(Sources.IValueSource source)
+		internal object ParseInput(Sources.IValueSource source)
 		{
 			return Evaluate(source, null);
 		}
@@ -223,19 +223,19 @@ namespace App.Syntax
 					ReportIdentifierExpected();
 					break;
 				case TokenType.Semicolon:
-					Reporter.jcl(1002, ErrorToken, (string)LoadResourceIlx(), new object[0]);
+					Reporter.ReportTokenError(1002, ErrorToken, (string)LoadResourceIlx(), new object[0]);
 					break;
 				case TokenType.RightParenthesis:
-					Reporter.jcl(1026, ErrorToken, Resources.LocalizedString069(), new object[0]);
+					Reporter.ReportTokenError(1026, ErrorToken, Resources.LocalizedString069(), new object[0]);
 					break;
 				case TokenType.RightBrace:
-					Reporter.jcl(1513, ErrorToken, Resources.LocalizedString089(), new object[0]);
+					Reporter.ReportTokenError(1513, ErrorToken, Resources.LocalizedString089(), new object[0]);
 					break;
 				case TokenType.LeftBrace:
-					Reporter.jcl(1514, ErrorToken, Resources.LocalizedString090(), new object[0]);
+					Reporter.ReportTokenError(1514, ErrorToken, Resources.LocalizedString090(), new object[0]);
 					break;
 				default:
-					Reporter.jcl(1003, ErrorToken, (string)LoadResourceIly(), new object[] { App.Tokens.TypedToken.GetText(type) });
+					Reporter.ReportTokenError(1003, ErrorToken, (string)LoadResourceIly(), new object[] { App.Tokens.TypedToken.GetText(type) });
 					break;
 			}
 		}
@@ -251,11 +251,11 @@ namespace App.Syntax
 			}
 			if (IsKeyword(CurrentType))
 			{
-				Reporter.jcl(1041, ErrorToken, (string)LoadResourceInd(), new object[] { Current.Text });
+				Reporter.ReportTokenError(1041, ErrorToken, (string)LoadResourceInd(), new object[] { Current.Text });
 			}
 			else
 			{
-				Reporter.jcl(1001, ErrorToken, (string)LoadResourceIlw(), new object[0]);
+				Reporter.ReportTokenError(1001, ErrorToken, (string)LoadResourceIlw(), new object[0]);
 			}
 		}
 
@@ -266,7 +266,7 @@ namespace App.Syntax
 		{
 			if (MayReport())
 			{
-				Reporter.jcl(1525, ErrorToken, Resources.LocalizedString096(), new object[] { ErrorToken.Text });
+				Reporter.ReportTokenError(1525, ErrorToken, Resources.LocalizedString096(), new object[] { ErrorToken.Text });
 			}
 		}
 
@@ -278,7 +278,7 @@ namespace App.Syntax
 		{
 			if (version < needed && token != null)
 			{
-				Reporter.jcl(1644, token, (string)LoadResourceIom(), new object[] { token.Text });
+				Reporter.ReportTokenError(1644, token, (string)LoadResourceIom(), new object[] { token.Text });
 			}
 		}
 
@@ -307,7 +307,7 @@ namespace App.Syntax
 			/// The text of a grammar rule by its number. The rule texts went with the generated
 			/// tables, so this is only reachable by the tracing wrappers.
 			/// </summary>
-			internal static object eji(int index)
+			internal static object GetRuleText(int index)
 			{
 				return ((string[])SharedValue)[index];
 			}

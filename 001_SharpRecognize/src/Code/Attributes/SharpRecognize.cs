@@ -217,9 +217,9 @@ namespace Code.Literals
                 // throws ArgumentOutOfRangeException.
                 value = ((string)((string)value).Substring(1, ((string)value).Length - 2));
 
-                // This branch returns the result of ivx as it is. The verbatim branch never passes
+                // This branch returns the result of Unescape as it is. The verbatim branch never passes
                 // through it.
-                return Tokens.IdentifierDecoder.ivx(value);
+                return Tokens.IdentifierDecoder.Unescape(value);
             }
 
             return value;

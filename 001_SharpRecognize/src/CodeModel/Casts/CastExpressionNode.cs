@@ -98,7 +98,7 @@ namespace CodeModel.Casts
 				}
 				else if ( rightParenthesisNode is object )
 				{
-					sourceExpression = ( SharpRecognize.IExpression )rightParenthesisNode.gow;
+					sourceExpression = ( SharpRecognize.IExpression )rightParenthesisNode.expression;
 				}
 			}
 			// If the source expression is null or is none of these three kinds, type keeps its
@@ -109,11 +109,11 @@ namespace CodeModel.Casts
 			}
 			else if ( sourceExpression is MemberAccessSyntax.AliasQualifiedName aliasQualifiedName )
 			{
-				type = aliasQualifiedName.iaj( errorReporter );
+				type = aliasQualifiedName.ToType( errorReporter );
 			}
 			else if ( sourceExpression is global::Expressions.SimpleNames.IdentifierDeclaratorNode identifierDeclarator )
 			{
-				type = identifierDeclarator.bzg( errorReporter );
+				type = identifierDeclarator.ToType( errorReporter );
 			}
 			// The array wrap runs before the nullable wrap, so with both present the result is
 			// nullable over array over the element type. For example "(int[]?)" gives
@@ -130,7 +130,7 @@ namespace CodeModel.Casts
 			{
 				NullableTypes.NullableType nullableType = new NullableTypes.NullableType();
 				nullableType.Type = ( SharpRecognize.IType )type;
-				nullableType.NullableToken = ( SharpRecognize.IToken )rightParenthesisNode.gox;
+				nullableType.NullableToken = ( SharpRecognize.IToken )rightParenthesisNode.nullableToken;
 				type = nullableType;
 			}
 		}

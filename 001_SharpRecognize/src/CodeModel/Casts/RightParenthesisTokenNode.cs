@@ -9,15 +9,15 @@ namespace CodeModel.Casts
 	/// </summary>
 	internal class RightParenthesisTokenNode
 	{
-		internal readonly object gow;
+		internal readonly object expression;
 
-		internal readonly object gox;
+		internal readonly object nullableToken;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal RightParenthesisTokenNode(IPrimaryExpression expression, IToken nullableToken)
 		{
-			this.gow = expression;
-			this.gox = nullableToken;
+			this.expression = expression;
+			this.nullableToken = nullableToken;
 		}
 	}
 }

@@ -201,17 +201,17 @@ namespace CodeModel.Declarations
 		}
 
 		/// <summary>
-		/// Walks the parts in source order. jer comes first, then the modifiers, the delegate
+		/// Walks the parts in source order. attributeSections comes first, then the modifiers, the delegate
 		/// keyword, the return type, the name, the type parameters, "(", the parameters, ")" and
-		/// the constraints clauses, with jes last. The documentation comment token is not visited.
+		/// the constraints clauses, with semicolonToken last. The documentation comment token is not visited.
 		/// Null parts are skipped.
 		/// </summary>
 		public override void VisitChildNodes( SharpRecognize.ICodeModelVisitor visitor )
 		{
 			{
-				if ( jer is object )
+				if ( attributeSections is object )
 				{
-					( ( SharpRecognize.Implementation.CodeModelNodes<SharpRecognize.IAttributeSection> )jer ).Accept( visitor );
+					( ( SharpRecognize.Implementation.CodeModelNodes<SharpRecognize.IAttributeSection> )attributeSections ).Accept( visitor );
 				}
 			}
 			{
@@ -269,9 +269,9 @@ namespace CodeModel.Declarations
 				}
 			}
 			{
-				if ( jes is object )
+				if ( semicolonToken is object )
 				{
-					( ( SharpRecognize.IToken )jes ).Accept( visitor );
+					( ( SharpRecognize.IToken )semicolonToken ).Accept( visitor );
 				}
 			}
 		}
@@ -283,7 +283,7 @@ namespace CodeModel.Declarations
 			delegateToken = SetToken( delegateToken, new App.Tokens.TypedToken( SharpRecognize.TokenType.Delegate ) );
 			leftParenthesisToken = SetToken( leftParenthesisToken, new App.Tokens.TypedToken( SharpRecognize.TokenType.LeftParenthesis ) );
 			rightParenthesisToken = SetToken( rightParenthesisToken, new App.Tokens.TypedToken( SharpRecognize.TokenType.RightParenthesis ) );
-			jes = SetToken( jes, new App.Tokens.TypedToken( SharpRecognize.TokenType.Semicolon ) );
+			semicolonToken = SetToken( semicolonToken, new App.Tokens.TypedToken( SharpRecognize.TokenType.Semicolon ) );
 		}
 #region Private Fields
 		private object documentationCommentToken;

@@ -9,25 +9,23 @@ namespace CodeModel.Declarations
 	/// </summary>
 	internal abstract class TerminatorNode : CodeModel.Nodes.CodeModelNodeBase
 	{
-		internal CodeModelNodes<IAttributeSection> jer;
+		internal CodeModelNodes<IAttributeSection> attributeSections;
 
-		internal IToken jes;
+		internal IToken semicolonToken;
 
 		public ICodeModelNodes<IAttributeSection> Attributes
 		{
-			get { return this.jer; }
-			set { this.jer = this.SetNodes(this.jer, value); }
+			get { return this.attributeSections; }
+			set { this.attributeSections = this.SetNodes(this.attributeSections, value); }
 		}
 
 		public IToken SemicolonToken
 		{
-			get { return this.jes; }
-			internal set { this.jes = value; }
+			get { return this.semicolonToken; }
+			internal set { this.semicolonToken = value; }
 		}
 
-		// The names some subclasses use for the same two parts.
-		internal CodeModelNodes<IAttributeSection> attributeSections { get { return this.jer; } }
-		internal IToken semicolonToken { get { return this.jes; } }
-		internal IToken Semicolon { get { return this.jes; } }
+		// The name some subclasses use for the semicolon.
+		internal IToken Semicolon { get { return this.semicolonToken; } }
 	}
 }

@@ -57,7 +57,7 @@ namespace CodeModel.Destructors {
         /// </summary>
         internal void AddModifierToken( IToken value ) {
             CodeModelNodeList tokens = this.__modifierTokens as CodeModelNodeList;
-            CodeModelNodeList.hmz( ref tokens, value );
+            CodeModelNodeList.Append( ref tokens, value );
             this.__modifierTokens = tokens;
         }
 

@@ -74,7 +74,7 @@ namespace CodeModel.Nodes
 		/// <summary>
 		/// Marks this node modified.
 		/// </summary>
-		internal void bvi()
+		internal void MarkModified()
 		{
 			this.isNodeModified = true;
 		}
@@ -82,15 +82,15 @@ namespace CodeModel.Nodes
 		/// <summary>
 		/// Marks this node as built in code; DefaultVisitor runs it on every node of a subtree.
 		/// </summary>
-		internal void bvj()
+		internal void MarkAsBuiltInCode()
 		{
-			this.bvi();
+			this.MarkModified();
 		}
 
 		/// <summary>
 		/// Clears the modified mark; NodeTreeVisitor runs it on every node it links.
 		/// </summary>
-		internal void bvk()
+		internal void ClearModified()
 		{
 			this.isNodeModified = false;
 		}
@@ -288,9 +288,6 @@ namespace CodeModel.Nodes
 		{
 		}
 
-		// The same step under the name PredefinedTypeMemberAccess calls.
-		internal void aaw() { this.ResetState(); }
-
 		/// <summary>
 		/// Second factory step: links the tokens and nodes the new node holds to it.
 		/// </summary>
@@ -323,7 +320,7 @@ namespace CodeModel.Nodes
 			{
 				node.ParentNode = this;
 			}
-			this.bvi();
+			this.MarkModified();
 			return newNode;
 		}
 
@@ -334,7 +331,7 @@ namespace CodeModel.Nodes
 		{
 			SetTokenParent(oldToken as IToken, null);
 			SetTokenParent(newToken, this);
-			this.bvi();
+			this.MarkModified();
 			return newToken;
 		}
 
@@ -354,7 +351,7 @@ namespace CodeModel.Nodes
 			{
 				list.ParentNode = this;
 			}
-			this.bvi();
+			this.MarkModified();
 			return list;
 		}
 
@@ -373,7 +370,7 @@ namespace CodeModel.Nodes
 			{
 				list.ParentNode = this;
 			}
-			this.bvi();
+			this.MarkModified();
 			return list;
 		}
 
@@ -392,7 +389,7 @@ namespace CodeModel.Nodes
 			{
 				newList.ParentNode = this;
 			}
-			this.bvi();
+			this.MarkModified();
 			return newList;
 		}
 

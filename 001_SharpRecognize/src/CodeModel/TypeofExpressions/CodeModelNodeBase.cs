@@ -8,34 +8,29 @@ namespace CodeModel.TypeofExpressions
 	/// </summary>
 	internal abstract class CodeModelNodeBase : CodeModel.Nodes.CodeModelNodeBase
 	{
-		internal IToken iut;
+		internal IToken typeofToken;
 
-		internal IToken iuu;
+		internal IToken leftParenthesisToken;
 
-		internal IToken iuv;
+		internal IToken rightParenthesisToken;
 
 		public IToken TypeofToken
 		{
-			get { return this.iut; }
-			internal set { this.iut = value; }
+			get { return this.typeofToken; }
+			internal set { this.typeofToken = value; }
 		}
 
 		public IToken LeftParenthesisToken
 		{
-			get { return this.iuu; }
-			internal set { this.iuu = value; }
+			get { return this.leftParenthesisToken; }
+			internal set { this.leftParenthesisToken = value; }
 		}
 
 		public IToken RightParenthesisToken
 		{
-			get { return this.iuv; }
-			internal set { this.iuv = value; }
+			get { return this.rightParenthesisToken; }
+			internal set { this.rightParenthesisToken = value; }
 		}
-
-		// The names UnboundTypeofExpression uses for the same three tokens.
-		internal IToken typeofToken { get { return this.iut; } }
-		internal IToken leftParenthesisToken { get { return this.iuu; } }
-		internal IToken rightParenthesisToken { get { return this.iuv; } }
 
 		/// <summary>
 		/// A typeof node made in code gets its keyword and parentheses as constructed tokens. A
@@ -43,9 +38,9 @@ namespace CodeModel.TypeofExpressions
 		/// </summary>
 		internal override void ResetState()
 		{
-			this.iut = this.SetToken(this.iut, new TypedToken(TokenType.Typeof));
-			this.iuu = this.SetToken(this.iuu, new TypedToken(TokenType.LeftParenthesis));
-			this.iuv = this.SetToken(this.iuv, new TypedToken(TokenType.RightParenthesis));
+			this.typeofToken = this.SetToken(this.typeofToken, new TypedToken(TokenType.Typeof));
+			this.leftParenthesisToken = this.SetToken(this.leftParenthesisToken, new TypedToken(TokenType.LeftParenthesis));
+			this.rightParenthesisToken = this.SetToken(this.rightParenthesisToken, new TypedToken(TokenType.RightParenthesis));
 		}
 	}
 }

@@ -8,7 +8,7 @@ namespace Expressions.SimpleNames
 
     /// <summary>
     /// Models a simple name used as an expression: an identifier and optional type arguments.
-    /// Where the parser finds that the expression stands for a type, bzg turns it into a type
+    /// Where the parser finds that the expression stands for a type, ToType turns it into a type
     /// name.
     /// </summary>
     internal class IdentifierDeclaratorNode : CodeModelNodeBase, IConditionalAndExpression, IConditionalExpression, IConditionalOrExpression, IElementInitializer, IExclusiveOrExpression, IAndExpression, IExpression, IInclusiveOrExpression, IInitializerValue, ILocalVariableInitializer, IMultiplicativeExpression, INonAssignmentExpression, INullCoalescingExpression, IPrimaryExpression, IPrimaryNoArrayCreationExpression, IRelationalExpression, IResourceAcquisition, IShiftExpression, ITokenOwner, IUnaryExpression, IVariableInitializer, IAdditiveExpression, IArgument, ICodeModelNode, ICodeModelNodeOwner, IAnonymousFunctionBody, IEqualityExpression, IMemberDeclarator, ISimpleName
@@ -70,7 +70,7 @@ namespace Expressions.SimpleNames
         /// .BuildType builds from the left.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal IType bzg(ErrorReporter reporter)
+        internal IType ToType(ErrorReporter reporter)
         {
             global::CodeModel.Types.SimpleTypeName typeName = new global::CodeModel.Types.SimpleTypeName();
             typeName.IdentifierToken = (IToken) this.identifierToken;

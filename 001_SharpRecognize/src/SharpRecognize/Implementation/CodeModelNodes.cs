@@ -8,7 +8,7 @@ using System.Runtime.CompilerServices;
 namespace SharpRecognize.Implementation
 {
 	/// <summary>
-	/// A list of code-model nodes that becomes each item's parent and calls bvi on its owning node
+	/// A list of code-model nodes that becomes each item's parent and calls MarkModified on its owning node
 	/// after every change. The backing list stays null while empty, so every member treats null as
 	/// a count of zero.
 	/// </summary>
@@ -124,7 +124,7 @@ namespace SharpRecognize.Implementation
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Clear()
 		{
-			// Clearing goes through RemoveAt so each item's parent is cleared and bvi runs once
+			// Clearing goes through RemoveAt so each item's parent is cleared and MarkModified runs once
 			// per item. Clearing an empty collection calls nothing.
 			while (this.Count > 0)
 			{
@@ -282,7 +282,7 @@ namespace SharpRecognize.Implementation
 		{
 			if (this._parentNode is CodeModelNodeBase)
 			{
-				((CodeModelNodeBase)this._parentNode).bvi();
+				((CodeModelNodeBase)this._parentNode).MarkModified();
 			}
 		}
 	}

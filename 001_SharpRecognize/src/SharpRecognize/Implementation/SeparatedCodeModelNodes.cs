@@ -329,7 +329,7 @@ namespace SharpRecognize.Implementation
 		{
 			if (this._parentNode is CodeModelNodeBase)
 			{
-				((CodeModelNodeBase)this._parentNode).bvi();
+				((CodeModelNodeBase)this._parentNode).MarkModified();
 			}
 		}
 	}

@@ -19,7 +19,7 @@ namespace Syntax.Literals
             {
                 body = body.Substring(0, body.Length - 1);
             }
-            body = global::Tokens.IdentifierDecoder.ivx(body);
+            body = global::Tokens.IdentifierDecoder.Unescape(body);
             return body.Length == 0 ? '\0' : body[0];
         }
 

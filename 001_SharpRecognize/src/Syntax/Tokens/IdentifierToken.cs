@@ -22,7 +22,7 @@ namespace Syntax.Tokens
             {
                 name = name.Substring(1);
             }
-            name = global::Tokens.IdentifierDecoder.ivx(name);
+            name = global::Tokens.IdentifierDecoder.Unescape(name);
             StringBuilder builder = new StringBuilder(name.Length);
             foreach (char character in name)
             {

@@ -154,7 +154,7 @@ namespace SyntaxModel.Events
             {
                 object[] arguments = new object[1];
                 arguments[0] = StringDecoder.DecodeBase64Text("");
-                errors.jck(1003, typeName, (string) GetMessageText(), arguments);
+                errors.ReportNodeError(1003, typeName, (string) GetMessageText(), arguments);
                 return;
             }
 
@@ -178,7 +178,7 @@ namespace SyntaxModel.Events
                 {
                     return;
                 }
-                errors.jck(1003, typeName, (string) GetDefaultMessage(), new object[0]);
+                errors.ReportNodeError(1003, typeName, (string) GetDefaultMessage(), new object[0]);
                 return;
             }
 
@@ -203,7 +203,7 @@ namespace SyntaxModel.Events
             {
                 return;
             }
-            errors.jck(1003, typeName, (string) GetDefaultMessage(), new object[0]);
+            errors.ReportNodeError(1003, typeName, (string) GetDefaultMessage(), new object[0]);
         }
 
         public IToken LeftBraceToken
@@ -623,7 +623,7 @@ namespace Tokens
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object FormatCharacter(char character)
         {
-            return (object) IdentifierDecoder.iwa(character);
+            return (object) IdentifierDecoder.EscapeCharacter(character);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -135,7 +135,7 @@ namespace Tokens.Lists
 		/// <summary>
 		/// Appends the token, creating the list first when it is null.
 		/// </summary>
-		internal static void hmz(ref CodeModelNodeList list, IToken token)
+		internal static void Append(ref CodeModelNodeList list, IToken token)
 		{
 			if (list == null)
 			{
@@ -148,7 +148,7 @@ namespace Tokens.Lists
 		{
 			if (this._parentNode is CodeModelNodeBase)
 			{
-				((CodeModelNodeBase)this._parentNode).bvi();
+				((CodeModelNodeBase)this._parentNode).MarkModified();
 			}
 		}
 	}

@@ -205,7 +205,7 @@ namespace Tokens.Lists
 		{
 			if (this._parentNode is CodeModelNodeBase)
 			{
-				((CodeModelNodeBase)this._parentNode).bvi();
+				((CodeModelNodeBase)this._parentNode).MarkModified();
 			}
 		}
 	}

@@ -6,7 +6,7 @@ namespace Visiting.Defaults {
 			base.GeneralVisit(node);
 		}
 		static internal void InvokeNodeAction(object node) {
-			((CodeModel.Nodes.CodeModelNodeBase)node).bvj();
+			((CodeModel.Nodes.CodeModelNodeBase)node).MarkAsBuiltInCode();
 		}
 	}
 }

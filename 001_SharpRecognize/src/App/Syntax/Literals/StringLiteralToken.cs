@@ -68,7 +68,7 @@ namespace App.Syntax.Literals
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object CharToToken(char character)
 		{
-			return global::Tokens.IdentifierDecoder.iwa(character);
+			return global::Tokens.IdentifierDecoder.EscapeCharacter(character);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
