@@ -99,10 +99,10 @@ namespace Constructors {
 		/// Parsed again from the modifier tokens on every read, and never cached.
 		/// </summary>
 		public Modifiers Modifiers {
-			get { return Parsing2.ModifierHelper.ParseModifiers((ITokens)this.modifierTokens); }
+			get { return Parsing.ModifierHelper.ParseModifiers((ITokens)this.modifierTokens); }
 			set {
 				CodeModelNodeList tokens = null;
-				Parsing2.ModifierHelper.AddModifierItems(ref tokens, value);
+				Parsing.ModifierHelper.AddModifierItems(ref tokens, value);
 				this.modifierTokens = this.SetTokens(this.modifierTokens, tokens);
 			}
 		}

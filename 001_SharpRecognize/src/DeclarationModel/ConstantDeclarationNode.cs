@@ -120,7 +120,7 @@ namespace DeclarationModel
 			set
 			{
 				Tokens.Lists.CodeModelNodeList tokens = null;
-				Parsing2.ModifierHelper.AddModifierItems(ref tokens, value);
+				Parsing.ModifierHelper.AddModifierItems(ref tokens, value);
 				modifierTokens = SetTokens(modifierTokens, tokens);
 			}
 		}
@@ -180,7 +180,7 @@ namespace DeclarationModel
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		static internal Modifiers ResolveModifiers(object tokens)
 		{
-			return Parsing2.ModifierHelper.ParseModifiers((ITokens)tokens);
+			return Parsing.ModifierHelper.ParseModifiers((ITokens)tokens);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

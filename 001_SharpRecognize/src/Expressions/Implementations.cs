@@ -125,7 +125,7 @@ namespace Expressions
 	}
 }
 
-namespace Declarations2
+namespace Declarations
 {
 	/// <summary>
 	/// A binary operator declarator in the code model.

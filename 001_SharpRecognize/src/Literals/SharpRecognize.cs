@@ -379,7 +379,7 @@ namespace Queries
     }
 }
 
-namespace Expressions2
+namespace Expressions
 {
     /// <summary>
     /// A prefix decrement expression: the decrement token followed by its unary operand.

@@ -131,13 +131,13 @@ namespace OperatorDeclarations
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return Parsing2.ModifierHelper.ParseModifiers((SharpRecognize.ITokens) modifierTokens);
+				return Parsing.ModifierHelper.ParseModifiers((SharpRecognize.ITokens) modifierTokens);
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
 				Tokens.Lists.CodeModelNodeList tokens = null;
-				Parsing2.ModifierHelper.AddModifierItems(ref tokens, value);
+				Parsing.ModifierHelper.AddModifierItems(ref tokens, value);
 				modifierTokens = SetTokens(modifierTokens, tokens);
 			}
 		}

@@ -101,7 +101,7 @@ namespace Parsing
 			{
 				return token;
 			}
-			Tokens2.TextToken retyped = new Tokens2.TextToken(type, tokens, token.Range);
+			Tokens.TextToken retyped = new Tokens.TextToken(type, tokens, token.Range);
 			tokens.Replace(index, retyped);
 			return retyped;
 		}
@@ -116,7 +116,7 @@ namespace Parsing
 			IToken first = tokens[index];
 			IToken last = tokens[significant[position + count - 1]];
 			int length = last.Range.Position.Offset + last.Range.Length - first.Range.Position.Offset;
-			Tokens2.TextToken joined = new Tokens2.TextToken(type, tokens,
+			Tokens.TextToken joined = new Tokens.TextToken(type, tokens,
 				Positions.Ranges.RangeFactory.CreateLiteral(first.Range.Position, length));
 			tokens.Replace(index, count, joined);
 			significant.RemoveRange(position + 1, count - 1);

@@ -7,7 +7,7 @@ namespace PropertyModel
     using Tokens.Lists;
     using Reporting;
     using MemberNames;
-    using Parsing2;
+    using Parsing;
     using SharpRecognize;
     using SharpRecognize.Implementation;
     using SharpRecognize.Properties;

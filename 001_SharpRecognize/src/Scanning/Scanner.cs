@@ -1037,7 +1037,7 @@ namespace Scanning
 
 		private IToken AddText(TokenType type, int start)
 		{
-			return this.Add(new Tokens2.TextToken(type, this.list, this.CreateRange(start)), start);
+			return this.Add(new Tokens.TextToken(type, this.list, this.CreateRange(start)), start);
 		}
 
 		/// <summary>

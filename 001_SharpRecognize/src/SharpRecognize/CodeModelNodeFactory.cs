@@ -111,7 +111,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IArrayType CreateArrayType()
         {
-            return factory<global::CodeModel2.ArrayTypeNode>(new global::CodeModel2.ArrayTypeNode());
+            return factory<global::CodeModel.ArrayTypeNode>(new global::CodeModel.ArrayTypeNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IObject CreateObject()
@@ -126,7 +126,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IRankSpecifier CreateRankSpecifier()
         {
-            return factory<global::CodeModel2.ArrayRankSpecifierNode>(new global::CodeModel2.ArrayRankSpecifierNode());
+            return factory<global::CodeModel.ArrayRankSpecifierNode>(new global::CodeModel.ArrayRankSpecifierNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ITypeArgumentList CreateTypeArgumentList()
@@ -204,7 +204,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IUncheckedExpression CreateUncheckedExpression()
         {
-            return factory<global::CodeModel.Expressions2.UncheckedExpressionNode>(new global::CodeModel.Expressions2.UncheckedExpressionNode());
+            return factory<global::CodeModel.Expressions.UncheckedExpressionNode>(new global::CodeModel.Expressions.UncheckedExpressionNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IDefaultValueExpression CreateDefaultValueExpression()
@@ -224,7 +224,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IPredefinedTypeMemberAccess CreatePredefinedTypeMemberAccess()
         {
-            return factory<global::CodeModel4.PredefinedTypeMemberAccess>(new global::CodeModel4.PredefinedTypeMemberAccess());
+            return factory<global::CodeModel.PredefinedTypeMemberAccess>(new global::CodeModel.PredefinedTypeMemberAccess());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IQualifiedAliasMemberAccess CreateQualifiedAliasMemberAccess()
@@ -284,7 +284,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IArrayCreationExpression2 CreateArrayCreationExpression2()
         {
-            return factory<global::Expressions3.ArrayCreation>(new global::Expressions3.ArrayCreation());
+            return factory<global::Expressions.ArrayCreation>(new global::Expressions.ArrayCreation());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IAnonymousObjectInitializer CreateAnonymousObjectInitializer()
@@ -364,7 +364,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IPreDecrementExpression CreatePreDecrementExpression()
         {
-            return factory<global::Expressions2.PreDecrementExpression>(new global::Expressions2.PreDecrementExpression());
+            return factory<global::Expressions.PreDecrementExpression>(new global::Expressions.PreDecrementExpression());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ICastExpression CreateCastExpression()
@@ -379,17 +379,17 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IMulExpression CreateMulExpression()
         {
-            return factory<global::Expressions4.MulExpressionNode>(new global::Expressions4.MulExpressionNode());
+            return factory<global::Expressions.MulExpressionNode>(new global::Expressions.MulExpressionNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IDivExpression CreateDivExpression()
         {
-            return factory<global::Expressions4.DivExpressionNode>(new global::Expressions4.DivExpressionNode());
+            return factory<global::Expressions.DivExpressionNode>(new global::Expressions.DivExpressionNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IModExpression CreateModExpression()
         {
-            return factory<global::Expressions4.ModExpressionNode>(new global::Expressions4.ModExpressionNode());
+            return factory<global::Expressions.ModExpressionNode>(new global::Expressions.ModExpressionNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IPlusExpression CreatePlusExpression()
@@ -464,7 +464,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IOrExpression CreateOrExpression()
         {
-            return factory<global::App.Syntax.Operators2.OrExpressionNode>(new global::App.Syntax.Operators2.OrExpressionNode());
+            return factory<global::App.Syntax.Operators.OrExpressionNode>(new global::App.Syntax.Operators.OrExpressionNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IBinaryConditionalAndExpression CreateBinaryConditionalAndExpression()
@@ -814,7 +814,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IFinallyClause CreateFinallyClause()
         {
-            return factory<global::Clauses2.FinallyClause>(new global::Clauses2.FinallyClause());
+            return factory<global::Clauses.FinallyClause>(new global::Clauses.FinallyClause());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IYieldReturnStatement CreateYieldReturnStatement()
@@ -874,7 +874,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IEnumDeclaration CreateEnumDeclaration()
         {
-            return factory<global::Declarations3.EnumDeclaration>(new global::Declarations3.EnumDeclaration());
+            return factory<global::Declarations.EnumDeclaration>(new global::Declarations.EnumDeclaration());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IDelegateDeclaration CreateDelegateDeclaration()
@@ -964,7 +964,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IStaticConstructorDeclaration CreateStaticConstructorDeclaration()
         {
-            return factory<global::Declarations4.StaticConstructorDeclarationNode>(new global::Declarations4.StaticConstructorDeclarationNode());
+            return factory<global::Declarations.StaticConstructorDeclarationNode>(new global::Declarations.StaticConstructorDeclarationNode());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IVariableDeclarator CreateVariableDeclarator()
@@ -1006,7 +1006,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IParameterArray CreateParameterArray()
         {
-            return factory<global::CodeModel3.ParameterArray>(new global::CodeModel3.ParameterArray());
+            return factory<global::CodeModel.ParameterArray>(new global::CodeModel.ParameterArray());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IAccessorDeclarations CreateAccessorDeclarations()
@@ -1061,7 +1061,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IBinaryOperatorDeclarator CreateBinaryOperatorDeclarator()
         {
-            return factory<global::Declarations2.BinaryOperatorDeclaration>(new global::Declarations2.BinaryOperatorDeclaration());
+            return factory<global::Declarations.BinaryOperatorDeclaration>(new global::Declarations.BinaryOperatorDeclaration());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IImplicitConversionOperatorDeclarator CreateImplicitConversionOperatorDeclarator()
@@ -1071,7 +1071,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IExplicitConversionOperatorDeclarator CreateExplicitConversionOperatorDeclarator()
         {
-            return factory<global::CodeModel.Operators2.ExplicitConversionExpression>(new global::CodeModel.Operators2.ExplicitConversionExpression());
+            return factory<global::CodeModel.Operators.ExplicitConversionExpression>(new global::CodeModel.Operators.ExplicitConversionExpression());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IConstructorDeclarator CreateConstructorDeclarator()
@@ -1145,12 +1145,12 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IEnumBase CreateEnumBase()
         {
-            return factory<global::Declarations3.EnumBase>(new global::Declarations3.EnumBase());
+            return factory<global::Declarations.EnumBase>(new global::Declarations.EnumBase());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IEnumBody CreateEnumBody()
         {
-            return factory<global::Declarations3.EnumBody>(new global::Declarations3.EnumBody());
+            return factory<global::Declarations.EnumBody>(new global::Declarations.EnumBody());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IEnumMemberDeclaration CreateEnumMemberDeclaration()
@@ -1250,7 +1250,7 @@ namespace SharpRecognize
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IStackallocInitializer CreateStackallocInitializer()
         {
-            return factory<global::Initializers2.StackallocArrayCreation>(new global::Initializers2.StackallocArrayCreation());
+            return factory<global::Initializers.StackallocArrayCreation>(new global::Initializers.StackallocArrayCreation());
         }
         /// <summary>
         /// This is the single setup path for every node this class creates. Changing it changes the

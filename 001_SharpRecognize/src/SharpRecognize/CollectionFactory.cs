@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using Tokens.Lists;
-using Tokens.Lists;
 
 namespace SharpRecognize
 {

@@ -6,7 +6,6 @@ using Tokens;
 using Syntax.Tokens;
 using CodeModel.Nodes;
 using Tokens.Lists;
-using Tokens.Lists;
 
 namespace Traversal
 {

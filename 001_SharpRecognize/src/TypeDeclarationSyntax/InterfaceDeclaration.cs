@@ -1,7 +1,7 @@
 namespace TypeDeclarationSyntax
 {
     using System.Runtime.CompilerServices;
-    using Parsing2;
+    using Parsing;
     using Tokens.Lists;
     using CodeModel.Declarations;
     using Documentation;

@@ -105,7 +105,7 @@ namespace App.Syntax
 		/// The array type: the element type and its rank specifiers.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetArrayRankSpecifiers(object node, object value) { ((global::CodeModel2.ArrayTypeNode)node).RankSpecifiers = (SharpRecognize.ICodeModelNodes<SharpRecognize.IRankSpecifier>)value; }
+		internal static void SetArrayRankSpecifiers(object node, object value) { ((global::CodeModel.ArrayTypeNode)node).RankSpecifiers = (SharpRecognize.ICodeModelNodes<SharpRecognize.IRankSpecifier>)value; }
 		/// <summary>
 		/// The generic dimension specifier of an unbound type name: &lt; ,... &gt;.
 		/// </summary>
@@ -164,13 +164,13 @@ namespace App.Syntax
 		/// reports a member access on void.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void BindPredefinedMemberType(object node, object typeNode, object errorReporter) { ((global::CodeModel4.PredefinedTypeMemberAccess)node).BindPredefinedTypeToken((global::PredefinedTypes.IPredefinedTypeNode)typeNode, (Reporting.ErrorReporter)errorReporter); }
+		internal static void BindPredefinedMemberType(object node, object typeNode, object errorReporter) { ((global::CodeModel.PredefinedTypeMemberAccess)node).BindPredefinedTypeToken((global::PredefinedTypes.IPredefinedTypeNode)typeNode, (Reporting.ErrorReporter)errorReporter); }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetPredefinedMemberDot(object node, object value) { ((global::CodeModel4.PredefinedTypeMemberAccess)node).DotToken = (SharpRecognize.IToken)value; }
+		internal static void SetPredefinedMemberDot(object node, object value) { ((global::CodeModel.PredefinedTypeMemberAccess)node).DotToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetPredefinedMemberIdentifier(object node, object value) { ((global::CodeModel4.PredefinedTypeMemberAccess)node).IdentifierToken = (SharpRecognize.IToken)value; }
+		internal static void SetPredefinedMemberIdentifier(object node, object value) { ((global::CodeModel.PredefinedTypeMemberAccess)node).IdentifierToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetPredefinedMemberTypeArguments(object node, object value) { ((global::CodeModel4.PredefinedTypeMemberAccess)node).TypeArgumentList = (SharpRecognize.ITypeArgumentList)value; }
+		internal static void SetPredefinedMemberTypeArguments(object node, object value) { ((global::CodeModel.PredefinedTypeMemberAccess)node).TypeArgumentList = (SharpRecognize.ITypeArgumentList)value; }
 		/// <summary>
 		/// The alias qualified name alias::identifier in an expression.
 		/// </summary>

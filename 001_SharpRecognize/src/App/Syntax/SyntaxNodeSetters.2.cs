@@ -217,7 +217,7 @@ namespace App.Syntax
 
 			if (cache != null)
 			{
-				CodeModel2.ArrayTypeNode arrayType = new CodeModel2.ArrayTypeNode();
+				global::CodeModel.ArrayTypeNode arrayType = new global::CodeModel.ArrayTypeNode();
 				AssignNodeType(arrayType, type);
 				arrayType.RankSpecifiers = (ICodeModelNodes<IRankSpecifier>)((ArrayRankHolders.ArrayRankHolder)cache).rankSpecifiers;
 				type = arrayType;
@@ -320,7 +320,7 @@ namespace App.Syntax
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal object Evaluate(Sources.IValueSource source, object context)
 		{
-			Buffer = (Diagnostics2.ParseContext)context;
+			Buffer = (Diagnostics.ParseContext)context;
 			return EvaluateCore(source);
 		}
 

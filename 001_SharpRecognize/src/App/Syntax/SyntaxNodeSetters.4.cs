@@ -374,7 +374,7 @@ namespace App.Syntax
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetArrayParamsToken(object target, object value)
         {
-            ((global::CodeModel3.ParameterArray)target).ParamsToken = (SharpRecognize.IToken)value;
+            ((global::CodeModel.ParameterArray)target).ParamsToken = (SharpRecognize.IToken)value;
         }
         /// <summary>
         /// Requires an IArrayType, so a plain IType fails the cast.
@@ -382,12 +382,12 @@ namespace App.Syntax
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetArrayType(object target, object value)
         {
-            ((global::CodeModel3.ParameterArray)target).Type = (SharpRecognize.IArrayType)value;
+            ((global::CodeModel.ParameterArray)target).Type = (SharpRecognize.IArrayType)value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetArrayIdentifier(object target, object value)
         {
-            ((global::CodeModel3.ParameterArray)target).IdentifierToken = (SharpRecognize.IToken)value;
+            ((global::CodeModel.ParameterArray)target).IdentifierToken = (SharpRecognize.IToken)value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object GetResourceObjectS()
@@ -612,7 +612,7 @@ namespace App.Syntax
         {
             // The error reporter and token are cast before the call, so a wrong type for either
             // fails here rather than inside the validator.
-            global::Parsing2.ModifierHelper.ValidateModifiers((global::Tokens.Lists.CodeModelNodeList)list, modifiers, (global::Reporting.ErrorReporter)errorReporter, (SharpRecognize.IToken)token);
+            global::Parsing.ModifierHelper.ValidateModifiers((global::Tokens.Lists.CodeModelNodeList)list, modifiers, (global::Reporting.ErrorReporter)errorReporter, (SharpRecognize.IToken)token);
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object GetResourceObjectZ()

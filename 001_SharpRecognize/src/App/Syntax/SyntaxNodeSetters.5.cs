@@ -176,61 +176,61 @@ using System.Runtime.CompilerServices;
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetBinaryOperatorType(object node, object value)
         {
-            ((Declarations2.BinaryOperatorDeclaration)(node)).Type = ((IType)(value));
+            ((global::Declarations.BinaryOperatorDeclaration)(node)).Type = ((IType)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetBinaryOperatorOperatorToken(object node, object value)
         {
-            ((Declarations2.BinaryOperatorDeclaration)(node)).OperatorToken = ((IToken)(value));
+            ((global::Declarations.BinaryOperatorDeclaration)(node)).OperatorToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetBinaryOperatorBinaryOperatorToken(object node, object value)
         {
-            ((Declarations2.BinaryOperatorDeclaration)(node)).BinaryOperatorToken = ((IToken)(value));
+            ((global::Declarations.BinaryOperatorDeclaration)(node)).BinaryOperatorToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetBinaryOperatorLeftParenthesisToken(object node, object value)
         {
-            ((Declarations2.BinaryOperatorDeclaration)(node)).LeftParenthesisToken = ((IToken)(value));
+            ((global::Declarations.BinaryOperatorDeclaration)(node)).LeftParenthesisToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetBinaryOperatorFirstOperandType(object node, object value)
         {
-            ((Declarations2.BinaryOperatorDeclaration)(node)).FirstOperandType = ((IType)(value));
+            ((global::Declarations.BinaryOperatorDeclaration)(node)).FirstOperandType = ((IType)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetBinaryOperatorFirstOperandToken(object node, object value)
         {
-            ((Declarations2.BinaryOperatorDeclaration)(node)).FirstOperandToken = ((IToken)(value));
+            ((global::Declarations.BinaryOperatorDeclaration)(node)).FirstOperandToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetBinaryOperatorCommaToken(object node, object value)
         {
-            ((Declarations2.BinaryOperatorDeclaration)(node)).CommaToken = ((IToken)(value));
+            ((global::Declarations.BinaryOperatorDeclaration)(node)).CommaToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetBinaryOperatorSecondOperandType(object node, object value)
         {
-            ((Declarations2.BinaryOperatorDeclaration)(node)).SecondOperandType = ((IType)(value));
+            ((global::Declarations.BinaryOperatorDeclaration)(node)).SecondOperandType = ((IType)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetBinaryOperatorSecondOperandToken(object node, object value)
         {
-            ((Declarations2.BinaryOperatorDeclaration)(node)).SecondOperandToken = ((IToken)(value));
+            ((global::Declarations.BinaryOperatorDeclaration)(node)).SecondOperandToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetBinaryOperatorRightParenthesisToken(object node, object value)
         {
-            ((Declarations2.BinaryOperatorDeclaration)(node)).RightParenthesisToken = ((IToken)(value));
+            ((global::Declarations.BinaryOperatorDeclaration)(node)).RightParenthesisToken = ((IToken)(value));
         }
         
         /// <summary>
@@ -298,43 +298,43 @@ using System.Runtime.CompilerServices;
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetExplicitConversionExplicitToken(object node, object value)
         {
-            ((global::CodeModel.Operators2.ExplicitConversionExpression)(node)).ExplicitToken = ((IToken)(value));
+            ((global::CodeModel.Operators.ExplicitConversionExpression)(node)).ExplicitToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetExplicitConversionOperatorToken(object node, object value)
         {
-            ((global::CodeModel.Operators2.ExplicitConversionExpression)(node)).OperatorToken = ((IToken)(value));
+            ((global::CodeModel.Operators.ExplicitConversionExpression)(node)).OperatorToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetExplicitConversionType(object node, object value)
         {
-            ((global::CodeModel.Operators2.ExplicitConversionExpression)(node)).Type = ((IType)(value));
+            ((global::CodeModel.Operators.ExplicitConversionExpression)(node)).Type = ((IType)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetExplicitConversionLeftParenthesisToken(object node, object value)
         {
-            ((global::CodeModel.Operators2.ExplicitConversionExpression)(node)).LeftParenthesisToken = ((IToken)(value));
+            ((global::CodeModel.Operators.ExplicitConversionExpression)(node)).LeftParenthesisToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetExplicitConversionOperandType(object node, object value)
         {
-            ((global::CodeModel.Operators2.ExplicitConversionExpression)(node)).OperandType = ((IType)(value));
+            ((global::CodeModel.Operators.ExplicitConversionExpression)(node)).OperandType = ((IType)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetExplicitConversionOperandToken(object node, object value)
         {
-            ((global::CodeModel.Operators2.ExplicitConversionExpression)(node)).OperandToken = ((IToken)(value));
+            ((global::CodeModel.Operators.ExplicitConversionExpression)(node)).OperandToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetExplicitConversionRightParenthesisToken(object node, object value)
         {
-            ((global::CodeModel.Operators2.ExplicitConversionExpression)(node)).RightParenthesisToken = ((IToken)(value));
+            ((global::CodeModel.Operators.ExplicitConversionExpression)(node)).RightParenthesisToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -764,31 +764,31 @@ using System.Runtime.CompilerServices;
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetEnumModifierTokens(object node, object value)
         {
-            ((global::Declarations3.EnumDeclaration)(node)).ModifierTokens = ((ITokens)(value));
+            ((global::Declarations.EnumDeclaration)(node)).ModifierTokens = ((ITokens)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetEnumEnumToken(object node, object value)
         {
-            ((global::Declarations3.EnumDeclaration)(node)).EnumToken = ((IToken)(value));
+            ((global::Declarations.EnumDeclaration)(node)).EnumToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetEnumIdentifierToken(object node, object value)
         {
-            ((global::Declarations3.EnumDeclaration)(node)).IdentifierToken = ((IToken)(value));
+            ((global::Declarations.EnumDeclaration)(node)).IdentifierToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetEnumBase(object node, object value)
         {
-            ((global::Declarations3.EnumDeclaration)(node)).Base = ((IEnumBase)(value));
+            ((global::Declarations.EnumDeclaration)(node)).Base = ((IEnumBase)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetEnumBody(object node, object value)
         {
-            ((global::Declarations3.EnumDeclaration)(node)).Body = ((IEnumBody)(value));
+            ((global::Declarations.EnumDeclaration)(node)).Body = ((IEnumBody)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -800,7 +800,7 @@ using System.Runtime.CompilerServices;
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetEnumBaseColonToken(object node, object value)
         {
-            ((Declarations3.EnumBase)(node)).ColonToken = ((IToken)(value));
+            ((global::Declarations.EnumBase)(node)).ColonToken = ((IToken)(value));
         }
         
         /// <summary>
@@ -809,19 +809,19 @@ using System.Runtime.CompilerServices;
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetEnumBaseType(object node, object value)
         {
-            ((Declarations3.EnumBase)(node)).Type = ((IIntegralType)(value));
+            ((global::Declarations.EnumBase)(node)).Type = ((IIntegralType)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetEnumBodyLeftBraceToken(object node, object value)
         {
-            ((Declarations3.EnumBody)(node)).LeftBraceToken = ((IToken)(value));
+            ((global::Declarations.EnumBody)(node)).LeftBraceToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetEnumBodyRightBraceToken(object node, object value)
         {
-            ((Declarations3.EnumBody)(node)).RightBraceToken = ((IToken)(value));
+            ((global::Declarations.EnumBody)(node)).RightBraceToken = ((IToken)(value));
         }
         
         /// <summary>
@@ -830,7 +830,7 @@ using System.Runtime.CompilerServices;
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal static void SetEnumBodyCommaToken(object node, object value)
         {
-            ((Declarations3.EnumBody)(node)).CommaToken = ((IToken)(value));
+            ((global::Declarations.EnumBody)(node)).CommaToken = ((IToken)(value));
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]

@@ -27,22 +27,22 @@ namespace App.Syntax
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static void SetObjectCreationInitializer2(object node, object value) { ((global::Syntax.Allocation.ArrayCreationExpression)node).Initializer = (SharpRecognize.IArrayInitializer)value; }
 		/// <summary>
-		/// This writes the new keyword of an Expressions3.ArrayCreation node. Its rank specifier
+		/// This writes the new keyword of an Expressions.ArrayCreation node. Its rank specifier
 		/// and initializer go through the next two helpers.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetArrayCreationNewToken(object node, object value) { ((Expressions3.ArrayCreation)node).NewToken = (SharpRecognize.IToken)value; }
+		internal static void SetArrayCreationNewToken(object node, object value) { ((Expressions.ArrayCreation)node).NewToken = (SharpRecognize.IToken)value; }
 		/// <summary>
 		/// The value must implement IRankSpecifier; any other token or node object fails the cast.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetArrayCreationRankSpecifier(object node, object value) { ((Expressions3.ArrayCreation)node).RankSpecifier = (SharpRecognize.IRankSpecifier)value; }
+		internal static void SetArrayCreationRankSpecifier(object node, object value) { ((Expressions.ArrayCreation)node).RankSpecifier = (SharpRecognize.IRankSpecifier)value; }
 		/// <summary>
 		/// This accepts the same IArrayInitializer interface as the two other initializer setters
-		/// above, but on the Expressions3.ArrayCreation node.
+		/// above, but on the Expressions.ArrayCreation node.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetArrayCreationInitializer(object node, object value) { ((Expressions3.ArrayCreation)node).Initializer = (SharpRecognize.IArrayInitializer)value; }
+		internal static void SetArrayCreationInitializer(object node, object value) { ((Expressions.ArrayCreation)node).Initializer = (SharpRecognize.IArrayInitializer)value; }
 		/// <summary>
 		/// This returns whatever LocalizedString074 yields, typed as object. No caching happens
 		/// here, so each call goes back to the resource accessor.
@@ -142,17 +142,17 @@ namespace App.Syntax
 		/// different class.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetArrayRankLeftBracket(object node, object value) { ((CodeModel2.ArrayRankSpecifierNode)node).LeftBracketToken = (SharpRecognize.IToken)value; }
+		internal static void SetArrayRankLeftBracket(object node, object value) { ((global::CodeModel.ArrayRankSpecifierNode)node).LeftBracketToken = (SharpRecognize.IToken)value; }
 		/// <summary>
 		/// The value must implement ITokens, a token collection. A single IToken fails the cast.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetArrayRankDimSeparators(object node, object value) { ((CodeModel2.ArrayRankSpecifierNode)node).DimSeparators = (SharpRecognize.ITokens)value; }
+		internal static void SetArrayRankDimSeparators(object node, object value) { ((global::CodeModel.ArrayRankSpecifierNode)node).DimSeparators = (SharpRecognize.ITokens)value; }
 		/// <summary>
 		/// This writes the closing bracket on the same node type as SetArrayRankLeftBracket.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetArrayRankRightBracket(object node, object value) { ((CodeModel2.ArrayRankSpecifierNode)node).RightBracketToken = (SharpRecognize.IToken)value; }
+		internal static void SetArrayRankRightBracket(object node, object value) { ((global::CodeModel.ArrayRankSpecifierNode)node).RightBracketToken = (SharpRecognize.IToken)value; }
 		/// <summary>
 		/// This calls Add on CodeModelNodeList. Each call appends one token, and repeated calls
 		/// keep adding.
@@ -321,19 +321,19 @@ namespace App.Syntax
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static void SetCheckedRightParenthesis(object node, object value) { ((Expressions.Parenthesized.ParenthesizedExpression)node).RightParenthesisToken = (SharpRecognize.IToken)value; }
 		/// <summary>
-		/// This writes UncheckedToken on global::CodeModel.Expressions2.UncheckedExpressionNode.
+		/// This writes UncheckedToken on global::CodeModel.Expressions.UncheckedExpressionNode.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetUncheckedKeyword(object node, object value) { ((global::CodeModel.Expressions2.UncheckedExpressionNode)node).UncheckedToken = (SharpRecognize.IToken)value; }
+		internal static void SetUncheckedKeyword(object node, object value) { ((global::CodeModel.Expressions.UncheckedExpressionNode)node).UncheckedToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetUncheckedLeftParenthesis(object node, object value) { ((global::CodeModel.Expressions2.UncheckedExpressionNode)node).LeftParenthesisToken = (SharpRecognize.IToken)value; }
+		internal static void SetUncheckedLeftParenthesis(object node, object value) { ((global::CodeModel.Expressions.UncheckedExpressionNode)node).LeftParenthesisToken = (SharpRecognize.IToken)value; }
 		/// <summary>
 		/// The inner value must implement IExpression.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetUncheckedExpression(object node, object value) { ((global::CodeModel.Expressions2.UncheckedExpressionNode)node).Expression = (SharpRecognize.IExpression)value; }
+		internal static void SetUncheckedExpression(object node, object value) { ((global::CodeModel.Expressions.UncheckedExpressionNode)node).Expression = (SharpRecognize.IExpression)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetUncheckedRightParenthesis(object node, object value) { ((global::CodeModel.Expressions2.UncheckedExpressionNode)node).RightParenthesisToken = (SharpRecognize.IToken)value; }
+		internal static void SetUncheckedRightParenthesis(object node, object value) { ((global::CodeModel.Expressions.UncheckedExpressionNode)node).RightParenthesisToken = (SharpRecognize.IToken)value; }
 		/// <summary>
 		/// The left side must implement IPrimaryExpression, which is narrower than the unary
 		/// operand types used elsewhere.
@@ -444,12 +444,12 @@ namespace App.Syntax
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static void SetPreIncrementExpression(object node, object value) { ((UnaryExpressions.PreIncrementExpressionNode)node).Expression = (SharpRecognize.IUnaryExpression)value; }
 		/// <summary>
-		/// This writes DecToken on Expressions2.PreDecrementExpression.
+		/// This writes DecToken on Expressions.PreDecrementExpression.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetPreDecrementToken(object node, object value) { ((Expressions2.PreDecrementExpression)node).DecToken = (SharpRecognize.IToken)value; }
+		internal static void SetPreDecrementToken(object node, object value) { ((Expressions.PreDecrementExpression)node).DecToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetPreDecrementExpression(object node, object value) { ((Expressions2.PreDecrementExpression)node).Expression = (SharpRecognize.IUnaryExpression)value; }
+		internal static void SetPreDecrementExpression(object node, object value) { ((Expressions.PreDecrementExpression)node).Expression = (SharpRecognize.IUnaryExpression)value; }
 		/// <summary>
 		/// The * token goes to AsteriskToken.
 		/// </summary>
@@ -469,31 +469,31 @@ namespace App.Syntax
 		/// IUnaryExpression. Passing operands in the wrong slots fails a cast.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetMultiplicationLeft(object node, object value) { ((Expressions4.MulExpressionNode)node).LeftExpression = (SharpRecognize.IMultiplicativeExpression)value; }
+		internal static void SetMultiplicationLeft(object node, object value) { ((Expressions.MulExpressionNode)node).LeftExpression = (SharpRecognize.IMultiplicativeExpression)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetMultiplicationToken(object node, object value) { ((Expressions4.MulExpressionNode)node).MulToken = (SharpRecognize.IToken)value; }
+		internal static void SetMultiplicationToken(object node, object value) { ((Expressions.MulExpressionNode)node).MulToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetMultiplicationRight(object node, object value) { ((Expressions4.MulExpressionNode)node).RightExpression = (SharpRecognize.IUnaryExpression)value; }
+		internal static void SetMultiplicationRight(object node, object value) { ((Expressions.MulExpressionNode)node).RightExpression = (SharpRecognize.IUnaryExpression)value; }
 		/// <summary>
 		/// This uses the same operand types as multiplication: IMultiplicativeExpression on the
 		/// left and IUnaryExpression on the right.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetDivisionLeft(object node, object value) { ((global::Expressions4.DivExpressionNode)node).LeftExpression = (SharpRecognize.IMultiplicativeExpression)value; }
+		internal static void SetDivisionLeft(object node, object value) { ((global::Expressions.DivExpressionNode)node).LeftExpression = (SharpRecognize.IMultiplicativeExpression)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetDivisionToken(object node, object value) { ((global::Expressions4.DivExpressionNode)node).DivToken = (SharpRecognize.IToken)value; }
+		internal static void SetDivisionToken(object node, object value) { ((global::Expressions.DivExpressionNode)node).DivToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetDivisionRight(object node, object value) { ((global::Expressions4.DivExpressionNode)node).RightExpression = (SharpRecognize.IUnaryExpression)value; }
+		internal static void SetDivisionRight(object node, object value) { ((global::Expressions.DivExpressionNode)node).RightExpression = (SharpRecognize.IUnaryExpression)value; }
 		/// <summary>
 		/// This uses the same operand types as multiplication: IMultiplicativeExpression on the
 		/// left and IUnaryExpression on the right.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetRemainderLeft(object node, object value) { ((Expressions4.ModExpressionNode)node).LeftExpression = (SharpRecognize.IMultiplicativeExpression)value; }
+		internal static void SetRemainderLeft(object node, object value) { ((Expressions.ModExpressionNode)node).LeftExpression = (SharpRecognize.IMultiplicativeExpression)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetRemainderToken(object node, object value) { ((Expressions4.ModExpressionNode)node).ModToken = (SharpRecognize.IToken)value; }
+		internal static void SetRemainderToken(object node, object value) { ((Expressions.ModExpressionNode)node).ModToken = (SharpRecognize.IToken)value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static void SetRemainderRight(object node, object value) { ((Expressions4.ModExpressionNode)node).RightExpression = (SharpRecognize.IUnaryExpression)value; }
+		internal static void SetRemainderRight(object node, object value) { ((Expressions.ModExpressionNode)node).RightExpression = (SharpRecognize.IUnaryExpression)value; }
 		/// <summary>
 		/// For + and -, the left operand takes IAdditiveExpression and the right takes
 		/// IMultiplicativeExpression.

@@ -99,11 +99,11 @@ namespace App.Syntax
         /// Left may be another |, right must be a ^ level expression or tighter.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetInclusiveOrLeft(object target, object value) { ((global::App.Syntax.Operators2.OrExpressionNode)target).LeftExpression = (SharpRecognize.IInclusiveOrExpression)value; }
+        internal static void SetInclusiveOrLeft(object target, object value) { ((global::App.Syntax.Operators.OrExpressionNode)target).LeftExpression = (SharpRecognize.IInclusiveOrExpression)value; }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetInclusiveOrToken(object target, object value) { ((global::App.Syntax.Operators2.OrExpressionNode)target).OrToken = (SharpRecognize.IToken)value; }
+        internal static void SetInclusiveOrToken(object target, object value) { ((global::App.Syntax.Operators.OrExpressionNode)target).OrToken = (SharpRecognize.IToken)value; }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetInclusiveOrRight(object target, object value) { ((global::App.Syntax.Operators2.OrExpressionNode)target).RightExpression = (SharpRecognize.IExclusiveOrExpression)value; }
+        internal static void SetInclusiveOrRight(object target, object value) { ((global::App.Syntax.Operators.OrExpressionNode)target).RightExpression = (SharpRecognize.IExclusiveOrExpression)value; }
         /// <summary>
         /// Left may be another &amp;&amp;, right must be a | level expression or tighter.
         /// </summary>
@@ -284,9 +284,9 @@ namespace App.Syntax
         /// ParseModifiers, and the next maps a single token type through ToModifiers.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static SharpRecognize.Modifiers GetModifiers(object target) { return global::Parsing2.ModifierHelper.ParseModifiers((SharpRecognize.ITokens)target); }
+        internal static SharpRecognize.Modifiers GetModifiers(object target) { return global::Parsing.ModifierHelper.ParseModifiers((SharpRecognize.ITokens)target); }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static SharpRecognize.Modifiers GetModifierFromToken(SharpRecognize.TokenType target) { return global::Parsing2.ModifierHelper.ToModifiers(target); }
+        internal static SharpRecognize.Modifiers GetModifierFromToken(SharpRecognize.TokenType target) { return global::Parsing.ModifierHelper.ToModifiers(target); }
         /// <summary>
         /// Returns the generated resource accessor's result as object, so callers must cast it to
         /// the accessor's return type.

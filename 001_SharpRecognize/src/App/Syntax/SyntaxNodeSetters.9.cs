@@ -541,7 +541,7 @@ namespace App.Syntax
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetSpan ( object node, int start, int end )
         {
-            ( ( global::Diagnostics2.ParseContext ) node ).EmitPair ( start, end ) ;
+            ( ( global::Diagnostics.ParseContext ) node ).EmitPair ( start, end ) ;
         }
 
         /// <summary>
@@ -551,7 +551,7 @@ namespace App.Syntax
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetAnnotation ( object node, object value )
         {
-            ( ( global::Diagnostics2.ParseContext ) node ).Write ( value ) ;
+            ( ( global::Diagnostics.ParseContext ) node ).Write ( value ) ;
         }
 
         private partial class SharedStateHolder

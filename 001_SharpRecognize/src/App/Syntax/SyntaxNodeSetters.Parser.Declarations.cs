@@ -592,7 +592,7 @@ namespace App.Syntax
 
 		private IEnumDeclaration ParseEnumDeclaration(CodeModelNodes<IAttributeSection> attributes, global::Tokens.Lists.CodeModelNodeList modifiers)
 		{
-			global::Declarations3.EnumDeclaration node = new global::Declarations3.EnumDeclaration();
+			global::Declarations.EnumDeclaration node = new global::Declarations.EnumDeclaration();
 			node.Attributes = attributes;
 			SetEnumModifierTokens(node, modifiers);
 			ValidateModifiers(modifiers, AccessModifiers | Modifiers.New);
@@ -600,7 +600,7 @@ namespace App.Syntax
 			SetEnumIdentifierToken(node, ExpectIdentifier());
 			if (Is(TokenType.Colon))
 			{
-				Declarations3.EnumBase enumBase = new Declarations3.EnumBase();
+				global::Declarations.EnumBase enumBase = new global::Declarations.EnumBase();
 				SetEnumBaseColonToken(enumBase, Take());
 				IType type = ParseType();
 				if (type is IIntegralType)
@@ -613,7 +613,7 @@ namespace App.Syntax
 				}
 				SetEnumBase(node, enumBase);
 			}
-			Declarations3.EnumBody body = new Declarations3.EnumBody();
+			global::Declarations.EnumBody body = new global::Declarations.EnumBody();
 			IToken left = Expect(TokenType.LeftBrace);
 			if (left != null)
 			{
@@ -1741,7 +1741,7 @@ namespace App.Syntax
 			}
 			else if (count == 2 && IsOverloadableBinary(op.Type))
 			{
-				global::Declarations2.BinaryOperatorDeclaration binary = new global::Declarations2.BinaryOperatorDeclaration();
+				global::Declarations.BinaryOperatorDeclaration binary = new global::Declarations.BinaryOperatorDeclaration();
 				SetBinaryOperatorType(binary, type);
 				SetBinaryOperatorOperatorToken(binary, operatorToken);
 				SetBinaryOperatorBinaryOperatorToken(binary, op);
@@ -1831,7 +1831,7 @@ namespace App.Syntax
 			}
 			else
 			{
-				global::CodeModel.Operators2.ExplicitConversionExpression declarator = new global::CodeModel.Operators2.ExplicitConversionExpression();
+				global::CodeModel.Operators.ExplicitConversionExpression declarator = new global::CodeModel.Operators.ExplicitConversionExpression();
 				SetExplicitConversionExplicitToken(declarator, keyword);
 				SetExplicitConversionOperatorToken(declarator, operatorToken);
 				SetExplicitConversionType(declarator, type);
@@ -1855,7 +1855,7 @@ namespace App.Syntax
 		{
 			if (modifiers != null && (GetModifiers(modifiers) & Modifiers.Static) != 0)
 			{
-				global::Declarations4.StaticConstructorDeclarationNode staticNode = new global::Declarations4.StaticConstructorDeclarationNode();
+				global::Declarations.StaticConstructorDeclarationNode staticNode = new global::Declarations.StaticConstructorDeclarationNode();
 				staticNode.Attributes = attributes;
 				staticNode.ModifierTokens = modifiers;
 				ValidateModifiers(modifiers, Modifiers.Static | Modifiers.Extern | Modifiers.Unsafe);
@@ -2085,7 +2085,7 @@ namespace App.Syntax
 				CodeModelNodes<IAttributeSection> attributes = ParseAttributesOpt();
 				if (Is(TokenType.Params))
 				{
-					CodeModel3.ParameterArray array = new CodeModel3.ParameterArray();
+					global::CodeModel.ParameterArray array = new global::CodeModel.ParameterArray();
 					array.Attributes = attributes;
 					SetArrayParamsToken(array, Take());
 					IType type = ParseType();

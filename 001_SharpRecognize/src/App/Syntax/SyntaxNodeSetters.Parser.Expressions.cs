@@ -129,7 +129,7 @@ namespace App.Syntax
 			IExpression left = ParseExclusiveOr();
 			while (Is(TokenType.Or) && left != null)
 			{
-				left = Binary(new Operators2.OrExpressionNode(), SetInclusiveOrLeft, SetInclusiveOrToken, SetInclusiveOrRight, left, ParseExclusiveOr);
+				left = Binary(new Operators.OrExpressionNode(), SetInclusiveOrLeft, SetInclusiveOrToken, SetInclusiveOrRight, left, ParseExclusiveOr);
 			}
 			return left;
 		}
@@ -274,9 +274,9 @@ namespace App.Syntax
 			{
 				switch (CurrentType)
 				{
-					case TokenType.Mul: left = Binary(new Expressions4.MulExpressionNode(), SetMultiplicationLeft, SetMultiplicationToken, SetMultiplicationRight, left, ParseUnary); break;
-					case TokenType.Div: left = Binary(new Expressions4.DivExpressionNode(), SetDivisionLeft, SetDivisionToken, SetDivisionRight, left, ParseUnary); break;
-					case TokenType.Mod: left = Binary(new Expressions4.ModExpressionNode(), SetRemainderLeft, SetRemainderToken, SetRemainderRight, left, ParseUnary); break;
+					case TokenType.Mul: left = Binary(new Expressions.MulExpressionNode(), SetMultiplicationLeft, SetMultiplicationToken, SetMultiplicationRight, left, ParseUnary); break;
+					case TokenType.Div: left = Binary(new Expressions.DivExpressionNode(), SetDivisionLeft, SetDivisionToken, SetDivisionRight, left, ParseUnary); break;
+					case TokenType.Mod: left = Binary(new Expressions.ModExpressionNode(), SetRemainderLeft, SetRemainderToken, SetRemainderRight, left, ParseUnary); break;
 					default: return left;
 				}
 			}
@@ -309,7 +309,7 @@ namespace App.Syntax
 				case TokenType.ConditionalNot: return Unary(new UnaryExpressions.ConditionalNotExpressionNode(), SetLogicalNotToken, SetLogicalNotExpression, Take());
 				case TokenType.Not: return Unary(new UnaryExpressions.BitwiseNotNode(), SetBitwiseNotToken, SetBitwiseNotExpression, Take());
 				case TokenType.Inc: return Unary(new UnaryExpressions.PreIncrementExpressionNode(), SetPreIncrementToken, SetPreIncrementExpression, Take());
-				case TokenType.Dec: return Unary(new Expressions2.PreDecrementExpression(), SetPreDecrementToken, SetPreDecrementExpression, Take());
+				case TokenType.Dec: return Unary(new Expressions.PreDecrementExpression(), SetPreDecrementToken, SetPreDecrementExpression, Take());
 				case TokenType.Mul:
 				case TokenType.Asterisk: return Unary(new Expressions.Unsafe.PointerIndirectionExpressionNode(), SetPointerIndirectionToken, SetPointerIndirectionExpression, TakeAs(TokenType.Asterisk));
 				case TokenType.And:
@@ -601,7 +601,7 @@ namespace App.Syntax
 					ReportInvalidTerm();
 					return null;
 				}
-				global::CodeModel4.PredefinedTypeMemberAccess access = new global::CodeModel4.PredefinedTypeMemberAccess();
+				global::CodeModel.PredefinedTypeMemberAccess access = new global::CodeModel.PredefinedTypeMemberAccess();
 				object typeNode;
 				if (type == TokenType.Void)
 				{
@@ -656,7 +656,7 @@ namespace App.Syntax
 				}
 				case TokenType.Unchecked:
 				{
-					global::CodeModel.Expressions2.UncheckedExpressionNode node = new global::CodeModel.Expressions2.UncheckedExpressionNode();
+					global::CodeModel.Expressions.UncheckedExpressionNode node = new global::CodeModel.Expressions.UncheckedExpressionNode();
 					SetUncheckedKeyword(node, Take());
 					SetUncheckedLeftParenthesis(node, Expect(TokenType.LeftParenthesis));
 					SetUncheckedExpression(node, ParseExpression());
@@ -1167,7 +1167,7 @@ namespace App.Syntax
 			if (IsRankSpecifier(0))
 			{
 				RequireVersion(LanguageVersion.CSharp3, newToken);
-				Expressions3.ArrayCreation implicitArray = new Expressions3.ArrayCreation();
+				Expressions.ArrayCreation implicitArray = new Expressions.ArrayCreation();
 				SetArrayCreationNewToken(implicitArray, newToken);
 				SetArrayCreationRankSpecifier(implicitArray, ParseRankSpecifier());
 				SetArrayCreationInitializer(implicitArray, ParseArrayInitializerExpected());

@@ -423,7 +423,7 @@ namespace App.Syntax
 		{
 			if (Is(TokenType.Stackalloc))
 			{
-				global::Initializers2.StackallocArrayCreation node = new global::Initializers2.StackallocArrayCreation();
+				global::Initializers.StackallocArrayCreation node = new global::Initializers.StackallocArrayCreation();
 				SetStackallocArrayCreationStackalloc(node, Take());
 				SetStackallocArrayCreationType(node, ParseType(false, false));
 				if (!Is(TokenType.LeftBracket))
@@ -778,7 +778,7 @@ namespace App.Syntax
 			}
 			if (Is(TokenType.Finally))
 			{
-				global::Clauses2.FinallyClause clause = new global::Clauses2.FinallyClause();
+				global::Clauses.FinallyClause clause = new global::Clauses.FinallyClause();
 				SetFinallyClauseFinally(clause, Take());
 				SetFinallyClauseBlock(clause, ParseBlock());
 				SetTryStatementFinallyClause(node, clause);

@@ -68,7 +68,7 @@ namespace App.Syntax
 				}
 				else if (withRanks && IsRankSpecifier(0))
 				{
-					CodeModel2.ArrayTypeNode array = new CodeModel2.ArrayTypeNode();
+					global::CodeModel.ArrayTypeNode array = new global::CodeModel.ArrayTypeNode();
 					AssignNodeType(array, type);
 					SetArrayRankSpecifiers(array, ParseRankSpecifiers());
 					type = array;
@@ -220,7 +220,7 @@ namespace App.Syntax
 
 		private IRankSpecifier ParseRankSpecifier()
 		{
-			CodeModel2.ArrayRankSpecifierNode rank = new CodeModel2.ArrayRankSpecifierNode();
+			global::CodeModel.ArrayRankSpecifierNode rank = new global::CodeModel.ArrayRankSpecifierNode();
 			SetArrayRankLeftBracket(rank, Take());
 			global::Tokens.Lists.CodeModelNodeList separators = null;
 			while (Is(TokenType.Comma))

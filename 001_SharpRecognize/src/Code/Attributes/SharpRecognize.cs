@@ -393,13 +393,13 @@ namespace Code.Members
             {
                 // The modifiers are parsed again from the modifier tokens on every read and are
                 // not cached.
-                return Parsing2.ModifierHelper.ParseModifiers((SharpRecognize.ITokens)mModifiers);
+                return Parsing.ModifierHelper.ParseModifiers((SharpRecognize.ITokens)mModifiers);
             }
 
             set
             {
                 Tokens.Lists.CodeModelNodeList tokens = null;
-                Parsing2.ModifierHelper.AddModifierItems(ref tokens, value);
+                Parsing.ModifierHelper.AddModifierItems(ref tokens, value);
                 mModifiers = this.SetTokens(mModifiers, tokens);
             }
         }

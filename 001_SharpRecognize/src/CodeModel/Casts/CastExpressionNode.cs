@@ -121,7 +121,7 @@ namespace CodeModel.Casts
 			// nullable instead.
 			if ( rankHolder is object )
 			{
-				CodeModel2.ArrayTypeNode arrayType = new CodeModel2.ArrayTypeNode();
+				CodeModel.ArrayTypeNode arrayType = new CodeModel.ArrayTypeNode();
 				arrayType.Type = ( SharpRecognize.IType )type;
 				arrayType.RankSpecifiers = ( SharpRecognize.ICodeModelNodes<SharpRecognize.IRankSpecifier> )rankHolder.rankSpecifiers;
 				type = arrayType;

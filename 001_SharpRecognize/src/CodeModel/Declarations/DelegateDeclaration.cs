@@ -171,12 +171,12 @@ namespace CodeModel.Declarations
 		{
 			get
 			{
-				return Parsing2.ModifierHelper.ParseModifiers( ( SharpRecognize.ITokens )modifierTokens );
+				return Parsing.ModifierHelper.ParseModifiers( ( SharpRecognize.ITokens )modifierTokens );
 			}
 			set
 			{
 				Tokens.Lists.CodeModelNodeList tokens = null;
-				Parsing2.ModifierHelper.AddModifierItems( ref tokens, value );
+				Parsing.ModifierHelper.AddModifierItems( ref tokens, value );
 				modifierTokens = SetTokens( modifierTokens, tokens );
 			}
 		}

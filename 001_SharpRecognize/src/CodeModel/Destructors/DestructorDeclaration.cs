@@ -1,6 +1,6 @@
 using Documentation;
 using Tokens.Lists;
-using Parsing2;
+using Parsing;
 using CodeModel.Nodes;
 using SharpRecognize;
 using SharpRecognize.Implementation;

@@ -1,6 +1,4 @@
 using Positions.Ranges;
-using Positions.Ranges;
-using Positions.Ranges;
 
 namespace Positions.Ranges {
 	static class RangeFactory {

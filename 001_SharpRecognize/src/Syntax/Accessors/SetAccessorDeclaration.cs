@@ -1,5 +1,5 @@
 using SharpRecognize;
-using Parsing2;
+using Parsing;
 using CodeModel.Nodes;
 
 namespace Syntax.Accessors

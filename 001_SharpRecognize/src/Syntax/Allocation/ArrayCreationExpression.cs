@@ -1,6 +1,6 @@
 namespace Syntax.Allocation
 {
-    using CodeModel2;
+    using CodeModel;
     using CodeModel.Nodes;
     using SharpRecognize;
     using System;

@@ -1,6 +1,6 @@
 using SharpRecognize;
 using Documentation;
-using Parsing2;
+using Parsing;
 using CodeModel.Declarations;
 using App.Tokens;
 

@@ -120,12 +120,12 @@ namespace SyntaxModel.Events
 		public Modifiers Modifiers
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get => Parsing2.ModifierHelper.ParseModifiers((ITokens)modifierTokens);
+			get => Parsing.ModifierHelper.ParseModifiers((ITokens)modifierTokens);
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
 				Tokens.Lists.CodeModelNodeList tokens = null;
-				Parsing2.ModifierHelper.AddModifierItems(ref tokens, value);
+				Parsing.ModifierHelper.AddModifierItems(ref tokens, value);
 				modifierTokens = SetTokens(modifierTokens, tokens);
 			}
 		}

@@ -5,7 +5,7 @@ namespace SyntaxModel.Events
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using Documentation;
-    using Parsing2;
+    using Parsing;
     using SharpRecognize;
     using Tokens.Lists;
     using Reporting;

@@ -184,7 +184,7 @@ namespace App.Syntax.Members
 			set
 			{
 				global::Tokens.Lists.CodeModelNodeList tokens = null;
-				Parsing2.ModifierHelper.AddModifierItems(ref tokens, value);
+				Parsing.ModifierHelper.AddModifierItems(ref tokens, value);
 				modifierTokens = SetTokens(modifierTokens, tokens);
 			}
 		}
@@ -234,7 +234,7 @@ namespace App.Syntax.Members
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static SharpRecognize.Modifiers ConvertModifiers(object tokens)
 		{
-			return Parsing2.ModifierHelper.ParseModifiers((SharpRecognize.ITokens) tokens);
+			return Parsing.ModifierHelper.ParseModifiers((SharpRecognize.ITokens) tokens);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -130,11 +130,11 @@ namespace SharpRecognize.Syntax.Declarations {
 			get {
 				// The bit field is rebuilt from the modifier tokens on every read and is not
 				// cached.
-				return global::Parsing2.ModifierHelper.ParseModifiers(this.ModifierTokens);
+				return global::Parsing.ModifierHelper.ParseModifiers(this.ModifierTokens);
 			}
 			set {
 				global::Tokens.Lists.CodeModelNodeList tokens = null;
-				global::Parsing2.ModifierHelper.AddModifierItems(ref tokens, value);
+				global::Parsing.ModifierHelper.AddModifierItems(ref tokens, value);
 				this.modifierTokens = this.SetTokens(this.modifierTokens, tokens);
 			}
 		}

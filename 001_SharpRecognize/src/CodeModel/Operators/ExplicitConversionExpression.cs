@@ -2,7 +2,7 @@ using CodeModel.Nodes;
 using SharpRecognize;
 using System;
 
-namespace CodeModel.Operators2 {
+namespace CodeModel.Operators {
     /// <summary>
     /// Explicit conversion operator declarator. Its children are reported in source order:
     /// `explicit`, `operator`, target type, then the parenthesised operand type and name.

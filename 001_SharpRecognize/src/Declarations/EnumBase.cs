@@ -1,6 +1,6 @@
 using SharpRecognize;
 
-namespace Declarations3
+namespace Declarations
 {
     /// <summary>
     /// The underlying type of an enumeration: ":" and an integral type.

@@ -1,6 +1,6 @@
 using App.Tokens;
 
-namespace CodeModel2
+namespace CodeModel
 {
     /// <summary>
     /// Node for one rank specifier of an array type, such as [] or [,,]: the brackets and the

@@ -3,7 +3,7 @@ using SharpRecognize.Implementation;
 using CodeModel.Expressions;
 using CodeModel.Nodes;
 
-namespace Expressions4 {
+namespace Expressions {
 	/// <summary>
 	/// Node for "left * right". The left side is multiplicative and the right side unary, so "a * b
 	/// * c" nests as "(a * b) * c".

@@ -1,4 +1,4 @@
-namespace Clauses2
+namespace Clauses
 {
 	/// <summary>
 	/// Finally clause.

@@ -1,7 +1,7 @@
 using SharpRecognize;
 using SharpRecognize.Implementation;
 
-namespace Declarations3
+namespace Declarations
 {
     /// <summary>
     /// The body of an enumeration: "{", the members separated by commas, an optional trailing

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace Declarations3
+namespace Declarations
 {
 	/// <summary>
 	/// Dichiarazione di un'enumerazione.
@@ -181,12 +181,12 @@ namespace Declarations3
 			{
 				// Parsed again from the modifier tokens on every read. Nothing is cached, so later
 				// changes to the token list show up here.
-				return Parsing2.ModifierHelper.ParseModifiers(this._modifierTokens);
+				return Parsing.ModifierHelper.ParseModifiers(this._modifierTokens);
 			}
 			set
 			{
 				Tokens.Lists.CodeModelNodeList tokens = null;
-				Parsing2.ModifierHelper.AddModifierItems( ref tokens, value );
+				Parsing.ModifierHelper.AddModifierItems( ref tokens, value );
 				this._modifierTokens = this.SetTokens( this._modifierTokens, tokens );
 			}
 		}

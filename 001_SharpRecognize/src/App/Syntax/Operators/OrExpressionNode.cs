@@ -1,4 +1,4 @@
-namespace App.Syntax.Operators2
+namespace App.Syntax.Operators
 {
 	using System.CodeDom;
 	using SharpRecognize;

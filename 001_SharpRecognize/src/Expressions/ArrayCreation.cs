@@ -2,7 +2,7 @@ using System.Runtime.CompilerServices;
 using SharpRecognize;
 using CodeModel.Nodes;
 
-namespace Expressions3
+namespace Expressions
 {
     /// <summary>
     /// Array creation written as new, a rank specifier and an initializer; implements every

@@ -1,6 +1,6 @@
 using System;
 
-namespace Tokens2
+namespace Tokens
 {
 	/// <summary>
 	/// Entità gestita unicamente dal tokenizer.

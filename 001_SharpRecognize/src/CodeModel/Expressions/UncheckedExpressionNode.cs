@@ -1,6 +1,6 @@
 using System.CodeDom.Compiler;
 using SharpRecognize;
-namespace CodeModel.Expressions2
+namespace CodeModel.Expressions
 {
 	/// <summary>
 	/// Node for an unchecked expression. The long interface list lets it stand wherever any of

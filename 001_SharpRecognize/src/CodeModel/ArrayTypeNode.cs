@@ -1,6 +1,6 @@
 using System;
 
-namespace CodeModel2
+namespace CodeModel
 {
     internal class ArrayTypeNode : CodeModel.Nodes.CodeModelNodeBase, SharpRecognize.IArrayType, SharpRecognize.ICodeModelNode, SharpRecognize.ICodeModelNodeOwner, SharpRecognize.ILocalVariableType, SharpRecognize.IReferenceType, SharpRecognize.IReturnType, SharpRecognize.ITokenOwner, SharpRecognize.IType
     {

@@ -1,4 +1,4 @@
-namespace CodeModel3
+namespace CodeModel
 {
     using System;
     using SharpRecognize;

@@ -1,4 +1,4 @@
-namespace Parsing2
+namespace Parsing
 {
     using System;
     using System.Text;

@@ -1,6 +1,6 @@
 using System;
 
-namespace Initializers2
+namespace Initializers
 {
 	/// <summary>
 	/// Espressione stackalloc.

@@ -3,26 +3,26 @@ using SharpRecognize.Implementation;
 using CodeModel.Expressions;
 using CodeModel.Nodes;
 
-namespace Expressions4 {
+namespace Expressions {
 	/// <summary>
-	/// Node for "left % right". The left side is multiplicative and the right side unary, so "a % b
-	/// % c" nests as "(a % b) % c".
+	/// Node for "left / right". The left side is multiplicative and the right side unary, so "a / b
+	/// / c" nests as "(a / b) / c".
 	/// </summary>
-	internal class ModExpressionNode : CodeModelNodeBase
-		, ICodeElement, IModExpression {
+	internal class DivExpressionNode : CodeModelNodeBase
+		, ICodeElement, IDivExpression {
 		#region Data Members
 		private IMultiplicativeExpression leftExpression;
-		private IToken modToken;
+		private IToken divToken;
 		private IUnaryExpression rightExpression;
 		#endregion
 
 		#region Constructors
-		public ModExpressionNode() {
+		public DivExpressionNode() {
 		}
         #endregion
 
 		#region Instance Properties Exposing Tokens
-		public IToken ModToken { get { return this.modToken; } internal set { this.modToken = value; } }
+		public IToken DivToken { get { return this.divToken; } internal set { this.divToken = value; } }
 		#endregion
 
 		#region Instance Properties Exposing Token Values
@@ -31,11 +31,11 @@ namespace Expressions4 {
 		#region ICodeModelNode implementation
 
 		public override void Accept(ICodeModelVisitor visitor) {
-			visitor.Visit((IModExpression)this);
+			visitor.Visit((IDivExpression)this);
 		}
 
 		internal override void ResetState() {
-			this.modToken = SetToken(this.modToken, new App.Tokens.TypedToken(TokenType.Mod));
+			this.divToken = SetToken(this.divToken, new App.Tokens.TypedToken(TokenType.Div));
 		}
 
 		#endregion // ICodeModelNode implementation
@@ -50,8 +50,8 @@ namespace Expressions4 {
 			if (this.leftExpression != null) {
 				((ICodeModelNode)this.leftExpression).Accept(visitor);
 			}
-			if (this.modToken != null) {
-				this.modToken.Accept(visitor);
+			if (this.divToken != null) {
+				this.divToken.Accept(visitor);
 			}
 			if (this.rightExpression != null) {
 				((ICodeModelNode)this.rightExpression).Accept(visitor);

@@ -3,7 +3,7 @@ using SharpRecognize.Implementation;
 using Tokens.Lists;
 using CodeModel.Nodes;
 
-namespace Declarations4 {
+namespace Declarations {
 	/// <summary>
 	/// Node for a static constructor declaration. Its children are attributes, modifiers,
 	/// identifier, the two parentheses and the body, walked in that source order.
@@ -110,10 +110,10 @@ namespace Declarations4 {
 		/// Parsed again from the modifier tokens on every read, and never cached.
 		/// </summary>
 		public Modifiers Modifiers {
-			get { return Parsing2.ModifierHelper.ParseModifiers((ITokens)this.modifierTokens); }
+			get { return Parsing.ModifierHelper.ParseModifiers((ITokens)this.modifierTokens); }
 			set {
 				CodeModelNodeList tokens = null;
-				Parsing2.ModifierHelper.AddModifierItems(ref tokens, value);
+				Parsing.ModifierHelper.AddModifierItems(ref tokens, value);
 				this.modifierTokens = this.SetTokens(this.modifierTokens, tokens);
 			}
 		}

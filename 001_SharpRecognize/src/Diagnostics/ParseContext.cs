@@ -1,4 +1,4 @@
-namespace Diagnostics2
+namespace Diagnostics
 {
 	/// <summary>
 	/// Output contract through which diagnostic codes, positions or ranges, and plain text are

@@ -1,4 +1,4 @@
-namespace Parsing3
+namespace Parsing
 {
 	/// <summary>
 	/// Numeric codes of the token kinds.</summary>
