@@ -713,7 +713,7 @@ namespace CodeFormatting
 			return ((IGeneratorSpacingOptions)instance).SpacesBetweenBrackets;
 		}
 		// The names of the getters below do not say which option they read; each returns the
-		// option its caller in CodeModelFormatter.11.cs stands for.
+		// option its caller in CodeModelFormatter.OptionsAndTypeParts.cs stands for.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static bool GetSpaceAfterComma(object instance)
 		{
