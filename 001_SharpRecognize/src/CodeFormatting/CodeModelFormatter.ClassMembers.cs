@@ -12,11 +12,11 @@ namespace CodeFormatting
 		public void Visit(IConstructorConstraint node)
 		{
 			//Layout: 	new ( )
-			this.WriteToken((IToken)ConstructorConstraintNewToken(node), (ProcessingStep)0, (ProcessingStep)0);
+			this.WriteToken((IToken)ConstructorConstraintNewToken(node), ProcessingStep.None, ProcessingStep.None);
 			// All three tokens use zero steps, so the constraint is written with no added spacing
 			// between its tokens.
-			this.WriteToken((IToken)ConstructorConstraintLeftParenthesisToken(node), (ProcessingStep)0, (ProcessingStep)0);
-			this.WriteToken((IToken)ConstructorConstraintRightParenthesisToken(node), (ProcessingStep)0, (ProcessingStep)0);
+			this.WriteToken((IToken)ConstructorConstraintLeftParenthesisToken(node), ProcessingStep.None, ProcessingStep.None);
+			this.WriteToken((IToken)ConstructorConstraintRightParenthesisToken(node), ProcessingStep.None, ProcessingStep.None);
 		}
 
 		/// <summary>Visits a class body</summary>
@@ -28,7 +28,7 @@ namespace CodeFormatting
 
 			// Members are written between the braces with one between-step, so a body with no
 			// members writes just the two braces.
-			this.WriteNodes<IClassMemberDeclaration>(node.Declarations, (ProcessingStep)0, (ProcessingStep)6, (ProcessingStep)0);
+			this.WriteNodes<IClassMemberDeclaration>(node.Declarations, ProcessingStep.None, ProcessingStep.BlankLine, ProcessingStep.None);
 
 			// The right brace reverses the left brace's classifier order, with the qualified-name
 			// step before it and the tuple step after it.
@@ -43,16 +43,16 @@ namespace CodeFormatting
 			this.WriteMultilineToken((IToken)DocumentationCommentToken(node));
 			// Member-level attribute sections use the same step on both sides. Parameter
 			// attributes use a different step, which keeps them on the same line as the parameter.
-			this.WriteNodes<IAttributeSection>(node.Attributes, (ProcessingStep)0, (ProcessingStep)3, (ProcessingStep)3);
-			this.WriteTokens((ITokens)ConstantDeclarationModifierTokens(node), (ProcessingStep)0, (ProcessingStep)1, (ProcessingStep)1);
+			this.WriteNodes<IAttributeSection>(node.Attributes, ProcessingStep.None, ProcessingStep.NewLine, ProcessingStep.NewLine);
+			this.WriteTokens((ITokens)ConstantDeclarationModifierTokens(node), ProcessingStep.None, ProcessingStep.Space, ProcessingStep.Space);
 			// The const keyword and the type each take a step after them, so they stay apart from
 			// the declarators that follow.
-			this.WriteToken((IToken)ConstantDeclarationConstToken(node), (ProcessingStep)0, (ProcessingStep)1);
-			this.WriteNode((ICodeModelNode)ConstantDeclarationType(node), (ProcessingStep)0, (ProcessingStep)1);
+			this.WriteToken((IToken)ConstantDeclarationConstToken(node), ProcessingStep.None, ProcessingStep.Space);
+			this.WriteNode((ICodeModelNode)ConstantDeclarationType(node), ProcessingStep.None, ProcessingStep.Space);
 			// Declarators are separated with the same value and keyword tests used by fields and
 			// fixed parameters, so every comma-separated list is spaced alike.
-			this.WriteSeparatedNodes<IConstantDeclarator>(node.Declarators, (ProcessingStep)0, TestValueMatch(), TestKeywordMatch(), (ProcessingStep)0);
-			this.WriteToken((IToken)ConstantDeclarationSemicolonToken(node), (ProcessingStep)0, (ProcessingStep)0);
+			this.WriteSeparatedNodes<IConstantDeclarator>(node.Declarators, ProcessingStep.None, TestValueMatch(), TestKeywordMatch(), ProcessingStep.None);
+			this.WriteToken((IToken)ConstantDeclarationSemicolonToken(node), ProcessingStep.None, ProcessingStep.None);
 		}
 
 		/// <summary>Visits a field declaration</summary>
@@ -61,11 +61,11 @@ namespace CodeFormatting
 		{
 			//Layout: 	attributes? field-modifiers? type variable-declarators ;
 			this.WriteMultilineToken((IToken)DocumentationCommentToken(node));
-			this.WriteNodes<IAttributeSection>(node.Attributes, (ProcessingStep)0, (ProcessingStep)3, (ProcessingStep)3);
-			this.WriteTokens((ITokens)FieldDeclarationModifierTokens(node), (ProcessingStep)0, (ProcessingStep)1, (ProcessingStep)1);
-			this.WriteNode((ICodeModelNode)FieldDeclarationType(node), (ProcessingStep)0, (ProcessingStep)1);
-			this.WriteSeparatedNodes<IVariableDeclarator>(node.Declarators, (ProcessingStep)0, TestValueMatch(), TestKeywordMatch(), (ProcessingStep)0);
-			this.WriteToken((IToken)FieldDeclarationSemicolonToken(node), (ProcessingStep)0, (ProcessingStep)0);
+			this.WriteNodes<IAttributeSection>(node.Attributes, ProcessingStep.None, ProcessingStep.NewLine, ProcessingStep.NewLine);
+			this.WriteTokens((ITokens)FieldDeclarationModifierTokens(node), ProcessingStep.None, ProcessingStep.Space, ProcessingStep.Space);
+			this.WriteNode((ICodeModelNode)FieldDeclarationType(node), ProcessingStep.None, ProcessingStep.Space);
+			this.WriteSeparatedNodes<IVariableDeclarator>(node.Declarators, ProcessingStep.None, TestValueMatch(), TestKeywordMatch(), ProcessingStep.None);
+			this.WriteToken((IToken)FieldDeclarationSemicolonToken(node), ProcessingStep.None, ProcessingStep.None);
 		}
 
 		/// <summary>Visits a method declaration</summary>
@@ -76,7 +76,7 @@ namespace CodeFormatting
 			this.WriteMultilineToken((IToken)DocumentationCommentToken(node));
 			// Attributes and modifiers belong to the header node, so they are not written here.
 			// The documentation comment must come first to stay above the attributes.
-			this.WriteNode((ICodeModelNode)MethodDeclarationHeader(node), (ProcessingStep)0, (ProcessingStep)0);
+			this.WriteNode((ICodeModelNode)MethodDeclarationHeader(node), ProcessingStep.None, ProcessingStep.None);
 			this.WriteStatementListBody((IStatementListBody)MethodDeclarationBody(node));
 		}
 
@@ -86,10 +86,10 @@ namespace CodeFormatting
 		{
 			//Layout: 	attributes? property-modifiers? type member-name { accessor-declarations }
 			this.WriteMultilineToken((IToken)DocumentationCommentToken(node));
-			this.WriteNodes<IAttributeSection>(node.Attributes, (ProcessingStep)0, (ProcessingStep)3, (ProcessingStep)3);
-			this.WriteTokens((ITokens)PropertyDeclarationModifierTokens(node), (ProcessingStep)0, (ProcessingStep)1, (ProcessingStep)1);
-			this.WriteNode((ICodeModelNode)PropertyDeclarationType(node), (ProcessingStep)0, (ProcessingStep)1);
-			this.WriteNode((ICodeModelNode)PropertyDeclarationName(node), (ProcessingStep)0, (ProcessingStep)0);
+			this.WriteNodes<IAttributeSection>(node.Attributes, ProcessingStep.None, ProcessingStep.NewLine, ProcessingStep.NewLine);
+			this.WriteTokens((ITokens)PropertyDeclarationModifierTokens(node), ProcessingStep.None, ProcessingStep.Space, ProcessingStep.Space);
+			this.WriteNode((ICodeModelNode)PropertyDeclarationType(node), ProcessingStep.None, ProcessingStep.Space);
+			this.WriteNode((ICodeModelNode)PropertyDeclarationName(node), ProcessingStep.None, ProcessingStep.None);
 
 			// The accessor pair is read only after the null check, so a property without an
 			// accessor block never reaches the get and set tests. With both a get and a set
@@ -101,16 +101,16 @@ namespace CodeFormatting
 			{
 				// In this branch the left brace has a step on both sides, while the right brace
 				// has one only before it. The token after the block decides what follows it.
-				this.WriteToken((IToken)PropertyDeclarationLeftBraceToken(node), (ProcessingStep)1, (ProcessingStep)1);
-				this.WriteNode((ICodeModelNode)PropertyDeclarationAccessors(node), (ProcessingStep)0, (ProcessingStep)0);
-				this.WriteToken((IToken)PropertyDeclarationRightBraceToken(node), (ProcessingStep)1, (ProcessingStep)0);
+				this.WriteToken((IToken)PropertyDeclarationLeftBraceToken(node), ProcessingStep.Space, ProcessingStep.Space);
+				this.WriteNode((ICodeModelNode)PropertyDeclarationAccessors(node), ProcessingStep.None, ProcessingStep.None);
+				this.WriteToken((IToken)PropertyDeclarationRightBraceToken(node), ProcessingStep.Space, ProcessingStep.None);
 			}
 			else
 			{
 				// The two braces mirror each other: the left brace passes true to both classifiers
 				// and the right brace passes false. Keep the pairing if either side changes.
 				this.WriteToken((IToken)PropertyDeclarationLeftBraceToken(node), ClassifyTupleElement(true, true), ClassifyQualifiedName(true));
-				this.WriteNode((ICodeModelNode)PropertyDeclarationAccessors(node), (ProcessingStep)0, (ProcessingStep)0);
+				this.WriteNode((ICodeModelNode)PropertyDeclarationAccessors(node), ProcessingStep.None, ProcessingStep.None);
 				this.WriteToken((IToken)PropertyDeclarationRightBraceToken(node), ClassifyQualifiedName(false), ClassifyTupleElement(false, false));
 			}
 		}
@@ -121,9 +121,9 @@ namespace CodeFormatting
 		{
 			//Layout: 	attributes? indexer-modifiers? indexer-declarator { accessor-declarations }
 			this.WriteMultilineToken((IToken)DocumentationCommentToken(node));
-			this.WriteNodes<IAttributeSection>(node.Attributes, (ProcessingStep)0, (ProcessingStep)3, (ProcessingStep)3);
-			this.WriteTokens((ITokens)IndexerDeclarationModifierTokens(node), (ProcessingStep)0, (ProcessingStep)1, (ProcessingStep)1);
-			this.WriteNode((ICodeModelNode)IndexerDeclarationDeclarator(node), (ProcessingStep)0, (ProcessingStep)0);
+			this.WriteNodes<IAttributeSection>(node.Attributes, ProcessingStep.None, ProcessingStep.NewLine, ProcessingStep.NewLine);
+			this.WriteTokens((ITokens)IndexerDeclarationModifierTokens(node), ProcessingStep.None, ProcessingStep.Space, ProcessingStep.Space);
+			this.WriteNode((ICodeModelNode)IndexerDeclarationDeclarator(node), ProcessingStep.None, ProcessingStep.None);
 
 			// This follows the same rule as properties. The null check comes first, and only an
 			// indexer with both get and set accessors gets the fixed brace steps.
@@ -131,9 +131,9 @@ namespace CodeFormatting
 				&& IsGetAccessorDeclaration(AccessorDeclarationsGet(IndexerDeclarationAccessors(node)))
 				&& IsSetAccessorDeclaration(AccessorDeclarationsSet(IndexerDeclarationAccessors(node))))
 			{
-				this.WriteToken((IToken)IndexerDeclarationLeftBraceToken(node), (ProcessingStep)1, (ProcessingStep)1);
-				this.WriteNode((ICodeModelNode)IndexerDeclarationAccessors(node), (ProcessingStep)0, (ProcessingStep)0);
-				this.WriteToken((IToken)IndexerDeclarationRightBraceToken(node), (ProcessingStep)1, (ProcessingStep)0);
+				this.WriteToken((IToken)IndexerDeclarationLeftBraceToken(node), ProcessingStep.Space, ProcessingStep.Space);
+				this.WriteNode((ICodeModelNode)IndexerDeclarationAccessors(node), ProcessingStep.None, ProcessingStep.None);
+				this.WriteToken((IToken)IndexerDeclarationRightBraceToken(node), ProcessingStep.Space, ProcessingStep.None);
 			}
 			else
 			{
@@ -141,7 +141,7 @@ namespace CodeFormatting
 				// passes true as the second tuple flag. That keeps accessor blocks distinct from
 				// class bodies.
 				this.WriteToken((IToken)IndexerDeclarationLeftBraceToken(node), ClassifyTupleElement(true, true), ClassifyQualifiedName(true));
-				this.WriteNode((ICodeModelNode)IndexerDeclarationAccessors(node), (ProcessingStep)0, (ProcessingStep)0);
+				this.WriteNode((ICodeModelNode)IndexerDeclarationAccessors(node), ProcessingStep.None, ProcessingStep.None);
 				this.WriteToken((IToken)IndexerDeclarationRightBraceToken(node), ClassifyQualifiedName(false), ClassifyTupleElement(false, false));
 			}
 		}
@@ -152,9 +152,9 @@ namespace CodeFormatting
 		{
 			//Layout: 	attributes? operator-modifiers operator-declarator operator-body
 			this.WriteMultilineToken((IToken)DocumentationCommentToken(node));
-			this.WriteNodes<IAttributeSection>(node.Attributes, (ProcessingStep)0, (ProcessingStep)3, (ProcessingStep)3);
-			this.WriteTokens((ITokens)OperatorDeclarationModifierTokens(node), (ProcessingStep)0, (ProcessingStep)1, (ProcessingStep)1);
-			this.WriteNode((ICodeModelNode)OperatorDeclarationDeclarator(node), (ProcessingStep)0, (ProcessingStep)0);
+			this.WriteNodes<IAttributeSection>(node.Attributes, ProcessingStep.None, ProcessingStep.NewLine, ProcessingStep.NewLine);
+			this.WriteTokens((ITokens)OperatorDeclarationModifierTokens(node), ProcessingStep.None, ProcessingStep.Space, ProcessingStep.Space);
+			this.WriteNode((ICodeModelNode)OperatorDeclarationDeclarator(node), ProcessingStep.None, ProcessingStep.None);
 			this.WriteStatementListBody((IStatementListBody)OperatorDeclarationBody(node));
 		}
 
@@ -164,9 +164,9 @@ namespace CodeFormatting
 		{
 			//Layout: 	attributes? constructor-modifiers? constructor-declarator constructor-body
 			this.WriteMultilineToken((IToken)DocumentationCommentToken(node));
-			this.WriteNodes<IAttributeSection>(node.Attributes, (ProcessingStep)0, (ProcessingStep)3, (ProcessingStep)3);
-			this.WriteTokens((ITokens)ConstructorDeclarationModifierTokens(node), (ProcessingStep)0, (ProcessingStep)1, (ProcessingStep)1);
-			this.WriteNode((ICodeModelNode)ConstructorDeclarationDeclarator(node), (ProcessingStep)0, (ProcessingStep)0);
+			this.WriteNodes<IAttributeSection>(node.Attributes, ProcessingStep.None, ProcessingStep.NewLine, ProcessingStep.NewLine);
+			this.WriteTokens((ITokens)ConstructorDeclarationModifierTokens(node), ProcessingStep.None, ProcessingStep.Space, ProcessingStep.Space);
+			this.WriteNode((ICodeModelNode)ConstructorDeclarationDeclarator(node), ProcessingStep.None, ProcessingStep.None);
 			this.WriteStatementListBody((IStatementListBody)ConstructorDeclarationBody(node));
 		}
 
@@ -176,18 +176,18 @@ namespace CodeFormatting
 		{
 			//Layout: 	attributes? destructor-modifiers? ~ identifier ( ) destructor-body
 			this.WriteMultilineToken((IToken)DocumentationCommentToken(node));
-			this.WriteNodes<IAttributeSection>(node.Attributes, (ProcessingStep)0, (ProcessingStep)3, (ProcessingStep)3);
-			this.WriteTokens((ITokens)DestructorModifierTokens(node), (ProcessingStep)0, (ProcessingStep)1, (ProcessingStep)1);
+			this.WriteNodes<IAttributeSection>(node.Attributes, ProcessingStep.None, ProcessingStep.NewLine, ProcessingStep.NewLine);
+			this.WriteTokens((ITokens)DestructorModifierTokens(node), ProcessingStep.None, ProcessingStep.Space, ProcessingStep.Space);
 			// The tilde and the identifier are written with zero steps so they stay adjacent.
-			this.WriteToken((IToken)DestructorNotToken(node), (ProcessingStep)0, (ProcessingStep)0);
+			this.WriteToken((IToken)DestructorNotToken(node), ProcessingStep.None, ProcessingStep.None);
 			// The root classifier follows the identifier here, just as it comes before the left
 			// parenthesis of a method header. The name and the parenthesis are therefore spaced
 			// alike in all three member kinds.
-			this.WriteToken((IToken)DestructorIdentifierToken(node), (ProcessingStep)0, ClassifyRoot(true));
+			this.WriteToken((IToken)DestructorIdentifierToken(node), ProcessingStep.None, ClassifyRoot(true));
 			// The parentheses of a destructor are always empty, so null is passed as the operand.
 			// This matches a method header with no parameter list.
-			this.WriteToken((IToken)DestructorLeftParenthesisToken(node), (ProcessingStep)0, ClassifyOperandState(true, null));
-			this.WriteToken((IToken)DestructorRightParenthesisToken(node), (ProcessingStep)0, (ProcessingStep)0);
+			this.WriteToken((IToken)DestructorLeftParenthesisToken(node), ProcessingStep.None, ClassifyOperandState(true, null));
+			this.WriteToken((IToken)DestructorRightParenthesisToken(node), ProcessingStep.None, ProcessingStep.None);
 			this.WriteStatementListBody((IStatementListBody)DestructorBody(node));
 		}
 
@@ -197,13 +197,13 @@ namespace CodeFormatting
 		{
 			//Layout: 	attributes? static-constructor-modifiers identifier ( ) static-constructor-body
 			this.WriteMultilineToken((IToken)DocumentationCommentToken(node));
-			this.WriteNodes<IAttributeSection>(node.Attributes, (ProcessingStep)0, (ProcessingStep)3, (ProcessingStep)3);
-			this.WriteTokens((ITokens)StaticConstructorModifierTokens(node), (ProcessingStep)0, (ProcessingStep)1, (ProcessingStep)1);
-			this.WriteToken((IToken)StaticConstructorIdentifierToken(node), (ProcessingStep)0, ClassifyRoot(true));
+			this.WriteNodes<IAttributeSection>(node.Attributes, ProcessingStep.None, ProcessingStep.NewLine, ProcessingStep.NewLine);
+			this.WriteTokens((ITokens)StaticConstructorModifierTokens(node), ProcessingStep.None, ProcessingStep.Space, ProcessingStep.Space);
+			this.WriteToken((IToken)StaticConstructorIdentifierToken(node), ProcessingStep.None, ClassifyRoot(true));
 			// As with destructors, null is passed because a static constructor never has
 			// parameters between its parentheses.
-			this.WriteToken((IToken)StaticConstructorLeftParenthesisToken(node), (ProcessingStep)0, ClassifyOperandState(true, null));
-			this.WriteToken((IToken)StaticConstructorRightParenthesisToken(node), (ProcessingStep)0, (ProcessingStep)0);
+			this.WriteToken((IToken)StaticConstructorLeftParenthesisToken(node), ProcessingStep.None, ClassifyOperandState(true, null));
+			this.WriteToken((IToken)StaticConstructorRightParenthesisToken(node), ProcessingStep.None, ProcessingStep.None);
 			this.WriteStatementListBody((IStatementListBody)StaticConstructorBody(node));
 		}
 
@@ -212,11 +212,11 @@ namespace CodeFormatting
 		public void Visit(IVariableDeclarator node)
 		{
 			//Layout: 	identifier ( = variable-initializer )?
-			this.WriteToken((IToken)VariableDeclaratorIdentifierToken(node), (ProcessingStep)0, (ProcessingStep)0);
+			this.WriteToken((IToken)VariableDeclaratorIdentifierToken(node), ProcessingStep.None, ProcessingStep.None);
 			// The same expression test is applied on both sides of the equals sign, so spacing
 			// around it stays symmetric.
 			this.WriteToken((IToken)VariableDeclaratorAssignToken(node), TestExpressionMatch(), TestExpressionMatch());
-			this.WriteNode((ICodeModelNode)VariableDeclaratorInitializer(node), (ProcessingStep)0, (ProcessingStep)0);
+			this.WriteNode((ICodeModelNode)VariableDeclaratorInitializer(node), ProcessingStep.None, ProcessingStep.None);
 		}
 
 		/// <summary>Visits a method header</summary>
@@ -224,24 +224,24 @@ namespace CodeFormatting
 		public void Visit(IMethodHeader node)
 		{
 			//Layout: 	attributes? method-modifiers? partial? return-type member-name type-parameter-list? ( formal-parameter-list? ) type-parameter-constraints-clauses?
-			this.WriteNodes<IAttributeSection>(node.Attributes, (ProcessingStep)0, (ProcessingStep)3, (ProcessingStep)3);
-			this.WriteTokens((ITokens)MethodHeaderModifierTokens(node), (ProcessingStep)0, (ProcessingStep)1, (ProcessingStep)1);
+			this.WriteNodes<IAttributeSection>(node.Attributes, ProcessingStep.None, ProcessingStep.NewLine, ProcessingStep.NewLine);
+			this.WriteTokens((ITokens)MethodHeaderModifierTokens(node), ProcessingStep.None, ProcessingStep.Space, ProcessingStep.Space);
 			// The partial token uses the same trailing step as the modifiers, so it is spaced like
 			// one of them. An absent partial token writes nothing.
-			this.WriteToken((IToken)MethodHeaderPartialToken(node), (ProcessingStep)0, (ProcessingStep)1);
-			this.WriteNode((ICodeModelNode)MethodHeaderType(node), (ProcessingStep)0, (ProcessingStep)1);
-			this.WriteNode((ICodeModelNode)MethodHeaderName(node), (ProcessingStep)0, (ProcessingStep)0);
-			this.WriteNode((ICodeModelNode)MethodHeaderTypeParameterList(node), (ProcessingStep)0, (ProcessingStep)0);
+			this.WriteToken((IToken)MethodHeaderPartialToken(node), ProcessingStep.None, ProcessingStep.Space);
+			this.WriteNode((ICodeModelNode)MethodHeaderType(node), ProcessingStep.None, ProcessingStep.Space);
+			this.WriteNode((ICodeModelNode)MethodHeaderName(node), ProcessingStep.None, ProcessingStep.None);
+			this.WriteNode((ICodeModelNode)MethodHeaderTypeParameterList(node), ProcessingStep.None, ProcessingStep.None);
 			// The parameter list, which may be null, is passed to the operand classifier. Spacing
 			// inside the parentheses can then differ for an empty list and a filled one.
 			this.WriteToken((IToken)MethodHeaderLeftParenthesisToken(node), ClassifyRoot(true), ClassifyOperandState(true, MethodHeaderParameterList(node)));
 			// Both the parenthesis and the list are classified from the same list, so the space
 			// after the left parenthesis and the space after the last parameter stay consistent.
-			this.WriteNode((ICodeModelNode)MethodHeaderParameterList(node), (ProcessingStep)0, ClassifyOperandState(true, MethodHeaderParameterList(node)));
-			this.WriteToken((IToken)MethodHeaderRightParenthesisToken(node), (ProcessingStep)0, (ProcessingStep)0);
+			this.WriteNode((ICodeModelNode)MethodHeaderParameterList(node), ProcessingStep.None, ClassifyOperandState(true, MethodHeaderParameterList(node)));
+			this.WriteToken((IToken)MethodHeaderRightParenthesisToken(node), ProcessingStep.None, ProcessingStep.None);
 			// Constraint clauses are the only part of a header that takes a nonzero step before
 			// it, so each clause starts apart from the closing parenthesis.
-			this.WriteNodes<ITypeParameterConstraintsClause>(node.ConstraintsClauses, (ProcessingStep)1, (ProcessingStep)1, (ProcessingStep)0);
+			this.WriteNodes<ITypeParameterConstraintsClause>(node.ConstraintsClauses, ProcessingStep.Space, ProcessingStep.Space, ProcessingStep.None);
 		}
 
 		/// <summary>Visits a void return type</summary>
@@ -249,7 +249,7 @@ namespace CodeFormatting
 		public void Visit(IVoidReturnType node)
 		{
 			//Layout: 				void
-			this.WriteToken((IToken)VoidReturnTypeVoidToken(node), (ProcessingStep)0, (ProcessingStep)0);
+			this.WriteToken((IToken)VoidReturnTypeVoidToken(node), ProcessingStep.None, ProcessingStep.None);
 		}
 
 		/// <summary>Visits a member name</summary>
@@ -257,11 +257,11 @@ namespace CodeFormatting
 		public void Visit(IMemberName node)
 		{
 			//Layout: 	( interface-type . )? identifier
-			this.WriteNode((ICodeModelNode)MemberNameInterfaceType(node), (ProcessingStep)0, (ProcessingStep)0);
+			this.WriteNode((ICodeModelNode)MemberNameInterfaceType(node), ProcessingStep.None, ProcessingStep.None);
 			// The dot takes its own tests, not the zero steps around it, so an explicit interface
 			// name is joined to the member identifier.
 			this.WriteToken((IToken)MemberNameDotToken(node), TestModifierMatch(), TestAttributeMatch());
-			this.WriteToken((IToken)MemberNameIdentifierToken(node), (ProcessingStep)0, (ProcessingStep)0);
+			this.WriteToken((IToken)MemberNameIdentifierToken(node), ProcessingStep.None, ProcessingStep.None);
 		}
 
 		/// <summary>Visits an empty member declaration body</summary>
@@ -269,7 +269,7 @@ namespace CodeFormatting
 		public void Visit(IEmptyStatementListBody node)
 		{
 			//Layout: 	;
-			this.WriteToken((IToken)EmptyStatementListBodySemicolonToken(node), (ProcessingStep)0, (ProcessingStep)0);
+			this.WriteToken((IToken)EmptyStatementListBodySemicolonToken(node), ProcessingStep.None, ProcessingStep.None);
 		}
 
 		/// <summary>Visits a formal parameter list</summary>
@@ -277,11 +277,11 @@ namespace CodeFormatting
 		public void Visit(IFormalParameterList node)
 		{
 			//Layout: 	fixed-parameters ( , parameter-array )?
-			this.WriteSeparatedNodes<IFixedParameter>(node.FixedParameters, (ProcessingStep)0, TestValueMatch(), TestKeywordMatch(), (ProcessingStep)0);
+			this.WriteSeparatedNodes<IFixedParameter>(node.FixedParameters, ProcessingStep.None, TestValueMatch(), TestKeywordMatch(), ProcessingStep.None);
 			// The comma before a parameter array uses the same steps as the separators between
 			// fixed parameters, so it looks like any other comma in the list.
 			this.WriteToken((IToken)FormalParameterListCommaToken(node), TestValueMatch(), TestKeywordMatch());
-			this.WriteNode((ICodeModelNode)FormalParameterListParameterArray(node), (ProcessingStep)0, (ProcessingStep)0);
+			this.WriteNode((ICodeModelNode)FormalParameterListParameterArray(node), ProcessingStep.None, ProcessingStep.None);
 		}
 
 		/// <summary>Visits a fixed parameter</summary>
@@ -289,11 +289,11 @@ namespace CodeFormatting
 		public void Visit(IFixedParameter node)
 		{
 			//Layout: 	attributes? parameter-modifier? type identifier
-			this.WriteNodes<IAttributeSection>(node.Attributes, (ProcessingStep)0, (ProcessingStep)1, (ProcessingStep)1);
-			this.WriteToken((IToken)FixedParameterModifierToken(node), (ProcessingStep)0, (ProcessingStep)1);
+			this.WriteNodes<IAttributeSection>(node.Attributes, ProcessingStep.None, ProcessingStep.Space, ProcessingStep.Space);
+			this.WriteToken((IToken)FixedParameterModifierToken(node), ProcessingStep.None, ProcessingStep.Space);
 			// The type takes a trailing step so it stays apart from the identifier.
-			this.WriteNode((ICodeModelNode)FixedParameterType(node), (ProcessingStep)0, (ProcessingStep)1);
-			this.WriteToken((IToken)FixedParameterIdentifierToken(node), (ProcessingStep)0, (ProcessingStep)0);
+			this.WriteNode((ICodeModelNode)FixedParameterType(node), ProcessingStep.None, ProcessingStep.Space);
+			this.WriteToken((IToken)FixedParameterIdentifierToken(node), ProcessingStep.None, ProcessingStep.None);
 		}
 
 		/// <summary>Visits a parameter array</summary>
@@ -301,10 +301,10 @@ namespace CodeFormatting
 		public void Visit(IParameterArray node)
 		{
 			//Layout: 	attributes? params array-type identifier
-			this.WriteNodes<IAttributeSection>(node.Attributes, (ProcessingStep)0, (ProcessingStep)1, (ProcessingStep)1);
-			this.WriteToken((IToken)ParameterArrayParamsToken(node), (ProcessingStep)0, (ProcessingStep)1);
-			this.WriteNode((ICodeModelNode)ParameterArrayType(node), (ProcessingStep)0, (ProcessingStep)1);
-			this.WriteToken((IToken)ParameterArrayIdentifierToken(node), (ProcessingStep)0, (ProcessingStep)0);
+			this.WriteNodes<IAttributeSection>(node.Attributes, ProcessingStep.None, ProcessingStep.Space, ProcessingStep.Space);
+			this.WriteToken((IToken)ParameterArrayParamsToken(node), ProcessingStep.None, ProcessingStep.Space);
+			this.WriteNode((ICodeModelNode)ParameterArrayType(node), ProcessingStep.None, ProcessingStep.Space);
+			this.WriteToken((IToken)ParameterArrayIdentifierToken(node), ProcessingStep.None, ProcessingStep.None);
 		}
 	}
 }
