@@ -46,7 +46,7 @@ namespace AssignmentExpressions
 
 		public override void Accept(ICodeModelVisitor visitor)
 		{
-			((ICodeModelVisitor)visitor).Visit((IMinusAssign)this);
+			visitor.Visit((IMinusAssign)this);
 		}
 
 		internal override void ResetState()

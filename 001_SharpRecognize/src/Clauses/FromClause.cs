@@ -126,7 +126,7 @@ namespace Clauses
 
             if (this.type != null)
             {
-                ((ICodeModelNode)this.type).Accept(visitor);
+                this.type.Accept(visitor);
             }
 
             if (this.identifierToken != null)
@@ -141,7 +141,7 @@ namespace Clauses
 
             if (this.expression != null)
             {
-                ((ICodeModelNode)this.expression).Accept(visitor);
+                this.expression.Accept(visitor);
             }
         }
     }

@@ -87,7 +87,7 @@ namespace Clauses
 
             if (this.groupExpression != null)
             {
-                ((ICodeModelNode)this.groupExpression).Accept(visitor);
+                this.groupExpression.Accept(visitor);
             }
 
             if (this.byToken != null)
@@ -97,7 +97,7 @@ namespace Clauses
 
             if (this.byExpression != null)
             {
-                ((ICodeModelNode)this.byExpression).Accept(visitor);
+                this.byExpression.Accept(visitor);
             }
         }
     }

@@ -52,7 +52,7 @@ namespace Clauses
 
             if (this.expression != null)
             {
-                ((ICodeModelNode)this.expression).Accept(visitor);
+                this.expression.Accept(visitor);
             }
         }
     }

@@ -74,7 +74,7 @@ namespace CodeModel
         /// <param name="visitor">The CodeModelVisitor that visits the code model.</param>
         public override void Accept(SharpRecognize.ICodeModelVisitor visitor)
         {
-            ((SharpRecognize.ICodeModelVisitor)visitor).Visit((SharpRecognize.IRankSpecifier)this);
+            visitor.Visit((SharpRecognize.IRankSpecifier)this);
         }
 
         /// <summary>

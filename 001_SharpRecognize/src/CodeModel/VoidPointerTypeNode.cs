@@ -45,7 +45,7 @@ namespace CodeModel
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void Accept(ICodeModelVisitor visitor)
         {
-            ((ICodeModelVisitor) visitor).Visit((IVoidPointerType) this);
+            visitor.Visit((IVoidPointerType) this);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -55,11 +55,11 @@ namespace CodeModel
             // matching source order.
             if (this.voidToken != null)
             {
-                ((IToken) this.voidToken).Accept((ICodeModelVisitor) visitor);
+                ((IToken) this.voidToken).Accept(visitor);
             }
             if (this.asteriskToken != null)
             {
-                ((IToken) this.asteriskToken).Accept((ICodeModelVisitor) visitor);
+                ((IToken) this.asteriskToken).Accept(visitor);
             }
         }
 

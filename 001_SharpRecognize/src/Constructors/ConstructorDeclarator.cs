@@ -26,11 +26,11 @@ namespace Constructors {
 		/// <summary>
 		/// May be null. VisitChildNodes tolerates null here.
 		/// </summary>
-		public IFormalParameterList ParameterList { get { return (IFormalParameterList)this.parameterList; } set { this.parameterList = this.SetNode(this.parameterList, value); } }
+		public IFormalParameterList ParameterList { get { return this.parameterList; } set { this.parameterList = this.SetNode(this.parameterList, value); } }
 		/// <summary>
 		/// Null when the declaration has no initializer.
 		/// </summary>
-		public IConstructorInitializer Initializer { get { return (IConstructorInitializer)this.initializer; } set { this.initializer = this.SetNode(this.initializer, value); } }
+		public IConstructorInitializer Initializer { get { return this.initializer; } set { this.initializer = this.SetNode(this.initializer, value); } }
 		#endregion
 
 		#region Instance Properties Exposing Tokens
@@ -68,13 +68,13 @@ namespace Constructors {
 				this.leftParenthesisToken.Accept(visitor);
 			}
 			if (this.parameterList != null) {
-				((ICodeModelNode)this.parameterList).Accept(visitor);
+				this.parameterList.Accept(visitor);
 			}
 			if (this.rightParenthesisToken != null) {
 				this.rightParenthesisToken.Accept(visitor);
 			}
 			if (this.initializer != null) {
-				((ICodeModelNode)this.initializer).Accept(visitor);
+				this.initializer.Accept(visitor);
 			}
 		}
 

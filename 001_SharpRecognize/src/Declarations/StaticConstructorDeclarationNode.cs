@@ -81,7 +81,7 @@ namespace Declarations {
 				this.rightParenthesisToken.Accept(visitor);
 			}
 			if (this.body != null) {
-				((ICodeModelNode)this.body).Accept(visitor);
+				this.body.Accept(visitor);
 			}
 		}
 

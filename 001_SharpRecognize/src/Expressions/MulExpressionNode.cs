@@ -48,21 +48,21 @@ namespace Expressions {
 		/// </summary>
 		public override void VisitChildNodes(ICodeModelVisitor visitor) {
 			if (this.leftExpression != null) {
-				((ICodeModelNode)this.leftExpression).Accept(visitor);
+				this.leftExpression.Accept(visitor);
 			}
 			if (this.mulToken != null) {
 				this.mulToken.Accept(visitor);
 			}
 			if (this.rightExpression != null) {
-				((ICodeModelNode)this.rightExpression).Accept(visitor);
+				this.rightExpression.Accept(visitor);
 			}
 		}
 
 		#endregion // ICodeModelNodeOwner implementation
 
 		#region Instance Properties
-		public IMultiplicativeExpression LeftExpression { get { return (IMultiplicativeExpression)this.leftExpression; } set { this.leftExpression = SetNode(this.leftExpression, value); } }
-		public IUnaryExpression RightExpression { get { return (IUnaryExpression)this.rightExpression; } set { this.rightExpression = SetNode(this.rightExpression, value); } }
+		public IMultiplicativeExpression LeftExpression { get { return this.leftExpression; } set { this.leftExpression = SetNode(this.leftExpression, value); } }
+		public IUnaryExpression RightExpression { get { return this.rightExpression; } set { this.rightExpression = SetNode(this.rightExpression, value); } }
 
 		#endregion // Instance Properties
 

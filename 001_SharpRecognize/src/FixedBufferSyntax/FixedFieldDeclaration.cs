@@ -133,7 +133,7 @@ namespace FixedBufferSyntax
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void Accept(ICodeModelVisitor visitor)
 		{
-			((ICodeModelVisitor)visitor).Visit((IFixedSizeBufferDeclaration)this);
+			visitor.Visit((IFixedSizeBufferDeclaration)this);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -145,7 +145,7 @@ namespace InterfaceDeclarations
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void Accept(ICodeModelVisitor visitor)
 		{
-			((ICodeModelVisitor)visitor).Visit((IInterfaceAccessors)this);
+			visitor.Visit((IInterfaceAccessors)this);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -168,7 +168,7 @@ namespace InterfaceDeclarations
 
 		public override void Accept(ICodeModelVisitor visitor)
 		{
-			((ICodeModelVisitor)visitor).Visit((IInterfaceEventDeclaration)this);
+			visitor.Visit((IInterfaceEventDeclaration)this);
 		}
 
 		/// <summary>

@@ -231,7 +231,7 @@ namespace InterfaceDeclarations
 
 		public override void Accept(ICodeModelVisitor visitor)
 		{
-			((ICodeModelVisitor)visitor).Visit((IInterfaceIndexerDeclaration)this);
+			visitor.Visit((IInterfaceIndexerDeclaration)this);
 		}
 
 		public override void VisitChildNodes(ICodeModelVisitor visitor)

@@ -112,11 +112,11 @@ namespace MemberAccessSyntax
                 }
                 else if (this.expression is AliasQualifiedName)
                 {
-                    qualifier = (IType) ((AliasQualifiedName) this.expression).ToType(reporter);
+                    qualifier = ((AliasQualifiedName) this.expression).ToType(reporter);
                 }
                 else if (this.expression is IdentifierDeclaratorNode)
                 {
-                    qualifier = (IType) ((IdentifierDeclaratorNode) this.expression).ToType(reporter);
+                    qualifier = ((IdentifierDeclaratorNode) this.expression).ToType(reporter);
                 }
             }
             TypeName typeName = new TypeName();

@@ -70,7 +70,7 @@ namespace MemberNames
 		/// </summary>
 		public override void VisitChildNodes (ICodeModelVisitor visitor) {
 			if (this.interfaceType != null)
-				( (ICodeModelNode) this.interfaceType).Accept (visitor);
+				this.interfaceType.Accept (visitor);
 			if (this.dotToken != null)
 				this.dotToken.Accept (visitor);
 			if (this.identifierToken != null)

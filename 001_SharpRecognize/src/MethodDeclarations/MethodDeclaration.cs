@@ -35,7 +35,7 @@ namespace MethodDeclarations {
     public string
     Construct {
       get {
-        return (string) Header.Name.Identifier;
+        return Header.Name.Identifier;
       }
     }
 

@@ -111,7 +111,7 @@ namespace Namespaces
         {
             if (typeArgumentList != null && typeArgumentList.TypeArguments != null)
             {
-                if (((ICollection<IType>)typeArgumentList.TypeArguments.Items).Count > 0)
+                if (typeArgumentList.TypeArguments.Items.Count > 0)
                 {
                     reporter.ReportNodeError(1003, node, Resources.LocalizedString050(), new object[0]);
                 }

@@ -22,7 +22,7 @@ namespace OperatorDeclarations
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void Accept(SharpRecognize.ICodeModelVisitor visitor)
 		{
-			((SharpRecognize.ICodeModelVisitor) visitor).Visit((SharpRecognize.IOperatorDeclaration) this);
+			visitor.Visit((SharpRecognize.IOperatorDeclaration) this);
 		}
 
 		public SharpRecognize.IToken DocumentationCommentToken

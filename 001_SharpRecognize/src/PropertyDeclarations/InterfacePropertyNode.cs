@@ -109,9 +109,9 @@ namespace PropertyDeclarations {
         return;
       }
       IGetAccessorDeclaration getAccessor =
-        (IGetAccessorDeclaration) accessorDeclarations.Get;
+        accessorDeclarations.Get;
       ISetAccessorDeclaration setAccessor =
-        (ISetAccessorDeclaration) accessorDeclarations.Set;
+        accessorDeclarations.Set;
       // A property with neither get nor set is reported but still built, so an empty accessor set
       // is recorded.
       if (getAccessor == null && setAccessor == null) {

@@ -184,7 +184,7 @@ namespace PropertyModel
                 ITypeArgumentList typeArgumentList = qualifiedName.TypeArgumentList;
                 if (typeArgumentList != null && typeArgumentList.TypeArguments != null)
                 {
-                    if (((ICollection<IType>)typeArgumentList.TypeArguments.Items).Count > 0)
+                    if (typeArgumentList.TypeArguments.Items.Count > 0)
                     {
                         reporter.ReportNodeError(1003, node, Resources.LocalizedString050(), new object[0]);
                     }
@@ -204,7 +204,7 @@ namespace PropertyModel
                 ITypeArgumentList typeArgumentList = simpleName.TypeArgumentList;
                 if (typeArgumentList != null && typeArgumentList.TypeArguments != null)
                 {
-                    if (((ICollection<IType>)typeArgumentList.TypeArguments.Items).Count > 0)
+                    if (typeArgumentList.TypeArguments.Items.Count > 0)
                     {
                         reporter.ReportNodeError(1003, node, Resources.LocalizedString050(), new object[0]);
                     }
@@ -252,12 +252,12 @@ namespace PropertyModel
 
             if (this.type != null)
             {
-                ((ICodeModelNode)this.type).Accept(visitor);
+                this.type.Accept(visitor);
             }
 
             if (this.name != null)
             {
-                ((ICodeModelNode)this.name).Accept(visitor);
+                this.name.Accept(visitor);
             }
 
             if (this.leftBraceToken != null)
@@ -267,7 +267,7 @@ namespace PropertyModel
 
             if (this.accessors != null)
             {
-                ((ICodeModelNode)this.accessors).Accept(visitor);
+                this.accessors.Accept(visitor);
             }
 
             if (this.rightBraceToken != null)

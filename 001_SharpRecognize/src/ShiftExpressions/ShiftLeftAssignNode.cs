@@ -46,7 +46,7 @@ namespace ShiftExpressions
 
 		public override void Accept(ICodeModelVisitor visitor)
 		{
-			((ICodeModelVisitor)visitor).Visit((IShiftLeftAssign)this);
+			visitor.Visit((IShiftLeftAssign)this);
 		}
 
 		internal override void ResetState()

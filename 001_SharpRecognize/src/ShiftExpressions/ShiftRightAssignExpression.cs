@@ -46,7 +46,7 @@ namespace ShiftExpressions
 
 		public override void Accept(ICodeModelVisitor visitor)
 		{
-			((ICodeModelVisitor)visitor).Visit((IShiftRightAssign)this);
+			visitor.Visit((IShiftRightAssign)this);
 		}
 
 		internal override void ResetState()

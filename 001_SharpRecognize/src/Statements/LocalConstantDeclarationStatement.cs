@@ -21,7 +21,7 @@ namespace Statements {
         #endregion
 
 		#region Instance Properties Exposing Child Nodes
-		public ILocalConstantDeclaration Declaration { get { return (ILocalConstantDeclaration)this.declaration; } set { this.declaration = SetNode(this.declaration, value); } }
+		public ILocalConstantDeclaration Declaration { get { return this.declaration; } set { this.declaration = SetNode(this.declaration, value); } }
 		#endregion
 
 		#region Instance Properties Exposing Tokens
@@ -57,7 +57,7 @@ namespace Statements {
 		/// </summary>
 		public override void VisitChildNodes(ICodeModelVisitor visitor) {
 			if (this.declaration != null) {
-				((ICodeModelNode)this.declaration).Accept(visitor);
+				this.declaration.Accept(visitor);
 			}
 			if (this.semicolonToken != null) {
 				this.semicolonToken.Accept(visitor);

@@ -30,7 +30,7 @@ namespace Tokens
 		{
 			// A token carries no range of its own; callers must get positions some other way, and
 			// code that walks mixed nodes and tokens must not read this on a token.
-			[MethodImpl(MethodImplOptions.NoInlining)] get { throw new System.InvalidOperationException((string)SharpRecognize.Properties.Resources.LocalizedString002()); }
+			[MethodImpl(MethodImplOptions.NoInlining)] get { throw new System.InvalidOperationException(SharpRecognize.Properties.Resources.LocalizedString002()); }
 		}
 
 		/// <summary>
@@ -40,7 +40,7 @@ namespace Tokens
 		{
 			// Reading the index of a token always throws, so generic code must check for tokens
 			// before asking for an index.
-			[MethodImpl(MethodImplOptions.NoInlining)] get { throw new System.InvalidOperationException((string)SharpRecognize.Properties.Resources.LocalizedString001()); }
+			[MethodImpl(MethodImplOptions.NoInlining)] get { throw new System.InvalidOperationException(SharpRecognize.Properties.Resources.LocalizedString001()); }
 		}
 
 		/// <summary>

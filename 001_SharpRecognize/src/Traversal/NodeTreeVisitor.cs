@@ -93,7 +93,7 @@ namespace Traversal
 				// their parent.
 				codeModelNodes.ParentNode = (ICodeModelNode)_stk.Peek();
 			}
-			_stk.Push((ICodeModelNodeOwner)codeModelNodes);
+			_stk.Push(codeModelNodes);
 			foreach (T item in codeModelNodes)
 			{
 				// Null entries are skipped instead of failing the walk.
@@ -116,7 +116,7 @@ namespace Traversal
 			}
 			// Only the token stack is pushed, so tokens in this list take the list as their owner
 			// while nodes reached from them still see the outer node owner.
-			_tokenStk.Push((ITokenOwner)nodeList);
+			_tokenStk.Push(nodeList);
 			foreach (IToken token in nodeList)
 			{
 				if (token != null)
@@ -136,8 +136,8 @@ namespace Traversal
 			{
 				codeModelNodes.ParentNode = (ICodeModelNode)_stk.Peek();
 			}
-			_stk.Push((ICodeModelNodeOwner)codeModelNodes);
-			_tokenStk.Push((ITokenOwner)codeModelNodes);
+			_stk.Push(codeModelNodes);
+			_tokenStk.Push(codeModelNodes);
 
 			if (codeModelNodes.Items != null)
 			{
@@ -164,7 +164,7 @@ namespace Traversal
 			{
 				tokenList.ParentNode = (ICodeModelNode)_stk.Peek();
 			}
-			_tokenStk.Push((ITokenOwner)tokenList);
+			_tokenStk.Push(tokenList);
 
 			// A list whose items are null is linked to its parent but visits no tokens.
 			if (tokenList.Items != null)

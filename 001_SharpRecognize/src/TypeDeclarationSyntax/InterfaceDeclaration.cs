@@ -238,7 +238,7 @@ namespace TypeDeclarationSyntax
         {
             if (this.attributeSections != null)
             {
-                ((CodeModelNodes<IAttributeSection>) this.attributeSections).Accept(visitor);
+                this.attributeSections.Accept(visitor);
             }
             // Here the modifier tokens are cast to CodeModelNodeList, while ModifierTokens casts
             // them to ITokens. The stored object has to satisfy both casts.
@@ -278,7 +278,7 @@ namespace TypeDeclarationSyntax
             }
             if (this.semicolonToken != null)
             {
-                ((IToken) this.semicolonToken).Accept(visitor);
+                this.semicolonToken.Accept(visitor);
             }
         }
 

@@ -53,7 +53,7 @@ namespace TypeParameters
 
         public override void Accept(SharpRecognize.ICodeModelVisitor visitor)
         {
-            visitor.Visit(((SharpRecognize.ITypeParameter)(this)));
+            visitor.Visit(this);
         }
 
         public override void VisitChildNodes(SharpRecognize.ICodeModelVisitor visitor)

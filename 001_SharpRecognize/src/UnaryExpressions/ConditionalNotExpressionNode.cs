@@ -20,7 +20,7 @@ namespace UnaryExpressions {
         #endregion
 
 		#region Instance Properties Exposing Child Nodes
-		public IUnaryExpression Expression { get { return (IUnaryExpression)this.expression; } set { this.expression = SetNode(this.expression, value); } }
+		public IUnaryExpression Expression { get { return this.expression; } set { this.expression = SetNode(this.expression, value); } }
 		#endregion
 
 		#region Instance Properties Exposing Tokens
@@ -56,7 +56,7 @@ namespace UnaryExpressions {
 				this.conditionalNotToken.Accept(visitor);
 			}
 			if (this.expression != null) {
-				((ICodeModelNode)this.expression).Accept(visitor);
+				this.expression.Accept(visitor);
 			}
 		}
 

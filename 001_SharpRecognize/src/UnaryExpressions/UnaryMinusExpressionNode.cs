@@ -16,7 +16,7 @@ namespace UnaryExpressions {
         
         public SharpRecognize.IToken MinusToken {
             get {
-                return ((SharpRecognize.IToken)(this.minusToken));
+                return ((this.minusToken));
             }
             internal set {
                 this.minusToken = value;

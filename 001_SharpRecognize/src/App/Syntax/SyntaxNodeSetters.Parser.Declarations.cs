@@ -205,7 +205,7 @@ namespace App.Syntax
 						}
 					}
 				}
-				return type as INamespaceMemberDeclaration;
+				return type;
 			}
 			if (IsMemberStart())
 			{
@@ -1359,7 +1359,7 @@ namespace App.Syntax
 				RecoverMember();
 				return null;
 			}
-			return (IStatementListBody)ParseBlock();
+			return ParseBlock();
 		}
 
 		private IPropertyDeclaration ParsePropertyDeclaration(CodeModelNodes<IAttributeSection> attributes, global::Tokens.Lists.CodeModelNodeList modifiers, IReturnType type, INamespaceOrTypeName qualifiedName)

@@ -1131,7 +1131,7 @@ namespace App.Syntax
 			{
 				for (int index = 0; index < parameters.Items.Count; index++)
 				{
-					IImplicitAnonymousFunctionParameter parameter = (IImplicitAnonymousFunctionParameter)parameters.Items[index];
+					IImplicitAnonymousFunctionParameter parameter = parameters.Items[index];
 					if (index == 0)
 					{
 						SeparatedCodeModelNodes<IImplicitAnonymousFunctionParameter>.Start(ref list, parameter, TokenType.Comma);

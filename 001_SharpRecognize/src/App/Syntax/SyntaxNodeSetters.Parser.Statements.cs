@@ -371,7 +371,7 @@ namespace App.Syntax
 				SetVarKeywordNodeToken(var, varToken);
 				return var;
 			}
-			return ParseType() as ILocalVariableType;
+			return ParseType();
 		}
 
 		private ILocalVariableDeclaration ParseLocalVariableDeclaration()
@@ -849,7 +849,7 @@ namespace App.Syntax
 			}
 			else
 			{
-				SetUsingAcquisition(node, ParseExpression() as IResourceAcquisition);
+				SetUsingAcquisition(node, ParseExpression());
 			}
 			SetUsingCloseParen(node, Expect(TokenType.RightParenthesis));
 			SetUsingBody(node, ParseEmbeddedStatement());

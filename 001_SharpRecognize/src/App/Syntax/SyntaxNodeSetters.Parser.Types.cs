@@ -105,7 +105,7 @@ namespace App.Syntax
 			}
 			if (Is(TokenType.Identifier))
 			{
-				return (IType)ParseNamespaceOrTypeName();
+				return ParseNamespaceOrTypeName();
 			}
 			ReportTypeExpected();
 			return null;

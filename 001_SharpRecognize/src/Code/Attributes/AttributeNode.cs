@@ -47,7 +47,7 @@ namespace Code.Attributes
 
         public override void Accept(ICodeModelVisitor visitor)
         {
-            ((ICodeModelVisitor)visitor).Visit((IAttribute)this);
+            visitor.Visit((IAttribute)this);
         }
 
         /// <summary>

@@ -96,7 +96,7 @@ namespace Code.Attributes
 
         public override void Accept(ICodeModelVisitor visitor)
         {
-            ((ICodeModelVisitor)visitor).Visit((IAttributeSection)this);
+            visitor.Visit((IAttributeSection)this);
         }
 
         /// <summary>

@@ -87,7 +87,7 @@ namespace Code.Attributes
 
         public override void Accept(ICodeModelVisitor visitor)
         {
-            ((ICodeModelVisitor)visitor).Visit((IAttributeTargetSpecifier)this);
+            visitor.Visit((IAttributeTargetSpecifier)this);
         }
 
         /// <summary>

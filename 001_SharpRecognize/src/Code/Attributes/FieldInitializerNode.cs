@@ -82,7 +82,7 @@ namespace Code.Attributes
 
         public override void Accept(ICodeModelVisitor visitor)
         {
-            ((ICodeModelVisitor)visitor).Visit((INamedArgument)this);
+            visitor.Visit((INamedArgument)this);
         }
 
         /// <summary>

@@ -54,9 +54,9 @@ namespace Code.Attributes
                 // return the same instance. VisitChildNodes never visits it because mCommaToken
                 // stays null.
                 if (mPositionalArguments != null && ((SharpRecognize.Implementation.SeparatedCodeModelNodes<SharpRecognize.IExpression>)mPositionalArguments).Items != null 
-                    && (((System.Collections.Generic.ICollection<SharpRecognize.IExpression>)((SharpRecognize.Implementation.SeparatedCodeModelNodes<SharpRecognize.IExpression>)mPositionalArguments).Items).Count > 0)
+                    && ((((SharpRecognize.Implementation.SeparatedCodeModelNodes<SharpRecognize.IExpression>)mPositionalArguments).Items).Count > 0)
                     && mNamedArguments != null && ((SharpRecognize.Implementation.SeparatedCodeModelNodes<SharpRecognize.INamedArgument>)mNamedArguments).Items != null
-                    && (((System.Collections.Generic.ICollection<SharpRecognize.INamedArgument>)((SharpRecognize.Implementation.SeparatedCodeModelNodes<SharpRecognize.INamedArgument>)mNamedArguments).Items).Count > 0))
+                    && ((((SharpRecognize.Implementation.SeparatedCodeModelNodes<SharpRecognize.INamedArgument>)mNamedArguments).Items).Count > 0))
                 {
                     return new App.Tokens.TypedToken(SharpRecognize.TokenType.Comma);
                 }
@@ -115,7 +115,7 @@ namespace Code.Attributes
         /// </summary>
         public override void Accept(SharpRecognize.ICodeModelVisitor visitor)
         {
-            ((SharpRecognize.ICodeModelVisitor)visitor).Visit((SharpRecognize.IAttributeArguments)this);
+            visitor.Visit((SharpRecognize.IAttributeArguments)this);
         }
 
         /// <summary>
@@ -127,27 +127,27 @@ namespace Code.Attributes
         {
             if (mLeftParenthesisToken != null)
             {
-                ((SharpRecognize.IToken)mLeftParenthesisToken).Accept((SharpRecognize.ICodeModelVisitor)visitor);
+                ((SharpRecognize.IToken)mLeftParenthesisToken).Accept(visitor);
             }
         
             if (mPositionalArguments != null)
             {
-                ((SharpRecognize.Implementation.SeparatedCodeModelNodes<SharpRecognize.IExpression>)mPositionalArguments).Accept((SharpRecognize.ICodeModelVisitor)visitor);
+                ((SharpRecognize.Implementation.SeparatedCodeModelNodes<SharpRecognize.IExpression>)mPositionalArguments).Accept(visitor);
             }
         
             if (mCommaToken != null)
             {
-                ((SharpRecognize.IToken)mCommaToken).Accept((SharpRecognize.ICodeModelVisitor)visitor);
+                ((SharpRecognize.IToken)mCommaToken).Accept(visitor);
             }
         
             if (mNamedArguments != null)
             {
-                ((SharpRecognize.Implementation.SeparatedCodeModelNodes<SharpRecognize.INamedArgument>)mNamedArguments).Accept((SharpRecognize.ICodeModelVisitor)visitor);
+                ((SharpRecognize.Implementation.SeparatedCodeModelNodes<SharpRecognize.INamedArgument>)mNamedArguments).Accept(visitor);
             }
         
             if (mRightParenthesisToken != null)
             {
-                ((SharpRecognize.IToken)mRightParenthesisToken).Accept((SharpRecognize.ICodeModelVisitor)visitor);
+                ((SharpRecognize.IToken)mRightParenthesisToken).Accept(visitor);
             }
         }
 
@@ -208,14 +208,14 @@ namespace Code.Literals
             // ArgumentOutOfRangeException.
             if (value.StartsWith(@"@"))
             {
-                value = ((string)((string)value).Substring(2, ((string)value).Length - 3)).Replace(@"""""", @"""");
+                value = ((value).Substring(2, value.Length - 3)).Replace(@"""""", @"""");
             }
             else
             {
                 // A regular literal loses only its enclosing quotes, so "ab" (4 characters)
                 // becomes Substring(1, 2) = ab. The text must hold both quotes, or Substring
                 // throws ArgumentOutOfRangeException.
-                value = ((string)((string)value).Substring(1, ((string)value).Length - 2));
+                value = ((value).Substring(1, value.Length - 2));
 
                 // This branch returns the result of Unescape as it is. The verbatim branch never passes
                 // through it.
@@ -441,7 +441,7 @@ namespace Code.Members
 
         public override void Accept(SharpRecognize.ICodeModelVisitor visitor)
         {
-            ((SharpRecognize.ICodeModelVisitor)visitor).Visit((SharpRecognize.IMethodHeader)this);
+            visitor.Visit((SharpRecognize.IMethodHeader)this);
         }
 
         /// <summary>
@@ -453,52 +453,52 @@ namespace Code.Members
         {
             if (mAttributes != null)
             {
-                ((SharpRecognize.Implementation.CodeModelNodes<SharpRecognize.IAttributeSection>)mAttributes).Accept((SharpRecognize.ICodeModelVisitor)visitor);
+                ((SharpRecognize.Implementation.CodeModelNodes<SharpRecognize.IAttributeSection>)mAttributes).Accept(visitor);
             }
         
             if (mModifiers != null)
             {
-                ((Tokens.Lists.CodeModelNodeList)mModifiers).Accept((SharpRecognize.ICodeModelVisitor)visitor);
+                ((Tokens.Lists.CodeModelNodeList)mModifiers).Accept(visitor);
             }
         
             if (mPartialToken != null)
             {
-                ((SharpRecognize.IToken)mPartialToken).Accept((SharpRecognize.ICodeModelVisitor)visitor);
+                ((SharpRecognize.IToken)mPartialToken).Accept(visitor);
             }
         
             if (mType != null)
             {
-                ((SharpRecognize.ICodeModelNode)mType).Accept((SharpRecognize.ICodeModelVisitor)visitor);
+                ((SharpRecognize.ICodeModelNode)mType).Accept(visitor);
             }
         
             if (mMemberName != null)
             {
-                ((SharpRecognize.ICodeModelNode)mMemberName).Accept((SharpRecognize.ICodeModelVisitor)visitor);
+                ((SharpRecognize.ICodeModelNode)mMemberName).Accept(visitor);
             }
         
             if (mTypeParameterList != null)
             {
-                ((SharpRecognize.ICodeModelNode)mTypeParameterList).Accept((SharpRecognize.ICodeModelVisitor)visitor);
+                ((SharpRecognize.ICodeModelNode)mTypeParameterList).Accept(visitor);
             }
         
             if (mLeftParenthesisToken != null)
             {
-                ((SharpRecognize.IToken)mLeftParenthesisToken).Accept((SharpRecognize.ICodeModelVisitor)visitor);
+                ((SharpRecognize.IToken)mLeftParenthesisToken).Accept(visitor);
             }
         
             if (mParameterList != null)
             {
-                ((SharpRecognize.ICodeModelNode)mParameterList).Accept((SharpRecognize.ICodeModelVisitor)visitor);
+                ((SharpRecognize.ICodeModelNode)mParameterList).Accept(visitor);
             }
         
             if (mRightParenthesisToken != null)
             {
-                ((SharpRecognize.IToken)mRightParenthesisToken).Accept((SharpRecognize.ICodeModelVisitor)visitor);
+                ((SharpRecognize.IToken)mRightParenthesisToken).Accept(visitor);
             }
         
             if (mConstraintsClauses != null)
             {
-                ((SharpRecognize.Implementation.CodeModelNodes<SharpRecognize.ITypeParameterConstraintsClause>)mConstraintsClauses).Accept((SharpRecognize.ICodeModelVisitor)visitor);
+                ((SharpRecognize.Implementation.CodeModelNodes<SharpRecognize.ITypeParameterConstraintsClause>)mConstraintsClauses).Accept(visitor);
             }
         }
 
@@ -603,7 +603,7 @@ namespace Code.Statements
 
         public override void Accept(ICodeModelVisitor visitor)
         {
-            ((ICodeModelVisitor)visitor).Visit((IUsingStatement)this);
+            visitor.Visit((IUsingStatement)this);
         }
 
         /// <summary>
@@ -614,27 +614,27 @@ namespace Code.Statements
         {
             if (mUsingToken != null)
             {
-                ((IToken)mUsingToken).Accept((ICodeModelVisitor)visitor);
+                ((IToken)mUsingToken).Accept(visitor);
             }
         
             if (mLeftParenthesisToken != null)
             {
-                ((IToken)mLeftParenthesisToken).Accept((ICodeModelVisitor)visitor);
+                ((IToken)mLeftParenthesisToken).Accept(visitor);
             }
         
             if (mAcquisition != null)
             {
-                ((ICodeModelNode)mAcquisition).Accept((ICodeModelVisitor)visitor);
+                ((ICodeModelNode)mAcquisition).Accept(visitor);
             }
         
             if (mRightParenthesisToken != null)
             {
-                ((IToken)mRightParenthesisToken).Accept((ICodeModelVisitor)visitor);
+                ((IToken)mRightParenthesisToken).Accept(visitor);
             }
         
             if (mStatement != null)
             {
-                ((ICodeModelNode)mStatement).Accept((ICodeModelVisitor)visitor);
+                ((ICodeModelNode)mStatement).Accept(visitor);
             }
         }
 
@@ -694,7 +694,7 @@ namespace Code.Unsafe
 
         public override void Accept(SharpRecognize.ICodeModelVisitor visitor)
         {
-            ((SharpRecognize.ICodeModelVisitor)visitor).Visit((SharpRecognize.IUnsafeStatement)this);
+            visitor.Visit((SharpRecognize.IUnsafeStatement)this);
         }
 
         /// <summary>
@@ -705,12 +705,12 @@ namespace Code.Unsafe
         {
             if (mUnsafeToken != null)
             {
-                ((SharpRecognize.IToken)mUnsafeToken).Accept((SharpRecognize.ICodeModelVisitor)visitor);
+                ((SharpRecognize.IToken)mUnsafeToken).Accept(visitor);
             }
         
             if (mBlock != null)
             {
-                ((SharpRecognize.ICodeModelNode)mBlock).Accept((SharpRecognize.ICodeModelVisitor)visitor);
+                ((SharpRecognize.ICodeModelNode)mBlock).Accept(visitor);
             }
         }
 

@@ -67,18 +67,18 @@ namespace CodeModel.AnonymousSignatures
 						ExplicitAnonymousFunctionParameter formalParameter = new ExplicitAnonymousFunctionParameter();
 						// Every item is cast to IFixedParameter; an item of another kind throws
 						// InvalidCastException.
-						formalParameter.ModifierToken = ((IFixedParameter)list.FixedParameters.Items[i]).ModifierToken;
-						formalParameter.Type = ((IFixedParameter)list.FixedParameters.Items[i]).Type;
-						formalParameter.IdentifierToken = ((IFixedParameter)list.FixedParameters.Items[i]).IdentifierToken;
+						formalParameter.ModifierToken = list.FixedParameters.Items[i].ModifierToken;
+						formalParameter.Type = list.FixedParameters.Items[i].Type;
+						formalParameter.IdentifierToken = list.FixedParameters.Items[i].IdentifierToken;
 
 						// The first item starts the list with Comma as separator type; item i is
 						// joined to the previous one by Separators[i - 1], so with three items
 						// separators 0 and 1 are used.
 						if (i == 0)
 						{
-							SeparatedCodeModelNodes<IExplicitAnonymousFunctionParameter>.Start(ref nodes, (IExplicitAnonymousFunctionParameter)formalParameter, TokenType.Comma);
+							SeparatedCodeModelNodes<IExplicitAnonymousFunctionParameter>.Start(ref nodes, formalParameter, TokenType.Comma);
 						} else {
-							SeparatedCodeModelNodes<IExplicitAnonymousFunctionParameter>.Append(ref nodes, list.FixedParameters.Separators[i - 1], (IExplicitAnonymousFunctionParameter)formalParameter);
+							SeparatedCodeModelNodes<IExplicitAnonymousFunctionParameter>.Append(ref nodes, list.FixedParameters.Separators[i - 1], formalParameter);
 						}
 					}
 				}
@@ -108,12 +108,12 @@ namespace CodeModel.AnonymousSignatures
 						if (i == 0)
 						{
 							ExplicitAnonymousFunctionParameter typedNode = (ExplicitAnonymousFunctionParameter)node;
-							SeparatedCodeModelNodes<IExplicitAnonymousFunctionParameter>.Start(ref nodes, (IExplicitAnonymousFunctionParameter)typedNode, list.SeparatorTokenType);
+							SeparatedCodeModelNodes<IExplicitAnonymousFunctionParameter>.Start(ref nodes, typedNode, list.SeparatorTokenType);
 						} else {
 							ExplicitAnonymousFunctionParameter typedNode = (ExplicitAnonymousFunctionParameter)node;
 							// Separator i - 1 is the one before item i in the source list, even if
 							// earlier items were skipped.
-							SeparatedCodeModelNodes<IExplicitAnonymousFunctionParameter>.Append(ref nodes, list.Separators[i - 1], (IExplicitAnonymousFunctionParameter)typedNode);
+							SeparatedCodeModelNodes<IExplicitAnonymousFunctionParameter>.Append(ref nodes, list.Separators[i - 1], typedNode);
 						}
 					} else {
 						errorReporter.Log(748, node, Resources.LocalizedString044(), new object[0]);

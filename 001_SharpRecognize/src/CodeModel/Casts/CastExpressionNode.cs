@@ -55,7 +55,7 @@ namespace CodeModel.Casts
 			{
 				if ( Type is object )
 				{
-					( ( SharpRecognize.ICodeModelNode )Type ).Accept( visitor );
+					Type.Accept( visitor );
 				}
 			}
 			{
@@ -67,7 +67,7 @@ namespace CodeModel.Casts
 			{
 				if ( Expression is object )
 				{
-					( ( SharpRecognize.ICodeModelNode )Expression ).Accept( visitor );
+					Expression.Accept( visitor );
 				}
 			}
 		}
@@ -87,7 +87,7 @@ namespace CodeModel.Casts
 				return;
 			}
 			leftParenthesisToken = argumentList.GetLeadingToken();
-			SharpRecognize.IExpression sourceExpression = ( SharpRecognize.IExpression )argumentList.GetLeadingExpression();
+			SharpRecognize.IExpression sourceExpression = argumentList.GetLeadingExpression();
 			// When the argument list has no leading expression, the type source comes from the
 			// rank holder first and only then from the right parenthesis node.
 			if ( sourceExpression is null )

@@ -211,7 +211,7 @@ namespace CodeModel.Declarations
 			{
 				if ( attributeSections is object )
 				{
-					( ( SharpRecognize.Implementation.CodeModelNodes<SharpRecognize.IAttributeSection> )attributeSections ).Accept( visitor );
+					attributeSections.Accept( visitor );
 				}
 			}
 			{
@@ -271,7 +271,7 @@ namespace CodeModel.Declarations
 			{
 				if ( semicolonToken is object )
 				{
-					( ( SharpRecognize.IToken )semicolonToken ).Accept( visitor );
+					semicolonToken.Accept( visitor );
 				}
 			}
 		}

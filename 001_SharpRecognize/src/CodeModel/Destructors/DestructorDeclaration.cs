@@ -140,7 +140,7 @@ namespace CodeModel.Destructors {
             if(( this.__rightParenthesisToken != null ))
                 this.__rightParenthesisToken.Accept( visitor );
             if(( this.__body != null )) {
-                ((ICodeModelNode)this.__body).Accept( visitor );
+                this.__body.Accept( visitor );
             }
         }
 

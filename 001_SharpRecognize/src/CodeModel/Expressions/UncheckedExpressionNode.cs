@@ -121,7 +121,7 @@ namespace CodeModel.Expressions
 			{
 				if ( Expression is object )
 				{
-					( ( SharpRecognize.ICodeModelNode )Expression ).Accept( visitor );
+					Expression.Accept( visitor );
 				}
 			}
 			{

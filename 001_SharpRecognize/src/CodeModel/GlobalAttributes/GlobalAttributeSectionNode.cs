@@ -96,7 +96,7 @@ namespace CodeModel.GlobalAttributes
 
         public override void Accept(ICodeModelVisitor visitor)
         {
-            ((ICodeModelVisitor)visitor).Visit((IGlobalAttributeSection)this);
+            visitor.Visit((IGlobalAttributeSection)this);
         }
 
         /// <summary>

@@ -69,10 +69,10 @@ namespace CodeModel.Indexers {
             // Each part may be null and is then skipped. Moving these blocks changes the order in
             // which a visitor sees the tokens.
             if( this.__type != null ) {
-                ((ICodeModelNode)this.__type).Accept( visitor );
+                this.__type.Accept( visitor );
             }
             if( this.__interfaceType != null ) {
-                ((ICodeModelNode)this.__interfaceType).Accept( visitor );
+                this.__interfaceType.Accept( visitor );
             }
             // The dot sits between the interface name and `this`, so it is visited after the
             // interface type.
@@ -83,7 +83,7 @@ namespace CodeModel.Indexers {
             if( this.__leftBracketToken != null )
                 this.__leftBracketToken.Accept( visitor );
             if( this.__parameterList != null ) {
-                ((ICodeModelNode)this.__parameterList).Accept( visitor );
+                this.__parameterList.Accept( visitor );
             }
             if( this.__rightBracketToken != null )
                 this.__rightBracketToken.Accept( visitor );

@@ -73,12 +73,12 @@ namespace CodeModel.Operators {
             if(( this.__operatorToken != null ))
                 this.__operatorToken.Accept( visitor );
             if(( this.__type != null ))
-                ((ICodeModelNode)this.__type).Accept( visitor );
+                this.__type.Accept( visitor );
             if(( this.__leftParenthesisToken != null ))
                 this.__leftParenthesisToken.Accept( visitor );
             // The operand's type is visited before its name, matching the order in the source.
             if( this.__operandType != null ) {
-                ((ICodeModelNode)this.__operandType).Accept( visitor );
+                this.__operandType.Accept( visitor );
             }
             if(( this.__operandToken != null ))
                 this.__operandToken.Accept( visitor );

@@ -87,12 +87,12 @@ namespace CodeModel.TypeofExpressions
 		{
 			if (typeofToken != null)
 			{
-				((IToken)typeofToken).Accept(visitor);
+				typeofToken.Accept(visitor);
 			}
 
 			if (leftParenthesisToken != null)
 			{
-				((IToken)leftParenthesisToken).Accept(visitor);
+				leftParenthesisToken.Accept(visitor);
 			}
 
 			if (voidToken != null)
@@ -102,7 +102,7 @@ namespace CodeModel.TypeofExpressions
 
 			if (rightParenthesisToken != null)
 			{
-				((IToken)rightParenthesisToken).Accept(visitor);
+				rightParenthesisToken.Accept(visitor);
 			}
 		}
 

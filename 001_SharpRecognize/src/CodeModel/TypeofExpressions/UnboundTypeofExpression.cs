@@ -83,12 +83,12 @@ namespace CodeModel.TypeofExpressions
 			// file; they come from the typeof base class CodeModel.TypeofExpressions.CodeModelNodeBase.
 			if (typeofToken != null)
 			{
-				((IToken)typeofToken).Accept(visitor);
+				typeofToken.Accept(visitor);
 			}
 
 			if (leftParenthesisToken != null)
 			{
-				((IToken)leftParenthesisToken).Accept(visitor);
+				leftParenthesisToken.Accept(visitor);
 			}
 
 			if (unboundTypeName != null)
@@ -98,7 +98,7 @@ namespace CodeModel.TypeofExpressions
 
 			if (rightParenthesisToken != null)
 			{
-				((IToken)rightParenthesisToken).Accept(visitor);
+				rightParenthesisToken.Accept(visitor);
 			}
 		}
 

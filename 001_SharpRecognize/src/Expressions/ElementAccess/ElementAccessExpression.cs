@@ -66,13 +66,13 @@ namespace Expressions.ElementAccess
 		/// </summary>
 		public override void VisitChildNodes (ICodeModelVisitor visitor) {
 			if (this.Expression != null)
-				( (ICodeModelNode) this.Expression).Accept (visitor);
+				this.Expression.Accept (visitor);
 			if (this.LeftBracketToken != null)
-				( (IToken) this.LeftBracketToken).Accept (visitor);
+				this.LeftBracketToken.Accept (visitor);
 			if (this.ExpressionList != null)
 				( (SeparatedCodeModelNodes<IExpression>) this.ExpressionList).Accept (visitor);
 			if (this.RightBracketToken != null)
-				( (IToken) this.RightBracketToken).Accept (visitor);
+				this.RightBracketToken.Accept (visitor);
 		}
 
 		internal override void ResetState () {

@@ -13,7 +13,7 @@ namespace Expressions.Unsafe {
         
         public SharpRecognize.IToken AddressofToken {
             get {
-                return ((SharpRecognize.IToken)(this.addressofToken));
+                return ((this.addressofToken));
             }
             internal set {
                 this.addressofToken = value;

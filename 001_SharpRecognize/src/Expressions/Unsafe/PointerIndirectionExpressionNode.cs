@@ -13,7 +13,7 @@ namespace Expressions.Unsafe {
         
         public SharpRecognize.IToken AsteriskToken {
             get {
-                return ((SharpRecognize.IToken)(this.asteriskToken));
+                return ((this.asteriskToken));
             }
             internal set {
                 this.asteriskToken = value;

@@ -231,7 +231,7 @@ namespace Parsing.Members
 
 		public override void Accept(ICodeModelVisitor visitor)
 		{
-			((ICodeModelVisitor)visitor).Visit((IInterfaceMethodDeclaration)this);
+			visitor.Visit((IInterfaceMethodDeclaration)this);
 		}
 
 		/// <summary>

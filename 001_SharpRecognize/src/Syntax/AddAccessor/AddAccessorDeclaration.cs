@@ -19,7 +19,7 @@ namespace Syntax.AddAccessor {
         
         public SharpRecognize.ICodeModelNodes<SharpRecognize.IAttributeSection> Attributes {
             get {
-                return ((SharpRecognize.ICodeModelNodes<SharpRecognize.IAttributeSection>)(this.attributes));
+                return ((this.attributes));
             }
             set {
                 this.attributes = this.SetNodes(this.attributes, value);
@@ -28,7 +28,7 @@ namespace Syntax.AddAccessor {
         
         public SharpRecognize.IToken AddToken {
             get {
-                return ((SharpRecognize.IToken)(this.addToken));
+                return ((this.addToken));
             }
             internal set {
                 this.addToken = value;

@@ -16,7 +16,7 @@ namespace Syntax.GotoLabel {
         
         public SharpRecognize.IToken GotoToken {
             get {
-                return ((SharpRecognize.IToken)(this.gotoToken));
+                return ((this.gotoToken));
             }
             internal set {
                 this.gotoToken = value;
@@ -25,7 +25,7 @@ namespace Syntax.GotoLabel {
         
         public SharpRecognize.IToken IdentifierToken {
             get {
-                return ((SharpRecognize.IToken)(this.identifierToken));
+                return ((this.identifierToken));
             }
             internal set {
                 this.identifierToken = value;
@@ -34,7 +34,7 @@ namespace Syntax.GotoLabel {
         
         public SharpRecognize.IToken SemicolonToken {
             get {
-                return ((SharpRecognize.IToken)(this.semicolonToken));
+                return ((this.semicolonToken));
             }
             internal set {
                 this.semicolonToken = value;

@@ -28,7 +28,7 @@ namespace Syntax.ModAssign {
         
         public SharpRecognize.IToken ModAssignToken {
             get {
-                return ((SharpRecognize.IToken)(this.modAssignToken));
+                return ((this.modAssignToken));
             }
             internal set {
                 this.modAssignToken = value;

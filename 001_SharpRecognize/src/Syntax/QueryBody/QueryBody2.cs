@@ -19,7 +19,7 @@ namespace Syntax.QueryBody {
         
         public SharpRecognize.ICodeModelNodes<SharpRecognize.IQueryBodyClause> QueryBodyClauses {
             get {
-                return ((SharpRecognize.ICodeModelNodes<SharpRecognize.IQueryBodyClause>)(this.queryBodyClauses));
+                return ((this.queryBodyClauses));
             }
             set {
                 this.queryBodyClauses = SetNodes(this.queryBodyClauses, value);

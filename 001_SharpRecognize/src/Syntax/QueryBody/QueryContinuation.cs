@@ -15,7 +15,7 @@ namespace Syntax.QueryBody {
         
         public SharpRecognize.IToken IntoToken {
             get {
-                return ((SharpRecognize.IToken)(this.intoToken));
+                return ((this.intoToken));
             }
             internal set {
                 this.intoToken = value;
@@ -24,7 +24,7 @@ namespace Syntax.QueryBody {
         
         public SharpRecognize.IToken IdentifierToken {
             get {
-                return ((SharpRecognize.IToken)(this.identifierToken));
+                return ((this.identifierToken));
             }
             internal set {
                 this.identifierToken = value;

@@ -36,7 +36,7 @@ namespace Syntax.TernaryConditional {
         
         public SharpRecognize.IToken ConditionToken {
             get {
-                return ((SharpRecognize.IToken)(this.conditionToken));
+                return ((this.conditionToken));
             }
             internal set {
                 this.conditionToken = value;
@@ -54,7 +54,7 @@ namespace Syntax.TernaryConditional {
         
         public SharpRecognize.IToken ColonToken {
             get {
-                return ((SharpRecognize.IToken)(this.colonToken));
+                return ((this.colonToken));
             }
             internal set {
                 this.colonToken = value;

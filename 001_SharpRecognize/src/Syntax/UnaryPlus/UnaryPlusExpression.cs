@@ -21,7 +21,7 @@ namespace Syntax.UnaryPlus {
         
         public SharpRecognize.IToken PlusToken {
             get {
-                return ((SharpRecognize.IToken)(this.plusToken));
+                return ((this.plusToken));
             }
             internal set {
                 this.plusToken = value;

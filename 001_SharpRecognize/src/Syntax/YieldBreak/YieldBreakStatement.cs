@@ -20,7 +20,7 @@ namespace Syntax.YieldBreak {
         /// </summary>
         public SharpRecognize.IToken YieldToken {
             get {
-                return ((SharpRecognize.IToken)(this.yieldToken));
+                return ((this.yieldToken));
             }
             internal set {
                 this.yieldToken = value;
@@ -29,7 +29,7 @@ namespace Syntax.YieldBreak {
         
         public SharpRecognize.IToken BreakToken {
             get {
-                return ((SharpRecognize.IToken)(this.breakToken));
+                return ((this.breakToken));
             }
             internal set {
                 this.breakToken = value;
@@ -38,7 +38,7 @@ namespace Syntax.YieldBreak {
         
         public SharpRecognize.IToken SemicolonToken {
             get {
-                return ((SharpRecognize.IToken)(this.semicolonToken));
+                return ((this.semicolonToken));
             }
             internal set {
                 this.semicolonToken = value;

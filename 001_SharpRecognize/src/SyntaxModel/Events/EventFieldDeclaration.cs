@@ -133,7 +133,7 @@ namespace SyntaxModel.Events
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void Accept(ICodeModelVisitor visitor)
 		{
-			((ICodeModelVisitor)visitor).Visit((IImplicitEventDeclaration)this);
+			visitor.Visit((IImplicitEventDeclaration)this);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

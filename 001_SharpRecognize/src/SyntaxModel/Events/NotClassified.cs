@@ -150,7 +150,7 @@ namespace SyntaxModel.Events
                 return;
             }
 
-            if ((object) typeName is IQualifiedAliasMember)
+            if (typeName is IQualifiedAliasMember)
             {
                 object[] arguments = new object[1];
                 arguments[0] = StringDecoder.DecodeBase64Text("");
@@ -158,7 +158,7 @@ namespace SyntaxModel.Events
                 return;
             }
 
-            if ((object) typeName is IQualifiedNamespaceOrTypeName)
+            if (typeName is IQualifiedNamespaceOrTypeName)
             {
                 ExplicitInterfaceSpecifier qualifiedSpecifier = new ExplicitInterfaceSpecifier();
                 SetInterfaceType(qualifiedSpecifier, GetQualifier((IQualifiedNamespaceOrTypeName) (object) typeName));
@@ -182,7 +182,7 @@ namespace SyntaxModel.Events
                 return;
             }
 
-            if (!((object) typeName is ISimpleNamespaceOrTypeName))
+            if (!(typeName is ISimpleNamespaceOrTypeName))
             {
                 return;
             }
@@ -253,7 +253,7 @@ namespace SyntaxModel.Events
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return ConvertModifiers((object) this.modifierTokens);
+                return ConvertModifiers(this.modifierTokens);
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -268,7 +268,7 @@ namespace SyntaxModel.Events
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void Accept(ICodeModelVisitor visitor)
         {
-            VisitEventDeclaration(visitor, (object) this);
+            VisitEventDeclaration(visitor, this);
         }
 
         //override
@@ -522,7 +522,7 @@ namespace SyntaxModel.Declarators
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void Accept(ICodeModelVisitor visitor)
         {
-            VisitFixedPointerDeclarator(visitor, (object) this);
+            VisitFixedPointerDeclarator(visitor, this);
         }
 
         //override
@@ -617,19 +617,19 @@ namespace Tokens
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override object GetValue()
         {
-            return (object) this.value;
+            return this.value;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object FormatCharacter(char character)
         {
-            return (object) IdentifierDecoder.EscapeCharacter(character);
+            return IdentifierDecoder.EscapeCharacter(character);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object FormatText(object format, object argument)
         {
-            return (object) string.Format((string) format, argument);
+            return string.Format((string) format, argument);
         }
     }
 }

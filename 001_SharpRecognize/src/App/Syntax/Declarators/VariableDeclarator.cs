@@ -65,11 +65,11 @@ namespace App.Syntax.Declarators
 
 		public override void VisitChildNodes (ICodeModelVisitor visitor) {
 			if (this.IdentifierToken != null)
-				( (IToken) this.IdentifierToken).Accept (visitor);
+				this.IdentifierToken.Accept (visitor);
 			if (this.AssignToken != null)
-				( (IToken) this.AssignToken).Accept (visitor);
+				this.AssignToken.Accept (visitor);
 			if (this.Initializer != null)
-				( (ICodeModelNode) this.Initializer).Accept (visitor);
+				this.Initializer.Accept (visitor);
 		}
 
 		internal override void ResetState () {

@@ -45,13 +45,13 @@ namespace App.Syntax.Invocations
 		/// </summary>
 		public override void VisitChildNodes (ICodeModelVisitor visitor) {
 			if (this.Expression != null)
-				( (ICodeModelNode) this.Expression).Accept (visitor);
+				this.Expression.Accept (visitor);
 			if (this.LeftParenthesisToken != null)
-				( (IToken) this.LeftParenthesisToken).Accept (visitor);
+				this.LeftParenthesisToken.Accept (visitor);
 			if (this.ArgumentList != null)
 				( (SeparatedCodeModelNodes<IArgument>) this.ArgumentList).Accept (visitor);
 			if (this.RightParenthesisToken != null)
-				( (IToken) this.RightParenthesisToken).Accept (visitor);
+				this.RightParenthesisToken.Accept (visitor);
 		}
 
 		internal override void ResetState () {

@@ -55,11 +55,11 @@ namespace App.Syntax.IsExpressions
 
 		public override void VisitChildNodes (ICodeModelVisitor visitor) {
 			if (this.Expression != null)
-				( (ICodeModelNode) this.Expression).Accept (visitor);
+				this.Expression.Accept (visitor);
 			if (this.IsToken != null)
-				( (IToken) this.IsToken).Accept (visitor);
+				this.IsToken.Accept (visitor);
 			if (this.Type != null)
-				( (ICodeModelNode) this.Type).Accept (visitor);
+				this.Type.Accept (visitor);
 		}
 	}
 }

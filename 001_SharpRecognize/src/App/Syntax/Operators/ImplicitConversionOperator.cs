@@ -113,19 +113,19 @@ namespace App.Syntax.Operators
 		/// </summary>
 		public override void VisitChildNodes (ICodeModelVisitor visitor) {
 			if (this.ImplicitToken != null)
-				( (IToken) this.ImplicitToken).Accept (visitor);
+				this.ImplicitToken.Accept (visitor);
 			if (this.OperatorToken != null)
-				( (IToken) this.OperatorToken).Accept (visitor);
+				this.OperatorToken.Accept (visitor);
 			if (this.Type != null)
-				( (ICodeModelNode) this.Type).Accept (visitor);
+				this.Type.Accept (visitor);
 			if (this.LeftParenthesisToken != null)
-				( (IToken) this.LeftParenthesisToken).Accept (visitor);
+				this.LeftParenthesisToken.Accept (visitor);
 			if (this.OperandType != null)
-				( (ICodeModelNode) this.OperandType).Accept (visitor);
+				this.OperandType.Accept (visitor);
 			if (this.OperandToken != null)
-				( (IToken) this.OperandToken).Accept (visitor);
+				this.OperandToken.Accept (visitor);
 			if (this.RightParenthesisToken != null)
-				( (IToken) this.RightParenthesisToken).Accept (visitor);
+				this.RightParenthesisToken.Accept (visitor);
 		}
 
 		internal override void ResetState () {

@@ -71,14 +71,14 @@ namespace App.Syntax.TypeNames
 		/// </summary>
 		public override void VisitChildNodes (ICodeModelVisitor visitor) {
 			if (this.Qualifier != null)
-				( (ICodeModelNode) this.Qualifier).Accept (visitor);
+				this.Qualifier.Accept (visitor);
 			if (this.DotToken != null)
-				( (IToken) this.DotToken).Accept (visitor);
+				this.DotToken.Accept (visitor);
 			if (this.IdentifierToken != null)
-				( (IToken) this.IdentifierToken).Accept (visitor);
+				this.IdentifierToken.Accept (visitor);
 			// The generic dimension specifier is null when the name has no type argument list.
 			if (this.GenericDimensionSpecifier != null)
-				( (ICodeModelNode) this.GenericDimensionSpecifier).Accept (visitor);
+				this.GenericDimensionSpecifier.Accept (visitor);
 		}
 
 		private IToken dotToken;

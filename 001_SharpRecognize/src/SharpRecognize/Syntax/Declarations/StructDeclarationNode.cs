@@ -61,7 +61,7 @@ namespace SharpRecognize.Syntax.Declarations {
 		public ITokens ModifierTokens {
 			// The list is cast to ITokens on every read. The cast throws InvalidCastException if
 			// the stored list does not implement ITokens.
-			get { return (ITokens)this.modifierTokens; }
+			get { return this.modifierTokens; }
 			internal set { this.modifierTokens = (global::Tokens.Lists.CodeModelNodeList)value; }
 		}
 
