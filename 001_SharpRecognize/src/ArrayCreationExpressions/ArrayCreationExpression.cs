@@ -131,8 +131,7 @@ namespace ArrayCreationExpressions
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void Accept(ICodeModelVisitor visitor)
 		{
-			ICodeModelVisitor obj = visitor;
-			VisitArrayCreation(obj, this);
+			VisitArrayCreation(visitor, this);
 		}
 
 		/// <summary>

@@ -65,8 +65,7 @@ namespace AsExpressions
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void Accept(ICodeModelVisitor visitor)
 		{
-			ICodeModelVisitor obj = visitor;
-			VisitAsExpression(obj, this);
+			VisitAsExpression(visitor, this);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

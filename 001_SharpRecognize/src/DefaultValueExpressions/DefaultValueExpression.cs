@@ -81,8 +81,7 @@ namespace DefaultValueExpressions
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void Accept(ICodeModelVisitor visitor)
 		{
-			ICodeModelVisitor obj = visitor;
-			VisitDefaultValue(obj, this);
+			VisitDefaultValue(visitor, this);
 		}
 
 		/// <summary>

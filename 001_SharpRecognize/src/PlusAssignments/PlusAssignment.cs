@@ -69,8 +69,7 @@ namespace PlusAssignments
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void Accept(ICodeModelVisitor visitor)
 		{
-			ICodeModelVisitor obj = visitor;
-			VisitPlusAssign(obj, this);
+			VisitPlusAssign(visitor, this);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -69,8 +69,7 @@ namespace RelationalExpressions
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void Accept(ICodeModelVisitor visitor)
 		{
-			ICodeModelVisitor obj = visitor;
-			VisitLessOrEqual(obj, this);
+			VisitLessOrEqual(visitor, this);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

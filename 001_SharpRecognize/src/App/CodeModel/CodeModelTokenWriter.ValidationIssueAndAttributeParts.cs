@@ -108,8 +108,7 @@ namespace App.CodeModel {
         /// </summary>
         static internal object GetEnumMemberExpression(object arg0)
         {
-            object obj = ((IEnumMemberDeclaration)arg0).Expression;
-            return obj;
+            return ((IEnumMemberDeclaration)arg0).Expression;
         }
 
         /// <summary>
@@ -118,26 +117,22 @@ namespace App.CodeModel {
         /// </summary>
         static internal object GetGlobalAttributeLeftBracket(object arg0)
         {
-            object obj = ((IGlobalAttributeSection)arg0).LeftBracketToken;
-            return obj;
+            return ((IGlobalAttributeSection)arg0).LeftBracketToken;
         }
 
         static internal object GetGlobalAttributeTarget(object arg0)
         {
-            object obj = ((IGlobalAttributeSection)arg0).Target;
-            return obj;
+            return ((IGlobalAttributeSection)arg0).Target;
         }
 
         static internal object GetGlobalAttributeComma(object arg0)
         {
-            object obj = ((IGlobalAttributeSection)arg0).CommaToken;
-            return obj;
+            return ((IGlobalAttributeSection)arg0).CommaToken;
         }
 
         static internal object GetGlobalAttributeRightBracket(object arg0)
         {
-            object obj = ((IGlobalAttributeSection)arg0).RightBracketToken;
-            return obj;
+            return ((IGlobalAttributeSection)arg0).RightBracketToken;
         }
 
         /// <summary>
@@ -145,32 +140,27 @@ namespace App.CodeModel {
         /// </summary>
         static internal object GetGlobalAttributeTargetToken(object arg0)
         {
-            object obj = ((IGlobalAttributeTargetSpecifier)arg0).TargetToken;
-            return obj;
+            return ((IGlobalAttributeTargetSpecifier)arg0).TargetToken;
         }
 
         static internal object GetGlobalAttributeColon(object arg0)
         {
-            object obj = ((IGlobalAttributeTargetSpecifier)arg0).ColonToken;
-            return obj;
+            return ((IGlobalAttributeTargetSpecifier)arg0).ColonToken;
         }
 
         static internal object GetAttributeLeftBracket(object arg0)
         {
-            object obj = ((IAttributeSection)arg0).LeftBracketToken;
-            return obj;
+            return ((IAttributeSection)arg0).LeftBracketToken;
         }
 
         static internal object GetAttributeComma(object arg0)
         {
-            object obj = ((IAttributeSection)arg0).CommaToken;
-            return obj;
+            return ((IAttributeSection)arg0).CommaToken;
         }
 
         static internal object GetAttributeRightBracket(object arg0)
         {
-            object obj = ((IAttributeSection)arg0).RightBracketToken;
-            return obj;
+            return ((IAttributeSection)arg0).RightBracketToken;
         }
 
         /// <summary>
@@ -179,164 +169,137 @@ namespace App.CodeModel {
         /// </summary>
         static internal object GetAttributeTargetToken(object arg0)
         {
-            object obj = ((IAttributeTargetSpecifier)arg0).TargetToken;
-            return obj;
+            return ((IAttributeTargetSpecifier)arg0).TargetToken;
         }
 
         static internal object GetAttributeColon(object arg0)
         {
-            object obj = ((IAttributeTargetSpecifier)arg0).ColonToken;
-            return obj;
+            return ((IAttributeTargetSpecifier)arg0).ColonToken;
         }
 
         static internal object GetAttributeName(object arg0)
         {
-            object obj = ((IAttribute)arg0).Name;
-            return obj;
+            return ((IAttribute)arg0).Name;
         }
 
         static internal object GetAttributeArgumentsLeftParenthesis(object arg0)
         {
-            object obj = ((IAttributeArguments)arg0).LeftParenthesisToken;
-            return obj;
+            return ((IAttributeArguments)arg0).LeftParenthesisToken;
         }
 
         static internal object GetAttributeArgumentsRightParenthesis(object arg0)
         {
-            object obj = ((IAttributeArguments)arg0).RightParenthesisToken;
-            return obj;
+            return ((IAttributeArguments)arg0).RightParenthesisToken;
         }
 
         static internal object GetNamedArgumentIdentifier(object arg0)
         {
-            object obj = ((INamedArgument)arg0).IdentifierToken;
-            return obj;
+            return ((INamedArgument)arg0).IdentifierToken;
         }
 
         static internal object GetNamedArgumentAssign(object arg0)
         {
-            object obj = ((INamedArgument)arg0).AssignToken;
-            return obj;
+            return ((INamedArgument)arg0).AssignToken;
         }
 
         static internal object GetNamedArgumentExpression(object arg0)
         {
-            object obj = ((INamedArgument)arg0).Expression;
-            return obj;
+            return ((INamedArgument)arg0).Expression;
         }
 
         static internal object GetUnsafeKeyword(object arg0)
         {
-            object obj = ((IUnsafeStatement)arg0).UnsafeToken;
-            return obj;
+            return ((IUnsafeStatement)arg0).UnsafeToken;
         }
 
         static internal object GetUnsafeBlock(object arg0)
         {
-            object obj = ((IUnsafeStatement)arg0).Block;
-            return obj;
+            return ((IUnsafeStatement)arg0).Block;
         }
 
         static internal object GetUnmanagedPointerElementType(object arg0)
         {
-            object obj = ((IUnmanagedPointerType)arg0).Type;
-            return obj;
+            return ((IUnmanagedPointerType)arg0).Type;
         }
 
         static internal object GetUnmanagedPointerAsterisk(object arg0)
         {
-            object obj = ((IUnmanagedPointerType)arg0).AsteriskToken;
-            return obj;
+            return ((IUnmanagedPointerType)arg0).AsteriskToken;
         }
 
         static internal object GetVoidPointerVoidToken(object arg0)
         {
-            object obj = ((IVoidPointerType)arg0).VoidToken;
-            return obj;
+            return ((IVoidPointerType)arg0).VoidToken;
         }
 
         static internal object GetVoidPointerAsterisk(object arg0)
         {
-            object obj = ((IVoidPointerType)arg0).AsteriskToken;
-            return obj;
+            return ((IVoidPointerType)arg0).AsteriskToken;
         }
 
         static internal object GetPointerMemberAccessExpression(object arg0)
         {
-            object obj = ((IPointerMemberAccess)arg0).Expression;
-            return obj;
+            return ((IPointerMemberAccess)arg0).Expression;
         }
 
         static internal object GetPointerMemberAccessPointer(object arg0)
         {
-            object obj = ((IPointerMemberAccess)arg0).PointerToken;
-            return obj;
+            return ((IPointerMemberAccess)arg0).PointerToken;
         }
 
         static internal object GetPointerMemberAccessIdentifier(object arg0)
         {
-            object obj = ((IPointerMemberAccess)arg0).IdentifierToken;
-            return obj;
+            return ((IPointerMemberAccess)arg0).IdentifierToken;
         }
 
         static internal object GetSizeofKeyword(object arg0)
         {
-            object obj = ((ISizeofExpression)arg0).SizeofToken;
-            return obj;
+            return ((ISizeofExpression)arg0).SizeofToken;
         }
 
         static internal object GetSizeofLeftParenthesis(object arg0)
         {
-            object obj = ((ISizeofExpression)arg0).LeftParenthesisToken;
-            return obj;
+            return ((ISizeofExpression)arg0).LeftParenthesisToken;
         }
 
         static internal object GetSizeofType(object arg0)
         {
-            object obj = ((ISizeofExpression)arg0).Type;
-            return obj;
+            return ((ISizeofExpression)arg0).Type;
         }
 
         static internal object GetSizeofRightParenthesis(object arg0)
         {
-            object obj = ((ISizeofExpression)arg0).RightParenthesisToken;
-            return obj;
+            return ((ISizeofExpression)arg0).RightParenthesisToken;
         }
 
         static internal object GetPointerIndirectionAsterisk(object arg0)
         {
-            object obj = ((IPointerIndirectionExpression)arg0).AsteriskToken;
-            return obj;
+            return ((IPointerIndirectionExpression)arg0).AsteriskToken;
         }
 
         static internal object GetPointerIndirectionExpression(object arg0)
         {
-            object obj = ((IPointerIndirectionExpression)arg0).Expression;
-            return obj;
+            return ((IPointerIndirectionExpression)arg0).Expression;
         }
 
         static internal object GetAddressofKeyword(object arg0)
         {
-            object obj = ((IAddressofExpression)arg0).AddressofToken;
-            return obj;
+            return ((IAddressofExpression)arg0).AddressofToken;
         }
 
         static internal object GetAddressofExpression(object arg0)
         {
-            object obj = ((IAddressofExpression)arg0).Expression;
-            return obj;
+            return ((IAddressofExpression)arg0).Expression;
         }
 
         static internal object GetFixedKeyword(object arg0)
         {
-            object obj = ((IFixedStatement)arg0).FixedToken;
-            return obj;
+            return ((IFixedStatement)arg0).FixedToken;
         }
 
         static internal object GetFixedLeftParenthesis(object arg0)
         {
-            object obj = ((IFixedStatement)arg0).LeftParenthesisToken;
-            return obj;
+            return ((IFixedStatement)arg0).LeftParenthesisToken;
         }
 
         /// <summary>
@@ -345,38 +308,32 @@ namespace App.CodeModel {
         /// </summary>
         static internal object GetFixedType(object arg0)
         {
-            object obj = ((IFixedStatement)arg0).Type;
-            return obj;
+            return ((IFixedStatement)arg0).Type;
         }
 
         static internal object GetFixedRightParenthesis(object arg0)
         {
-            object obj = ((IFixedStatement)arg0).RightParenthesisToken;
-            return obj;
+            return ((IFixedStatement)arg0).RightParenthesisToken;
         }
 
         static internal object GetFixedStatement(object arg0)
         {
-            object obj = ((IFixedStatement)arg0).Statement;
-            return obj;
+            return ((IFixedStatement)arg0).Statement;
         }
 
         static internal object GetFixedPointerIdentifier(object arg0)
         {
-            object obj = ((IFixedPointerDeclarator)arg0).IdentifierToken;
-            return obj;
+            return ((IFixedPointerDeclarator)arg0).IdentifierToken;
         }
 
         static internal object GetFixedPointerAssign(object arg0)
         {
-            object obj = ((IFixedPointerDeclarator)arg0).AssignToken;
-            return obj;
+            return ((IFixedPointerDeclarator)arg0).AssignToken;
         }
 
         static internal object GetFixedPointerInitializer(object arg0)
         {
-            object obj = ((IFixedPointerDeclarator)arg0).Initializer;
-            return obj;
+            return ((IFixedPointerDeclarator)arg0).Initializer;
         }
 
         /// <summary>
@@ -385,26 +342,22 @@ namespace App.CodeModel {
         /// </summary>
         static internal object GetFixedSizeBufferModifiers(object arg0)
         {
-            object obj = ((IFixedSizeBufferDeclaration)arg0).ModifierTokens;
-            return obj;
+            return ((IFixedSizeBufferDeclaration)arg0).ModifierTokens;
         }
 
         static internal object GetFixedSizeBufferFixedKeyword(object arg0)
         {
-            object obj = ((IFixedSizeBufferDeclaration)arg0).FixedToken;
-            return obj;
+            return ((IFixedSizeBufferDeclaration)arg0).FixedToken;
         }
 
         static internal object GetFixedSizeBufferType(object arg0)
         {
-            object obj = ((IFixedSizeBufferDeclaration)arg0).Type;
-            return obj;
+            return ((IFixedSizeBufferDeclaration)arg0).Type;
         }
 
         static internal object GetFixedSizeBufferSemicolon(object arg0)
         {
-            object obj = ((IFixedSizeBufferDeclaration)arg0).SemicolonToken;
-            return obj;
+            return ((IFixedSizeBufferDeclaration)arg0).SemicolonToken;
         }
 
         /// <summary>
@@ -413,56 +366,47 @@ namespace App.CodeModel {
         /// </summary>
         static internal object GetFixedSizeBufferIdentifier(object arg0)
         {
-            object obj = ((IFixedSizeBufferDeclarator)arg0).IdentifierToken;
-            return obj;
+            return ((IFixedSizeBufferDeclarator)arg0).IdentifierToken;
         }
 
         static internal object GetFixedSizeBufferLeftBracket(object arg0)
         {
-            object obj = ((IFixedSizeBufferDeclarator)arg0).LeftBracketToken;
-            return obj;
+            return ((IFixedSizeBufferDeclarator)arg0).LeftBracketToken;
         }
 
         static internal object GetFixedSizeBufferExpression(object arg0)
         {
-            object obj = ((IFixedSizeBufferDeclarator)arg0).Expression;
-            return obj;
+            return ((IFixedSizeBufferDeclarator)arg0).Expression;
         }
 
         static internal object GetFixedSizeBufferRightBracket(object arg0)
         {
-            object obj = ((IFixedSizeBufferDeclarator)arg0).RightBracketToken;
-            return obj;
+            return ((IFixedSizeBufferDeclarator)arg0).RightBracketToken;
         }
 
         static internal object GetStackallocKeyword(object arg0)
         {
-            object obj = ((IStackallocInitializer)arg0).StackallocToken;
-            return obj;
+            return ((IStackallocInitializer)arg0).StackallocToken;
         }
 
         static internal object GetStackallocType(object arg0)
         {
-            object obj = ((IStackallocInitializer)arg0).Type;
-            return obj;
+            return ((IStackallocInitializer)arg0).Type;
         }
 
         static internal object GetStackallocLeftBracket(object arg0)
         {
-            object obj = ((IStackallocInitializer)arg0).LeftBracketToken;
-            return obj;
+            return ((IStackallocInitializer)arg0).LeftBracketToken;
         }
 
         static internal object GetStackallocExpression(object arg0)
         {
-            object obj = ((IStackallocInitializer)arg0).Expression;
-            return obj;
+            return ((IStackallocInitializer)arg0).Expression;
         }
 
         static internal object GetStackallocRightBracket(object arg0)
         {
-            object obj = ((IStackallocInitializer)arg0).RightBracketToken;
-            return obj;
+            return ((IStackallocInitializer)arg0).RightBracketToken;
         }
     
     }

@@ -19,13 +19,11 @@ namespace CodeModel.AnonymousParameters
         {
             get
             {
-                SharpRecognize.IToken result = (SharpRecognize.IToken)modifierToken;
-                return result;
+                return (SharpRecognize.IToken)modifierToken;
             }
             internal set
             {
-                object obj = value;
-                modifierToken = obj;
+                modifierToken = value;
             }
         }
 
@@ -36,8 +34,7 @@ namespace CodeModel.AnonymousParameters
         {
             get
             {
-                SharpRecognize.IType result = (SharpRecognize.IType)type;
-                return result;
+                return (SharpRecognize.IType)type;
             }
             set
             {
@@ -49,13 +46,11 @@ namespace CodeModel.AnonymousParameters
         {
             get
             {
-                SharpRecognize.IToken result = (SharpRecognize.IToken)identifierToken;
-                return result;
+                return (SharpRecognize.IToken)identifierToken;
             }
             internal set
             {
-                object obj = value;
-                identifierToken = obj;
+                identifierToken = value;
             }
         }
 

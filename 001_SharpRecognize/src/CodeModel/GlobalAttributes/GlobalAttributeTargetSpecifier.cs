@@ -20,13 +20,11 @@ namespace CodeModel.GlobalAttributes
         {
             get
             {
-                SharpRecognize.IToken result = (SharpRecognize.IToken)targetToken;
-                return result;
+                return (SharpRecognize.IToken)targetToken;
             }
             internal set
             {
-                object obj = value;
-                targetToken = obj;
+                targetToken = value;
             }
         }
 
@@ -37,13 +35,11 @@ namespace CodeModel.GlobalAttributes
         {
             get
             {
-                SharpRecognize.IToken result = (SharpRecognize.IToken)colonToken;
-                return result;
+                return (SharpRecognize.IToken)colonToken;
             }
             internal set
             {
-                object obj = value;
-                colonToken = obj;
+                colonToken = value;
             }
         }
 

@@ -13,13 +13,11 @@ namespace CodeModel.MemberInitializers
         {
             get
             {
-                SharpRecognize.IToken result = (SharpRecognize.IToken)identifierToken;
-                return result;
+                return (SharpRecognize.IToken)identifierToken;
             }
             internal set
             {
-                object obj = value;
-                identifierToken = obj;
+                identifierToken = value;
             }
         }
 
@@ -27,13 +25,11 @@ namespace CodeModel.MemberInitializers
         {
             get
             {
-                SharpRecognize.IToken result = (SharpRecognize.IToken)assignToken;
-                return result;
+                return (SharpRecognize.IToken)assignToken;
             }
             internal set
             {
-                object obj = value;
-                assignToken = obj;
+                assignToken = value;
             }
         }
 
@@ -45,8 +41,7 @@ namespace CodeModel.MemberInitializers
         {
             get
             {
-                SharpRecognize.IInitializerValue result = (SharpRecognize.IInitializerValue)initializerValue;
-                return result;
+                return (SharpRecognize.IInitializerValue)initializerValue;
             }
             set
             {

@@ -18,8 +18,7 @@ namespace CodeModel.PostIncrements
         {
             get
             {
-                SharpRecognize.IPrimaryExpression result = (SharpRecognize.IPrimaryExpression)expression;
-                return result;
+                return (SharpRecognize.IPrimaryExpression)expression;
             }
             set
             {
@@ -31,13 +30,11 @@ namespace CodeModel.PostIncrements
         {
             get
             {
-                SharpRecognize.IToken result = (SharpRecognize.IToken)incToken;
-                return result;
+                return (SharpRecognize.IToken)incToken;
             }
             internal set
             {
-                object obj = value;
-                incToken = obj;
+                incToken = value;
             }
         }
 

@@ -16,13 +16,11 @@ namespace CodeModel.SwitchBlocks
         {
             get
             {
-                SharpRecognize.IToken result = (SharpRecognize.IToken)leftBraceToken;
-                return result;
+                return (SharpRecognize.IToken)leftBraceToken;
             }
             internal set
             {
-                object obj = value;
-                leftBraceToken = obj;
+                leftBraceToken = value;
             }
         }
 
@@ -33,8 +31,7 @@ namespace CodeModel.SwitchBlocks
         {
             get
             {
-                SharpRecognize.ICodeModelNodes<SharpRecognize.ISwitchSection> result = (SharpRecognize.ICodeModelNodes<SharpRecognize.ISwitchSection>)sections;
-                return result;
+                return (SharpRecognize.ICodeModelNodes<SharpRecognize.ISwitchSection>)sections;
             }
             set
             {
@@ -46,13 +43,11 @@ namespace CodeModel.SwitchBlocks
         {
             get
             {
-                SharpRecognize.IToken result = (SharpRecognize.IToken)rightBraceToken;
-                return result;
+                return (SharpRecognize.IToken)rightBraceToken;
             }
             internal set
             {
-                object obj = value;
-                rightBraceToken = obj;
+                rightBraceToken = value;
             }
         }
 
