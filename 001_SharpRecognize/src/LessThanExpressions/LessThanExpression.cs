@@ -74,19 +74,19 @@ namespace LessThanExpressions
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void VisitLessThan(object arg0, object arg1)
+        internal static void VisitLessThan(object visitor, object node)
         {
-            ((ICodeModelVisitor)arg0).Visit((ILessThanExpression)arg1);
+            ((ICodeModelVisitor)visitor).Visit((ILessThanExpression)node);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void AcceptChildNode(object arg0, object arg1)
+        internal static void AcceptChildNode(object node, object visitor)
         {
-            ((ICodeModelNode)arg0).Accept((ICodeModelVisitor)arg1);
+            ((ICodeModelNode)node).Accept((ICodeModelVisitor)visitor);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void AcceptToken(object arg0, object arg1)
+        internal static void AcceptToken(object token, object visitor)
         {
-            ((IToken)arg0).Accept((ICodeModelVisitor)arg1);
+            ((IToken)token).Accept((ICodeModelVisitor)visitor);
         }
         # endregion
     }

@@ -38,9 +38,9 @@ namespace PostDecrementExpressions
             VisitPostDecrement(visitor, this);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void VisitPostDecrement(object arg0, object arg1)
+        internal static void VisitPostDecrement(object visitor, object node)
         {
-            ((ICodeModelVisitor)arg0).Visit((IPostDecrementExpression)arg1);
+            ((ICodeModelVisitor)visitor).Visit((IPostDecrementExpression)node);
         }
         # endregion
         /// <summary>
@@ -69,14 +69,14 @@ namespace PostDecrementExpressions
         /// node type.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void AcceptChildNode(object arg0, object arg1)
+        internal static void AcceptChildNode(object node, object visitor)
         {
-            ((ICodeModelNode)arg0).Accept((ICodeModelVisitor)arg1);
+            ((ICodeModelNode)node).Accept((ICodeModelVisitor)visitor);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void AcceptToken(object arg0, object arg1)
+        internal static void AcceptToken(object token, object visitor)
         {
-            ((IToken)arg0).Accept((ICodeModelVisitor)arg1);
+            ((IToken)token).Accept((ICodeModelVisitor)visitor);
         }
         # endregion
     }

@@ -57,9 +57,9 @@ namespace App.CodeModel {
             /// A thin wrapper over string.Format. A null format throws ArgumentNullException, and a
             /// placeholder index above {2} throws FormatException.
             /// </summary>
-            static internal string FormatMessage(string arg0, object arg1, object arg2)
+            static internal string FormatMessage(string format, object first, object second)
             {
-                return string.Format(arg0, arg1, arg2);
+                return string.Format(format, first, second);
             }
 
             /// <summary>
@@ -102,311 +102,311 @@ namespace App.CodeModel {
         }
 
         /// <summary>
-        /// Each Get* helper below casts arg0 to one interface and returns one member as object. A
-        /// node of another type throws InvalidCastException, a null arg0 throws
+        /// Each Get* helper below casts the node to one interface and returns one member as object. A
+        /// node of another type throws InvalidCastException, a null node throws
         /// NullReferenceException, and a member that is null comes back as null.
         /// </summary>
-        static internal object GetEnumMemberExpression(object arg0)
+        static internal object GetEnumMemberExpression(object node)
         {
-            return ((IEnumMemberDeclaration)arg0).Expression;
+            return ((IEnumMemberDeclaration)node).Expression;
         }
 
         /// <summary>
         /// Global attribute sections use IGlobalAttributeSection. Ordinary sections further down
         /// use IAttributeSection, so the two helper sets cannot be swapped.
         /// </summary>
-        static internal object GetGlobalAttributeLeftBracket(object arg0)
+        static internal object GetGlobalAttributeLeftBracket(object node)
         {
-            return ((IGlobalAttributeSection)arg0).LeftBracketToken;
+            return ((IGlobalAttributeSection)node).LeftBracketToken;
         }
 
-        static internal object GetGlobalAttributeTarget(object arg0)
+        static internal object GetGlobalAttributeTarget(object node)
         {
-            return ((IGlobalAttributeSection)arg0).Target;
+            return ((IGlobalAttributeSection)node).Target;
         }
 
-        static internal object GetGlobalAttributeComma(object arg0)
+        static internal object GetGlobalAttributeComma(object node)
         {
-            return ((IGlobalAttributeSection)arg0).CommaToken;
+            return ((IGlobalAttributeSection)node).CommaToken;
         }
 
-        static internal object GetGlobalAttributeRightBracket(object arg0)
+        static internal object GetGlobalAttributeRightBracket(object node)
         {
-            return ((IGlobalAttributeSection)arg0).RightBracketToken;
+            return ((IGlobalAttributeSection)node).RightBracketToken;
         }
 
         /// <summary>
         /// This targets IGlobalAttributeTargetSpecifier, not the global section itself.
         /// </summary>
-        static internal object GetGlobalAttributeTargetToken(object arg0)
+        static internal object GetGlobalAttributeTargetToken(object node)
         {
-            return ((IGlobalAttributeTargetSpecifier)arg0).TargetToken;
+            return ((IGlobalAttributeTargetSpecifier)node).TargetToken;
         }
 
-        static internal object GetGlobalAttributeColon(object arg0)
+        static internal object GetGlobalAttributeColon(object node)
         {
-            return ((IGlobalAttributeTargetSpecifier)arg0).ColonToken;
+            return ((IGlobalAttributeTargetSpecifier)node).ColonToken;
         }
 
-        static internal object GetAttributeLeftBracket(object arg0)
+        static internal object GetAttributeLeftBracket(object node)
         {
-            return ((IAttributeSection)arg0).LeftBracketToken;
+            return ((IAttributeSection)node).LeftBracketToken;
         }
 
-        static internal object GetAttributeComma(object arg0)
+        static internal object GetAttributeComma(object node)
         {
-            return ((IAttributeSection)arg0).CommaToken;
+            return ((IAttributeSection)node).CommaToken;
         }
 
-        static internal object GetAttributeRightBracket(object arg0)
+        static internal object GetAttributeRightBracket(object node)
         {
-            return ((IAttributeSection)arg0).RightBracketToken;
+            return ((IAttributeSection)node).RightBracketToken;
         }
 
         /// <summary>
         /// This targets IAttributeTargetSpecifier, the specifier part of an ordinary attribute
         /// section.
         /// </summary>
-        static internal object GetAttributeTargetToken(object arg0)
+        static internal object GetAttributeTargetToken(object node)
         {
-            return ((IAttributeTargetSpecifier)arg0).TargetToken;
+            return ((IAttributeTargetSpecifier)node).TargetToken;
         }
 
-        static internal object GetAttributeColon(object arg0)
+        static internal object GetAttributeColon(object node)
         {
-            return ((IAttributeTargetSpecifier)arg0).ColonToken;
+            return ((IAttributeTargetSpecifier)node).ColonToken;
         }
 
-        static internal object GetAttributeName(object arg0)
+        static internal object GetAttributeName(object node)
         {
-            return ((IAttribute)arg0).Name;
+            return ((IAttribute)node).Name;
         }
 
-        static internal object GetAttributeArgumentsLeftParenthesis(object arg0)
+        static internal object GetAttributeArgumentsLeftParenthesis(object node)
         {
-            return ((IAttributeArguments)arg0).LeftParenthesisToken;
+            return ((IAttributeArguments)node).LeftParenthesisToken;
         }
 
-        static internal object GetAttributeArgumentsRightParenthesis(object arg0)
+        static internal object GetAttributeArgumentsRightParenthesis(object node)
         {
-            return ((IAttributeArguments)arg0).RightParenthesisToken;
+            return ((IAttributeArguments)node).RightParenthesisToken;
         }
 
-        static internal object GetNamedArgumentIdentifier(object arg0)
+        static internal object GetNamedArgumentIdentifier(object node)
         {
-            return ((INamedArgument)arg0).IdentifierToken;
+            return ((INamedArgument)node).IdentifierToken;
         }
 
-        static internal object GetNamedArgumentAssign(object arg0)
+        static internal object GetNamedArgumentAssign(object node)
         {
-            return ((INamedArgument)arg0).AssignToken;
+            return ((INamedArgument)node).AssignToken;
         }
 
-        static internal object GetNamedArgumentExpression(object arg0)
+        static internal object GetNamedArgumentExpression(object node)
         {
-            return ((INamedArgument)arg0).Expression;
+            return ((INamedArgument)node).Expression;
         }
 
-        static internal object GetUnsafeKeyword(object arg0)
+        static internal object GetUnsafeKeyword(object node)
         {
-            return ((IUnsafeStatement)arg0).UnsafeToken;
+            return ((IUnsafeStatement)node).UnsafeToken;
         }
 
-        static internal object GetUnsafeBlock(object arg0)
+        static internal object GetUnsafeBlock(object node)
         {
-            return ((IUnsafeStatement)arg0).Block;
+            return ((IUnsafeStatement)node).Block;
         }
 
-        static internal object GetUnmanagedPointerElementType(object arg0)
+        static internal object GetUnmanagedPointerElementType(object node)
         {
-            return ((IUnmanagedPointerType)arg0).Type;
+            return ((IUnmanagedPointerType)node).Type;
         }
 
-        static internal object GetUnmanagedPointerAsterisk(object arg0)
+        static internal object GetUnmanagedPointerAsterisk(object node)
         {
-            return ((IUnmanagedPointerType)arg0).AsteriskToken;
+            return ((IUnmanagedPointerType)node).AsteriskToken;
         }
 
-        static internal object GetVoidPointerVoidToken(object arg0)
+        static internal object GetVoidPointerVoidToken(object node)
         {
-            return ((IVoidPointerType)arg0).VoidToken;
+            return ((IVoidPointerType)node).VoidToken;
         }
 
-        static internal object GetVoidPointerAsterisk(object arg0)
+        static internal object GetVoidPointerAsterisk(object node)
         {
-            return ((IVoidPointerType)arg0).AsteriskToken;
+            return ((IVoidPointerType)node).AsteriskToken;
         }
 
-        static internal object GetPointerMemberAccessExpression(object arg0)
+        static internal object GetPointerMemberAccessExpression(object node)
         {
-            return ((IPointerMemberAccess)arg0).Expression;
+            return ((IPointerMemberAccess)node).Expression;
         }
 
-        static internal object GetPointerMemberAccessPointer(object arg0)
+        static internal object GetPointerMemberAccessPointer(object node)
         {
-            return ((IPointerMemberAccess)arg0).PointerToken;
+            return ((IPointerMemberAccess)node).PointerToken;
         }
 
-        static internal object GetPointerMemberAccessIdentifier(object arg0)
+        static internal object GetPointerMemberAccessIdentifier(object node)
         {
-            return ((IPointerMemberAccess)arg0).IdentifierToken;
+            return ((IPointerMemberAccess)node).IdentifierToken;
         }
 
-        static internal object GetSizeofKeyword(object arg0)
+        static internal object GetSizeofKeyword(object node)
         {
-            return ((ISizeofExpression)arg0).SizeofToken;
+            return ((ISizeofExpression)node).SizeofToken;
         }
 
-        static internal object GetSizeofLeftParenthesis(object arg0)
+        static internal object GetSizeofLeftParenthesis(object node)
         {
-            return ((ISizeofExpression)arg0).LeftParenthesisToken;
+            return ((ISizeofExpression)node).LeftParenthesisToken;
         }
 
-        static internal object GetSizeofType(object arg0)
+        static internal object GetSizeofType(object node)
         {
-            return ((ISizeofExpression)arg0).Type;
+            return ((ISizeofExpression)node).Type;
         }
 
-        static internal object GetSizeofRightParenthesis(object arg0)
+        static internal object GetSizeofRightParenthesis(object node)
         {
-            return ((ISizeofExpression)arg0).RightParenthesisToken;
+            return ((ISizeofExpression)node).RightParenthesisToken;
         }
 
-        static internal object GetPointerIndirectionAsterisk(object arg0)
+        static internal object GetPointerIndirectionAsterisk(object node)
         {
-            return ((IPointerIndirectionExpression)arg0).AsteriskToken;
+            return ((IPointerIndirectionExpression)node).AsteriskToken;
         }
 
-        static internal object GetPointerIndirectionExpression(object arg0)
+        static internal object GetPointerIndirectionExpression(object node)
         {
-            return ((IPointerIndirectionExpression)arg0).Expression;
+            return ((IPointerIndirectionExpression)node).Expression;
         }
 
-        static internal object GetAddressofKeyword(object arg0)
+        static internal object GetAddressofKeyword(object node)
         {
-            return ((IAddressofExpression)arg0).AddressofToken;
+            return ((IAddressofExpression)node).AddressofToken;
         }
 
-        static internal object GetAddressofExpression(object arg0)
+        static internal object GetAddressofExpression(object node)
         {
-            return ((IAddressofExpression)arg0).Expression;
+            return ((IAddressofExpression)node).Expression;
         }
 
-        static internal object GetFixedKeyword(object arg0)
+        static internal object GetFixedKeyword(object node)
         {
-            return ((IFixedStatement)arg0).FixedToken;
+            return ((IFixedStatement)node).FixedToken;
         }
 
-        static internal object GetFixedLeftParenthesis(object arg0)
+        static internal object GetFixedLeftParenthesis(object node)
         {
-            return ((IFixedStatement)arg0).LeftParenthesisToken;
+            return ((IFixedStatement)node).LeftParenthesisToken;
         }
 
         /// <summary>
         /// The fixed statement has both a Type and a Statement. The pointer declarators are reached
         /// through GetFixedPointer* on IFixedPointerDeclarator.
         /// </summary>
-        static internal object GetFixedType(object arg0)
+        static internal object GetFixedType(object node)
         {
-            return ((IFixedStatement)arg0).Type;
+            return ((IFixedStatement)node).Type;
         }
 
-        static internal object GetFixedRightParenthesis(object arg0)
+        static internal object GetFixedRightParenthesis(object node)
         {
-            return ((IFixedStatement)arg0).RightParenthesisToken;
+            return ((IFixedStatement)node).RightParenthesisToken;
         }
 
-        static internal object GetFixedStatement(object arg0)
+        static internal object GetFixedStatement(object node)
         {
-            return ((IFixedStatement)arg0).Statement;
+            return ((IFixedStatement)node).Statement;
         }
 
-        static internal object GetFixedPointerIdentifier(object arg0)
+        static internal object GetFixedPointerIdentifier(object node)
         {
-            return ((IFixedPointerDeclarator)arg0).IdentifierToken;
+            return ((IFixedPointerDeclarator)node).IdentifierToken;
         }
 
-        static internal object GetFixedPointerAssign(object arg0)
+        static internal object GetFixedPointerAssign(object node)
         {
-            return ((IFixedPointerDeclarator)arg0).AssignToken;
+            return ((IFixedPointerDeclarator)node).AssignToken;
         }
 
-        static internal object GetFixedPointerInitializer(object arg0)
+        static internal object GetFixedPointerInitializer(object node)
         {
-            return ((IFixedPointerDeclarator)arg0).Initializer;
+            return ((IFixedPointerDeclarator)node).Initializer;
         }
 
         /// <summary>
         /// This returns the modifier token collection itself, typed as object, not a copy built
         /// here.
         /// </summary>
-        static internal object GetFixedSizeBufferModifiers(object arg0)
+        static internal object GetFixedSizeBufferModifiers(object node)
         {
-            return ((IFixedSizeBufferDeclaration)arg0).ModifierTokens;
+            return ((IFixedSizeBufferDeclaration)node).ModifierTokens;
         }
 
-        static internal object GetFixedSizeBufferFixedKeyword(object arg0)
+        static internal object GetFixedSizeBufferFixedKeyword(object node)
         {
-            return ((IFixedSizeBufferDeclaration)arg0).FixedToken;
+            return ((IFixedSizeBufferDeclaration)node).FixedToken;
         }
 
-        static internal object GetFixedSizeBufferType(object arg0)
+        static internal object GetFixedSizeBufferType(object node)
         {
-            return ((IFixedSizeBufferDeclaration)arg0).Type;
+            return ((IFixedSizeBufferDeclaration)node).Type;
         }
 
-        static internal object GetFixedSizeBufferSemicolon(object arg0)
+        static internal object GetFixedSizeBufferSemicolon(object node)
         {
-            return ((IFixedSizeBufferDeclaration)arg0).SemicolonToken;
+            return ((IFixedSizeBufferDeclaration)node).SemicolonToken;
         }
 
         /// <summary>
         /// Declarator members come from IFixedSizeBufferDeclarator, while the helpers above read
         /// the enclosing IFixedSizeBufferDeclaration.
         /// </summary>
-        static internal object GetFixedSizeBufferIdentifier(object arg0)
+        static internal object GetFixedSizeBufferIdentifier(object node)
         {
-            return ((IFixedSizeBufferDeclarator)arg0).IdentifierToken;
+            return ((IFixedSizeBufferDeclarator)node).IdentifierToken;
         }
 
-        static internal object GetFixedSizeBufferLeftBracket(object arg0)
+        static internal object GetFixedSizeBufferLeftBracket(object node)
         {
-            return ((IFixedSizeBufferDeclarator)arg0).LeftBracketToken;
+            return ((IFixedSizeBufferDeclarator)node).LeftBracketToken;
         }
 
-        static internal object GetFixedSizeBufferExpression(object arg0)
+        static internal object GetFixedSizeBufferExpression(object node)
         {
-            return ((IFixedSizeBufferDeclarator)arg0).Expression;
+            return ((IFixedSizeBufferDeclarator)node).Expression;
         }
 
-        static internal object GetFixedSizeBufferRightBracket(object arg0)
+        static internal object GetFixedSizeBufferRightBracket(object node)
         {
-            return ((IFixedSizeBufferDeclarator)arg0).RightBracketToken;
+            return ((IFixedSizeBufferDeclarator)node).RightBracketToken;
         }
 
-        static internal object GetStackallocKeyword(object arg0)
+        static internal object GetStackallocKeyword(object node)
         {
-            return ((IStackallocInitializer)arg0).StackallocToken;
+            return ((IStackallocInitializer)node).StackallocToken;
         }
 
-        static internal object GetStackallocType(object arg0)
+        static internal object GetStackallocType(object node)
         {
-            return ((IStackallocInitializer)arg0).Type;
+            return ((IStackallocInitializer)node).Type;
         }
 
-        static internal object GetStackallocLeftBracket(object arg0)
+        static internal object GetStackallocLeftBracket(object node)
         {
-            return ((IStackallocInitializer)arg0).LeftBracketToken;
+            return ((IStackallocInitializer)node).LeftBracketToken;
         }
 
-        static internal object GetStackallocExpression(object arg0)
+        static internal object GetStackallocExpression(object node)
         {
-            return ((IStackallocInitializer)arg0).Expression;
+            return ((IStackallocInitializer)node).Expression;
         }
 
-        static internal object GetStackallocRightBracket(object arg0)
+        static internal object GetStackallocRightBracket(object node)
         {
-            return ((IStackallocInitializer)arg0).RightBracketToken;
+            return ((IStackallocInitializer)node).RightBracketToken;
         }
     
     }

@@ -137,24 +137,24 @@ namespace CodeModel.AnonymousParameters
         {
         }
 
-        internal static SharpRecognize.TokenType GetTokenType(object arg0)
+        internal static SharpRecognize.TokenType GetTokenType(object token)
         {
-            return ((SharpRecognize.IToken)arg0).Type;
+            return ((SharpRecognize.IToken)token).Type;
         }
 
-        internal static object GetTokenValue(object arg0)
+        internal static object GetTokenValue(object token)
         {
-            return ((SharpRecognize.IToken)arg0).GetValue();
+            return ((SharpRecognize.IToken)token).GetValue();
         }
 
-        internal static void AcceptToken(object arg0, object arg1)
+        internal static void AcceptToken(object token, object visitor)
         {
-            ((SharpRecognize.IToken)arg0).Accept((SharpRecognize.ICodeModelVisitor)arg1);
+            ((SharpRecognize.IToken)token).Accept((SharpRecognize.ICodeModelVisitor)visitor);
         }
 
-        internal static void AcceptNode(object arg0, object arg1)
+        internal static void AcceptNode(object node, object visitor)
         {
-            ((SharpRecognize.ICodeModelNode)arg0).Accept((SharpRecognize.ICodeModelVisitor)arg1);
+            ((SharpRecognize.ICodeModelNode)node).Accept((SharpRecognize.ICodeModelVisitor)visitor);
         }
     }
 }

@@ -98,23 +98,23 @@ namespace CodeModel.GlobalAttributes
             colonToken = SetToken(colonToken, new App.Tokens.TypedToken(SharpRecognize.TokenType.Colon));
         }
 
-        internal static SharpRecognize.TokenType GetTokenType(object arg0)
+        internal static SharpRecognize.TokenType GetTokenType(object token)
         {
-            return ((SharpRecognize.IToken)arg0).Type;
+            return ((SharpRecognize.IToken)token).Type;
         }
 
         /// <summary>
         /// Casts to IGlobalAttributeTargetSpecifier so the visitor's overload for this node type is
         /// the one called.
         /// </summary>
-        internal static void DispatchToVisitor(object arg0, object arg1)
+        internal static void DispatchToVisitor(object visitor, object node)
         {
-            ((SharpRecognize.ICodeModelVisitor)arg0).Visit((SharpRecognize.IGlobalAttributeTargetSpecifier)arg1);
+            ((SharpRecognize.ICodeModelVisitor)visitor).Visit((SharpRecognize.IGlobalAttributeTargetSpecifier)node);
         }
 
-        internal static void AcceptToken(object arg0, object arg1)
+        internal static void AcceptToken(object token, object visitor)
         {
-            ((SharpRecognize.IToken)arg0).Accept((SharpRecognize.ICodeModelVisitor)arg1);
+            ((SharpRecognize.IToken)token).Accept((SharpRecognize.ICodeModelVisitor)visitor);
         }
     }
 }

@@ -100,31 +100,31 @@ namespace CodeModel.MemberInitializers
             }
         }
 
-        internal static object GetTokenValue(object arg0)
+        internal static object GetTokenValue(object token)
         {
-            return ((SharpRecognize.IToken)arg0).GetValue();
+            return ((SharpRecognize.IToken)token).GetValue();
         }
 
         /// <summary>
         /// Casting to IMemberInitializer picks the Visit overload for member initializers.
         /// </summary>
-        internal static void DispatchToVisitor(object arg0, object arg1)
+        internal static void DispatchToVisitor(object visitor, object node)
         {
-            ((SharpRecognize.ICodeModelVisitor)arg0).Visit((SharpRecognize.IMemberInitializer)arg1);
+            ((SharpRecognize.ICodeModelVisitor)visitor).Visit((SharpRecognize.IMemberInitializer)node);
         }
 
-        internal static void AcceptToken(object arg0, object arg1)
+        internal static void AcceptToken(object token, object visitor)
         {
-            ((SharpRecognize.IToken)arg0).Accept((SharpRecognize.ICodeModelVisitor)arg1);
+            ((SharpRecognize.IToken)token).Accept((SharpRecognize.ICodeModelVisitor)visitor);
         }
 
         /// <summary>
         /// The value is visited through the generic node interface, so its own Accept chooses the
         /// specific Visit overload.
         /// </summary>
-        internal static void AcceptNode(object arg0, object arg1)
+        internal static void AcceptNode(object node, object visitor)
         {
-            ((SharpRecognize.ICodeModelNode)arg0).Accept((SharpRecognize.ICodeModelVisitor)arg1);
+            ((SharpRecognize.ICodeModelNode)node).Accept((SharpRecognize.ICodeModelVisitor)visitor);
         }
     }
 }

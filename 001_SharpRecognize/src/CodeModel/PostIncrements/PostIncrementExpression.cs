@@ -69,23 +69,23 @@ namespace CodeModel.PostIncrements
         /// The cast to IPostIncrementExpression picks the matching Visit overload. Without it, the
         /// visitor would get one of the many broader interfaces this class implements.
         /// </summary>
-        internal static void DispatchToVisitor(object arg0, object arg1)
+        internal static void DispatchToVisitor(object visitor, object node)
         {
-            ((SharpRecognize.ICodeModelVisitor)arg0).Visit((SharpRecognize.IPostIncrementExpression)arg1);
+            ((SharpRecognize.ICodeModelVisitor)visitor).Visit((SharpRecognize.IPostIncrementExpression)node);
         }
 
         /// <summary>
         /// Visits the operand as a generic node, so the operand's own Accept picks the right
         /// overload for it.
         /// </summary>
-        internal static void AcceptExpression(object arg0, object arg1)
+        internal static void AcceptExpression(object node, object visitor)
         {
-            ((SharpRecognize.ICodeModelNode)arg0).Accept((SharpRecognize.ICodeModelVisitor)arg1);
+            ((SharpRecognize.ICodeModelNode)node).Accept((SharpRecognize.ICodeModelVisitor)visitor);
         }
 
-        internal static void AcceptToken(object arg0, object arg1)
+        internal static void AcceptToken(object token, object visitor)
         {
-            ((SharpRecognize.IToken)arg0).Accept((SharpRecognize.ICodeModelVisitor)arg1);
+            ((SharpRecognize.IToken)token).Accept((SharpRecognize.ICodeModelVisitor)visitor);
         }
     }
 }

@@ -93,18 +93,18 @@ namespace CodeModel.SwitchBlocks
             ((SharpRecognize.ICodeModelVisitor)visitor).Visit((SharpRecognize.ISwitchBlock)node);
         }
 
-        internal static void AcceptToken(object arg0, object arg1)
+        internal static void AcceptToken(object token, object visitor)
         {
-            ((SharpRecognize.IToken)arg0).Accept((SharpRecognize.ICodeModelVisitor)arg1);
+            ((SharpRecognize.IToken)token).Accept((SharpRecognize.ICodeModelVisitor)visitor);
         }
 
         /// <summary>
         /// Expects the concrete CodeModelNodes list, not just the interface, so any other
         /// collection type stored in the field throws InvalidCastException here.
         /// </summary>
-        internal static void AcceptSections(object arg0, object arg1)
+        internal static void AcceptSections(object node, object visitor)
         {
-            ((SharpRecognize.Implementation.CodeModelNodes<SharpRecognize.ISwitchSection>)arg0).Accept((SharpRecognize.ICodeModelVisitor)arg1);
+            ((SharpRecognize.Implementation.CodeModelNodes<SharpRecognize.ISwitchSection>)node).Accept((SharpRecognize.ICodeModelVisitor)visitor);
         }
     }
 }
