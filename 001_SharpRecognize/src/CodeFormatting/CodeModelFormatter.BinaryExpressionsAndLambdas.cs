@@ -13,7 +13,7 @@ namespace CodeFormatting
 		public void Visit(IMulExpression expression)
 		{
 			// Every binary operator has this same form: left operand, operator token, right
-			// operand, in source order. The operands carry no spacing of their own (step 0); the
+			// operand, in source order. The operands carry no spacing of their own (ProcessingStep.None); the
 			// spacing around the operator comes only from TestExpressionMatch.
 			WriteNode((ICodeModelNode)MulLeftExpression(expression), ProcessingStep.None, ProcessingStep.None);
 			WriteToken((IToken)MulToken(expression), TestExpressionMatch(), TestExpressionMatch());
@@ -104,7 +104,7 @@ namespace CodeFormatting
 		public void Visit(IIsExpression expression)
 		{
 			WriteNode((ICodeModelNode)GetIsExpression(expression), ProcessingStep.None, ProcessingStep.None);
-			// The is keyword uses the fixed step 1 on both sides, not TestExpressionMatch like the
+			// The is keyword uses a fixed Space step on both sides, not TestExpressionMatch like the
 			// symbolic operators. This holds whatever TestExpressionMatch returns, since a keyword
 			// cannot run into the operand and type beside it.
 			WriteToken((IToken)GetIsToken(expression), ProcessingStep.Space, ProcessingStep.Space);
@@ -115,7 +115,7 @@ namespace CodeFormatting
 		public void Visit(IAsExpression expression)
 		{
 			WriteNode((ICodeModelNode)GetAsExpression(expression), ProcessingStep.None, ProcessingStep.None);
-			// The as keyword uses the fixed step 1 on both sides, the same as is.
+			// The as keyword uses a fixed Space step on both sides, the same as is.
 			WriteToken((IToken)GetAsToken(expression), ProcessingStep.Space, ProcessingStep.Space);
 			WriteNode((ICodeModelNode)GetAsType(expression), ProcessingStep.None, ProcessingStep.None);
 		}
@@ -228,7 +228,7 @@ namespace CodeFormatting
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Visit(IExplicitAnonymousFunctionParameter parameter)
 		{
-			// The modifier and the type each carry step 1 after them, so they stay apart from the
+			// The modifier and the type each carry a Space step after them, so they stay apart from the
 			// token that follows.
 			WriteToken((IToken)GetExplicitParameterModifierToken(parameter), ProcessingStep.None, ProcessingStep.Space);
 			WriteNode((ICodeModelNode)GetExplicitParameterType(parameter), ProcessingStep.None, ProcessingStep.Space);
@@ -259,16 +259,16 @@ namespace CodeFormatting
 			// The opening brace gets its leading step from ClassifyTupleElement and writes nothing
 			// after it; the statement list supplies its own leading step.
 			WriteToken((IToken)GetBlockLeftBraceToken(block), ClassifyTupleElement(true, false), ProcessingStep.None);
-			// Each statement is written with step 6 between neighbours, and with the
+			// Each statement is written with a BlankLine step between neighbours, and with the
 			// ClassifyQualifiedName results before the first and after the last.
 			this.WriteNodes<IStatement>(block.StatementList, ClassifyQualifiedName(true), ProcessingStep.BlankLine, ClassifyQualifiedName(false));
 			// A null statement list counts as empty. The null test runs first so GetStatementCount
 			// is only called on a non-null list.
 			if (block.StatementList == null || GetStatementCount(block.StatementList) <= 0)
 			{
-				// An empty block writes its closing brace with step 3 before it, because no
+				// An empty block writes its closing brace with a NewLine step before it, because no
 				// statement was written between the braces. A block with statements writes the
-				// brace with step 0 after the last statement.
+				// brace with no step after the last statement.
 				WriteToken((IToken)GetBlockRightBraceToken(block), ProcessingStep.NewLine, ClassifyTupleElement(false, false));
 				return;
 			}
