@@ -108,10 +108,8 @@ namespace PropertyDeclarations {
       if (accessorDeclarations == null) {
         return;
       }
-      IGetAccessorDeclaration getAccessor =
-        accessorDeclarations.Get;
-      ISetAccessorDeclaration setAccessor =
-        accessorDeclarations.Set;
+      IGetAccessorDeclaration getAccessor = accessorDeclarations.Get;
+      ISetAccessorDeclaration setAccessor = accessorDeclarations.Set;
       // A property with neither get nor set is reported but still built, so an empty accessor set
       // is recorded.
       if (getAccessor == null && setAccessor == null) {

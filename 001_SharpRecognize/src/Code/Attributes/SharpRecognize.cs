@@ -54,9 +54,9 @@ namespace Code.Attributes
                 // return the same instance. VisitChildNodes never visits it because mCommaToken
                 // stays null.
                 if (mPositionalArguments != null && ((SharpRecognize.Implementation.SeparatedCodeModelNodes<SharpRecognize.IExpression>)mPositionalArguments).Items != null 
-                    && ((((SharpRecognize.Implementation.SeparatedCodeModelNodes<SharpRecognize.IExpression>)mPositionalArguments).Items).Count > 0)
+                    && (((SharpRecognize.Implementation.SeparatedCodeModelNodes<SharpRecognize.IExpression>)mPositionalArguments).Items.Count > 0)
                     && mNamedArguments != null && ((SharpRecognize.Implementation.SeparatedCodeModelNodes<SharpRecognize.INamedArgument>)mNamedArguments).Items != null
-                    && ((((SharpRecognize.Implementation.SeparatedCodeModelNodes<SharpRecognize.INamedArgument>)mNamedArguments).Items).Count > 0))
+                    && (((SharpRecognize.Implementation.SeparatedCodeModelNodes<SharpRecognize.INamedArgument>)mNamedArguments).Items.Count > 0))
                 {
                     return new App.Tokens.TypedToken(SharpRecognize.TokenType.Comma);
                 }
